@@ -1,0 +1,39 @@
+using UnityEngine;
+using TMPro;
+using tuber.client.match.data;
+using tuber_canis.data;
+using solnerex.core.match;
+using solnerex.core.util;
+
+namespace tuber.client.dataRenderers
+{
+	public partial class MoodStatusRenderer : VersionedView<ReadOnlyVersionedList<EntityComponent>>
+	{
+		public BoolUnityEvents onSelected;
+		public BoolUnityEvents onHasItem;
+
+		protected override ulong currentModelVersion => dirtyMask;
+		public string image;
+		public PlayerImageData imageData;
+		public ItemTypes itemType;
+
+		protected override void Start()
+		{
+			base.Start();
+		}
+
+		protected override void dirtyUpdate()
+		{
+			// Only the first mood component counts. Without one, or without its item, imageData
+			// becomes null and itemType None, while image keeps its last value.
+			var ec = modelState.Find(IsMoodComponent);
+			var e = ec;
+			var item = e?.item;
+			if (item != null) image = item.image;
+			if (item == null) imageData = null;
+			else imageData = GetImage(item);
+			if (item == null) itemType = ItemTypes.None;
+			else itemType = item.itemType;
+		}
+	}
+}

@@ -1,0 +1,20 @@
+using UnityEngine;
+using TMPro;
+using tuber.client.commands;
+using tuber.client.PopUps;
+using solnerex.core.util;
+using tuber.lib.src.data;
+
+namespace tuber.client.dataRenderers
+{
+    public class PendingGamePlayerNameRenderer : VersionedSubscriber<PendingGamePlayerAccountData>
+    {
+        public TMP_Text text;
+
+        protected override void dirtyUpdate()
+        {
+            // A missing account name shows as empty text rather than null.
+            text.text = modelState.player.accountState.name ?? "";
+        }
+    }
+}

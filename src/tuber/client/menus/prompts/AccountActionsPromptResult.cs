@@ -1,0 +1,14 @@
+namespace tuber.client.menus.prompts
+{
+	/// <summary>
+	/// Dismiss is zero, the default when no action is chosen.
+	/// </summary>
+	public enum AccountActionsPromptResult
+	{
+		Dismiss,
+		ChangeAccount,
+		ChangePassword,
+		Logout,
+		DeleteAccount
+	}
+}

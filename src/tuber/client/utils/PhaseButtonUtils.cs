@@ -1,0 +1,6 @@
+namespace tuber.client.utils
+{
+    public static class PhaseButtonUtils
+    {
+    }
+}
