@@ -59,10 +59,13 @@ public unsafe partial class CorvidPlotSelectPromptBehaviour : solnerex.core.ui.p
     {
         // Enum.Parse is case-sensitive and throws when the string names no PlotTypes member. In
         // that case Close is never reached and the prompt stays open.
-        this.Resolve((PlotTypes)Enum.Parse(typeof(PlotTypes), type));
+        PlotTypes plotType = (PlotTypes)Enum.Parse(typeof(PlotTypes), type);
+        this.Resolve(this.GetSummoningArea().Filter((Func<EntityComponent, bool>)((ec) => ec is CorvidPlotComponent component && component.type == plotType)).First().entityId);
 
         this.Close();
     }
+
+    public solnerex.core.data.readonlyWrappers.ReadOnlyList<EntityComponent> GetSummoningArea() => this.prompt.value.Choices;
 
     public void Event_Close()
     {

@@ -9,7 +9,6 @@ using SolnerexUI.Views;
 using tuber;
 using tuber.client;
 using tuber.client.action;
-using tuber.client.board;
 using tuber.client.match.selection;
 using tuber.client.view.tutorial;
 using tuber.common.matchlog;

@@ -39,7 +39,6 @@ using tuber.render;
 using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.UI;
-using AppState = tuber.client.data.AppState;
 using Log = tuber.Log;
 using UIImageResource = tuber.render.UIImageResource;
 using UITextResource = tuber.render.UITextResource;
@@ -69,10 +68,10 @@ public class TotalDamageRenderer : VersionedSubscriber<CombatInfoData>
         {
             // The number is hidden when the total is zero or below, so an empty combat side shows
             // no damage.
-            totalDamage.enabled = combatInfoData.totalDamage > 0;
+            totalDamage.enabled = modelState.totalDamage > 0;
             // The text is updated even while hidden, so it already holds the current total when a
             // later update enables it again.
-            totalDamage.SetText("{0}", combatInfoData.totalDamage);
+            totalDamage.SetText("{0}", modelState.totalDamage);
         }
     }
 }

@@ -19,7 +19,6 @@ using solnerex.core.localization;
 using solnerex.core.audio;
 
 using tuber.client.tween;
-using tuber.client.core;
 using tuber.client.sound;
 using tuber.client.pet;
 using tuber.client.input;

@@ -17,7 +17,7 @@ namespace tuber.client.dataRenderers
 		public override void versionChanged()
 		{
 			// Fires on every version change, even when Active itself stayed the same.
-			this.onActive.Invoke(this.data.FactionCosmetic.Active);
+			this.onActive.Invoke(tuber_canis.data.TuberIAPUtilities.IsCosmeticActive(this.data.Faction));
 		}
 
 		public BoolUnityEvents onActive;

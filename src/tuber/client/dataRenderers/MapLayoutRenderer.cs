@@ -15,7 +15,7 @@ namespace tuber.client.dataRenderers
     /// Managed proxy over the native MapLayoutRenderer class; the fields and methods below read and
     /// call into the native object rather than holding managed state.
     /// </summary>
-    public class MapLayoutRenderer : lib.canis.src.data.Subscriber<lib.canis.src.data.MapLayoutData>
+    public class MapLayoutRenderer : Subscriber<lib.canis.src.data.MapLayoutData>
     {
         /// <summary>
         /// Native field and method handles are resolved once in the static constructor; every

@@ -24,7 +24,7 @@ namespace tuber.client.menus
 
                 // Yielding the wait keeps the animations strictly sequential; an empty array
                 // simply ends the coroutine at once.
-                yield return currentAnimation.Behaviour.WaitForFinish();
+                yield return currentAnimation.TriggerAndBlock();
             }
 
             yield break;

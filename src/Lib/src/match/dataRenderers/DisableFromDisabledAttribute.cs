@@ -23,7 +23,7 @@ namespace lib.src.match.dataRenderers
     /// Managed proxy over a native object; each field lives in native memory at an offset looked up
     /// at run time, and calls are forwarded to the native methods rather than run here.
     /// </summary>
-    public class DisableFromDisabledAttribute : voodoo.VersionedDataComponentObserver<solnerex.core.match.EntityComponent>
+    public class DisableFromDisabledAttribute : global::voodoo.VersionedDataComponentObserver<solnerex.core.match.EntityComponent>
     {
         #region Static
 

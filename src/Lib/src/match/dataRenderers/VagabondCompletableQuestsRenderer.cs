@@ -17,7 +17,6 @@ using DemiLich;
 using tuber.client.ux.webSocket;
 using tuber.client.match.LocatorHandlers;
 using tuber.client.structure;
-using lib.tuber_canis.extension;
 using lib.solnerex_canis.extension;
 using solnerex.team_up.commands.match;
 using lib.canis.extension;

@@ -44,11 +44,15 @@ namespace lib.src.menus.behaviours
 {
     public class FactionImageRenderer : VersionedSubscriber<FactionData>
     {
+        public UnityEngine.UI.Image factionImage;
+        public FactionSpriteData referenceData;
+
         public override void dirtyUpdate()
         {
-            // Runs on every dirty update and takes the sprite straight from the current faction
-            // data, so the picture follows whichever faction is bound.
-            this.factionImage.sprite = this.referenceData.image;
+            // Runs on every dirty update and looks the sprite up for the current faction, so the
+            // picture follows whichever faction is bound.
+            if (this.referenceData.TryGetSprite(this.modelState.Faction.Value, out var sprite))
+                this.factionImage.sprite = sprite;
         }
     }
 }

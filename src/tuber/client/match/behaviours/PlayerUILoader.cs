@@ -5,9 +5,6 @@ using Canis.utils.ids;
 using Canis.utils.ids.map;
 using solnerex.core.prefabs.implementations.byflavor;
 using lotus;
-using tuber.client.match.core;
-using tuber.client.match.core.context;
-using tuber.client.match.core.ui;
 using Tweening.Components;
 using UnityEngine;
 

@@ -36,6 +36,8 @@ public class CombatInfoData : DataComponent
 
   public int Phase => this.Value?.Phase ?? 0;
 
+  public int totalDamage => this.Value?.TotalDamage ?? 0;
+
   public bool InBattle => this.Value?.InBattle ?? false;
 
   /// <summary>

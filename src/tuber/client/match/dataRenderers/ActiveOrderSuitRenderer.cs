@@ -86,6 +86,8 @@ namespace tuber.client.match.dataRenderers
             public Suits suit;
             // it will be overriden with this image
             public Sprite spriteOverride;
+            // the tint shown for this suit where a single image stands for any suit
+            public Color color;
         }
 
     }

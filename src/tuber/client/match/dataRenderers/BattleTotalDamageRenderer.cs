@@ -1,6 +1,6 @@
 namespace tuber.client.match.dataRenderers;
 
-public class BattleTotalDamageRenderer : voodoo.VersionedDataComponentObserver<tuber.client.match.data.PendingBattleDamageData> {
+public class BattleTotalDamageRenderer : global::voodoo.VersionedDataComponentObserver<tuber.client.match.data.PendingBattleDamageData> {
     private static readonly nint NativeFieldInfoPtr_totalDamageText;
     private static readonly nint NativeFieldInfoPtr_registeredUpdate;
     private static readonly nint NativeFieldInfoPtr_updateManager;

@@ -14,6 +14,6 @@ public class FactionAnimator : VersionedDataComponentObserver<FactionData>
 
     protected override void versionChanged()
     {
-        animator.SetInteger(faction, (int) data.faction);
+        animator.SetInteger(faction, (int) data.Faction.Value);
     }
 }

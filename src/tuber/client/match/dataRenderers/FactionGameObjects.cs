@@ -22,7 +22,7 @@ public class FactionGameObjects : VersionedDataComponentObserver<FactionData>
     {
         // First throws if no entry matches the current faction, so every faction that can occur
         // needs an entry.
-        var selected = factionObjects.First(o => o.faction == data.faction);
+        var selected = factionObjects.First(o => o.faction == data.Faction.Value);
 
         // Hiding every faction's objects before showing the selected ones keeps an object listed
         // under several factions visible when the selected one lists it.

@@ -30,5 +30,17 @@ namespace tuber.client.match.render
 		public void OnDisable()
 		{
 		}
+
+		/// <summary>
+		/// While the strategic view shows, enableComponents are on and disableComponents off; the
+		/// other way round otherwise.
+		/// </summary>
+		public void UpdateWhenStrategicViewChanges(bool strategicViewActive)
+		{
+			foreach (Behaviour component in this.enableComponents)
+				component.enabled = strategicViewActive;
+			foreach (Behaviour component in this.disableComponents)
+				component.enabled = !strategicViewActive;
+		}
 	}
 }

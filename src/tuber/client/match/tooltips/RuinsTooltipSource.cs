@@ -128,13 +128,13 @@ namespace tuber.client.match.tooltips
         /// A zero pointer reads as null; otherwise a pooled proxy for the same native object is
         /// returned.
         /// </summary>
-        public unsafe global::TuberEntities entities
+        public unsafe global::tuber.client.match.TuberEntities entities
         {
             get
             {
                 var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
                 var __pointer = *(IntPtr*)((long)__this + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_entities));
-                return __pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::TuberEntities>(__pointer);
+                return __pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::tuber.client.match.TuberEntities>(__pointer);
             }
             set
             {

@@ -281,6 +281,20 @@ namespace tuber.client.match.tutorial
 
 		public sealed partial class _deferredFindAndRunCallToAction_d__30 : Il2CppSystem.Object
 		{
+			private static readonly IntPtr NativeFieldInfoPtr_fxName;
+
+			private static readonly IntPtr NativeFieldInfoPtr_tutorialID;
+
+			private static readonly IntPtr NativeFieldInfoPtr__callToAction_5__2;
+
+			static _deferredFindAndRunCallToAction_d__30()
+			{
+				Il2CppClassPointerStore<_deferredFindAndRunCallToAction_d__30>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<TutorialEffects>.NativeClassPtr, "<deferredFindAndRunCallToAction>d__30");
+				NativeFieldInfoPtr_fxName = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_deferredFindAndRunCallToAction_d__30>.NativeClassPtr, "fxName");
+				NativeFieldInfoPtr_tutorialID = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_deferredFindAndRunCallToAction_d__30>.NativeClassPtr, "tutorialID");
+				NativeFieldInfoPtr__callToAction_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_deferredFindAndRunCallToAction_d__30>.NativeClassPtr, "<callToAction>5__2");
+			}
+
 			public unsafe string fxName
 			{
 				get

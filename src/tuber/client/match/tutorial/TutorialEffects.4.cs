@@ -11,6 +11,45 @@ namespace tuber.client.match.tutorial
     {
         public sealed partial class _deferredHideAction_d__32 : Il2CppSystem.Object
         {
+            private static readonly nint NativeFieldInfoPtr___1__state;
+
+            private static readonly nint NativeFieldInfoPtr___2__current;
+
+            private static readonly nint NativeFieldInfoPtr___4__this;
+
+            private static readonly nint NativeFieldInfoPtr_tutorialID;
+
+            private static readonly nint NativeFieldInfoPtr__displayPrompt_5__2;
+
+            private static readonly nint NativeFieldInfoPtr__vfxKabbages_5__3;
+
+            private static readonly nint NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+
+            private static readonly nint NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+
+            private static readonly nint NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+
+            private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+
+            private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
+            static _deferredHideAction_d__32()
+            {
+                Il2CppClassPointerStore<_deferredHideAction_d__32>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<TutorialEffects>.NativeClassPtr, "<deferredHideAction>d__32");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_deferredHideAction_d__32>.NativeClassPtr);
+                NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_deferredHideAction_d__32>.NativeClassPtr, "<>1__state");
+                NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_deferredHideAction_d__32>.NativeClassPtr, "<>2__current");
+                NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_deferredHideAction_d__32>.NativeClassPtr, "<>4__this");
+                NativeFieldInfoPtr_tutorialID = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_deferredHideAction_d__32>.NativeClassPtr, "tutorialID");
+                NativeFieldInfoPtr__displayPrompt_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_deferredHideAction_d__32>.NativeClassPtr, "<displayPrompt>5__2");
+                NativeFieldInfoPtr__vfxKabbages_5__3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_deferredHideAction_d__32>.NativeClassPtr, "<vfxKabbages>5__3");
+                NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_deferredHideAction_d__32>.NativeClassPtr, 100667872);
+                NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_deferredHideAction_d__32>.NativeClassPtr, 100667873);
+                NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_deferredHideAction_d__32>.NativeClassPtr, 100667874);
+                NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_deferredHideAction_d__32>.NativeClassPtr, 100667875);
+                NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_deferredHideAction_d__32>.NativeClassPtr, 100667876);
+            }
+
             /// <summary>
             /// Dispose, MoveNext, both Current getters and Reset all forward to the native
             /// coroutine by method handle with no arguments, passing null for the argument array.

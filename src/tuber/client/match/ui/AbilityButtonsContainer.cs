@@ -7,7 +7,6 @@ using solnerex.canis.demographics;
 using solnerex.canis.experimentations;
 using tuber.client.match.data;
 using tuber.client.match.behaviours;
-using tuber.client.match.core;
 using tuber.canis.data;
 using tuber.canis.profiles;
 using tuber.canis.challenges.data;

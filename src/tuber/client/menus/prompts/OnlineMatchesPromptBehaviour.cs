@@ -100,6 +100,10 @@ public partial class OnlineMatchesPromptBehaviour : PromptBehaviour<OnlineMatche
     {
     }
 
+    public void Event_UpdateGame(DataComposition data)
+    {
+    }
+
     public void Event_CreateGame()
     {
     }

@@ -300,5 +300,33 @@ namespace tuber.client.menus.prompts {
                 return;
             incrementOrDecrement(data, -1);
         }
+
+        /// <summary>
+        /// Settles a Random pick on the client: when faction is Random and some faction is held by
+        /// no seat, one of those, chosen at random, goes to onSolved, whose answer is returned.
+        /// Otherwise false, and the caller sends the pick as it is.
+        /// </summary>
+        private bool validateRandomSolver(System.Collections.Generic.IEnumerable<Factions> seats, Func<Factions, bool> onSolved, Factions faction) {
+            if (faction != Factions.Random)
+                return false;
+            var taken = System.Linq.Enumerable.ToList(seats);
+            var free = System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Where((Factions[])Enum.GetValues(typeof(Factions)), f => f != Factions.None && f != Factions.Random && !taken.Contains(f)));
+            if (free.Length == 0)
+                return false;
+            return onSolved(free[new System.Random().Next(free.Length)]);
+        }
+
+        /// <summary>
+        /// Steps the seat's faction one place forward or back through the factions (None left
+        /// out), wrapping at both ends, and sends the change for that seat's account.
+        /// </summary>
+        private void incrementOrDecrement(DataComposition data, int step) {
+            var factions = System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Where((Factions[])Enum.GetValues(typeof(Factions)), f => f != Factions.None));
+            var next = factions[(Array.IndexOf(factions, data.get<Factions>()) + step + factions.Length) % factions.Length];
+            Global.context.session.SendPacket(new PacketDTO("ChangeFaction", new Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppSystem.Object>() {
+                {"to", new solnerex.core.crypto.Int32(next) },
+                {"for", new solnerex.core.crypto.Int32(data.get<AccountIDUsernameMetadata>().get<AccountID>().id) }
+            }));
+        }
     }
 }

@@ -317,6 +317,15 @@ namespace lib.src.match.prompt.behaviours
         public unsafe PlayerInformationPromptBehaviour(IntPtr pointer) : base(pointer)
         {
         }
+
+        /// <summary>
+        /// Finds the loaded player-information prompt; false while there is none.
+        /// </summary>
+        public static bool TryGetInstance(out PlayerInformationPromptBehaviour instance)
+        {
+            instance = UnityEngine.Object.FindObjectOfType<PlayerInformationPromptBehaviour>();
+            return instance != null;
+        }
         
         public unsafe UnityEngine.Animator promptAnimator
         {

@@ -1,6 +1,7 @@
 using Canis.utils.ids;
 using solnerex.core.ui.prompt.behaviours;
 using lib.src.data;
+using tuber_canis.data;
 using Object = UnityEngine.Object;
 using lib.src.data.config;
 using lib.src.data.settings;
@@ -10,7 +11,6 @@ using tuber.client.audio.system;
 using tuber.client.data;
 using tuber.client.data.library.keys;
 using tuber.client.data.settings;
-using tuber.client.lib.src.data.clockwork;
 using tuber.client.menus.prompts;
 using UnityEngine;
 using UnityEngine.UI;
@@ -32,7 +32,7 @@ public class ConfigureClockworkSettingsPromptBehavior : PromptBehaviour<Clockwor
 	public GameObject DefinedTraits;
 	public GameObject RandomTraits;
 	public ClockworkConfigData clockworkData;
-	protected override void initialize()
+	public override void initialize()
 	{
 		base.initialize();
 		// Both trait panels start hidden, so neither shows until a trait assignment type is
@@ -72,6 +72,16 @@ public class ConfigureClockworkSettingsPromptBehavior : PromptBehaviour<Clockwor
 		// The trait list is replaced by the result of ToggleTrait rather than changed in place.
 		clockworkData.traits = ToggleTrait(clockworkData.traits, trait);
 		AudioSystem.playFor(Audio.ui, ClockworkAudioKeys.SWITCH);
+	}
+	/// <summary>
+	/// Removes the trait when the list holds it, else adds it.
+	/// </summary>
+	private static Il2CppSystem.Collections.Generic.List<ArchetypeID> ToggleTrait(Il2CppSystem.Collections.Generic.List<ArchetypeID> traits, ArchetypeID trait)
+	{
+		traits ??= new Il2CppSystem.Collections.Generic.List<ArchetypeID>();
+		if (!traits.Remove(trait))
+			traits.Add(trait);
+		return traits;
 	}
 	public void Event_SetClockworkLevel(RootbotDifficulty difficulty)
 	{

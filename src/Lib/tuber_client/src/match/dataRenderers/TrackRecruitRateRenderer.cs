@@ -14,7 +14,7 @@ using TMPro;
 
 namespace lib.tuber_client.src.match.dataRenderers
 {
-    public class TrackRecruitRateRenderer : voodoo.VersionedDataComponentObserver<tuber.client.match.data.TrackInfoData>
+    public class TrackRecruitRateRenderer : global::voodoo.VersionedDataComponentObserver<tuber.client.match.data.TrackInfoData>
     {
         private static readonly unsafe System.IntPtr NativeFieldInfoPtr_recruitText;
 

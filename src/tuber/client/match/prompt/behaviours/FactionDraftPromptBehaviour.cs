@@ -6,7 +6,6 @@ using tuber.client.views.match.behaviours.Map;
 using tuber.client.match.prompt;
 using tuber.client.match.prompt.prompts;
 using tuber.client.match.actions;
-using tuber.client.lib.recording;
 using tuber.client.events;
 using tuber.client.match.actions.prompt_actions;
 using tuber.client.tab;

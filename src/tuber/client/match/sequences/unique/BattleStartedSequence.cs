@@ -200,7 +200,7 @@ namespace tuber.client.match.sequences.unique
             }
         }
         
-        public global::tuber.client.match.sequences.unique.BattleTypeManager battleType
+        public global::BattleTypeManager battleType
         {
             get
             {
@@ -212,7 +212,7 @@ namespace tuber.client.match.sequences.unique
                     IntPtr pointer = *(IntPtr*) (((byte*) this.Pointer) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_battleType));
                     // A zero pointer maps to null; otherwise the pool returns a managed wrapper
                     // for the existing runtime object.
-                    return pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::tuber.client.match.sequences.unique.BattleTypeManager>(pointer);
+                    return pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::BattleTypeManager>(pointer);
                 }
             }
             set

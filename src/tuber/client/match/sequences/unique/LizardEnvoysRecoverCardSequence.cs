@@ -17,7 +17,6 @@ using solnerex.core.voodoo.prompts.data.unity;
 using tuber.client.match;
 using tuber.client.match.commands;
 using tuber.client.match.controllers;
-using tuber.client.voodoo.stingers.controllers.buffs;
 using UnityEngine;
 using UnityEngine.UI;
 

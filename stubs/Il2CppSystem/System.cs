@@ -1,0 +1,139 @@
+// Stand-in for the game's base library (mscorlib) as Il2CppInterop shapes it: Object, ValueType, String, Attribute, Type, Nullable, ValueTuple, TimeSpan.
+using System;
+using System.Collections.Generic;
+using System.Runtime.CompilerServices;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+
+namespace Il2CppSystem
+{
+    public class Object : Il2CppObjectBase
+    {
+        public Object(IntPtr pointer) : base(pointer) { }
+        public Object() : base() { }
+
+        public virtual bool Equals(Object obj) => obj is not null && (ReferenceEquals(this, obj) || (Pointer != IntPtr.Zero && Pointer == obj.Pointer));
+    }
+
+    public class ValueType : Object
+    {
+        public ValueType(IntPtr pointer) : base(pointer) { }
+        protected ValueType() : base() { }
+
+        internal static bool Same<T>(T a, T b) => Collections.Generic.KeyComparer<T>.Instance.Equals(a, b);
+        internal static int Hash<T>(T a) => Collections.Generic.KeyComparer<T>.Instance.GetHashCode(a);
+    }
+
+    public class Enum : ValueType
+    {
+        public Enum(IntPtr pointer) : base(pointer) { }
+    }
+
+    public sealed class String : Object
+    {
+        public String(IntPtr pointer) : base(pointer) { }
+    }
+
+    public class Attribute : Object
+    {
+        public Attribute(IntPtr pointer) : base(pointer) { }
+        protected Attribute() : base() { }
+    }
+
+    public sealed class RuntimeTypeHandle : ValueType
+    {
+        public IntPtr value;
+        public RuntimeTypeHandle(IntPtr pointer) : base(pointer) { }
+        internal RuntimeTypeHandle(IntPtr pointer, IntPtr handle) : base(pointer) { value = handle; }
+    }
+
+    public class Type : Object
+    {
+        static readonly Dictionary<IntPtr, Type> byHandle = new();
+        IntPtr handle;
+
+        public Type(IntPtr pointer) : base(pointer) { }
+        Type(IntPtr pointer, IntPtr handle) : base(pointer) { this.handle = handle; }
+
+        public RuntimeTypeHandle TypeHandle => new RuntimeTypeHandle(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<RuntimeTypeHandle>.NativeClassPtr), handle);
+
+        public static Type internal_from_handle(IntPtr handle)
+        {
+            if (handle == IntPtr.Zero) return null;
+            lock (byHandle)
+            {
+                if (!byHandle.TryGetValue(handle, out var t))
+                    byHandle[handle] = t = new Type(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Type>.NativeClassPtr), handle);
+                return t;
+            }
+        }
+
+        public Type MakeGenericType(Il2CppReferenceArray<Type> typeArguments)
+        {
+            var name = "[";
+            foreach (var a in typeArguments) name += (a?.handle ?? IntPtr.Zero).ToString("x") + ",";
+            return internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(IL2CPP.il2cpp_class_from_type(handle), name + "]")));
+        }
+    }
+
+    public sealed class Nullable<T> : ValueType where T : new()
+    {
+        static int ValueOffset => Math.Min(Unsafe.SizeOf<T>(), 8);
+        static bool Inline => !RuntimeHelpers.IsReferenceOrContainsReferences<T>() && Unsafe.SizeOf<T>() <= 56;
+
+        bool hasValue;
+        T value;
+
+        public unsafe Nullable(IntPtr pointer) : base(pointer)
+        {
+            if (pointer == IntPtr.Zero) return;
+            var data = (byte*)IL2CPP.il2cpp_object_unbox(pointer);
+            hasValue = *data != 0;
+            if (hasValue && Inline) value = Unsafe.ReadUnaligned<T>(data + ValueOffset);
+        }
+
+        public unsafe Nullable(T value) : base()
+        {
+            hasValue = true;
+            this.value = value;
+            var data = (byte*)IL2CPP.il2cpp_object_unbox(Pointer);
+            *data = 1;
+            if (Inline) Unsafe.WriteUnaligned(data + ValueOffset, value);
+        }
+
+        public bool HasValue => hasValue;
+        public T Value => hasValue ? value : throw new InvalidOperationException("Nullable object must have a value.");
+
+        public override bool Equals(Object obj) => obj is Nullable<T> o && o.hasValue == hasValue && (!hasValue || Same(value, o.value));
+        public override int GetHashCode() => hasValue ? Hash(value) : 0;
+    }
+
+    public sealed class ValueTuple<T1, T2> : ValueType
+    {
+        public T1 Item1;
+        public T2 Item2;
+        public ValueTuple(IntPtr pointer) : base(pointer) { }
+        public ValueTuple(T1 item1, T2 item2) : base() { Item1 = item1; Item2 = item2; }
+
+        public override bool Equals(Object obj) => obj is ValueTuple<T1, T2> o && Same(Item1, o.Item1) && Same(Item2, o.Item2);
+        public override int GetHashCode() => System.HashCode.Combine(Hash(Item1), Hash(Item2));
+    }
+
+    public sealed class ValueTuple<T1, T2, T3> : ValueType
+    {
+        public T1 Item1;
+        public T2 Item2;
+        public T3 Item3;
+        public ValueTuple(IntPtr pointer) : base(pointer) { }
+        public ValueTuple(T1 item1, T2 item2, T3 item3) : base() { Item1 = item1; Item2 = item2; Item3 = item3; }
+
+        public override bool Equals(Object obj) => obj is ValueTuple<T1, T2, T3> o && Same(Item1, o.Item1) && Same(Item2, o.Item2) && Same(Item3, o.Item3);
+        public override int GetHashCode() => System.HashCode.Combine(Hash(Item1), Hash(Item2), Hash(Item3));
+    }
+
+    public sealed class TimeSpan : ValueType
+    {
+        public TimeSpan(IntPtr pointer) : base(pointer) { }
+    }
+}

@@ -1,0 +1,3 @@
+// Stand-in for namespaces of the game's other assemblies that using directives name but that hold nothing the client uses.
+namespace Ago.Core { }
+namespace Ago.Unity { }

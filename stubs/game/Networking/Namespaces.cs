@@ -1,0 +1,4 @@
+// Stand-in for namespaces of the game's other assemblies that using directives name but that hold nothing the client uses.
+namespace Networking.client { }
+namespace Networking.data { }
+namespace Networking.service { }

@@ -1,0 +1,111 @@
+// Stand-in for the board-game framework assembly's boardgames.* types that the client names; they keep what their callers give them.
+using System;
+
+namespace boardgames
+{
+    public class AnimParamDependencies : Il2CppSystem.Object
+    {
+        public AnimParamDependencies() { }
+        public AnimParamDependencies(IntPtr pointer) : base(pointer) { }
+    }
+}
+
+namespace boardgames.attributes
+{
+    public class AttributeView : UnityEngine.MonoBehaviour
+    {
+        public solnerex.core.match.EntityComponent entity;
+        private ulong seenVersion;
+        private bool seen;
+
+        public AttributeView() { }
+        public AttributeView(IntPtr pointer) : base(pointer) { }
+
+        public virtual ulong currentModelVersion => 0;
+
+        public virtual void Start() => start();
+        public virtual void start() { }
+        public virtual void OnEnable() { }
+
+        public virtual void Update()
+        {
+            if (entity == null) return;
+            ulong version = currentModelVersion;
+            if (seen && seenVersion == version) return;
+            seen = true;
+            seenVersion = version;
+            dirtyUpdate();
+        }
+
+        public virtual void dirtyUpdate() { }
+        public virtual void OnDestroy() => onDestroy();
+        public virtual void onDestroy() { }
+    }
+
+    public class AttributeTextDisplayView : UnityEngine.MonoBehaviour
+    {
+        public AttributeTextDisplayView() { }
+        public AttributeTextDisplayView(IntPtr pointer) : base(pointer) { }
+    }
+}
+
+namespace boardgames.menus.prompts
+{
+    public class IConfigureGameOptions : Il2CppSystem.Object
+    {
+        public IConfigureGameOptions() { }
+        public IConfigureGameOptions(IntPtr pointer) : base(pointer) { }
+
+        public class Option : Il2CppSystem.Object
+        {
+            public Option() { }
+            public Option(IntPtr pointer) : base(pointer) { }
+        }
+    }
+
+    public class ConfigureGameOptionsPromptBehaviour<T> : solnerex.core.ui.prompt.behaviours.PromptBehaviour<T> where T : class
+    {
+        public ConfigureGameOptionsPromptBehaviour() { }
+        public ConfigureGameOptionsPromptBehaviour(IntPtr pointer) : base(pointer) { }
+        public virtual void Event_ConfirmAllSettingsChanges() { }
+    }
+}
+
+namespace boardgames.src.broadcast.motd
+{
+    public class BroadcastContentProvider : UnityEngine.MonoBehaviour
+    {
+        public BroadcastContentProvider() { }
+        public BroadcastContentProvider(IntPtr pointer) : base(pointer) { }
+    }
+}
+
+namespace boardgames.ui
+{
+    public class OnlineStatusIndicator : UnityEngine.MonoBehaviour
+    {
+        public OnlineStatusIndicator() { }
+        public OnlineStatusIndicator(IntPtr pointer) : base(pointer) { }
+    }
+
+    public class PlayerOnlineStatusMonitor : UnityEngine.MonoBehaviour
+    {
+        public PlayerOnlineStatusMonitor() { }
+        public PlayerOnlineStatusMonitor(IntPtr pointer) : base(pointer) { }
+    }
+}
+
+namespace boardgames.ui.commands
+{
+    public class IGetGameResultsDataCommand : Il2CppSystem.Object
+    {
+        public IGetGameResultsDataCommand() { }
+        public IGetGameResultsDataCommand(IntPtr pointer) : base(pointer) { }
+    }
+
+    public class ReconnectableGameData : Il2CppSystem.Object
+    {
+        public ReconnectableGameData() { }
+        public ReconnectableGameData(IntPtr pointer) : base(pointer) { }
+    }
+}

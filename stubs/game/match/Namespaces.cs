@@ -1,0 +1,4 @@
+// Stand-in for namespaces of the game's other assemblies that using directives name but that hold nothing the client uses.
+namespace Match.Interfaces.Entities { }
+namespace Match.System { }
+namespace match.AI { }

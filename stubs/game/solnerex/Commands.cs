@@ -1,0 +1,118 @@
+// Stand-in for the game framework's command system (solnerex.core.commands and the match sequence commands).
+using System;
+using Il2CppInterop.Runtime;
+
+namespace solnerex.core.commands
+{
+    public class Command : Il2CppSystem.Object
+    {
+        public Command() : base() { }
+        public Command(IntPtr pointer) : base(pointer) { }
+        public virtual Il2CppSystem.Collections.IEnumerator execute() => null;
+    }
+
+    public class IFailable : Il2CppSystem.Object
+    {
+        public IFailable() : base() { }
+        public IFailable(IntPtr pointer) : base(pointer) { }
+    }
+
+    public class FailableCommand : Command
+    {
+        public FailableCommand() : base() { }
+        public FailableCommand(IntPtr pointer) : base(pointer) { }
+    }
+
+    public class InterruptableCommand : Command
+    {
+        public InterruptableCommand() : base() { }
+        public InterruptableCommand(IntPtr pointer) : base(pointer) { }
+    }
+
+    public class ExecuteParallel : Command
+    {
+        public ExecuteParallel() : base() { }
+        public ExecuteParallel(IntPtr pointer) : base(pointer) { }
+    }
+
+    public class ExecuteSerial : Command
+    {
+        public ExecuteSerial(IntPtr pointer) : base(pointer) { }
+        public ExecuteSerial(string id) : base() => this.id = id;
+        public readonly string id;
+        private readonly System.Collections.Generic.List<Command> commands = new();
+
+        public void add(Command command) => commands.Add(command);
+
+        public override Il2CppSystem.Collections.IEnumerator execute() => RunInOrder().WrapToIl2Cpp();
+
+        private System.Collections.IEnumerator RunInOrder()
+        {
+            foreach (var command in commands.ToArray())
+            {
+                var step = command?.execute();
+                if (step != null) yield return step;
+            }
+        }
+    }
+}
+
+namespace solnerex.core.match.sequence.commands
+{
+    using solnerex.core.commands;
+
+    public class SequenceCommand : Command
+    {
+        public SequenceCommand() : base() { }
+        public SequenceCommand(IntPtr pointer) : base(pointer) { }
+
+        public SequenceCommand(Canis.utils.ids.SequenceID id, string name, Il2CppSystem.Collections.Generic.IList<Command> sequence) : base()
+        {
+            this.id = id;
+            this.name = name;
+            this.sequence = sequence;
+        }
+
+        public Canis.utils.ids.SequenceID id;
+        public string name;
+        public Il2CppSystem.Collections.Generic.IList<Command> sequence;
+
+        public override Il2CppSystem.Collections.IEnumerator execute() => executeSequence();
+
+        public virtual Il2CppSystem.Collections.IEnumerator executeSequence() => RunInOrder().WrapToIl2Cpp();
+
+        private System.Collections.IEnumerator RunInOrder()
+        {
+            if (sequence == null) yield break;
+            foreach (var command in sequence)
+            {
+                var step = command?.execute();
+                if (step != null) yield return step;
+            }
+        }
+    }
+}
+
+namespace solnerex.core.match.commands
+{
+    using solnerex.core.commands;
+    using solnerex.core.match.sequence.commands;
+
+    public class SequenceCommands : Il2CppSystem.Object
+    {
+        public SequenceCommands() : base() { }
+        public SequenceCommands(IntPtr pointer) : base(pointer) { }
+
+        public virtual SequenceCommand Generic(Canis.utils.ids.SequenceID id, string name, Canis.attributes.ReadOnlyAttributes attributes, Il2CppSystem.Collections.Generic.IList<Command> sequence)
+            => new SequenceCommand(id, name, sequence);
+    }
+}
+
+namespace solnerex.core
+{
+    public class SequenceCommandFactory : Il2CppSystem.Object
+    {
+        public SequenceCommandFactory() : base() { }
+        public SequenceCommandFactory(IntPtr pointer) : base(pointer) { }
+    }
+}

@@ -1,0 +1,126 @@
+// Stand-in for the game framework's data composition (solnerex.core.data.composition, readonlyWrappers, solnerex.core.data).
+using System;
+
+namespace solnerex.core.data.composition
+{
+    public class DataComposition : Il2CppSystem.Object
+    {
+        public DataComposition() : base() { }
+        public DataComposition(IntPtr pointer) : base(pointer) { }
+        private readonly System.Collections.Generic.List<object> components = new();
+
+        public bool has<T>() => components.Exists(c => c is T);
+
+        public T get<T>() => components.Find(c => c is T) is T found ? found : default;
+
+        public void add<T>(T component)
+        {
+            if (component == null) return;
+            components.RemoveAll(c => c.GetType() == component.GetType());
+            components.Add(component);
+        }
+    }
+
+    public class DataComponent : Il2CppSystem.Object
+    {
+        public DataComponent() : base() { }
+        public DataComponent(IntPtr pointer) : base(pointer) { }
+        protected ulong version;
+        public virtual DataComponent Clone() => null;
+    }
+
+    public class VersionedDataComponent : DataComponent
+    {
+        public VersionedDataComponent() : base() { }
+        public VersionedDataComponent(IntPtr pointer) : base(pointer) { }
+        protected void InvokeChange() => version++;
+        public virtual ulong Version => version;
+    }
+
+    public class ImageLookup : VersionedDataComponent
+    {
+        public ImageLookup() : base() { }
+        public ImageLookup(IntPtr pointer) : base(pointer) { }
+    }
+
+    public class BasicDescription : VersionedDataComponent
+    {
+        public BasicDescription() : base() { }
+        public BasicDescription(IntPtr pointer) : base(pointer) { }
+        public virtual string description() => null;
+        public virtual string descriptionKey() => null;
+    }
+
+    public class BasicName : VersionedDataComponent
+    {
+        public BasicName() : base() { }
+        public BasicName(IntPtr pointer) : base(pointer) { }
+    }
+
+    public class NameLookup : VersionedDataComponent
+    {
+        public NameLookup() : base() { }
+        public NameLookup(IntPtr pointer) : base(pointer) { }
+    }
+
+    public class AttributesData : VersionedDataComponent
+    {
+        public AttributesData() : base() { }
+        public AttributesData(IntPtr pointer) : base(pointer) { }
+    }
+
+    public class AttributeDataComponent : DataComponent
+    {
+        public AttributeDataComponent() : base() { }
+        public AttributeDataComponent(IntPtr pointer) : base(pointer) { }
+        private readonly System.Collections.Generic.Dictionary<Canis.attributes.IAttributeDefinition, Il2CppSystem.Object> attributes = new();
+
+        public Canis.attributes.IAttribute<T> Get<T>(Canis.attributes.IAttributeDefinition definition)
+        {
+            if (!attributes.TryGetValue(definition, out var attribute)) attributes[definition] = attribute = new Canis.attributes.IAttribute<T>();
+            return (Canis.attributes.IAttribute<T>)attribute;
+        }
+    }
+
+    public class ReadOnlyDictionary<K, V> : Il2CppSystem.Object
+    {
+        public ReadOnlyDictionary() : base() { }
+        public ReadOnlyDictionary(IntPtr pointer) : base(pointer) { }
+    }
+}
+
+namespace solnerex.core.data.readonlyWrappers
+{
+    public class ReadOnlyList<T> : Il2CppSystem.Object
+    {
+        public ReadOnlyList() : base() { }
+        public ReadOnlyList(IntPtr pointer) : base(pointer) { }
+        private readonly System.Collections.Generic.List<T> items = new();
+
+        public System.Collections.Generic.IEnumerable<T> Filter(Func<T, bool> predicate) => System.Linq.Enumerable.Where(items, predicate);
+    }
+}
+
+namespace solnerex.core.data
+{
+    public class IDComponent<T> : solnerex.core.data.composition.VersionedDataComponent
+    {
+        public IDComponent() : base() { }
+        public IDComponent(IntPtr pointer) : base(pointer) { }
+    }
+
+    public class SelectedData<T> : solnerex.core.data.composition.VersionedDataComponent
+    {
+        public SelectedData() : base() { }
+        public SelectedData(IntPtr pointer) : base(pointer) { }
+    }
+}
+
+namespace solnerex.core
+{
+    public class ReadOnlyVersionedList<T> : Il2CppSystem.Object
+    {
+        public ReadOnlyVersionedList() : base() { }
+        public ReadOnlyVersionedList(IntPtr pointer) : base(pointer) { }
+    }
+}

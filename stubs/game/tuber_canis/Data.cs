@@ -1,0 +1,67 @@
+// Stand-in for the game rules assembly's data classes in tuber_canis.data: they keep what their callers give them.
+using System;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+
+namespace tuber_canis
+{
+    public static class TuberProductsExtensions
+    {
+        // Store product ids are the store's; no product has one here.
+        public static bool TryGetProductId(this tuber_canis.data.TuberProducts product, out string productId)
+        {
+            productId = null;
+            return false;
+        }
+    }
+}
+
+namespace tuber_canis.data
+{
+    public class RootbotTrait : Il2CppSystem.Object
+    {
+        public RootbotTrait() { }
+        public RootbotTrait(IntPtr pointer) : base(pointer) { }
+        public enum Assignment { }
+    }
+
+    public class Entity : Il2CppSystem.Object
+    {
+        public Entity() { }
+        public Entity(IntPtr pointer) : base(pointer) { }
+        public T GetComponent<T>() => default;
+    }
+
+    public class TrackPositionInfo : Il2CppSystem.Object
+    {
+        public TrackPositionInfo() { }
+        public TrackPositionInfo(IntPtr pointer) : base(pointer) { }
+    }
+
+    public class CombatInfo : Il2CppSystem.Object
+    {
+        public CombatInfo() { }
+        public CombatInfo(IntPtr pointer) : base(pointer) { }
+        public bool AttackerHasDieAdvantage { get; set; }
+        public bool DefenderHasDieAdvantage { get; set; }
+        public int Roll1 { get; set; }
+        public int Roll2 { get; set; }
+        public int Phase { get; set; }
+        public int TotalDamage { get; set; }
+        public bool InBattle { get; set; }
+        public bool ShouldSwapDice { get; set; }
+        public Il2CppSystem.Object BattleClearing { get; set; }
+        public int AttackerPieceId { get; set; }
+        public int DefenderPieceId { get; set; }
+        public Il2CppReferenceArray<DamageModification> Modifications { get; set; }
+    }
+
+    public class DamageModification : Il2CppSystem.Object
+    {
+        public DamageModification() { }
+        public DamageModification(IntPtr pointer) : base(pointer) { }
+        public bool WoundingOrber { get; set; }
+        public string DamageFlavor { get; set; }
+        public float DamageMultiplier { get; set; }
+        public int DamageModifier { get; set; }
+    }
+}
