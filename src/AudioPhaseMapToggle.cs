@@ -54,7 +54,7 @@ public class AudioPhaseMapToggle : VersionedView<TurnPhaseData>
     /// Returns early without touching the music while gameData is null, so the previous track keeps
     /// playing until data arrives.
     /// </summary>
-    protected override void dirtyUpdate()
+    public override void dirtyUpdate()
     {
         // Check if game data is ready
         if (gameData == null)

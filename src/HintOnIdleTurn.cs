@@ -17,7 +17,7 @@ using tuber.common.util;
 using UnityEngine;
 using Action = tuber.client.action.Action;
 using rand = UnityEngine.Random;
-using Selection = tuber.client.match.selection.Selection;
+using Selection = solnerex.core.match.selection.Selection;
 
 /// <summary>
 /// Holds the idle-turn hint settings and countdown state; the overrides only defer to the base

@@ -21,7 +21,7 @@ public class OutcastHudRenderer : CurrentOutcastRenderer
         /// <summary>
         /// Suit overrides applied when the current outcast matches this entry's type.
         /// </summary>
-        public Il2CppReferenceArray<ActiveOrderSuitRenderer.SuitOverrides> suitOverrides;
+        public ActiveOrderSuitRenderer.SuitOverrides[] suitOverrides;
     }
     public Il2CppReferenceArray<OutcastOverrides> overrides;
     public Image outcastImage;

@@ -59,6 +59,7 @@ using tuber.tabletop.events;
 using tuber.tabletop.items;
 using tuber.tabletop.state;
 using tuber_canis.data;
+using tuber_client.data;
 using tubers.render.Effects;
 using tubeutils;
 using UnityEngine;

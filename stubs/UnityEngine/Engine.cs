@@ -49,13 +49,13 @@ namespace UnityEngine
         public static int StringToHash(string name)
         {
             uint crc = 0xFFFFFFFF;
-            foreach (var b in System.Text.Encoding.UTF8.GetBytes(name))
+            foreach (var b in System.Text.Encoding.UTF8.GetBytes(name ?? ""))
             {
                 crc ^= b;
                 for (int k = 0; k < 8; k++) crc = (crc & 1) != 0 ? (crc >> 1) ^ 0xEDB88320 : crc >> 1;
             }
             int hash = (int)~crc;
-            lock (names) names[hash] = name;
+            lock (names) names[hash] = name ?? "";
             return hash;
         }
 

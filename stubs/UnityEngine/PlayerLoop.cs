@@ -291,5 +291,6 @@ namespace UnityEngine
         public AsyncOperation() : base() { }
         public AsyncOperation(IntPtr pointer) : base(pointer) { }
         public bool isDone => true;
+        public bool allowSceneActivation { get; set; } = true;
     }
 }

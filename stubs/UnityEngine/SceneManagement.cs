@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine's UnityEngine.SceneManagement: SceneManager keeping the scenes it is asked to load and unload.
+// Stand-in for the Unity engine's UnityEngine.SceneManagement: SceneManager keeping the scenes it is asked to load and unload (nothing is loaded from disk).
 using System.Collections.Generic;
 using System.Linq;
 
@@ -11,11 +11,13 @@ namespace UnityEngine.SceneManagement
         public string name { get; internal set; }
         public int buildIndex { get; internal set; }
         public bool isLoaded { get; internal set; }
+        public bool IsValid() => name != null;
     }
 
     public static class SceneManager
     {
         private static readonly List<Scene> loaded = new List<Scene>();
+        private static readonly Dictionary<string, int> buildIndices = new Dictionary<string, int>();
 
         public static Scene GetSceneByName(string name) => loaded.FirstOrDefault(s => s.name == name);
 
@@ -23,20 +25,12 @@ namespace UnityEngine.SceneManagement
         {
             if (mode == LoadSceneMode.Single) loaded.Clear();
             loaded.RemoveAll(s => s.name == sceneName);
-            loaded.Add(new Scene { name = sceneName, buildIndex = -1, isLoaded = true });
+            if (!buildIndices.TryGetValue(sceneName, out var index)) buildIndices[sceneName] = index = buildIndices.Count;
+            loaded.Add(new Scene { name = sceneName, buildIndex = index, isLoaded = true });
             return new AsyncOperation();
         }
 
-        public static AsyncOperation UnloadSceneAsync(string sceneName)
-        {
-            loaded.RemoveAll(s => s.name == sceneName);
-            return new AsyncOperation();
-        }
-
-        public static AsyncOperation UnloadSceneAsync(int sceneBuildIndex)
-        {
-            loaded.RemoveAll(s => s.buildIndex == sceneBuildIndex);
-            return new AsyncOperation();
-        }
+        public static AsyncOperation UnloadSceneAsync(string sceneName) => loaded.RemoveAll(s => s.name == sceneName) > 0 ? new AsyncOperation() : null;
+        public static AsyncOperation UnloadSceneAsync(int sceneBuildIndex) => loaded.RemoveAll(s => s.buildIndex == sceneBuildIndex) > 0 ? new AsyncOperation() : null;
     }
 }

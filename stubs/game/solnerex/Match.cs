@@ -17,7 +17,13 @@ namespace solnerex.core.match
         public string Lookup;
         private readonly System.Collections.Generic.Dictionary<string, Il2CppSystem.Object> attributes = new();
 
+        public UniqueID uniqueID;
+
         public bool HasComponent<T>() => GetComponent<T>() != null;
+
+        public T getComponent<T>() => GetComponent<T>();
+
+        public Il2CppSystem.Collections.Generic.List<EntityComponent> getComponentBrothers<T>() => null;
 
         public Canis.attributes.IAttribute<T> GetAttribute<T>(string name)
         {
@@ -30,6 +36,30 @@ namespace solnerex.core.match
     {
         public ReferencedEntityID() : base() { }
         public ReferencedEntityID(IntPtr pointer) : base(pointer) { }
+    }
+
+    public class UniqueID : Il2CppSystem.Object
+    {
+        public UniqueID() : base() { }
+        public UniqueID(IntPtr pointer) : base(pointer) { }
+        public Canis.utils.ids.EntityID entityID;
+        public Canis.utils.ids.EntityID controllerID;
+    }
+}
+
+namespace solnerex.core.match.systems.positioning
+{
+    public class Placement : Il2CppSystem.Object
+    {
+        public Placement() : base() { }
+        public Placement(IntPtr pointer) : base(pointer) { }
+    }
+
+    public class PlacementComponent : EntityComponent
+    {
+        public PlacementComponent() : base() { }
+        public PlacementComponent(IntPtr pointer) : base(pointer) { }
+        public Placement value;
     }
 }
 

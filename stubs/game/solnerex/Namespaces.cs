@@ -84,7 +84,6 @@ namespace solnerex.core.match.scripting.events.cards { }
 namespace solnerex.core.match.selection.card { }
 namespace solnerex.core.match.selection.player { }
 namespace solnerex.core.match.selection.submitability { }
-namespace solnerex.core.match.systems.positioning { }
 namespace solnerex.core.match.templates { }
 namespace solnerex.core.match.ui { }
 namespace solnerex.core.math { }

@@ -15,7 +15,8 @@ namespace tuber.ext
 {
     public static class ComponentExtensions
     {
-        public static T FindObjectByTypeSlow<T>(this UnityEngine.Component self) where T : UnityEngine.Object => UnityEngine.Object.FindObjectOfType<T>();
+        public static T FindObjectByTypeSlow<T>(this UnityEngine.Component self) where T : class =>
+            System.Linq.Enumerable.FirstOrDefault(System.Linq.Enumerable.OfType<T>(UnityEngine.Object.FindObjectsOfType<UnityEngine.Component>()));
     }
 }
 

@@ -63,6 +63,24 @@ public class VersionedSubscriber<T> : MonoBehaviour
     }
 }
 
+public class Subscriber<T> : VersionedSubscriber<T>
+{
+    public Subscriber() : base() { }
+    public Subscriber(IntPtr pointer) : base(pointer) { }
+}
+
+public class Subscriber : MonoBehaviour
+{
+    public Subscriber() : base() { }
+    public Subscriber(IntPtr pointer) : base(pointer) { }
+
+    public virtual void Start() => start();
+    public virtual void start() { }
+    public virtual void Update() => update();
+    public virtual void update() { }
+    public virtual void dataChanged() { }
+}
+
 public class ReadOnlyVersionedList<T> : Il2CppSystem.Object, IReadOnlyList<T>
 {
     private readonly List<T> items = new List<T>();
@@ -81,6 +99,15 @@ public class ReadOnlyVersionedList<T> : Il2CppSystem.Object, IReadOnlyList<T>
     public T Find(Predicate<T> match) => items.Find(match);
     public IEnumerator<T> GetEnumerator() => items.GetEnumerator();
     System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
+}
+
+public class ReadOnlyVersionedMap<TKey, TValue> : Il2CppSystem.Object
+{
+    public ReadOnlyVersionedMap() : base() { }
+    public ReadOnlyVersionedMap(IntPtr pointer) : base(pointer) { }
+    public ReadOnlyVersionedMap(ulong version) : base() => Version = version;
+
+    public ulong Version { get; }
 }
 
 public class SubscriptionProvider : MonoBehaviour

@@ -16,7 +16,7 @@ public class ConfigureGameOptionsObject : ScriptableObject
 
     private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 
-	public unsafe global::Il2CppSystem.Collections.Generic.IEnumerable<global::IConfigureGameOptions.Option> GameOptions
+	public unsafe global::Il2CppSystem.Collections.Generic.IEnumerable<IConfigureGameOptions.Option> GameOptions
 	{
 		[CallerCount(13)]
 		[CachedScanResults(RefRangeStart = 25243, RefRangeEnd = 25256, XrefRangeStart = 25243, XrefRangeEnd = 25256, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -30,14 +30,14 @@ public class ConfigureGameOptionsObject : ScriptableObject
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// A zero native result becomes null, otherwise the pool returns a wrapper for that
 			// pointer.
-			var result = 0 == resultPtr ? default : Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.IEnumerable<global::IConfigureGameOptions.Option>>(resultPtr);
+			var result = 0 == resultPtr ? default : Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.IEnumerable<IConfigureGameOptions.Option>>(resultPtr);
 			return result;
 		}
 	}
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 361059, XrefRangeEnd = 361074, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe global::IConfigureGameOptions.Option GetGameOption(string optionName)
+	public unsafe IConfigureGameOptions.Option GetGameOption(string optionName)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exception = 0;
@@ -55,7 +55,7 @@ public class ConfigureGameOptionsObject : ScriptableObject
 			// managed exceptions, before the result is used.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
-		var result = 0 == resultPtr ? default : Il2CppObjectPool.Get<global::IConfigureGameOptions.Option>(resultPtr);
+		var result = 0 == resultPtr ? default : Il2CppObjectPool.Get<IConfigureGameOptions.Option>(resultPtr);
 		return result;
 	}
 
@@ -77,7 +77,7 @@ public class ConfigureGameOptionsObject : ScriptableObject
 	{
 	}
 
-	public unsafe Il2CppReferenceArray<global::IConfigureGameOptions.Option> gameOptions
+	public unsafe Il2CppReferenceArray<IConfigureGameOptions.Option> gameOptions
 	{
 		get
 		{
@@ -86,7 +86,7 @@ public class ConfigureGameOptionsObject : ScriptableObject
 			// a zero pointer yields null.
 			var fieldPtr = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gameOptions)));
 			var valuePtr = *(nint*)(void*)fieldPtr;
-			var result = 0 == valuePtr ? default : Il2CppObjectPool.Get<Il2CppReferenceArray<global::IConfigureGameOptions.Option>>(valuePtr);
+			var result = 0 == valuePtr ? default : Il2CppObjectPool.Get<Il2CppReferenceArray<IConfigureGameOptions.Option>>(valuePtr);
 			return result;
 		}
 		set
@@ -119,7 +119,7 @@ public class ConfigureGameOptionsObject : ScriptableObject
 
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public unsafe bool _GetGameOption_b__0(global::IConfigureGameOptions.Option option)
+		public unsafe bool _GetGameOption_b__0(IConfigureGameOptions.Option option)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception = 0;

@@ -5,7 +5,7 @@ using tuber;
 namespace tuber.client.Quality
 {
 	public class TuberEnableForQuality : TuberQualityDependentBehaviour {
-		protected override void meetsQualityRequirement() {
+		public override void meetsQualityRequirement() {
 			foreach (GameObject gameObject in this.enableObjects) {
 				gameObject.SetActive(true);
 			}
@@ -15,7 +15,7 @@ namespace tuber.client.Quality
 		/// Every listed object is either destroyed or deactivated, as destroyInsteadOfDisable
 		/// selects; destroyed objects cannot be re-enabled later by meetsQualityRequirement.
 		/// </summary>
-		protected override void failsQualityRequirement() {
+		public override void failsQualityRequirement() {
 			foreach (GameObject gameObject in this.disableObjects) {
 				if (this.destroyInsteadOfDisable) {
 					Destroy(gameObject);

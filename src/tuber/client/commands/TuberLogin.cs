@@ -26,7 +26,8 @@ namespace tuber.client.commands
         private string username, password;
         public ErrorInfo error;
 
-        public override IEnumerator execute()
+        public override Il2CppSystem.Collections.IEnumerator execute() => Il2CppInterop.Runtime.CollectionExtensions.WrapToIl2Cpp(run());
+        private IEnumerator run()
         {
             SolnerexWebRequestCommand request = new SolnerexWebRequestCommand();
             request.withDebugID("TuberLogin");

@@ -12,17 +12,17 @@ namespace tuber.client.dataRenderers
 		public BoolUnityEvents onSelected;
 		public BoolUnityEvents onHasItem;
 
-		protected override ulong currentModelVersion => dirtyMask;
+		public override ulong currentModelVersion => dirtyMask;
 		public string image;
 		public PlayerImageData imageData;
 		public ItemTypes itemType;
 
-		protected override void Start()
+		public override void Start()
 		{
 			base.Start();
 		}
 
-		protected override void dirtyUpdate()
+		public override void dirtyUpdate()
 		{
 			// Only the first mood component counts. Without one, or without its item, imageData
 			// becomes null and itemType None, while image keeps its last value.

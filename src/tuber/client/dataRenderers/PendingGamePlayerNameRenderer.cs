@@ -11,7 +11,7 @@ namespace tuber.client.dataRenderers
     {
         public TMP_Text text;
 
-        protected override void dirtyUpdate()
+        public override void dirtyUpdate()
         {
             // A missing account name shows as empty text rather than null.
             text.text = modelState.player.accountState.name ?? "";

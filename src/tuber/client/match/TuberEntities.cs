@@ -9,5 +9,12 @@ namespace tuber.client.match
     public class TuberEntities : Il2CppSystem.Object
     {
         public TuberEntities(IntPtr pointer) : base(pointer) { }
+
+        public Canis.attributes.IAttribute<tuber_canis.data.CombatInfo> combatInfoData;
+
+        /// <summary>
+        /// The entity with the given piece id; the lookup is native, so here it finds none.
+        /// </summary>
+        public solnerex.core.match.EntityComponent GetComponent(int id) => null;
     }
 }

@@ -11,7 +11,7 @@ namespace lib.src.match.dataRenderers
     public class TrackCurrentVPRenderer : global::voodoo.VersionedDataComponentObserver<tuber.client.match.data.TrackInfoData>
    {
         public TMP_Text vpText;
-        protected override void versionChanged()
+        public override void versionChanged()
         {  
             base.versionChanged();
              if (data.VpValue == null)

@@ -13,7 +13,7 @@ namespace lib.src.match.dataRenderers
         /// <summary>
         /// Only defers to the base observer, so the slot's fields are never updated here.
         /// </summary>
-        protected override void versionChanged()
+        public override void versionChanged()
         {
             base.versionChanged();
         }

@@ -57,7 +57,8 @@ public class LoadBoard : Command
     /// loads a new board.
     /// <returns>Yields a coroutine.</returns>
     /// </summary>
-    public override IEnumerator execute()
+    public override Il2CppSystem.Collections.IEnumerator execute() => Il2CppInterop.Runtime.CollectionExtensions.WrapToIl2Cpp(run());
+    private IEnumerator run()
     {
         // Unload all scenes that are board scenes
         SceneManagerLogger manager = new SceneManagerLogger();

@@ -43,7 +43,7 @@ namespace tuber.client.match.data {
       // lets a null attribute through as a zero pointer, so the native constructor decides how an
       // absent attribute is handled.
       void** args = stackalloc void*[1];
-      *args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(recruitRateAttribute);
+      *args = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(recruitRateAttribute);
       System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(tuber.client.match.data.RecruitRateData.NativeMethodInfoPtr__ctor_Public_Void_IAttribute_1_Nullable_1_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
       Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }

@@ -12,7 +12,7 @@ public class FactionAnimator : VersionedDataComponentObserver<FactionData>
     /// </summary>
     public static readonly int faction = Animator.StringToHash("faction");
 
-    protected override void versionChanged()
+    public override void versionChanged()
     {
         animator.SetInteger(faction, (int) data.Faction.Value);
     }

@@ -18,7 +18,7 @@ public class FactionGameObjects : VersionedDataComponentObserver<FactionData>
         public GameObject[] gameObjects = Array.Empty<GameObject>();
     }
 
-    protected override void versionChanged()
+    public override void versionChanged()
     {
         // First throws if no entry matches the current faction, so every faction that can occur
         // needs an entry.

@@ -7,7 +7,7 @@ namespace tuber.client.match.dataRenderers {
         public string locKeyFormat;
         public TMP_Text text;
 
-        protected override void versionChanged() {
+        public override void versionChanged() {
             base.versionChanged();
             string localizedText = Locale.Get(locKeyFormat);
             // The localized string must contain a {0} placeholder, which receives value.Image.

@@ -1,5 +1,5 @@
 using System;
-using Soldedex.utils.ids;
+using Canis.utils.ids;
 using solnerex.core.match;
 using solnerex.core.match.selection;
 using solnerex.core.prefabs.implementations.byflavor;

@@ -7,6 +7,7 @@ using board.behaviour;
 using board.actions;
 using solnerex.core;
 using solnerex.core.match;
+using solnerex.core.match.selection;
 using solnerex.core.match.systems.positioning;
 using tuber.client.commands;
 using tuber.client.match;
@@ -35,6 +36,8 @@ namespace tuber.client.match.selection{
         protected BaseMoveWarriorsCommand(ISelectionNode sourceNode, bool useCacheIfAvailable) : base(sourceNode, useCacheIfAvailable) {
         }
 
+        public BaseMoveWarriorsCommand(IntPtr pointer) : base(pointer) { }
+
 
         public override void exitNode(){
             base.exitNode();
@@ -54,10 +57,10 @@ namespace tuber.client.match.selection{
             // Finds the uncommitted piece of the current controller whose speed component belongs
             // to the start entity; firstOrDefault yields null when none matches.
             EntityComponent currentPlayer = DataManager.Instance.board.selectByComponent<PieceData>(pd => pd.committed == false)
-                .filter((Il2CppSystem.Func<EntityComponent, bool>)((e) => e.uniqueID.controllerID ==
+                .filter((Il2CppSystem.Func<EntityComponent, bool>)(System.Func<EntityComponent, bool>)((e) => e.uniqueID.controllerID ==
                     DataManager.Instance.currentMatch.currentController.componentID))
                 .recoverByComponent<VariableData, AnimatedPieceSpeedComponent>(SecondaryComponentOf.PRIMARY_COMPONENT)
-                .selectByComponent<AnimatedPieceSpeedComponent>((Il2CppSystem.Func<AnimatedPieceSpeedComponent, bool>)(apsc => apsc.uniqueID.entityID == start))
+                .selectByComponent<AnimatedPieceSpeedComponent>((System.Func<AnimatedPieceSpeedComponent, bool>)(apsc => apsc.uniqueID.entityID == start))
                 .recoverByComponent<AnimatedPieceSpeedComponent, PieceData>(SecondaryComponentOf.PRIMARY_COMPONENT)
                 .firstOrDefault();
             #pragma warning restore CS8634

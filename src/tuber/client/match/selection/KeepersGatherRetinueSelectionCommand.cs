@@ -1,5 +1,6 @@
 using Canis.boardGame.selection.nodes;
 using Canis.utils;
+using solnerex.core.match.selection;
 using tuber.client.match.ui;
 
 namespace tuber.client.match.selection

@@ -5,6 +5,32 @@ using Il2CppInterop.Runtime.Runtime;
 
 namespace tuber.client.match.selection;
 
+/// <summary>
+/// Native base of the client's selection commands, built on the node the player selects in. The
+/// commands override these steps; the base bodies are native, so here they do nothing and return
+/// the plain default.
+/// </summary>
+public class TuberSelectionCommand : solnerex.core.commands.Command
+{
+	protected solnerex.core.match.selection.ISelectionNode sourceNode;
+
+	public TuberSelectionCommand(IntPtr pointer) : base(pointer) { }
+
+	protected TuberSelectionCommand(solnerex.core.match.selection.ISelectionNode sourceNode, bool useCacheIfAvailable) : base() => this.sourceNode = sourceNode;
+
+	public virtual Il2CppSystem.Collections.IEnumerator idle() => null;
+
+	public virtual bool submitSelection(Canis.utils.ids.EntityID entityId) => false;
+
+	public virtual void exitNode() { }
+
+	public virtual bool autoAdvance() => false;
+
+	public virtual Il2CppSystem.Collections.IEnumerator moveCamera(Canis.utils.ids.AccountID activeLocalPlayer) => null;
+
+	public virtual Il2CppSystem.Collections.IEnumerator showTutorialActions(Il2CppSystem.Nullable<int> overrideStage = null) => null;
+}
+
 public unsafe class TuberSelectionCommand<T> : TuberSelectionCommand where T : class
 {
 	private static readonly nint NativeMethodInfoPtr__ctor_Protected_Void_ISelectionNode_Boolean_0;
@@ -46,6 +72,11 @@ public unsafe class TuberSelectionCommand<T> : TuberSelectionCommand where T : c
 	/// </summary>
 	public TuberSelectionCommand(nint pointer)
 		: base(pointer)
+	{
+	}
+
+	protected TuberSelectionCommand(solnerex.core.match.selection.ISelectionNode sourceNode, bool useCacheIfAvailable)
+		: base(sourceNode, useCacheIfAvailable)
 	{
 	}
 }

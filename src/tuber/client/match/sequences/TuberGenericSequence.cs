@@ -17,6 +17,7 @@ namespace tuber.client.match.sequences
     {
         public TuberGenericSequence() : base() { }
         public TuberGenericSequence(IntPtr pointer) : base(pointer) { }
+        public TuberGenericSequence(Canis.utils.ids.SequenceID id, string name, IList<Command> sequence) : base(id, name, sequence) { }
 
         public virtual bool RunBaseAnimationsFirst => false;
 

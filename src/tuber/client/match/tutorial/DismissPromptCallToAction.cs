@@ -15,7 +15,8 @@ namespace tuber.client.match.tutorial
 
         public override string Identifier => this.openCallToActionIdentifier;
 
-        public override IEnumerator RunAction()
+        public override Il2CppSystem.Collections.IEnumerator RunAction() => Il2CppInterop.Runtime.CollectionExtensions.WrapToIl2Cpp(runAction());
+        private IEnumerator runAction()
         {
             // An empty identifier shows no dialog at all, and the action still completes
             // immediately.

@@ -23,7 +23,8 @@ namespace tuber.client.match.tutorial
 			}
 		}
 
-		public override IEnumerator RunAction()
+		public override Il2CppSystem.Collections.IEnumerator RunAction() => Il2CppInterop.Runtime.CollectionExtensions.WrapToIl2Cpp(runAction());
+		private IEnumerator runAction()
 		{
 			// Clears the current prompt before anything runs or waits.
 			this.CallToAction = null;

@@ -37,7 +37,8 @@ public class HundredsCraftToHoardCallToAction : PromptBehaviourCallToAction
             }
         }
 
-        public override IEnumerator RunAction()
+        public override Il2CppSystem.Collections.IEnumerator RunAction() => Il2CppInterop.Runtime.CollectionExtensions.WrapToIl2Cpp(runAction());
+        private IEnumerator runAction()
         {
             // The ease-out runs only after the ease-in coroutine finishes, so the two never
             // overlap.

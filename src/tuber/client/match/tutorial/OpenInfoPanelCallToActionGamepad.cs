@@ -25,7 +25,8 @@ public class OpenInfoPanelCallToActionGamepad : PromptCallToAction
 		DirtyUpdate();
 	}
 
-	public override IEnumerator RunAction()
+	public override Il2CppSystem.Collections.IEnumerator RunAction() => Il2CppInterop.Runtime.CollectionExtensions.WrapToIl2Cpp(runAction());
+	private IEnumerator runAction()
 	{
 		// Waits indefinitely while infoButton stays unassigned.
 		while (infoButton == null)

@@ -48,7 +48,7 @@ public class EscalatedDaylightAnimator : VersionedView<TurnPhaseData>
 		}
 	}
 
-	protected override void dirtyUpdate()
+	public override void dirtyUpdate()
 	{
 	}
 }

@@ -42,7 +42,7 @@ namespace tuber.client.match.ui
 
         public static readonly int inactive = Animator.StringToHash("inactive");
         
-        protected override void OnEnable()
+        public override void OnEnable()
         {
             base.OnEnable();
         }
@@ -51,7 +51,7 @@ namespace tuber.client.match.ui
         /// Runs when the view is marked dirty. Every listed flag is written each time, so exactly
         /// the entries matching the current phase end up true and the rest are cleared.
         /// </summary>
-        protected override void dirtyUpdate()
+        public override void dirtyUpdate()
         {
             // The cast yields null for any other session type, which would throw here.
             PhaseButtonTypes currentPhase = (activeResponder.gameSession as TuberClientGameSession).currentPhase;

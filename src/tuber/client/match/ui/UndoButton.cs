@@ -35,11 +35,11 @@ namespace tuber.client.match.ui
         /// </summary>
         public static readonly int UndoOnHash = Animator.StringToHash("UndoOn");
         
-        protected override void OnEnable()
+        public override void OnEnable()
         {
         }
         
-        protected override void Start()
+        public override void Start()
         {
         }
 
@@ -48,7 +48,7 @@ namespace tuber.client.match.ui
             yield break;
         }
 
-        protected override void dirtyUpdate()
+        public override void dirtyUpdate()
         {
             // Re-evaluated on each dirty update, so the animation follows selection changes
             // without polling every frame.

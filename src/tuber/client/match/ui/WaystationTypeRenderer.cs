@@ -36,7 +36,7 @@ public class WaystationTypeRenderer : VersionedView<WaystationRelicData>
         public Sprite sprite;
     }
 
-    protected override void Start()
+    public override void Start()
     {
         base.Start();
     }
@@ -55,7 +55,7 @@ public class WaystationTypeRenderer : VersionedView<WaystationRelicData>
         this.selectionResponder = this.view.GetData<TuberSelectionResponder>();
     }
 
-    protected override void dirtyUpdate()
+    public override void dirtyUpdate()
     {
         var type = this.data.Value.relic.type.Value;
 

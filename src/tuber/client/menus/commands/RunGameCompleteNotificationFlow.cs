@@ -51,7 +51,8 @@ namespace tuber.client.menus.commands
             this.results = results;
         }
 
-        public override IEnumerator execute()
+        public override Il2CppSystem.Collections.IEnumerator execute() => Il2CppInterop.Runtime.CollectionExtensions.WrapToIl2Cpp(run());
+        private IEnumerator run()
         {
             // Reused for every prompt, since each is awaited before the next one is built.
             ConfirmOrDenyPrompt confirmOrDeny;

@@ -36,6 +36,9 @@ namespace tuber.client.menus.prompts {
 	/// </summary>
 	public abstract class ConfigureGamePromptBehaviour<T> : ConfigureGameOptionsPromptBehaviour<T> where T:class {
 
+		protected ConfigureGamePromptBehaviour() { }
+		protected ConfigureGamePromptBehaviour(IntPtr pointer) : base(pointer) { }
+
 		public SubscriptionProvider[] playerSlots;
 
 		public MetaAttributes attributes;
@@ -44,7 +47,7 @@ namespace tuber.client.menus.prompts {
 		/// Prefixes the banned faction and landmark preference keys. Give each subclass its own
 		/// prefix so their stored bans stay separate.
 		/// </summary>
-		protected abstract String PlayerPrefPrefix { get; }
+		public abstract String PlayerPrefPrefix { get; }
 
 		/// <summary>
 		/// Preference key for banned Factions
@@ -59,15 +62,15 @@ namespace tuber.client.menus.prompts {
 		/// <summary>
 		/// Initializes Preferences from either prompt attributes given by the game state machine, or from prompt behaviour attributes found in scene.
 		/// </summary>
-		protected virtual void setPrefsFromAttributes( IHasAttributes promptAttributes ) {
+		public virtual void setPrefsFromAttributes( IHasAttributes promptAttributes ) {
 		}
 			
 		/// <summary>
 		/// Called per slot index; the index is expected to lie within playerSlots.
 		/// </summary>
-		protected abstract void ValidatePreferredPlayerType(Int32 playerIndex);
+		public virtual void ValidatePreferredPlayerType(Int32 playerIndex) { }
 
-		protected abstract void ForceRandomFactions();
+		public abstract void ForceRandomFactions();
 		
 		/// <param name="data"></param>
 		public abstract void OpenPlayerConfig(DataComposition data);
@@ -75,25 +78,25 @@ namespace tuber.client.menus.prompts {
 		/// <summary>
 		/// Change the player type
 		/// </summary>
-		protected abstract void changePlayerType(DataComposition data, Int32 delta);
+		public virtual void changePlayerType(DataComposition data, Int32 delta) { }
 
 		/// <summary>
 		/// Change the Faction
 		/// </summary>
-		protected abstract void changeFaction(DataComposition data, Int32 delta);
+		public virtual void changeFaction(DataComposition data, Int32 delta) { }
 
 		/// <summary>
 		/// Does nothing by default, so overrides copy their chosen options into configData.
 		/// </summary>
-		protected virtual void setConfigDataFromOptions(TuberMatchConfigData configData) {
+		public virtual void setConfigDataFromOptions(TuberMatchConfigData configData) {
 		}
 		
-		protected abstract void CreateGame();
+		public abstract void CreateGame();
 
 		/// <summary>
 		/// Subclasses turn the stored banned-faction preference into the set used when factions are
 		/// picked.
 		/// </summary>
-		protected abstract void ResolveBannedFactions();
+		public abstract void ResolveBannedFactions();
 	}
 }

@@ -54,10 +54,11 @@ namespace tuber.client.prompt.commands
         /// <summary>
         /// Execute the command
         /// </summary>
-        protected override IEnumerator execute() 
+        public override Il2CppSystem.Collections.IEnumerator execute() => Il2CppInterop.Runtime.CollectionExtensions.WrapToIl2Cpp(run());
+        private IEnumerator run() 
         {
             // Find the scope
-            Prompter = Scope == TuberModalScope.Global 
+            Prompter = Scope == TuberModalScope.Application 
                 ? PersistentTuberPromptPlaceholder.TuberPrompter 
                 : TransitoryTuberPromptPlaceholder.TuberPrompter;
 
@@ -65,7 +66,7 @@ namespace tuber.client.prompt.commands
             Prompter.DisplayPrompt(Prompt, displayData);
 
             // Spin until the prompt is over
-            while (Prompter.Prompt != null) 
+            while (Prompter.CurrentPrompt != null) 
                 yield return null;
         }
     }

@@ -32,7 +32,8 @@ namespace tuber.client.prompt.commands
         public IVignetteScenePrompt newVignette;
         public IVignetteScenePrompt oldVignette;
 
-        protected override IEnumerator execute()
+        public override Il2CppSystem.Collections.IEnumerator execute() => Il2CppInterop.Runtime.CollectionExtensions.WrapToIl2Cpp(run());
+        private IEnumerator run()
         {
             var rawOld = Il2CppScenes.scene( oldVignette.promptSceneId );
             var rawNew = Il2CppScenes.scene( newVignette.promptSceneId );

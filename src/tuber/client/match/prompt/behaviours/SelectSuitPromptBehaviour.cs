@@ -1,3 +1,4 @@
+using System;
 using tuber.client.match.prompt.prompts;
 
 using Il2CppInterop.Common.Attributes;

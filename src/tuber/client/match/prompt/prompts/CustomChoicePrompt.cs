@@ -46,7 +46,7 @@ namespace tuber.client.match.prompt.prompts
         /// them to the main constructor.
         /// </summary>
         public CustomChoicePrompt(IEnumerable<Il2CppSystem.Nullable<int>> validChoices, DataComposition data, Il2CppSystem.Nullable<int> requiredChoice, params string[] flavors)
-            : this(validChoices, data, requiredChoice, new Il2CppStringArray(flavors))
+            : this(validChoices, data, requiredChoice, Il2CppSystem.Linq.Enumerable.ToIl2CppList(new Il2CppStringArray(flavors)))
         {
         }
     }

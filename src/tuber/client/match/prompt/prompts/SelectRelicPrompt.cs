@@ -16,6 +16,16 @@ public partial class SelectRelicPrompt : SimpleFlavoredPrompt
 	/// </summary>
 	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_List_1_EntityComponent_Il2CppStringArray_0;
 
+	public unsafe SelectRelicPrompt(Il2CppSystem.Collections.Generic.List<solnerex.core.match.EntityComponent> relics, Il2CppStringArray additionalFlavors)
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SelectRelicPrompt>.NativeClassPtr))
+	{
+		IntPtr* args = stackalloc IntPtr[2];
+		args[0] = IL2CPP.Il2CppObjectBaseToPtr(relics);
+		args[1] = IL2CPP.Il2CppObjectBaseToPtr(additionalFlavors);
+		IL2CPP.il2cpp_runtime_invoke(SelectRelicPrompt.NativeMethodInfoPtr__ctor_Public_Void_List_1_EntityComponent_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+	}
+
 	private static readonly IntPtr NativeMethodInfoPtr_get_Relics_Public_get_List_1_EntityComponent_0;
 
 	private static readonly IntPtr NativeMethodInfoPtr_get_FilteredSelection_Public_get_EntityID_0;

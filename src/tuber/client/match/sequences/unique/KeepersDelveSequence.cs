@@ -27,7 +27,7 @@ public class KeepersDelveSequence : TuberStingerPromptSequence
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The method is looked up on the object's runtime class, so a native override in a
 			// subclass wins over this one.
-			nint value2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_PrefabFlavorContext_Protected_Virtual_get_PrefabFlavorContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out Il2CppException exc);
+			nint value2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_PrefabFlavorContext_Protected_Virtual_get_PrefabFlavorContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out nint exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The pointer is wrapped without a zero check, so a null native context still yields a
 			// wrapper object.
@@ -49,7 +49,7 @@ public class KeepersDelveSequence : TuberStingerPromptSequence
 		intPtr[2] = IL2CPP.Il2CppObjectBaseToPtr(sequence);
 		// The native constructor runs on the object already allocated by the chained pointer
 		// constructor, so it initialises that instance in place.
-		nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_SequenceID_String_IList_1_Command_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out Il2CppException exc);
+		nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_SequenceID_String_IList_1_Command_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out nint exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -58,7 +58,7 @@ public class KeepersDelveSequence : TuberStingerPromptSequence
 	public override unsafe DataComposition getPromptData()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_getPromptData_Protected_Virtual_DataComposition_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out Il2CppException exc);
+		nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_getPromptData_Protected_Virtual_DataComposition_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out nint exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		nint value2 = intPtr2;
 		// A zero pointer maps to null; otherwise the pool returns the managed wrapper for that

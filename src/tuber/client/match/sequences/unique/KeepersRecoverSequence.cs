@@ -31,7 +31,7 @@ public class KeepersRecoverSequence : TuberStingerPromptSequence
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Dispatch is virtual, resolved against the object's actual native class rather than
 			// this wrapper's type.
-			nint value2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_PrefabFlavorContext_Protected_Virtual_get_PrefabFlavorContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out Il2CppException exc);
+			nint value2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_PrefabFlavorContext_Protected_Virtual_get_PrefabFlavorContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out nint exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// No zero check is made here, unlike getPromptData, so callers get a wrapper even when
 			// the native context is null.
@@ -51,7 +51,7 @@ public class KeepersRecoverSequence : TuberStingerPromptSequence
 		intPtr[2] = IL2CPP.Il2CppObjectBaseToPtr(sequence);
 		// The returned value is unused; a constructor yields nothing, and failures surface through
 		// the exception check that follows.
-		nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_SequenceID_String_IList_1_Command_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out Il2CppException exc);
+		nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_SequenceID_String_IList_1_Command_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out nint exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -60,7 +60,7 @@ public class KeepersRecoverSequence : TuberStingerPromptSequence
 	public override unsafe DataComposition getPromptData()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_getPromptData_Protected_Virtual_DataComposition_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out Il2CppException exc);
+		nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_getPromptData_Protected_Virtual_DataComposition_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out nint exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		nint value2 = intPtr2;
 		// Returns null when the native side returns no composition.

@@ -27,7 +27,7 @@ public class LandmarkTowerScoreSequence : TuberStingerPromptSequence
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The lookup is made on the runtime class so overrides in native subclasses take
 			// effect.
-			nint value2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_PrefabFlavorContext_Protected_Virtual_get_PrefabFlavorContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out Il2CppException exc);
+			nint value2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_PrefabFlavorContext_Protected_Virtual_get_PrefabFlavorContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out nint exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// A zero result is not turned into null here.
 			return new PrefabFlavorContext(value2);
@@ -48,7 +48,7 @@ public class LandmarkTowerScoreSequence : TuberStingerPromptSequence
 		intPtr[2] = IL2CPP.Il2CppObjectBaseToPtr(sequence);
 		// A native exception is rethrown as a managed one by the next line, leaving the half-built
 		// object unusable.
-		nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_SequenceID_String_IList_1_Command_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out Il2CppException exc);
+		nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_SequenceID_String_IList_1_Command_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out nint exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -57,7 +57,7 @@ public class LandmarkTowerScoreSequence : TuberStingerPromptSequence
 	public override unsafe DataComposition getPromptData()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_getPromptData_Protected_Virtual_DataComposition_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out Il2CppException exc);
+		nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_getPromptData_Protected_Virtual_DataComposition_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out nint exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		nint value2 = intPtr2;
 		// Null for a zero pointer, otherwise the pooled wrapper for that object.

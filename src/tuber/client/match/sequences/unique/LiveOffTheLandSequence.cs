@@ -24,7 +24,7 @@ public class LiveOffTheLandSequence : TuberStingerPromptSequence
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The bool comes back boxed and must be unboxed before it is read.
-			nint value2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_RunBaseAnimationsFirst_Protected_Virtual_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out Il2CppException exc);
+			nint value2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_RunBaseAnimationsFirst_Protected_Virtual_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out nint exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Reads one byte from the unboxed payload; this depends on the native return type
 			// being Boolean.
@@ -40,7 +40,7 @@ public class LiveOffTheLandSequence : TuberStingerPromptSequence
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Virtual dispatch through the object's runtime class.
-			nint value2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_PrefabFlavorContext_Protected_Virtual_get_PrefabFlavorContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out Il2CppException exc);
+			nint value2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_PrefabFlavorContext_Protected_Virtual_get_PrefabFlavorContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out nint exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return new PrefabFlavorContext(value2);
 		}
@@ -58,7 +58,7 @@ public class LiveOffTheLandSequence : TuberStingerPromptSequence
 		intPtr[2] = IL2CPP.Il2CppObjectBaseToPtr(sequence);
 		// Runs the native constructor on the instance allocated by the chained pointer
 		// constructor.
-		nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_SequenceID_String_IList_1_Command_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out Il2CppException exc);
+		nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_SequenceID_String_IList_1_Command_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out nint exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
