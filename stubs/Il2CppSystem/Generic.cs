@@ -95,6 +95,7 @@ namespace Il2CppSystem.Collections.Generic
         public int IndexOf(T item) => items.FindIndex(x => KeyComparer<T>.Instance.Equals(x, item));
         public void Clear() => items.Clear();
         public Il2CppArrayBase<T> ToArray() => NewArray(items);
+        public void ForEach(Il2CppSystem.Action<T> action) { foreach (var item in items.ToArray()) action?.Invoke(item); }
 
         public new Enumerator GetEnumerator() => new Enumerator(items.GetEnumerator());
 

@@ -60,6 +60,9 @@ namespace Canis.messages
     {
         public AccountIDUsernameMetadata() : base() { }
         public AccountIDUsernameMetadata(IntPtr pointer) : base(pointer) { }
+        public Canis.utils.ids.AccountID accountID;
+        public string username;
+        public T get<T>() => accountID is T id ? id : username is T name ? name : default;
     }
 }
 
@@ -105,6 +108,8 @@ namespace Canis.dto.room
     {
         public RoomDTO() : base() { }
         public RoomDTO(IntPtr pointer) : base(pointer) { }
+        public Canis.controllers.Account owner;
+        public Canis.controllers.Account getOwner() => owner;
     }
 }
 
@@ -174,6 +179,77 @@ namespace Canis.gameLogs
     }
 }
 
+namespace Canis.controllers
+{
+    // The client's online state: its account, room, pending game, matchmaking, session and prompter.
+    public static class Global
+    {
+        public static GlobalContext context = new GlobalContext();
+        public static Account localAccount;
+
+        public static Account getLocalAccount() => localAccount;
+        public static Canis.dto.room.RoomDTO getCurrentRoom() => context.currentRoom;
+    }
+
+    public class GlobalContext : Il2CppSystem.Object
+    {
+        public GlobalContext() : base() { }
+        public GlobalContext(IntPtr pointer) : base(pointer) { }
+
+        public GameState game = new GameState();
+        public Canis.dto.room.RoomDTO currentRoom;
+        public Il2CppSystem.Object pendingGame;
+        public Session session = new Session();
+        public Prompter prompter = new Prompter();
+    }
+
+    public class GameState : Il2CppSystem.Object
+    {
+        public GameState() : base() { }
+        public GameState(IntPtr pointer) : base(pointer) { }
+
+        public bool checkingSolverValid;
+        public bool isFindingMatch;
+        public float answerOKTimer;
+        public bool oneMove;
+        public bool waitingBeforeNextRoom;
+
+        public void findMatch() => isFindingMatch = true;
+        public void waitBeforeNextRoom() => waitingBeforeNextRoom = true;
+    }
+
+    // Holds the packets sent; the server that would answer them is not here.
+    public class Session : Il2CppSystem.Object
+    {
+        public Session() : base() { }
+        public Session(IntPtr pointer) : base(pointer) { }
+
+        public readonly System.Collections.Generic.List<Canis.dto.packet.PacketDTO> sent = new();
+        public void SendPacket(Canis.dto.packet.PacketDTO packet) => sent.Add(packet);
+    }
+
+    public class Prompter : Il2CppSystem.Object
+    {
+        public Prompter() : base() { }
+        public Prompter(IntPtr pointer) : base(pointer) { }
+
+        public readonly System.Collections.Generic.List<object> opened = new();
+        public void open<T>(Action<T> configure) where T : new()
+        {
+            var prompt = new T();
+            opened.Add(prompt);
+            configure?.Invoke(prompt);
+        }
+    }
+
+    public class Account : Il2CppSystem.Object
+    {
+        public Account() : base() { }
+        public Account(IntPtr pointer) : base(pointer) { }
+        public Canis.utils.ids.AccountID id;
+    }
+}
+
 namespace Canis.controllers.account
 {
     public class AccountProvider : MonoBehaviour
@@ -229,13 +305,29 @@ namespace Canis.domains.rules.battleOutcomes { }
 namespace Canis.domains.rules.cards.damages { }
 namespace Canis.dto.asset { }
 namespace Canis.dto.model { }
-namespace Canis.dto.packet { }
+namespace Canis.dto.packet
+{
+    public class PacketDTO : Il2CppSystem.Object
+    {
+        public PacketDTO(IntPtr pointer) : base(pointer) { }
+        public PacketDTO(string type, Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppSystem.Object> data) : base() { this.type = type; this.data = data; }
+        public readonly string type;
+        public readonly Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppSystem.Object> data;
+    }
+}
 namespace Canis.endpoints.application { }
 namespace Canis.localization { }
 namespace Canis.match.attributes { }
 namespace Canis.match.pieces { }
 namespace Canis.match.players { }
-namespace Canis.messages.room { }
+namespace Canis.messages.room
+{
+    public class ReadyMetadata : solnerex.core.data.composition.DataComponent
+    {
+        public ReadyMetadata() : base() { }
+        public ReadyMetadata(IntPtr pointer) : base(pointer) { }
+    }
+}
 namespace Canis.net.http { }
 namespace Canis.structure { }
 namespace Canis.ui.extensions { }

@@ -10,6 +10,45 @@ namespace boardgames
     }
 }
 
+namespace boardgames.adapters
+{
+    public class BGAdapter : Il2CppSystem.Object
+    {
+        private static BGAdapter shared;
+        public static BGAdapter instance() => shared ??= new BGAdapter();
+
+        public BGAdapter() { }
+        public BGAdapter(IntPtr pointer) : base(pointer) { }
+        public ResourcePool<TileGenerator> tileGeneratorPool = new ResourcePool<TileGenerator>();
+    }
+
+    public class ResourcePool<T> : Il2CppSystem.Object
+    {
+        public ResourcePool() { }
+        public ResourcePool(IntPtr pointer) : base(pointer) { }
+        public readonly System.Collections.Generic.List<T> active = new();
+        public void foreachActiveResource(Action<T> action) { foreach (var resource in active.ToArray()) action(resource); }
+    }
+
+    public class TileGenerator : Il2CppSystem.Object
+    {
+        public TileGenerator() { }
+        public TileGenerator(IntPtr pointer) : base(pointer) { }
+        public TileSource localSource = new TileSource();
+        public long transactionTimestamp;
+        public int transactionGeneration;
+        public TileSource getLocalSource() => localSource;
+        public void generateTransactionID(long timestamp, int generationId) { transactionTimestamp = timestamp; transactionGeneration = generationId; }
+    }
+
+    public class TileSource : Il2CppSystem.Object
+    {
+        public TileSource() { }
+        public TileSource(IntPtr pointer) : base(pointer) { }
+        public int generationId;
+    }
+}
+
 namespace boardgames.attributes
 {
     public class AttributeView : UnityEngine.MonoBehaviour

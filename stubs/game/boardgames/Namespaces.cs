@@ -1,6 +1,5 @@
 // Stand-in for namespaces of the game's other assemblies that using directives name but that hold nothing the client uses.
 namespace Boardgames.Data { }
-namespace boardgames.adapters { }
 namespace boardgames.client.match.pieces.parenting { }
 namespace boardgames.client.match.pieces.taunts { }
 namespace boardgames.client.match.sequences { }

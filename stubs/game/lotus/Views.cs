@@ -1,5 +1,6 @@
 // Stand-in for the game's lotus assembly: entity, unit and container views, observers, dirty behaviours and the managers that hold them. Also declares the empty lotus namespaces the client imports.
 using System;
+using System.Collections.Generic;
 using UnityEngine;
 
 namespace lotus
@@ -76,6 +77,9 @@ namespace lotus
         public EntityView() : base() { }
         public EntityView(IntPtr pointer) : base(pointer) { }
 
+        // The view's data comes from the host's entity composition, which is not here.
+        public T GetData<T>() => default;
+
         private void OnDestroy() => onDestroy();
         protected virtual void onDestroy() { }
     }
@@ -110,8 +114,16 @@ namespace lotus
 
     public class MoveContext : Il2CppSystem.Object
     {
+        public List<UnitView> Origins = new List<UnitView>();
+        public List<UnitView> Destination = new List<UnitView>();
+
         public MoveContext() : base() { }
         public MoveContext(IntPtr pointer) : base(pointer) { }
+        public MoveContext(List<UnitView> origins, List<UnitView> destination) : base()
+        {
+            Origins = origins;
+            Destination = destination;
+        }
     }
 
     public class UnitPosition : Il2CppSystem.Object

@@ -11,6 +11,9 @@ namespace solnerex.core.data.composition
 
         public bool has<T>() => components.Exists(c => c is T);
 
+        private readonly Il2CppSystem.Collections.Generic.List<DataComposition> list = new();
+        public Il2CppSystem.Collections.Generic.List<DataComposition> getList() => list;
+
         public T get<T>() => components.Find(c => c is T) is T found ? found : default;
 
         public void add<T>(T component)

@@ -130,6 +130,140 @@ namespace solnerex.core.networking.commands
     {
         public SolnerexWebRequestCommand() : base() { }
         public SolnerexWebRequestCommand(IntPtr pointer) : base(pointer) { }
+
+        public string debugID;
+        public ErrorInfo error;
+
+        public SolnerexWebRequestCommand withDebugID(string id) { debugID = id; return this; }
+        public solnerex.core.PlatformAdapter getPlatformAdapter() => solnerex.core.PlatformAdapter.current ??= new global::tuber.adapters.TuberAdapter();
+        public solnerex.core.osPlatformSettings.OSPlatformSettings getSettings() => new solnerex.core.osPlatformSettings.OSPlatformSettings();
+        public RequestLog withVerboseLogging() => new RequestLog(debugID);
+        public bool hasError() => error != null && error.hasError();
+        public ErrorInfo getError() => error;
+    }
+
+    public class RequestLog
+    {
+        private readonly string debugID;
+        public RequestLog(string debugID) => this.debugID = debugID;
+        public void print(string message) => UnityEngine.Debug.Log($"[{debugID}] {message}");
+    }
+}
+
+namespace solnerex.core
+{
+    // The platform the app signs in through; the tuber adapter unless a caller set another.
+    public class PlatformAdapter : Il2CppSystem.Object
+    {
+        public static PlatformAdapter current;
+
+        public PlatformAdapter() : base() { }
+        public PlatformAdapter(IntPtr pointer) : base(pointer) { }
+
+        public UserAdapter user = new UserAdapter();
+        public NetworkAdapters networkAdapters = new NetworkAdapters();
+
+        public UserAdapter getUserAdapter() => user;
+        public NetworkAdapters getNetworkAdapters() => networkAdapters;
+        public virtual global::tuber.adapters.TuberLoadStats createLoadStats() => new global::tuber.adapters.TuberLoadStats();
+    }
+
+    // The signed-in user: none until an authentication succeeds.
+    public class UserAdapter : Il2CppSystem.Object
+    {
+        public UserAdapter() : base() { }
+        public UserAdapter(IntPtr pointer) : base(pointer) { }
+
+        public string userID;
+
+        public string getUserID() => userID;
+        public void registerAndLink(Action onLinked, Action<solnerex.core.networking.commands.ErrorInfo> onFailed) { }
+        public void getRegisteredPlayer(Action<solnerex.core.networking.commands.SolnerexWebRequestCommand> onPlayer, Action<solnerex.core.networking.commands.ErrorInfo> onFailed) { }
+    }
+
+    public class NetworkAdapters : Il2CppSystem.Object
+    {
+        public NetworkAdapters() : base() { }
+        public NetworkAdapters(IntPtr pointer) : base(pointer) { }
+        public FeedbackAdapter feedbackAdapter = new FeedbackAdapter();
+    }
+
+    public class FeedbackAdapter : Il2CppSystem.Object
+    {
+        public FeedbackAdapter() : base() { }
+        public FeedbackAdapter(IntPtr pointer) : base(pointer) { }
+        public bool makeServerRequest;
+    }
+}
+
+namespace solnerex.core.osPlatformSettings
+{
+    public class OSPlatformSettings : Il2CppSystem.Object
+    {
+        public OSPlatformSettings() : base() { }
+        public OSPlatformSettings(IntPtr pointer) : base(pointer) { }
+    }
+}
+
+namespace solnerex.core.account
+{
+    public class AccountComponent : Il2CppSystem.Object
+    {
+        public AccountComponent() : base() { }
+        public AccountComponent(IntPtr pointer) : base(pointer) { }
+        public string username;
+    }
+
+    public class CredentialsPassword : Il2CppSystem.Object
+    {
+        public CredentialsPassword(IntPtr pointer) : base(pointer) { }
+        public CredentialsPassword(string username, string password) : base() { this.username = username; this.password = password; }
+        public readonly string username;
+        public readonly string password;
+    }
+
+    public class AccountCredentials : Il2CppSystem.Object
+    {
+        public AccountCredentials(IntPtr pointer) : base(pointer) { }
+        public AccountCredentials(CredentialsPassword password) : base() => this.password = password;
+        public readonly CredentialsPassword password;
+    }
+}
+
+namespace solnerex.platformCore.authentication
+{
+    using solnerex.core;
+    using solnerex.core.account;
+    using solnerex.core.networking.commands;
+
+    // Signs in with a username and password; only an account registered here by a caller is accepted.
+    public class AuthenticatePlatformNoSession : Il2CppSystem.Object
+    {
+        private static readonly System.Collections.Generic.Dictionary<string, string> accounts = new();
+
+        public static void Register(string username, string password) => accounts[username] = password;
+
+        private readonly AccountCredentials credentials;
+        private readonly PlatformAdapter platform;
+        private readonly AccountComponent account;
+
+        public AuthenticatePlatformNoSession(IntPtr pointer) : base(pointer) { }
+        public AuthenticatePlatformNoSession(AccountCredentials credentials, PlatformAdapter platform, solnerex.core.osPlatformSettings.OSPlatformSettings settings, AccountComponent account) : base()
+        {
+            this.credentials = credentials;
+            this.platform = platform;
+            this.account = account;
+        }
+
+        public ErrorInfo execute()
+        {
+            var given = credentials?.password;
+            if (given?.username == null || !accounts.TryGetValue(given.username, out var password) || password != given.password)
+                return new ErrorInfo(401, "Unknown account or wrong password");
+            if (account != null) account.username = given.username;
+            if (platform != null) platform.user.userID = given.username;
+            return new ErrorInfo(0, null);
+        }
     }
 }
 

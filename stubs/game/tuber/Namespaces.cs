@@ -5,13 +5,10 @@ namespace tuber.Challenges { }
 namespace tuber.Game { }
 namespace tuber.GameTimeline { }
 namespace tuber.Languages { }
-namespace tuber.Player { }
 namespace tuber.TimelineIntegration { }
 namespace tuber.UI.RootbotChallenges { }
 namespace tuber.UI.UGUI { }
-namespace tuber.Utilities { }
 namespace tuber.actionlog { }
-namespace tuber.adapters { }
 namespace tuber.app.lobby { }
 namespace tuber.assets { }
 namespace tuber.attributes { }

@@ -1,13 +1,62 @@
-// Stand-in for the game's tuber.* types outside the client that the client names (notifications, render resources, logging, extensions).
+// Stand-in for the game's tuber.* types outside the client that the client names (localization, attributes, player service, notifications, render resources, extensions).
 using System;
 
 namespace tuber
 {
     public static class Log { }
 
+    // Localized strings are the host's tables; no key has a text here.
+    public static class Localization
+    {
+        public static string FindLocalizedString(string key) => null;
+        public static string FormatKeyedStringWithParameters(string key, params string[] parameters) => null;
+    }
+
+    public static class Attributes
+    {
+        public static Canis.attributes.AttributeDefinition<tuber_canis.data.Suits> HAND_ORDER_SUIT_ACTIVE;
+    }
+
     public static class FactionsExtensions
     {
         public static string GetFriendlySystemName(this tuber_canis.data.Factions faction) => faction.ToString();
+    }
+}
+
+namespace tuber.adapters
+{
+    // The tuber platform: its user is a TuberUser, signed in by the platform authentication.
+    public class TuberAdapter : solnerex.core.PlatformAdapter
+    {
+        public TuberAdapter() : base() => user = new TuberUser();
+        public TuberAdapter(IntPtr pointer) : base(pointer) => user = new TuberUser();
+
+        public TuberNetwork network = new TuberNetwork();
+        public TuberNetwork getNetwork() => network;
+    }
+
+    public class TuberUser : solnerex.core.UserAdapter
+    {
+        public TuberUser() : base() { }
+        public TuberUser(IntPtr pointer) : base(pointer) { }
+
+        public string getScreenName() => userID;
+        public string getPID() => userID;
+        public void getOfflineChallenges(Action<offlineChallenges.OfflineChallenges> onChallenges) { }
+    }
+
+    public class TuberNetwork : Il2CppSystem.Object
+    {
+        public TuberNetwork() : base() { }
+        public TuberNetwork(IntPtr pointer) : base(pointer) { }
+        public long getSubmissionTimestamp(int week) => 0;
+    }
+
+    public class TuberLoadStats : Il2CppSystem.Object, IDisposable
+    {
+        public TuberLoadStats() : base() { }
+        public TuberLoadStats(IntPtr pointer) : base(pointer) { }
+        public void Dispose() { }
     }
 }
 
@@ -17,6 +66,40 @@ namespace tuber.ext
     {
         public static T FindObjectByTypeSlow<T>(this UnityEngine.Component self) where T : class =>
             System.Linq.Enumerable.FirstOrDefault(System.Linq.Enumerable.OfType<T>(UnityEngine.Object.FindObjectsOfType<UnityEngine.Component>()));
+    }
+}
+
+namespace tuber.Utilities
+{
+    public static class Singleton<T> where T : class, new()
+    {
+        private static T instance;
+        public static T Instance => instance ??= new T();
+    }
+}
+
+namespace tuber.Player
+{
+    public class PlayerService : Il2CppSystem.Object
+    {
+        public PlayerService() { }
+        public PlayerService(IntPtr pointer) : base(pointer) { }
+        public bool _connected;
+        public PlayerProfile ActivePlayerProfile = new PlayerProfile();
+    }
+
+    public class PlayerProfile : Il2CppSystem.Object
+    {
+        public PlayerProfile() { }
+        public PlayerProfile(IntPtr pointer) : base(pointer) { }
+        public ScreenName ScreenName = new ScreenName();
+    }
+
+    public class ScreenName : Il2CppSystem.Object
+    {
+        public ScreenName() { }
+        public ScreenName(IntPtr pointer) : base(pointer) { }
+        public string ScreenNameText;
     }
 }
 

@@ -657,6 +657,22 @@ public class PendingGameData : VersionedDataComponent
 	}
 
 	/// <summary>
+	/// The game's seats, one composition each, as the lobby handed them over.
+	/// </summary>
+	public DataComposition data;
+
+	public DataComposition getData() => data;
+
+	/// <summary>
+	/// Fills the seat list with empty seats up to the game's player count.
+	/// </summary>
+	public void CombineWithEmpty()
+	{
+		if (data == null) return;
+		while (data.getList().Count < MaxPlayerSessionCount) data.getList().Add(new DataComposition());
+	}
+
+	/// <summary>
 	/// The backing-field accessors below read and write native storage directly at the field's
 	/// offset, bypassing the native property getters and setters and any logic they hold.
 	/// </summary>

@@ -3,7 +3,7 @@ using TMPro;
 using tuber.client.commands;
 using tuber.client.PopUps;
 using solnerex.core.util;
-using tuber.lib.src.data;
+using lib.src.data;
 
 namespace tuber.client.dataRenderers
 {

@@ -18,8 +18,10 @@ namespace tuber.client.utils
         /// Serializable lets the Unity inspector edit pairs of a suit and its picture.
         /// </summary>
         [Serializable]
-        public struct SuitSprites
+        public class SuitSprites : Il2CppSystem.ValueType
         {
+            public SuitSprites() : base() { }
+            public SuitSprites(IntPtr pointer) : base(pointer) { }
             public tuber_canis.data.Suits Suit;
             public Sprite Sprite;
         }

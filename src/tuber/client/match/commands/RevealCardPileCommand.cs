@@ -22,7 +22,7 @@ using platform.services;
 using Zone = solnerex.rules.cards.pile.Zone;
 using tuber.client.prompt;
 using tuber.client.prompt.commands;
-using tuber.lib.localization;
+using lib.boardgames.src.localization;
 using tuber_canis.data;
 using tuber_canis.data.scope;
 

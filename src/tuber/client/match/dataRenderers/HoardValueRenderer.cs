@@ -31,6 +31,7 @@ namespace tuber.client.match.dataRenderers {
     /// </summary>
     public class HoardValueRenderer : lotus.Observer {
         public TMP_Text label;
+        public int value;
 
         public override void DirtyUpdate() {
             base.DirtyUpdate();

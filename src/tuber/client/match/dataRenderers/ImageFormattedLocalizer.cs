@@ -11,7 +11,7 @@ namespace tuber.client.match.dataRenderers {
             base.versionChanged();
             string localizedText = Locale.Get(locKeyFormat);
             // The localized string must contain a {0} placeholder, which receives value.Image.
-            text.text = string.Format(localizedText, value.Image);
+            text.text = string.Format(localizedText, data.Image);
         }
     }
 }

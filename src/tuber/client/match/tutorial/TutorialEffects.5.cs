@@ -18,8 +18,8 @@ namespace tuber.client.match.tutorial
             {
                 get
                 {
-                    IntPtr @field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TutorialEffects._disableClientAction_d__35.NativeFieldInfoPtr_tutorialId));
-                    return *(int*)@field;
+                    IntPtr field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TutorialEffects._disableClientAction_d__35.NativeFieldInfoPtr_tutorialId));
+                    return *(int*)field;
                 }
                 // Plain int store with no write barrier, since the field holds no object reference
                 // the native garbage collector must track.
@@ -36,8 +36,8 @@ namespace tuber.client.match.tutorial
                     // The stored value is a native string pointer; it is turned into a new managed
                     // string on every read, so the result does not follow later changes to the
                     // field.
-                    IntPtr @field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TutorialEffects._disableClientAction_d__35.NativeFieldInfoPtr_actionName));
-                    return IL2CPP.Il2CppStringToManaged(*(IntPtr*)@field);
+                    IntPtr field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TutorialEffects._disableClientAction_d__35.NativeFieldInfoPtr_actionName));
+                    return IL2CPP.Il2CppStringToManaged(*(IntPtr*)field);
                 }
                 // A reference field, so the store goes through the garbage collector's write
                 // barrier; writing the pointer directly could let the collector miss the new
@@ -198,8 +198,8 @@ namespace tuber.client.match.tutorial
             {
                 get
                 {
-                    IntPtr @field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TutorialEffects._enableClientAction_d__36.NativeFieldInfoPtr___1__state));
-                    return *(int*)@field;
+                    IntPtr field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TutorialEffects._enableClientAction_d__36.NativeFieldInfoPtr___1__state));
+                    return *(int*)field;
                 }
                 set
                 {
@@ -213,8 +213,8 @@ namespace tuber.client.match.tutorial
                 {
                     // Same zero-to-null mapping as the Current getters, but read straight from the
                     // field without calling into native code.
-                    IntPtr @field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TutorialEffects._enableClientAction_d__36.NativeFieldInfoPtr___2__current));
-                    IntPtr value = *(IntPtr*)@field;
+                    IntPtr field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TutorialEffects._enableClientAction_d__36.NativeFieldInfoPtr___2__current));
+                    IntPtr value = *(IntPtr*)field;
                     Il2CppSystem.Object result;
                     if (value == (IntPtr)0)
                     {
@@ -243,8 +243,8 @@ namespace tuber.client.match.tutorial
             {
                 get
                 {
-                    IntPtr @field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TutorialEffects._enableClientAction_d__36.NativeFieldInfoPtr___4__this));
-                    IntPtr value = *(IntPtr*)@field;
+                    IntPtr field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TutorialEffects._enableClientAction_d__36.NativeFieldInfoPtr___4__this));
+                    IntPtr value = *(IntPtr*)field;
                     TutorialEffects result;
                     if (value == (IntPtr)0)
                     {
@@ -271,8 +271,8 @@ namespace tuber.client.match.tutorial
             {
                 get
                 {
-                    IntPtr @field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TutorialEffects._enableClientAction_d__36.NativeFieldInfoPtr_tutorialId));
-                    return *(int*)@field;
+                    IntPtr field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TutorialEffects._enableClientAction_d__36.NativeFieldInfoPtr_tutorialId));
+                    return *(int*)field;
                 }
                 set
                 {

@@ -16,6 +16,7 @@ using tuber.client.data;
 using Canis.controllers.account;
 using Canis.utils.ids;
 using Il2CppSystem.Linq;
+using System.Linq;
 using solnerex.core.crypto;
 using Canis.messages;
 using tuber_canis.data;
@@ -112,14 +113,14 @@ namespace tuber.client.menus.prompts {
                 this.backButton.interactable = false;
             } else if (gameData != null && gameData.getData() != null) {
                 // Null when the local account has no seat. Then the ?. chain gives no faction.
-                var myFaction = gameData.getData().getList().FirstOrDefault((Il2CppSystem.Func<DataComposition,
-                bool>)((s) => s.has<AccountIDUsernameMetadata>() && s.get<AccountIDUsernameMetadata>().get<AccountID>().Equals(localAccountID)))?.get<DataComposition>().get<Factions>();
+                var myFaction = gameData.getData().getList().FirstOrDefault(
+                ((s) => s.has<AccountIDUsernameMetadata>() && s.get<AccountIDUsernameMetadata>().get<AccountID>().Equals(localAccountID)))?.get<DataComposition>().get<Factions>();
 
                 // Join is enabled when the local seat has any faction other than None, or when
                 // that faction is Random.
-                this.joinButton.interactable = gameData.getData().getList().ToArray().Any((Il2CppSystem.Func<DataComposition, bool>)((s) => {
+                this.joinButton.interactable = gameData.getData().getList().ToArray().Any(((s) => {
                     return s.has<AccountIDUsernameMetadata>() && s.get<AccountIDUsernameMetadata>().get<AccountID>().Equals(localAccountID) && s.get<DataComposition>().get<Factions>() != Factions.None;
-                })) || (myFaction.Equals(Factions.Random) && gameData.getData().getList().ToArray().Any((Il2CppSystem.Func<DataComposition, bool>)((s) => {
+                })) || (myFaction.Equals(Factions.Random) && gameData.getData().getList().ToArray().Any(((s) => {
                     return s.has<AccountIDUsernameMetadata>() && s.get<AccountIDUsernameMetadata>().get<AccountID>().Equals(localAccountID) && s.get<DataComposition>().get<Factions>() == Factions.Random;
                 })));
                 // The join button is shown only while it can be pressed.
@@ -181,7 +182,7 @@ namespace tuber.client.menus.prompts {
                     // Any other choice, or a Random that the check did not stop, goes to the
                     // server for that seat's account id. Then the prompt closes.
                     Global.context.session.SendPacket(new PacketDTO("ChangeFaction", new Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppSystem.Object>() {
-                            {"to", new solnerex.core.crypto.Int32(f) },
+                            {"to", new solnerex.core.crypto.Int32((int)f) },
                             {"for", new solnerex.core.crypto.Int32(data.get<AccountIDUsernameMetadata>().get<AccountID>().id) }
                         }));
 
@@ -201,8 +202,8 @@ namespace tuber.client.menus.prompts {
             // The data is combined with empty seats before the local seat is looked up.
             this.gameData.CombineWithEmpty();
             DataComposition data = null;
-            data = this.gameData.getData().getList().FirstOrDefault((Il2CppSystem.Func<DataComposition,
-                bool>)((a) => a.get<AccountIDUsernameMetadata>().get<AccountID>().Equals(Global.getLocalAccount().id) && !a.get<Factions>().Equals(Factions.None)));
+            data = this.gameData.getData().getList().FirstOrDefault(
+                ((a) => a.get<AccountIDUsernameMetadata>().get<AccountID>().Equals(Global.getLocalAccount().id) && !a.get<Factions>().Equals(Factions.None)));
             // Ready is marked only when the local seat has a faction other than None. With no
             // match, matchmaking starts anyway.
             data?.add(new ReadyMetadata());
@@ -221,9 +222,9 @@ namespace tuber.client.menus.prompts {
             
 
             // This branch covers a local account that already has a seat.
-            if (gameData.getData().getList().ToArray().Any((Il2CppSystem.Func<DataComposition, bool>)((s) => s.get<AccountIDUsernameMetadata>().get<AccountID>().Equals(localAccountID)))) {
+            if (gameData.getData().getList().ToArray().Any(((s) => s.get<AccountIDUsernameMetadata>().get<AccountID>().Equals(localAccountID)))) {
                 // Falls back to Meat when no faction can be read for the seat.
-                var myFaction = gameData.getData().getList().FirstOrDefault((Il2CppSystem.Func<DataComposition, bool>)((s) => s.has<AccountIDUsernameMetadata>() && s.get<AccountIDUsernameMetadata>().get<AccountID>().Equals(localAccountID)))?.get<DataComposition>().get<Factions>() ?? Factions.Meat;
+                var myFaction = gameData.getData().getList().FirstOrDefault(((s) => s.has<AccountIDUsernameMetadata>() && s.get<AccountIDUsernameMetadata>().get<AccountID>().Equals(localAccountID)))?.get<DataComposition>().get<Factions>() ?? Factions.Meat;
                 // Seats without an account are reported as None. If the solver returns true, its
                 // callback has already sent the packet and re-enabled join, so nothing more is
                 // sent here.
@@ -254,8 +255,8 @@ namespace tuber.client.menus.prompts {
                 // This branch covers no existing seat. The faction defaults to Meat unless a seat
                 // with a non-None faction is found for this account.
                 var myFaction = Factions.Meat;
-                if (gameData.getData().getList().ToArray().Any((Il2CppSystem.Func<DataComposition, bool>)((s) => { return s.has<AccountIDUsernameMetadata>() && s.get<AccountIDUsernameMetadata>().get<AccountID>().Equals(localAccountID) && s.get<DataComposition>().get<Factions>() != Factions.None; })))
-                    myFaction = gameData.getData().getList().FirstOrDefault((Il2CppSystem.Func<DataComposition, bool>)((s) => { return s.has<AccountIDUsernameMetadata>() && s.get<AccountIDUsernameMetadata>().get<AccountID>().Equals(localAccountID) && s.get<DataComposition>().get<Factions>() != Factions.None; }))?.get<DataComposition>().get<Factions>() ?? Factions.Meat;
+                if (gameData.getData().getList().ToArray().Any(((s) => { return s.has<AccountIDUsernameMetadata>() && s.get<AccountIDUsernameMetadata>().get<AccountID>().Equals(localAccountID) && s.get<DataComposition>().get<Factions>() != Factions.None; })))
+                    myFaction = gameData.getData().getList().FirstOrDefault(((s) => { return s.has<AccountIDUsernameMetadata>() && s.get<AccountIDUsernameMetadata>().get<AccountID>().Equals(localAccountID) && s.get<DataComposition>().get<Factions>() != Factions.None; }))?.get<DataComposition>().get<Factions>() ?? Factions.Meat;
                 if (validateRandomSolver(gameData.getData().getList().ToArray().Select((Func<DataComposition, Factions>)((s) => {
 
                     if (!s.has<AccountIDUsernameMetadata>())
@@ -265,7 +266,7 @@ namespace tuber.client.menus.prompts {
 
                 })), (Func<Factions, bool>)((f) => { myFaction = f; Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppSystem.Object> packet = new Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppSystem.Object>();
                     // This packet carries the faction the solver chose, not the starting one.
-                    packet.Add("to", new solnerex.core.crypto.Int32(myFaction));
+                    packet.Add("to", new solnerex.core.crypto.Int32((int)myFaction));
                     packet.Add("for", new solnerex.core.crypto.Int32(localAccountID.id));
                     Global.context.session.SendPacket(new PacketDTO("ChangeFaction", packet));
                     this.joinButton.interactable = true; 
@@ -277,7 +278,7 @@ namespace tuber.client.menus.prompts {
                 
 
                 Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppSystem.Object> data = new Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppSystem.Object>();
-                data.Add("to", new solnerex.core.crypto.Int32(myFaction));
+                data.Add("to", new solnerex.core.crypto.Int32((int)myFaction));
                 data.Add("for", new solnerex.core.crypto.Int32(localAccountID.id));
 
                 Global.context.session.SendPacket(new PacketDTO("ChangeFaction", data));
@@ -324,7 +325,7 @@ namespace tuber.client.menus.prompts {
             var factions = System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Where((Factions[])Enum.GetValues(typeof(Factions)), f => f != Factions.None));
             var next = factions[(Array.IndexOf(factions, data.get<Factions>()) + step + factions.Length) % factions.Length];
             Global.context.session.SendPacket(new PacketDTO("ChangeFaction", new Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppSystem.Object>() {
-                {"to", new solnerex.core.crypto.Int32(next) },
+                {"to", new solnerex.core.crypto.Int32((int)next) },
                 {"for", new solnerex.core.crypto.Int32(data.get<AccountIDUsernameMetadata>().get<AccountID>().id) }
             }));
         }

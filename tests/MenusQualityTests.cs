@@ -1,0 +1,125 @@
+using tuber.client.Quality;
+using tuber.client.render;
+using UnityEngine;
+using Xunit;
+
+namespace tests
+{
+    /// <summary>Quality-dependent objects and the forest shader's cut-out reset point.</summary>
+    public class MenusQualityTests
+    {
+        /// <summary>Stands in for an effect with expensive requirements it never meets; counts the failures it is told of.</summary>
+        public class ExpensiveEffect : TuberAutoDetectBehaviour
+        {
+            public int failures;
+            public override bool MeetsExpensiveQualityRequirements() => false;
+            public override void failsQualityRequirement() => failures++;
+        }
+
+        private static Scene EnableForQuality(out TuberEnableForQuality quality, string destroyInsteadOfDisable)
+        {
+            var scene = new Scene().Run(
+                "object Effects", "object Glow Effects", "object Fog Effects", "object Rain Effects",
+                "call Glow.SetActive false",
+                "add Effects TuberEnableForQuality",
+                "set Effects/TuberEnableForQuality.enableObjects Glow",
+                "set Effects/TuberEnableForQuality.disableObjects Fog Rain",
+                $"set Effects/TuberEnableForQuality.destroyInsteadOfDisable {destroyInsteadOfDisable}");
+            quality = scene.Get<TuberEnableForQuality>("Effects/TuberEnableForQuality");
+            return scene;
+        }
+
+        [Fact]
+        public void EnableForQualityActivatesItsObjectsWhenMetAndDeactivatesTheOthersWhenFailed()
+        {
+            using var scene = EnableForQuality(out var quality, "false");
+
+            quality.meetsQualityRequirement();
+            Assert.True(scene.Get<GameObject>("Glow").activeSelf);
+
+            quality.failsQualityRequirement();
+            scene.Frames(1);
+            Assert.False(scene.Get<GameObject>("Fog").activeSelf);
+            Assert.False(scene.Get<GameObject>("Rain").activeSelf);
+            Assert.True(scene.Get<GameObject>("Fog"));
+        }
+
+        [Fact]
+        public void EnableForQualityDestroysTheOthersWhenToldToInsteadOfDisabling()
+        {
+            using var scene = EnableForQuality(out var quality, "true");
+
+            quality.failsQualityRequirement();
+            scene.Frames(1);
+
+            Assert.False(scene.Get<GameObject>("Fog"));
+            Assert.False(scene.Get<GameObject>("Rain"));
+        }
+
+        [Fact]
+        public void DestroyForMemoryMinSpecDestroysItsObjectsOnlyAtTheLowestQuality()
+        {
+            try
+            {
+                QualitySettings.SetQualityLevel(1);
+                using var kept = new Scene().Run("object Level", "object Trees Level", "add Level TuberDestroyForMemoryMinSpec",
+                    "set Level/TuberDestroyForMemoryMinSpec.objectsToDestroy Trees");
+                kept.Frames(2);
+                Assert.True(kept.Get<GameObject>("Trees"));
+
+                QualitySettings.SetQualityLevel(0);
+                using var freed = new Scene().Run("object Level", "object Trees Level", "add Level TuberDestroyForMemoryMinSpec",
+                    "set Level/TuberDestroyForMemoryMinSpec.objectsToDestroy Trees");
+                freed.Frames(2);
+                Assert.False(freed.Get<GameObject>("Trees"));
+            }
+            finally
+            {
+                QualitySettings.SetQualityLevel(0);
+            }
+        }
+
+        [Fact]
+        public void AutoDetectQualityStepsUpOneLevelWhenTheHighestIsNotTheNext()
+        {
+            try
+            {
+                QualitySettings.SetQualityLevel(0);
+                using var scene = new Scene().Run("object Camera");
+                var camera = scene.Get<GameObject>("Camera");
+                var effect = camera.AddComponent<ExpensiveEffect>();
+
+                camera.AddComponent<TuberAutoDetectQuality>();
+
+                Assert.Equal(1, QualitySettings.GetQualityLevel());
+                Assert.Equal(0, effect.failures);
+            }
+            finally
+            {
+                QualitySettings.SetQualityLevel(0);
+            }
+        }
+
+        [Fact]
+        public void AutoDetectQualityLeavesTheLevelAloneWithoutAutoDetectedEffects()
+        {
+            QualitySettings.SetQualityLevel(0);
+            using var scene = new Scene().Run("object Camera", "add Camera TuberAutoDetectQuality");
+
+            Assert.Equal(0, QualitySettings.GetQualityLevel());
+        }
+
+        [Fact]
+        public void CutoutPositionResetRecordsItsWorldPositionOnAwake()
+        {
+            using var scene = new Scene().Run("object Forest", "object Clearing Forest");
+            scene.Get<GameObject>("Forest").transform.position = new Vector3(10f, 0f, 0f);
+            var clearing = scene.Get<GameObject>("Clearing");
+            clearing.transform.localPosition = new Vector3(1f, 2f, 3f);
+
+            clearing.AddComponent<ForestShaderCutoutPositionReset>();
+
+            Assert.Equal(new Vector4(11f, 2f, 3f, 0f), ForestShaderCutoutProperties.ResetPosition);
+        }
+    }
+}
