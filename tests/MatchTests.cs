@@ -3,6 +3,7 @@ using System.Collections;
 using System.Linq;
 using Canis.attributes;
 using Canis.utils.ids;
+using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using lib.src.camera;
 using lib.src.match.prompt.behaviours;
@@ -10,11 +11,13 @@ using lib.src.match.prompt.prompts;
 using solnerex.core.data.composition;
 using solnerex.core.match;
 using solnerex.core.match.selection;
+using tuber.client.match;
 using tuber.client.match.behaviours;
 using tuber.client.match.data;
 using tuber.client.match.prompt.behaviours;
 using tuber.client.match.prompt.prompts;
 using tuber.client.match.selection;
+using tuber.client.match.sequences.unique;
 using tuber.client.match.tutorial;
 using tuber_canis.data;
 using UnityEngine;
@@ -26,6 +29,13 @@ namespace tests
     /// <summary>The match's data components, prompts, commands and tutorial steps.</summary>
     public class MatchTests
     {
+        private sealed class Director : tuber.client.match.battle.BattleDirector
+        {
+            public bool resolved;
+            private IEnumerator Resolve() { yield return null; resolved = true; }
+            public override Il2CppSystem.Collections.IEnumerator resolveMove() => Resolve().WrapToIl2Cpp();
+        }
+
         private sealed class MoveWarriors : BaseMoveWarriorsCommand<IEntityListSelection>
         {
             public MoveWarriors() : base(null, false) { }
@@ -44,6 +54,13 @@ namespace tests
         {
             scene.Run($"object {name}", $"add {name} solnerex.core.match.EntityComponent", $"set {name}/EntityComponent.Lookup \"{lookup}\"");
             return scene.Get<GameObject>(name).GetComponent<EntityComponent>();
+        }
+
+        private static (CombatInfoData data, IAttribute<CombatInfo> attribute) CombatData()
+        {
+            var entities = new TuberEntities(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TuberEntities>.NativeClassPtr));
+            entities.combatInfoData = new IAttribute<CombatInfo>();
+            return (new CombatInfoData(entities, entities.combatInfoData), entities.combatInfoData);
         }
 
         [Fact]
@@ -153,6 +170,60 @@ namespace tests
 
             Assert.True(scene.Get<GameObject>("HintA") == null);
             Assert.True(scene.Get<GameObject>("HintB") == null);
+        }
+
+        [Fact]
+        public void BattleResolvedSequencePlaysTheRunningMatchsBattleDirector()
+        {
+            using var scene = new Scene().Run("object Root", "add Root TuberRuntimeRoot", "add Root ClassicMatchController");
+            var root = scene.Get<GameObject>("Root");
+            var director = root.AddComponent<Director>();
+            root.GetComponent<ClassicMatchController>().battleDirector = director;
+            root.GetComponent<TuberRuntimeRoot>().match = root.GetComponent<ClassicMatchController>();
+            var sequence = new BattleResolvedSequence(new SequenceID("battle"), "battle", null);
+
+            var done = RunCoroutine(director, sequence.execute());
+            scene.Frames(2);
+
+            Assert.True(director.resolved);
+            Assert.True(done());
+        }
+
+        [Fact]
+        public void CombatInfoDataReadsTheBattleFromTheEntitiesAttributeAndDefaultsWithoutOne()
+        {
+            var (data, attribute) = CombatData();
+            Assert.False(data.InBattle);
+            Assert.Equal(0, data.Roll1);
+            Assert.Null(data.GetDamageModification(true, "fire"));
+            ulong before = data.Version;
+
+            attribute.value = new CombatInfo { InBattle = true, Roll1 = 3, Roll2 = 1, Phase = 2, TotalDamage = 4, DefenderHasDieAdvantage = true };
+
+            Assert.True(data.InBattle);
+            Assert.Equal((3, 1, 2, 4), (data.Roll1, data.Roll2, data.Phase, data.totalDamage));
+            Assert.True(data.DefenderHasDieAdvantage);
+            Assert.False(data.AttackerHasDieAdvantage);
+            Assert.NotEqual(before, data.Version);
+        }
+
+        [Fact]
+        public void CombatDamageModificationMustMatchBothWoundingAndFlavour()
+        {
+            var (data, attribute) = CombatData();
+            var wanted = new DamageModification { WoundingOrber = true, DamageFlavor = "fire" };
+            attribute.value = new CombatInfo
+            {
+                Modifications = new Il2CppReferenceArray<DamageModification>(new[]
+                {
+                    new DamageModification { WoundingOrber = false, DamageFlavor = "fire" },
+                    wanted,
+                    new DamageModification { WoundingOrber = true, DamageFlavor = "ice" },
+                }),
+            };
+
+            Assert.Same(wanted, data.GetDamageModification(true, "fire"));
+            Assert.Null(data.GetDamageModification(false, "ice"));
         }
 
         [Fact]

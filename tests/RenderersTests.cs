@@ -1,9 +1,11 @@
 using System.Collections.Generic;
 using Canis.attributes;
+using Il2CppInterop.Runtime;
 using lotus;
 using solnerex.core.util;
 using TMPro;
 using tuber.client.dataRenderers;
+using tuber.client.match;
 using tuber.client.match.data;
 using tuber.client.match.dataRenderers;
 using tuber.client.match.render;
@@ -192,6 +194,50 @@ namespace tests
             text.text = "edited";
             scene.Frames(2);
             Assert.Equal("edited", text.text);
+        }
+
+        // TotalDamageRenderer
+
+        [Fact]
+        public void TotalDamageShowsAPositiveTotalAndHidesANoneTotal()
+        {
+            using var scene = new Scene().Run(
+                "object Damage",
+                "add Damage TextMeshProUGUI",
+                "add Damage TotalDamageRenderer",
+                "set Damage/TotalDamageRenderer.totalDamage Damage");
+            var text = On<TMP_Text>(scene, "Damage");
+            var entities = new TuberEntities(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TuberEntities>.NativeClassPtr));
+            entities.combatInfoData = new IAttribute<tuber_canis.data.CombatInfo>();
+            On<TotalDamageRenderer>(scene, "Damage").modelState = new CombatInfoData(entities, entities.combatInfoData);
+
+            entities.combatInfoData.value = new tuber_canis.data.CombatInfo { TotalDamage = 3 };
+            scene.Frames(1);
+            Assert.True(text.enabled);
+            Assert.Equal("3", text.text);
+
+            entities.combatInfoData.value = new tuber_canis.data.CombatInfo { TotalDamage = 0 };
+            scene.Frames(1);
+            Assert.False(text.enabled);
+            Assert.Equal("0", text.text);
+        }
+
+        // HoardValueRenderer
+
+        [Fact]
+        public void HoardValueWritesTheValueWhenMarkedDirty()
+        {
+            using var scene = new Scene().Run(
+                "object Hoard",
+                "add Hoard TextMeshProUGUI",
+                "add Hoard HoardValueRenderer",
+                "set Hoard/HoardValueRenderer.label Hoard",
+                "set Hoard/HoardValueRenderer.value 7");
+            var renderer = On<HoardValueRenderer>(scene, "Hoard");
+
+            renderer.isDirty = true;
+            scene.Frames(1);
+            Assert.Equal("7", On<TMP_Text>(scene, "Hoard").text);
         }
     }
 }

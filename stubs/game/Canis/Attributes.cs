@@ -118,6 +118,17 @@ namespace Canis.attributes.meta
     }
 }
 
+namespace Canis.match
+{
+    // The match-wide attribute definitions the client looks its player attributes up by.
+    public static class Fields
+    {
+        public static readonly Canis.attributes.AttributeDefinition<int?> victoryPoints = new();
+        public static readonly Canis.attributes.AttributeDefinition<tuber_canis.data.Suits?> activeDominance = new();
+        public static readonly Canis.attributes.AttributeDefinition<tuber_canis.data.Factions?> coalitionTeam = new();
+    }
+}
+
 namespace Canis.attribute.attributes
 {
     public class EditableAttribute<T> : Canis.attributes.IAttribute<T>

@@ -60,6 +60,7 @@ namespace lotus
     {
         public EntityInitializationContext() : base() { }
         public EntityInitializationContext(IntPtr pointer) : base(pointer) { }
+        public solnerex.core.match.MatchEntity MatchEntity { get; set; }
     }
 
     public class VoodooView : MonoBehaviour

@@ -11,6 +11,9 @@ namespace solnerex.core.data.composition
 
         public bool has<T>() => components.Exists(c => c is T);
 
+        private DataRefs refs;
+        public DataRefs Refs => refs ??= new DataRefs();
+
         private readonly Il2CppSystem.Collections.Generic.List<DataComposition> list = new();
         public Il2CppSystem.Collections.Generic.List<DataComposition> getList() => list;
 
@@ -22,6 +25,28 @@ namespace solnerex.core.data.composition
             components.RemoveAll(c => c.GetType() == component.GetType());
             components.Add(component);
         }
+    }
+
+    // What a composition refers to: its party, whose dissident pole has a faction.
+    public class DataRefs : Il2CppSystem.Object
+    {
+        public DataRefs() : base() { }
+        public DataRefs(IntPtr pointer) : base(pointer) { }
+        public PartyRefs Party = new PartyRefs();
+    }
+
+    public class PartyRefs : Il2CppSystem.Object
+    {
+        public PartyRefs() : base() { }
+        public PartyRefs(IntPtr pointer) : base(pointer) { }
+        public PartyPole DissidentPole = new PartyPole();
+    }
+
+    public class PartyPole : Il2CppSystem.Object
+    {
+        public PartyPole() : base() { }
+        public PartyPole(IntPtr pointer) : base(pointer) { }
+        public tuber_canis.data.Factions Faction;
     }
 
     public class DataComponent : Il2CppSystem.Object
@@ -44,6 +69,7 @@ namespace solnerex.core.data.composition
     {
         public ImageLookup() : base() { }
         public ImageLookup(IntPtr pointer) : base(pointer) { }
+        public string Image;
     }
 
     public class BasicDescription : VersionedDataComponent

@@ -18,6 +18,8 @@ namespace solnerex.core.match
         private readonly System.Collections.Generic.Dictionary<string, Il2CppSystem.Object> attributes = new();
 
         public UniqueID uniqueID;
+        public EntityChilder childer = new EntityChilder();
+        public EntityItem item;
 
         public bool HasComponent<T>() => GetComponent<T>() != null;
 
@@ -30,6 +32,38 @@ namespace solnerex.core.match
             if (!attributes.TryGetValue(name, out var attribute)) attributes[name] = attribute = new Canis.attributes.IAttribute<T>();
             return (Canis.attributes.IAttribute<T>)attribute;
         }
+
+        private readonly System.Collections.Generic.Dictionary<Canis.attributes.IAttributeDefinition, Il2CppSystem.Object> defined = new();
+
+        public Canis.attributes.IAttribute<T> get<T>(Canis.attributes.IAttributeDefinition definition)
+        {
+            if (!defined.TryGetValue(definition, out var attribute)) defined[definition] = attribute = new Canis.attributes.IAttribute<T>();
+            return (Canis.attributes.IAttribute<T>)attribute;
+        }
+    }
+
+    // The item an entity carries: its image name and kind.
+    public class EntityItem : Il2CppSystem.Object
+    {
+        public EntityItem() : base() { }
+        public EntityItem(IntPtr pointer) : base(pointer) { }
+        public string image;
+        public tuber_canis.data.ItemTypes itemType;
+    }
+
+    // The match an entity belongs to.
+    public class MatchEntity : Il2CppSystem.Object
+    {
+        public MatchEntity() : base() { }
+        public MatchEntity(IntPtr pointer) : base(pointer) { }
+    }
+
+    // The entities parented under an entity (a ferry's passengers, a pile's pieces).
+    public class EntityChilder : Il2CppSystem.Object
+    {
+        public EntityChilder() : base() { }
+        public EntityChilder(IntPtr pointer) : base(pointer) { }
+        public readonly System.Collections.Generic.List<EntityComponent> children = new();
     }
 
     public class ReferencedEntityID : Il2CppSystem.Object
@@ -172,6 +206,20 @@ namespace solnerex.core.match.data
         public EntitiesProvider(IntPtr pointer) : base(pointer) { }
         public Il2CppSystem.Object entities;
         public bool Ready { get; set; }
+
+        // The cosmetic states are worked out by the host's match; here there are none.
+        public CosmeticStates getCosmeticStates(global::lotus.Observer observer) => null;
+    }
+
+    public class CosmeticStates : Il2CppSystem.Object
+    {
+        public CosmeticStates() : base() { }
+        public CosmeticStates(IntPtr pointer) : base(pointer) { }
+    }
+
+    public static class Challenge<T>
+    {
+        public static bool FromMatchStates(EntitiesProvider provider, T states) => false;
     }
 }
 

@@ -10,6 +10,15 @@ namespace solnerex.core
     }
 }
 
+namespace solnerex
+{
+    // Localized text is the host's; without its tables a key stands for its own text.
+    public static class Locale
+    {
+        public static string Get(string key) => key;
+    }
+}
+
 namespace solnerex.core.util
 {
     public class BoolUnityEvents : UnityEngine.Events.UnityEvent<bool>
@@ -22,11 +31,53 @@ namespace solnerex.core.util
     {
         public PendingGamePlayerAccountData() : base() { }
         public PendingGamePlayerAccountData(IntPtr pointer) : base(pointer) { }
+        public PendingGamePlayer player;
+    }
+
+    public class PendingGamePlayer : Il2CppSystem.Object
+    {
+        public PendingGamePlayer() : base() { }
+        public PendingGamePlayer(IntPtr pointer) : base(pointer) { }
+        public AccountState accountState;
+    }
+
+    public class AccountState : Il2CppSystem.Object
+    {
+        public AccountState() : base() { }
+        public AccountState(IntPtr pointer) : base(pointer) { }
+        public string name;
     }
 }
 
 namespace solnerex.core.ui
 {
+    // Shows one prompt at a time as a modal and waits until it is resolved or closed.
+    public class ModalManager : UnityEngine.MonoBehaviour
+    {
+        public static ModalManager Instance { get; set; }
+
+        public ModalManager() : base() { }
+        public ModalManager(IntPtr pointer) : base(pointer) { }
+
+        private void Awake() => Instance = this;
+
+        public enum PromptSprings { None }
+        public enum PromptOrigins { Middle }
+
+        public solnerex.core.ui.prompt.prompts.IPrompt shown;
+
+        public Il2CppSystem.Collections.IEnumerator CreateHandlePromptModalPauseMenu(solnerex.core.ui.prompt.prompts.IPrompt prompt, PromptSprings spring, PromptOrigins origin)
+        {
+            shown = prompt;
+            return Il2CppInterop.Runtime.CollectionExtensions.WrapToIl2Cpp(WaitFor(prompt));
+        }
+
+        private static System.Collections.IEnumerator WaitFor(solnerex.core.ui.prompt.prompts.IPrompt prompt)
+        {
+            while (prompt != null && !prompt.Resolved && !prompt.Closed) yield return null;
+        }
+    }
+
     public class ObjectivesData : solnerex.core.data.composition.VersionedDataComponent
     {
         public ObjectivesData() : base() { }
@@ -302,12 +353,18 @@ namespace solnerex.core.notifications
     {
         public Notification() : base() { }
         public Notification(IntPtr pointer) : base(pointer) { }
+
+        private readonly Il2CppSystem.Collections.Generic.List<Il2CppSystem.Object> components = new();
+        public Il2CppSystem.Collections.Generic.List<Il2CppSystem.Object> GetComponentList() => components;
     }
 
     public class Notifications : Il2CppSystem.Object
     {
         public Notifications() : base() { }
         public Notifications(IntPtr pointer) : base(pointer) { }
+
+        public readonly Il2CppSystem.Collections.Generic.List<Notification> pending = new();
+        public bool Remove(Notification notification) => pending.Remove(notification);
     }
 }
 

@@ -14,7 +14,29 @@ namespace tuber
 
     public static class Attributes
     {
-        public static Canis.attributes.AttributeDefinition<tuber_canis.data.Suits> HAND_ORDER_SUIT_ACTIVE;
+        public static Canis.attributes.AttributeDefinition<tuber_canis.data.Suits> HAND_ORDER_SUIT_ACTIVE = new();
+    }
+
+    // A scoring track of a match, in one suit.
+    public class TrackEntity : solnerex.core.match.EntityComponent
+    {
+        public TrackEntity(IntPtr pointer) : base(pointer) { }
+        public TrackEntity(solnerex.core.match.MatchEntity match, tuber_canis.data.Suits suit) : base() { this.match = match; this.suit = suit; }
+        public readonly solnerex.core.match.MatchEntity match;
+        public readonly tuber_canis.data.Suits suit;
+    }
+
+    public static class Dev
+    {
+        public static void LogError(string message) => UnityEngine.Debug.LogError(message);
+    }
+
+    public static class Widgets
+    {
+        public static class Logging
+        {
+            public static void LogError(bool showToUser, string message) => UnityEngine.Debug.LogError(message);
+        }
     }
 
     public static class FactionsExtensions

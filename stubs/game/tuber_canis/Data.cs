@@ -17,6 +17,12 @@ namespace tuber_canis
 
 namespace tuber_canis.data
 {
+    public static class FactionsExtensions
+    {
+        // Which factions are vagabonds is the rules assembly's; here none is.
+        public static bool IsVagabondFaction(this Factions faction) => false;
+    }
+
     public class RootbotTrait : Il2CppSystem.Object
     {
         public RootbotTrait() { }

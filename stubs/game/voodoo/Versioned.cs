@@ -118,6 +118,12 @@ public class SubscriptionProvider : MonoBehaviour
 
 namespace voodoo
 {
+    public static class Versioned
+    {
+        // A version no data reports, so the first look always counts as a change.
+        public const ulong UNINITIALIZED_VERSION = ulong.MaxValue;
+    }
+
     public class VersionedDataComponentObserver<T> : lotus.Observer
     {
         public T data;

@@ -16,6 +16,17 @@ namespace tuber.client.dataRenderers
 		public string image;
 		public PlayerImageData imageData;
 		public ItemTypes itemType;
+		public ulong dirtyMask;
+
+		/// <summary>
+		/// A mood is an entity that carries an item.
+		/// </summary>
+		private static bool IsMoodComponent(EntityComponent component) => component != null && component.item != null;
+
+		/// <summary>
+		/// The image data for an item is looked up natively, so here there is none.
+		/// </summary>
+		private static PlayerImageData GetImage(EntityItem item) => null;
 
 		public override void Start()
 		{

@@ -26,7 +26,7 @@ namespace tuber.client.menus.prompts.behaviours
             global::tuber.client.menus.prompts.behaviours.IConfigureGamePromptBehaviour.NativeMethodInfoPtr_OpenPlayerConfig_Public_Abstract_Virtual_New_Void_DataComposition_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::tuber.client.menus.prompts.behaviours.IConfigureGamePromptBehaviour>.NativeClassPtr, 100665404);
         }
 
-        public unsafe virtual global::tuber.client.menus.prompts.behaviours.IConfigureGamePrompt Prompt
+        public unsafe virtual global::tuber.client.menus.prompts.IConfigureGamePrompt Prompt
         {
             [Il2CppInterop.Common.Attributes.CallerCount(0)]
             get
@@ -44,7 +44,7 @@ namespace tuber.client.menus.prompts.behaviours
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // A zero pointer maps to null; any other pointer is wrapped through the object
                 // pool rather than a new wrapper being built per call.
-                return result == 0 ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::tuber.client.menus.prompts.behaviours.IConfigureGamePrompt>(result);
+                return result == 0 ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::tuber.client.menus.prompts.IConfigureGamePrompt>(result);
             }
         }
 

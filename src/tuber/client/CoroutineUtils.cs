@@ -1,0 +1,18 @@
+using System;
+using UnityEngine;
+
+namespace tuber.client {
+	/// <summary>
+	/// Helpers for the client's coroutines.
+	/// </summary>
+	public static class CoroutineUtils {
+		/// <summary>
+		/// An asynchronous operation that could not be started comes back null; that is an error.
+		/// </summary>
+		public static void ThrowCoroutineError(AsyncOperation operation) {
+			if (operation == null) throw new InvalidOperationException("The asynchronous operation could not be started.");
+		}
+
+		public static WaitUntil WaitUntil(Func<bool> predicate) => new WaitUntil(predicate);
+	}
+}
