@@ -33,6 +33,9 @@ public class AudioPhaseMapToggle : VersionedView<TurnPhaseData>
     public List<PhaseTrackData> mapTracks;
     public BackgroundAudio backgroundAudio;
 
+    // The generated map's layout and phase the music is picked for.
+    public GeneratedMapData gameData;
+
     //Delay for making sure TuberEntitiesProvider finishes its initialisation.
     private System.Collections.IEnumerator Start()
     {

@@ -18,10 +18,8 @@ namespace libophis.entity { }
 namespace tuber.client.Boardgames.Prompting { }
 namespace tuber.client.HUD.layout { }
 namespace tuber.client.Helpers { }
-namespace tuber.client.IconNamesInstance { }
 namespace tuber.client.PopUps { }
 namespace tuber.client.PrePlaceData { }
-namespace tuber.client.ThemeNamesInstance { }
 namespace tuber.client.TimelineScripting { }
 namespace tuber.client.ability { }
 namespace tuber.client.action { }

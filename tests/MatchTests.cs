@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using System.Linq;
-using Canis.attributes;
 using Canis.utils.ids;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
@@ -13,6 +12,7 @@ using solnerex.core.match;
 using solnerex.core.match.selection;
 using tuber.client.match;
 using tuber.client.match.behaviours;
+using tuber.client.match.commands;
 using tuber.client.match.data;
 using tuber.client.match.prompt.behaviours;
 using tuber.client.match.prompt.prompts;
@@ -22,7 +22,6 @@ using tuber.client.match.tutorial;
 using tuber_canis.data;
 using UnityEngine;
 using Xunit;
-using Il2CppList = Il2CppSystem.Collections.Generic.List<tuber_canis.data.Factions>;
 
 namespace tests
 {
@@ -50,17 +49,10 @@ namespace tests
             return () => done;
         }
 
-        private static EntityComponent Entity(Scene scene, string name, string lookup)
+        internal static EntityComponent Entity(Scene scene, string name, string lookup)
         {
             scene.Run($"object {name}", $"add {name} solnerex.core.match.EntityComponent", $"set {name}/EntityComponent.Lookup \"{lookup}\"");
             return scene.Get<GameObject>(name).GetComponent<EntityComponent>();
-        }
-
-        private static (CombatInfoData data, IAttribute<CombatInfo> attribute) CombatData()
-        {
-            var entities = new TuberEntities(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TuberEntities>.NativeClassPtr));
-            entities.combatInfoData = new IAttribute<CombatInfo>();
-            return (new CombatInfoData(entities, entities.combatInfoData), entities.combatInfoData);
         }
 
         [Fact]
@@ -189,147 +181,68 @@ namespace tests
             Assert.True(done());
         }
 
-        [Fact]
-        public void CombatInfoDataReadsTheBattleFromTheEntitiesAttributeAndDefaultsWithoutOne()
+        private static bool Loaded(string name) => UnityEngine.SceneManagement.SceneManager.GetSceneByName(name).isLoaded;
+
+        /// <summary>Runs LoadBoard for the bonus layout, whose board scene is "BonusBoard", and unloads that scene after.</summary>
+        private static void LoadBonusBoard(Scene scene, params string[] loadedBefore)
         {
-            var (data, attribute) = CombatData();
-            Assert.False(data.InBattle);
-            Assert.Equal(0, data.Roll1);
-            Assert.Null(data.GetDamageModification(true, "fire"));
-            ulong before = data.Version;
-
-            attribute.value = new CombatInfo { InBattle = true, Roll1 = 3, Roll2 = 1, Phase = 2, TotalDamage = 4, DefenderHasDieAdvantage = true };
-
-            Assert.True(data.InBattle);
-            Assert.Equal((3, 1, 2, 4), (data.Roll1, data.Roll2, data.Phase, data.totalDamage));
-            Assert.True(data.DefenderHasDieAdvantage);
-            Assert.False(data.AttackerHasDieAdvantage);
-            Assert.NotEqual(before, data.Version);
+            foreach (var name in loadedBefore)
+                UnityEngine.SceneManagement.SceneManager.LoadSceneAsync(name, UnityEngine.SceneManagement.LoadSceneMode.Additive);
+            LoadBoard.sceneForMapLayout = new Il2CppSystem.Collections.Generic.Dictionary<MapLayout, string>();
+            LoadBoard.sceneForMapLayout.Add(MapLayout.BONUS, "BonusBoard");
+            scene.Run("object Runner");
+            var done = RunCoroutine(scene.Get<GameObject>("Runner").AddComponent<MonoBehaviour>(), new LoadBoard { mapLayout = MapLayout.BONUS }.execute());
+            scene.Frames(3);
+            Assert.True(done());
         }
 
         [Fact]
-        public void CombatDamageModificationMustMatchBothWoundingAndFlavour()
-        {
-            var (data, attribute) = CombatData();
-            var wanted = new DamageModification { WoundingOrber = true, DamageFlavor = "fire" };
-            attribute.value = new CombatInfo
-            {
-                Modifications = new Il2CppReferenceArray<DamageModification>(new[]
-                {
-                    new DamageModification { WoundingOrber = false, DamageFlavor = "fire" },
-                    wanted,
-                    new DamageModification { WoundingOrber = true, DamageFlavor = "ice" },
-                }),
-            };
-
-            Assert.Same(wanted, data.GetDamageModification(true, "fire"));
-            Assert.Null(data.GetDamageModification(false, "ice"));
-        }
-
-        [Fact]
-        public void FactionDataKeepsTheFactionInItsAttributeAndItsCloneSharesIt()
-        {
-            var data = new FactionData(new Il2CppSystem.Nullable<Factions>(Factions.Meat));
-            var clone = (FactionData)data.Clone();
-            ulong before = data.Version;
-
-            clone.Faction = new Il2CppSystem.Nullable<Factions>(Factions.HIRELING);
-
-            Assert.Equal(Factions.HIRELING, data.Faction.Value);
-            Assert.Equal(before + 1, data.Version);
-            Assert.Equal(data.Version, clone.Version);
-        }
-
-        [Fact]
-        public void AllowedRandomFactionsDropTheDefaultFactionAndSignalEachNewSet()
-        {
-            var given = new Il2CppList();
-            given.Add(Factions.Meat);
-            given.Add(Factions.None);
-            given.Add(Factions.HIRELING);
-
-            var data = new AllowedRandomFactionsData(given);
-            Assert.Equal(new[] { Factions.Meat, Factions.HIRELING }, data.AllowedFactions.ToArray());
-            Assert.Equal(1UL, data.Version);
-
-            data.AllowedFactions = new[] { Factions.None, Factions.NEMESIS };
-            Assert.Equal(new[] { Factions.NEMESIS }, data.AllowedFactions.ToArray());
-            Assert.Equal(2UL, data.Version);
-        }
-
-        [Fact]
-        public void BlockedNeighborsAreReadLiveFromTheirAttributeAndFollowItsVersion()
-        {
-            var attribute = new IAttribute<Il2CppReferenceArray<EntityID>>();
-            var data = new BlockedNeighborsData(attribute);
-            attribute.value = new Il2CppReferenceArray<EntityID>(new[] { new EntityID("a") });
-            ulong before = data.Version;
-
-            var second = new Il2CppReferenceArray<EntityID>(new[] { new EntityID("b"), new EntityID("c") });
-            attribute.value = second;
-
-            Assert.Same(second, data.BlockedNeighbors);
-            Assert.Equal(attribute.Version, data.Version);
-            Assert.NotEqual(before, data.Version);
-        }
-
-        [Fact]
-        public void SuitDataReadsTheSuitLiveAndPassesTheAttributeVersion()
-        {
-            var attribute = new IAttribute<Suits?>();
-            var data = new SuitData(attribute);
-            Assert.Null(data.Suit);
-
-            attribute.value = Suits.rations;
-
-            Assert.Equal(Suits.rations, data.Suit);
-            Assert.Equal(attribute.Version, data.Version);
-            Assert.NotEqual(0UL, data.Version);
-        }
-
-        [Fact]
-        public void TokenFaceDataReadsTheFaceAndVersionFromItsAttributeAndFailsWhileUnset()
-        {
-            var attribute = new IAttribute<TokenFace?>();
-            var data = new TokenFaceData(attribute);
-            Assert.Throws<InvalidOperationException>(() => data.TokenFace);
-
-            attribute.value = (TokenFace)2;
-
-            Assert.Equal((TokenFace)2, data.TokenFace);
-            Assert.Equal(attribute.Version, data.Version);
-            Assert.NotEqual(0UL, data.Version);
-        }
-
-        [Fact]
-        public void PlotsPlacedThisTurnReadZeroUntilCounted()
-        {
-            var attribute = new IAttribute<int?>();
-            var data = new PlotsPlacedThisTurnDataComponent(attribute);
-            Assert.Equal(0, data.PlotsPlacedThisTurn);
-
-            attribute.value = 3;
-
-            Assert.Equal(3, data.PlotsPlacedThisTurn);
-        }
-
-        [Fact]
-        public void NamedPilesKeepOnePilePerLookupAndListTheirNames()
+        public void LoadBoardUnloadsTheBoardAndBattleScenesThenLoadsTheNewLayoutsBoard()
         {
             using var scene = new Scene();
-            var data = new NamedPilesData();
-            var hand = Entity(scene, "Hand", "hand");
-            var newHand = Entity(scene, "NewHand", "hand");
-            var deck = Entity(scene, "Deck", "deck");
+            try
+            {
+                LoadBonusBoard(scene, "BOARD", "BATTLE");
 
-            data.RegisterPile(hand);
-            data.RegisterPile(deck);
-            data.RegisterPile(newHand);
+                Assert.False(Loaded("BOARD"));
+                Assert.False(Loaded("BATTLE"));
+                Assert.True(Loaded("BonusBoard"));
+            }
+            finally
+            {
+                UnityEngine.SceneManagement.SceneManager.UnloadSceneAsync("BonusBoard");
+                LoadBoard.sceneForMapLayout = null;
+            }
+        }
 
-            Assert.Equal(2, data.stringsToPiles.Count);
-            Assert.Same(newHand, data.stringsToPiles["hand"]);
-            Assert.Same(deck, data.stringsToPiles["deck"]);
-            Assert.Equal("NamedPilesData  | hand | deck", data.ToString());
+        [Fact]
+        public void LoadBoardWithNoBoardOrBattleLoadedStillLoadsTheNewBoard()
+        {
+            using var scene = new Scene();
+            try
+            {
+                LoadBonusBoard(scene, "Menu");
+
+                Assert.True(Loaded("BonusBoard"));
+                Assert.True(Loaded("Menu"));
+            }
+            finally
+            {
+                UnityEngine.SceneManagement.SceneManager.UnloadSceneAsync("BonusBoard");
+                UnityEngine.SceneManagement.SceneManager.UnloadSceneAsync("Menu");
+                LoadBoard.sceneForMapLayout = null;
+            }
+        }
+
+        [Fact]
+        public void LoadedBoardLayoutIsTheMapsOrBonusWithoutAMap()
+        {
+            using var scene = new Scene();
+            Assert.Equal(MapLayout.BONUS, LoadBoard.CurrentlyLoadedBoardMapLayout());
+
+            scene.Run("object Board", "add Board tuber.client.match.Map", "set Board/Map.currentMapLayout 4");
+
+            Assert.Equal((MapLayout)4, LoadBoard.CurrentlyLoadedBoardMapLayout());
         }
     }
 }

@@ -11,6 +11,7 @@ using tuber.client.menus.prompts;
 using tuber.client.prompt;
 using tuber.client.prompt.commands;
 using tuber_canis.data;
+using tubermodclient.lib.src.utils.data.@static;
 using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.Events;
@@ -173,6 +174,43 @@ namespace tests
 
             scene.Get<ConfigureClockworkChangeTraitMethod>("EveryTurn/ConfigureClockworkChangeTraitMethod").OnPointerClick(new PointerEventData());
             Assert.Equal("everyturn", prompt.clockworkData.changeMethod);
+        }
+
+        /// <summary>A manual trait slot of the prompt's config, stepping through the permitted traits.</summary>
+        private static ClockworkConfigChangeManualTrait ManualTraitSlot(Scene scene, int index, params string[] permitted)
+        {
+            DefineDimensions.behaviourData.data.clockworkDefinitionsConfig.permittedTraits =
+                permitted.Select(uid => new ClockworkTraitDefinition { uid = uid }).ToList();
+            scene.Run("object Slot Menu", "add Slot ClockworkConfigChangeManualTrait",
+                "set Slot/ClockworkConfigChangeManualTrait.modelState Config", $"set Slot/ClockworkConfigChangeManualTrait.index {index}");
+            return scene.Get<ClockworkConfigChangeManualTrait>("Slot/ClockworkConfigChangeManualTrait");
+        }
+
+        [Fact]
+        public void ManualTraitSlotStepsToTheNextPermittedTraitInThePromptsConfig()
+        {
+            using var scene = ClockworkPrompt(out var prompt);
+            var slot = ManualTraitSlot(scene, 1, "trait.fast", "trait.wary", "trait.bold", "trait.sly");
+            prompt.clockworkData.changeManual[1] = "trait.wary";
+
+            slot.SwapTrait(true);
+
+            Assert.Equal(new[] { "clockwork_no_change", "trait.bold", "clockwork_no_change" }, prompt.clockworkData.changeManual);
+        }
+
+        [Fact]
+        public void ManualTraitSlotWrapsAtBothEndsAndStartsFromTheFrontWhenItHoldsNoPermittedTrait()
+        {
+            using var scene = ClockworkPrompt(out var prompt);
+            var slot = ManualTraitSlot(scene, 0, "trait.fast", "trait.wary", "trait.bold", "trait.sly");
+            var manual = prompt.clockworkData.changeManual;
+
+            slot.SwapTrait(true);
+            Assert.Equal("trait.fast", manual[0]);
+            slot.SwapTrait(false);
+            Assert.Equal("trait.sly", manual[0]);
+            slot.SwapTrait(true);
+            Assert.Equal("trait.fast", manual[0]);
         }
 
         /// <summary>Stands in for the host's prompter: shows a prompt until it is closed.</summary>

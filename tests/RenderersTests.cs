@@ -2,6 +2,9 @@ using System.Collections.Generic;
 using Canis.attributes;
 using Il2CppInterop.Runtime;
 using lotus;
+using solnerex.core.data.composition;
+using solnerex.core.match;
+using solnerex.core.match.data;
 using solnerex.core.util;
 using TMPro;
 using tuber.client.dataRenderers;
@@ -11,6 +14,7 @@ using tuber.client.match.dataRenderers;
 using tuber.client.match.render;
 using tuber_canis.data;
 using UnityEngine;
+using UnityEngine.UI;
 using Xunit;
 
 namespace tests
@@ -238,6 +242,189 @@ namespace tests
             renderer.isDirty = true;
             scene.Frames(1);
             Assert.Equal("7", On<TMP_Text>(scene, "Hoard").text);
+        }
+
+        // EventsForChildedFerryRenderer
+
+        [Fact]
+        public void FerryEventsFireOnlyWhenTheFerryGainsOrLosesPassengers()
+        {
+            using var scene = new Scene().Run(
+                "object Ferry",
+                "add Ferry solnerex.core.match.EntityComponent",
+                "object Passenger",
+                "add Passenger solnerex.core.match.EntityComponent",
+                "add Ferry EventsForChildedFerryRenderer",
+                "set Ferry/EventsForChildedFerryRenderer.entity Ferry");
+            var ferry = On<EntityComponent>(scene, "Ferry");
+            var renderer = On<EventsForChildedFerryRenderer>(scene, "Ferry");
+            var heard = new List<string>();
+            renderer.onFerryChilded = new UnityEngine.Events.UnityEvent();
+            renderer.onFerryNotChilded = new UnityEngine.Events.UnityEvent();
+            renderer.onFerryChilded.AddListener(() => heard.Add("childed"));
+            renderer.onFerryNotChilded.AddListener(() => heard.Add("empty"));
+            void Dirty() { renderer.isDirty = true; scene.Frames(1); }
+
+            Dirty();
+            Assert.Empty(heard);
+
+            ferry.childer.children.Add(On<EntityComponent>(scene, "Passenger"));
+            Dirty();
+            Dirty();
+            Assert.Equal(new[] { "childed" }, heard);
+
+            ferry.childer.children.Clear();
+            Dirty();
+            Assert.Equal(new[] { "childed", "empty" }, heard);
+        }
+
+        // EventsForLastOwnedByActive
+
+        [Fact]
+        public void LastOwnedByActiveTellsListenersOnEveryDirtyUpdateThatNoStateIsActive()
+        {
+            using var scene = new Scene().Run("object Piece", "add Piece EventsForLastOwnedByActive");
+            var renderer = On<EventsForLastOwnedByActive>(scene, "Piece");
+            var heard = new List<bool>();
+            renderer.entitiesProvider = new EntitiesProvider();
+            renderer.events = new BoolUnityEvents();
+            renderer.events.AddListener(heard.Add);
+
+            renderer.isDirty = true;
+            scene.Frames(1);
+            renderer.isDirty = true;
+            scene.Frames(1);
+            Assert.Equal(new[] { false, false }, heard);
+        }
+
+        // MoodStatusRenderer
+
+        [Fact]
+        public void MoodStatusTakesTheFirstMoodsItemAndForgetsItWhenTheMoodGoes()
+        {
+            using var scene = new Scene().Run(
+                "object Plain",
+                "add Plain solnerex.core.match.EntityComponent",
+                "object Glad",
+                "add Glad solnerex.core.match.EntityComponent",
+                "object Status",
+                "add Status MoodStatusRenderer");
+            var glad = On<EntityComponent>(scene, "Glad");
+            glad.item = new EntityItem { image = "mood.glad", itemType = (ItemTypes)2 };
+            var renderer = On<MoodStatusRenderer>(scene, "Status");
+            renderer.modelState = new ReadOnlyVersionedList<EntityComponent>(new[] { On<EntityComponent>(scene, "Plain"), glad }, 0);
+
+            scene.Frames(1);
+            Assert.Equal("mood.glad", renderer.image);
+            Assert.Equal((ItemTypes)2, renderer.itemType);
+
+            glad.item = null;
+            renderer.dirtyMask++;
+            scene.Frames(1);
+            Assert.Equal(ItemTypes.None, renderer.itemType);
+            Assert.Null(renderer.imageData);
+            Assert.Equal("mood.glad", renderer.image);
+        }
+
+        // PendingGamePlayerNameRenderer
+
+        [Fact]
+        public void PendingPlayerNameShowsTheAccountNameAndEmptyWithoutOne()
+        {
+            using var scene = new Scene().Run(
+                "object Name",
+                "add Name TextMeshProUGUI",
+                "add Name PendingGamePlayerNameRenderer",
+                "set Name/PendingGamePlayerNameRenderer.text Name");
+            var renderer = On<PendingGamePlayerNameRenderer>(scene, "Name");
+            var text = On<TMP_Text>(scene, "Name");
+            PendingGamePlayerAccountData Account(string name) =>
+                new PendingGamePlayerAccountData { player = new PendingGamePlayer { accountState = new AccountState { name = name } } };
+
+            renderer.modelState = Account("Otter");
+            scene.Frames(1);
+            Assert.Equal("Otter", text.text);
+
+            renderer.modelState = Account(null);
+            scene.Frames(1);
+            Assert.Equal("", text.text);
+        }
+
+        // ActiveOrderSuitRenderer
+
+        private static (ActiveOrderSuitRenderer renderer, Image image, IAttribute<Suits> suit, Sprite empty, Sprite rations) OrderSuit(Scene scene)
+        {
+            scene.Run(
+                "object Deck",
+                "add Deck solnerex.core.match.EntityComponent",
+                "add Deck Image",
+                "add Deck ActiveOrderSuitRenderer",
+                "set Deck/ActiveOrderSuitRenderer.image Deck",
+                "set Deck/ActiveOrderSuitRenderer.emptyOrderSuit Suits.dividers");
+            var renderer = On<ActiveOrderSuitRenderer>(scene, "Deck");
+            var deck = On<EntityComponent>(scene, "Deck");
+            Sprite empty = new Sprite(), rations = new Sprite();
+            renderer.overrides = new[]
+            {
+                new ActiveOrderSuitRenderer.SuitOverrides { suit = Suits.dividers, spriteOverride = empty },
+                new ActiveOrderSuitRenderer.SuitOverrides { suit = Suits.rations, spriteOverride = rations },
+            };
+            renderer.data = deck;
+            return (renderer, On<Image>(scene, "Deck"), deck.get<Suits>(tuber.Attributes.HAND_ORDER_SUIT_ACTIVE), empty, rations);
+        }
+
+        [Fact]
+        public void ActiveOrderSuitShowsTheSpriteOfTheActiveSuit()
+        {
+            using var scene = new Scene();
+            var (_, image, suit, empty, rations) = OrderSuit(scene);
+
+            suit.value = Suits.rations;
+            scene.Frames(1);
+            Assert.Same(rations, image.sprite);
+
+            suit.value = Suits.dividers;
+            scene.Frames(1);
+            Assert.Same(empty, image.sprite);
+        }
+
+        [Fact]
+        public void ActiveOrderSuitFallsBackToTheEmptySuitsSpriteAndRedrawsOnlyOnANewVersion()
+        {
+            using var scene = new Scene();
+            var (_, image, suit, empty, rations) = OrderSuit(scene);
+            suit.value = Suits.rations;
+            scene.Frames(1);
+
+            image.sprite = null;
+            scene.Frames(1);
+            Assert.Null(image.sprite);
+
+            suit.value = (Suits)7;
+            scene.Frames(1);
+            Assert.Same(empty, image.sprite);
+        }
+
+        // ImageFormattedLocalizer
+
+        [Fact]
+        public void ImageFormattedLocalizerPutsTheImageIntoTheLocalizedFormat()
+        {
+            using var scene = new Scene().Run(
+                "object Label",
+                "add Label TextMeshProUGUI",
+                "add Label ImageFormattedLocalizer",
+                "set Label/ImageFormattedLocalizer.text Label",
+                "set Label/ImageFormattedLocalizer.locKeyFormat \"card.{0}.name\"");
+            var renderer = On<ImageFormattedLocalizer>(scene, "Label");
+
+            renderer.data = new ImageLookup { Image = "fox" };
+            scene.Frames(1);
+            Assert.Equal("card.fox.name", On<TMP_Text>(scene, "Label").text);
+
+            renderer.data = new ImageLookup { Image = "owl" };
+            scene.Frames(1);
+            Assert.Equal("card.owl.name", On<TMP_Text>(scene, "Label").text);
         }
     }
 }

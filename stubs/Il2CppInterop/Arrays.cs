@@ -11,6 +11,7 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
         protected Il2CppArrayBase(IntPtr pointer) : base(pointer) { }
 
         public int Length => Pointer == IntPtr.Zero ? 0 : (int)*(long*)(Pointer + IL2CPP.ArrayHeaderSize - 8);
+        public int Count => Length;
 
         protected static IntPtr AllocateArray(Type arrayType, long length, int elementSize)
         {

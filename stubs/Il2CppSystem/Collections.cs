@@ -13,12 +13,6 @@ namespace Il2CppSystem.Collections
         public virtual void Reset() { }
     }
 
-    public class IEnumerable : Object
-    {
-        public IEnumerable(IntPtr pointer) : base(pointer) { }
-        protected IEnumerable() : base() { }
-    }
-
     public sealed class ManagedEnumerator : IEnumerator
     {
         public readonly System.Collections.IEnumerator Enumerator;

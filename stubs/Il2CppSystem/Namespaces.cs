@@ -21,17 +21,7 @@ namespace Il2CppSystem.Linq
 
 namespace Il2CppSystem.Reflection
 {
-    public class MemberInfo : Object
-    {
-        public MemberInfo(IntPtr pointer) : base(pointer) { }
-    }
-
-    public class MethodBase : MemberInfo
-    {
-        public MethodBase(IntPtr pointer) : base(pointer) { }
-    }
-
-    public class MethodInfo : MethodBase
+    public class MethodInfo : Object
     {
         public MethodInfo(IntPtr pointer) : base(pointer) { }
 

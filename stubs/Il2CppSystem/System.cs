@@ -25,11 +25,6 @@ namespace Il2CppSystem
         internal static int Hash<T>(T a) => Collections.Generic.KeyComparer<T>.Instance.GetHashCode(a);
     }
 
-    public class Enum : ValueType
-    {
-        public Enum(IntPtr pointer) : base(pointer) { }
-    }
-
     public sealed class String : Object
     {
         public String(IntPtr pointer) : base(pointer) { }
@@ -56,7 +51,7 @@ namespace Il2CppSystem
         public Type(IntPtr pointer) : base(pointer) { }
         Type(IntPtr pointer, IntPtr handle) : base(pointer) { this.handle = handle; }
 
-        public RuntimeTypeHandle TypeHandle => new RuntimeTypeHandle(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<RuntimeTypeHandle>.NativeClassPtr), handle);
+        public RuntimeTypeHandle TypeHandle => new RuntimeTypeHandle(IntPtr.Zero, handle);
 
         public static Type internal_from_handle(IntPtr handle)
         {

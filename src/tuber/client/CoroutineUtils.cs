@@ -14,5 +14,16 @@ namespace tuber.client {
 		}
 
 		public static WaitUntil WaitUntil(Func<bool> predicate) => new WaitUntil(predicate);
+
+		/// <summary>
+		/// Ease the tutorial's greep in and out; the client holds no greep to ease, so each ends at once.
+		/// </summary>
+		public static System.Collections.IEnumerator EaseInGreep() {
+			yield break;
+		}
+
+		public static System.Collections.IEnumerator EaseOutGreep() {
+			yield break;
+		}
 	}
 }

@@ -63,4 +63,21 @@ public partial class EventsForHirelingSide : MonoBehaviour
                 throw new ArgumentOutOfRangeException(nameof(faction), faction, null);
         }
     }
+
+    private void Log(string message) => Debug.Log(message);
+
+    /// <summary>
+    /// Wraps an action so that it runs once only; right after that one run, onFirstRun runs.
+    /// </summary>
+    private static UnityAction Wrap_Action_MakeOneTime(UnityAction action, Action onFirstRun)
+    {
+        var ran = false;
+        return () =>
+        {
+            if (ran) return;
+            ran = true;
+            action();
+            onFirstRun();
+        };
+    }
 }

@@ -24,6 +24,7 @@ namespace Canis.utils.ids
         public EntityID() : base() { }
         public EntityID(IntPtr pointer) : base(pointer) { }
         public EntityID(string id) : base(id) { }
+        public static implicit operator EntityID(string id) => id == null ? null : new EntityID(id);
     }
 
     public class ArchetypeID : ID<string>
@@ -66,5 +67,24 @@ namespace Canis.utils.ids
         public AbilityID() : base() { }
         public AbilityID(IntPtr pointer) : base(pointer) { }
         public AbilityID(string id) : base(id) { }
+    }
+}
+
+namespace Canis.utils.ids.map
+{
+    // The fixed ids of the match's sides and UI layers.
+    public static class EntityIDMap
+    {
+        public const string UI = "UI";
+        public const string Player = "Player";
+        public const string Opponent = "Opponent";
+        public const string Canceler = "Canceler";
+        public const string Pieces = "Pieces";
+    }
+
+    public static class CanisUtils
+    {
+        // Which side stands against a player is worked out by the rules; here none is known.
+        public static string CalculatePlayerRelationships(string player) => null;
     }
 }

@@ -265,6 +265,16 @@ namespace Canis.utils.dataProviders
     {
         public LobbySessionProvider() : base() { }
         public LobbySessionProvider(IntPtr pointer) : base(pointer) { }
+        public LobbySession session = new LobbySession();
+    }
+
+    // The lobby session being looked for: whether one was found, and a version that moves when it changes.
+    public class LobbySession : Il2CppSystem.Object
+    {
+        public LobbySession() : base() { }
+        public LobbySession(IntPtr pointer) : base(pointer) { }
+        public ulong version;
+        public bool sessionFound;
     }
 }
 
@@ -329,11 +339,9 @@ namespace Canis.messages.room
     }
 }
 namespace Canis.net.http { }
-namespace Canis.structure { }
 namespace Canis.ui.extensions { }
 namespace Canis.ui.loading { }
 namespace Canis.ui.modals { }
 namespace Canis.utils.deck { }
-namespace Canis.utils.ids.map { }
 namespace Canis.utils.sprites { }
 namespace Canis.utils.types { }

@@ -148,3 +148,22 @@ namespace boardgames.ui.commands
         public ReconnectableGameData(IntPtr pointer) : base(pointer) { }
     }
 }
+
+namespace boardgames.tuber.onlineData
+{
+    // The local player's online identity.
+    public class PlayerInfo : Il2CppSystem.Object
+    {
+        public PlayerInfo() : base() { }
+        public PlayerInfo(IntPtr pointer) : base(pointer) { }
+        public static PlayerInfo localInfo = new PlayerInfo();
+        public PlayerID playerID = new PlayerID();
+    }
+
+    public class PlayerID : Il2CppSystem.Object
+    {
+        public PlayerID() : base() { }
+        public PlayerID(IntPtr pointer) : base(pointer) { }
+        public int instanceID;
+    }
+}

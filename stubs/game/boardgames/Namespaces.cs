@@ -12,4 +12,3 @@ namespace boardgames.match.remote { }
 namespace boardgames.match.rune { }
 namespace boardgames.pieces.animations { }
 namespace boardgames.rpc { }
-namespace boardgames.tuber.onlineData { }

@@ -35,6 +35,7 @@ namespace lotus
     public class Observer : DirtyBehaviour
     {
         public solnerex.core.match.EntityComponent entity;
+        public matchcore.MatchState MatchState;
 
         public Observer() : base() { }
         public Observer(IntPtr pointer) : base(pointer) { }
@@ -61,6 +62,7 @@ namespace lotus
         public EntityInitializationContext() : base() { }
         public EntityInitializationContext(IntPtr pointer) : base(pointer) { }
         public solnerex.core.match.MatchEntity MatchEntity { get; set; }
+        public Canis.utils.ids.EntityID EntityID { get; set; }
     }
 
     public class VoodooView : MonoBehaviour
@@ -71,15 +73,35 @@ namespace lotus
         public VoodooView(IntPtr pointer) : base(pointer) { }
 
         public virtual void InitFromContext(EntityInitializationContext context) => this.context = context;
+
+        // The user a player's id stands for is the host's account data; here none is known.
+        public solnerex.core.prefabs.implementations.byflavor.User ConvertPlayerStringToUser(string player, string name, solnerex.core.prefabs.implementations.byflavor.Context context) => null;
     }
 
     public class EntityView : VoodooView
     {
         public EntityView() : base() { }
         public EntityView(IntPtr pointer) : base(pointer) { }
+        public Canis.utils.ids.GameID privateByGameId;
 
         // The view's data comes from the host's entity composition, which is not here.
         public T GetData<T>() => default;
+
+        public bool visible;
+
+        public void Initialize(EntityInitializationContext context) => InitFromContext(context);
+
+        // The entity the view was initialized to show.
+        public Canis.utils.ids.EntityID GetEntity() => context?.EntityID;
+
+        public void SetParent(Transform parent) => transform.SetParent(parent);
+
+        // Arrives at the position once the duration has passed.
+        public System.Collections.IEnumerator MoveToLocalPosition(Vector3 position, float duration)
+        {
+            yield return new WaitForSeconds(duration);
+            transform.localPosition = position;
+        }
 
         private void OnDestroy() => onDestroy();
         protected virtual void onDestroy() { }
@@ -89,6 +111,15 @@ namespace lotus
     {
         public UnitView() : base() { }
         public UnitView(IntPtr pointer) : base(pointer) { }
+        public UnitModel Model;
+    }
+
+    // The unit a view shows, with the flavor of pile it belongs in.
+    public class UnitModel : Il2CppSystem.Object
+    {
+        public UnitModel() : base() { }
+        public UnitModel(IntPtr pointer) : base(pointer) { }
+        public string Flavor;
     }
 
     public class ContainerView : EntityView

@@ -9,6 +9,24 @@ namespace solnerex.core.commands
         public Command() : base() { }
         public Command(IntPtr pointer) : base(pointer) { }
         public virtual Il2CppSystem.Collections.IEnumerator execute() => null;
+
+        // Commands are started by the host's dispatcher; here there is nothing to wait for.
+        public Il2CppSystem.Collections.IEnumerator waitForStart() => null;
+
+        public Command Append(Command next)
+        {
+            var chain = new ChainCommand();
+            chain.AddBodyCmd(this);
+            chain.AddBodyCmd(next);
+            return chain;
+        }
+
+        // Runs the command over frames as a coroutine of an object of its own, as the host's command runner does.
+        public void Run()
+        {
+            var steps = execute();
+            if (steps != null) new UnityEngine.GameObject("Command").AddComponent<UnityEngine.MonoBehaviour>().StartCoroutine(steps);
+        }
     }
 
     public class IFailable : Il2CppSystem.Object
@@ -33,6 +51,16 @@ namespace solnerex.core.commands
     {
         public ExecuteParallel() : base() { }
         public ExecuteParallel(IntPtr pointer) : base(pointer) { }
+    }
+
+    // A command aimed at one entity.
+    public class EntityCommand : Command
+    {
+        public EntityCommand() : base() { }
+        public EntityCommand(IntPtr pointer) : base(pointer) { }
+        public EntityCommand(Canis.utils.ids.EntityID entity) : base() => target = entity;
+        private readonly Canis.utils.ids.EntityID target;
+        public Canis.utils.ids.EntityID entity() => target;
     }
 
     public class ExecuteSerial : Command
@@ -76,6 +104,7 @@ namespace solnerex.core.match.sequence.commands
         public Canis.utils.ids.SequenceID id;
         public string name;
         public Il2CppSystem.Collections.Generic.IList<Command> sequence;
+        public readonly solnerex.core.match.commands.SequenceTasks x = new solnerex.core.match.commands.SequenceTasks();
 
         public override Il2CppSystem.Collections.IEnumerator execute() => executeSequence();
 
@@ -97,6 +126,26 @@ namespace solnerex.core.match.commands
 {
     using solnerex.core.commands;
     using solnerex.core.match.sequence.commands;
+
+    // A sequence's task helpers: logging, and racing commands against each other.
+    public class SequenceTasks : Il2CppSystem.Object
+    {
+        public SequenceTasks() : base() { }
+        public SequenceTasks(IntPtr pointer) : base(pointer) { }
+
+        public void Log(object message) => UnityEngine.Debug.Log(message);
+
+        public object when(object task) => task;
+
+        // Runs the commands side by side, one step each per frame, until the first of them ends.
+        public Il2CppSystem.Collections.IEnumerator race(System.Collections.Generic.IEnumerable<Command> commands) => Race(commands).WrapToIl2Cpp();
+
+        private static System.Collections.IEnumerator Race(System.Collections.Generic.IEnumerable<Command> commands)
+        {
+            var runs = System.Linq.Enumerable.ToList(System.Linq.Enumerable.Where(System.Linq.Enumerable.Select(commands, c => c.execute()), e => e != null));
+            while (runs.Count > 0 && runs.TrueForAll(run => run.MoveNext())) yield return null;
+        }
+    }
 
     public class SequenceCommands : Il2CppSystem.Object
     {

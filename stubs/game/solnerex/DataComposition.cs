@@ -7,6 +7,7 @@ namespace solnerex.core.data.composition
     {
         public DataComposition() : base() { }
         public DataComposition(IntPtr pointer) : base(pointer) { }
+        public DataComposition(params object[] components) : base() { foreach (var component in components) add(component); }
         private readonly System.Collections.Generic.List<object> components = new();
 
         public bool has<T>() => components.Exists(c => c is T);
@@ -16,6 +17,7 @@ namespace solnerex.core.data.composition
 
         private readonly Il2CppSystem.Collections.Generic.List<DataComposition> list = new();
         public Il2CppSystem.Collections.Generic.List<DataComposition> getList() => list;
+        public Il2CppSystem.Collections.Generic.List<DataComposition> childElements => list;
 
         public T get<T>() => components.Find(c => c is T) is T found ? found : default;
 
@@ -25,6 +27,20 @@ namespace solnerex.core.data.composition
             components.RemoveAll(c => c.GetType() == component.GetType());
             components.Add(component);
         }
+    }
+
+    // A prompt's parameters, looked up by key.
+    public class ParamsHandler : Il2CppSystem.Object
+    {
+        public ParamsHandler() : base() { }
+        public ParamsHandler(IntPtr pointer) : base(pointer) { }
+        // The parameters come from the host's prompt data; here none is set.
+        public T getData<T>(string key) => default;
+    }
+
+    public static class SolnerexParams
+    {
+        public const string level0children = "level0children";
     }
 
     // What a composition refers to: its party, whose dissident pole has a faction.

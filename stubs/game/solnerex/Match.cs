@@ -15,11 +15,20 @@ namespace solnerex.core.match
         public EntityComponent(IntPtr pointer) : base(pointer) { }
         public Canis.utils.ids.EntityID entityId;
         public string Lookup;
+        public string Name;
         private readonly System.Collections.Generic.Dictionary<string, Il2CppSystem.Object> attributes = new();
 
         public UniqueID uniqueID;
         public EntityChilder childer = new EntityChilder();
         public EntityItem item;
+        public int owningPlayerId;
+        public tuber_canis.data.Entity entity;
+        public Il2CppSystem.Collections.Generic.List<tuber_canis.data.Factions> factionOrder;
+        public EntityState entityState = new EntityState();
+        public tuber_canis.data.Tile tile;
+        public bool plotLandmarkOccluded;
+        private Canis.match.players.CanisPlayer player;
+        public Canis.match.players.CanisPlayer canisPlayer() => player ??= new Canis.match.players.CanisPlayer();
 
         public bool HasComponent<T>() => GetComponent<T>() != null;
 
@@ -32,6 +41,20 @@ namespace solnerex.core.match
             if (!attributes.TryGetValue(name, out var attribute)) attributes[name] = attribute = new Canis.attributes.IAttribute<T>();
             return (Canis.attributes.IAttribute<T>)attribute;
         }
+
+        public Canis.attributes.IAttribute<Canis.attributes.AttributeValue> GetAttribute(string name) => GetAttribute<Canis.attributes.AttributeValue>(name);
+
+        public ulong lastUpdated;
+
+        // The entity's components of any of the given types.
+        public bool HasAny(Type[] types) => GetAll(types).Count > 0;
+
+        public global::ReadOnlyVersionedList<EntityComponent> GetAll(Type[] types) =>
+            new global::ReadOnlyVersionedList<EntityComponent>(System.Linq.Enumerable.Where(GetComponents<EntityComponent>(), c => Array.Exists(types, t => t.IsInstanceOfType(c))), lastUpdated);
+
+        // Whether an ability can act, and the action it makes, are the host match's rules: none here.
+        public bool CanPerformAbilities(selection.Selection selection) => false;
+        public actions.MatchAction GenerateAction(selection.Selection selection) => null;
 
         private readonly System.Collections.Generic.Dictionary<Canis.attributes.IAttributeDefinition, Il2CppSystem.Object> defined = new();
 
@@ -51,11 +74,23 @@ namespace solnerex.core.match
         public tuber_canis.data.ItemTypes itemType;
     }
 
+    // Whether an entity exists in the match and can be seen through the fog.
+    public class EntityState : Il2CppSystem.Object
+    {
+        public EntityState() : base() { }
+        public EntityState(IntPtr pointer) : base(pointer) { }
+        public bool Exists;
+        public bool IsVisibleThroughFog;
+    }
+
     // The match an entity belongs to.
     public class MatchEntity : Il2CppSystem.Object
     {
         public MatchEntity() : base() { }
         public MatchEntity(IntPtr pointer) : base(pointer) { }
+
+        // The match's components are the host's; none is found here.
+        public T FindComponent<T>() => default;
     }
 
     // The entities parented under an entity (a ferry's passengers, a pile's pieces).
@@ -115,6 +150,7 @@ namespace solnerex.core.match.selection
     {
         public Selection() : base() { }
         public Selection(IntPtr pointer) : base(pointer) { }
+        public Canis.attributes.IAttribute<int> selectedPieceID = new Canis.attributes.IAttribute<int>();
     }
 
     public class IEntityListSelection : ISelectionNode
@@ -206,9 +242,37 @@ namespace solnerex.core.match.data
         public EntitiesProvider(IntPtr pointer) : base(pointer) { }
         public Il2CppSystem.Object entities;
         public bool Ready { get; set; }
+        public readonly System.Collections.Generic.List<EntityComponent> Entities = new();
+        public readonly System.Collections.Generic.Dictionary<int, System.Collections.Generic.List<EntityComponent>> managedEntities = new();
+        public event Action<int, EntityComponent> EntitiesChanged;
 
         // The cosmetic states are worked out by the host's match; here there are none.
         public CosmeticStates getCosmeticStates(global::lotus.Observer observer) => null;
+
+        // The provider of a game is the host's; none is registered here.
+        public static EntitiesProvider With(Canis.utils.ids.GameID gameId) => null;
+
+        public VersionedData<T> ExtractVersionedData<T>(Func<System.Collections.Generic.IEnumerable<EntityComponent>, T> extract) => new VersionedData<T>(extract(Entities), 0);
+    }
+
+    // Data taken from the entities at one version, and values rebuilt from it.
+    public class VersionedData<T> : Il2CppSystem.Object
+    {
+        public VersionedData(IntPtr pointer) : base(pointer) { }
+        public VersionedData(T data, ulong version) : base() { Data = data; Version = version; }
+        public T Data { get; }
+        public ulong Version { get; }
+
+        public Canis.attributes.IAttribute<R> Rebuild<R>(Func<VersionedData<T>, R> build) => new RebuiltAttribute<R>(() => build(this));
+    }
+
+    public class RebuiltAttribute<R> : Canis.attributes.IAttribute<R>, global::Utils.model.IRebuild, IDisposable
+    {
+        private readonly Func<R> build;
+        public RebuiltAttribute(IntPtr pointer) : base(pointer) { }
+        public RebuiltAttribute(Func<R> build) : base() { this.build = build; Rebuild(); }
+        public void Rebuild() => value = build();
+        public void Dispose() { }
     }
 
     public class CosmeticStates : Il2CppSystem.Object
@@ -229,5 +293,24 @@ namespace solnerex.core.match.delorean
     {
         public Delorean() : base() { }
         public Delorean(IntPtr pointer) : base(pointer) { }
+    }
+}
+
+namespace solnerex.core
+{
+    // The game's main object: its entity collection reports ready once the match's entities are in.
+    public class GameMain : Il2CppSystem.Object
+    {
+        public GameMain() : base() { }
+        public GameMain(IntPtr pointer) : base(pointer) { }
+        public static GameMain instance = new GameMain();
+        public EntityCollection entityCollection = new EntityCollection();
+    }
+
+    public class EntityCollection : Il2CppSystem.Object
+    {
+        public EntityCollection() : base() { }
+        public EntityCollection(IntPtr pointer) : base(pointer) { }
+        public bool ready;
     }
 }

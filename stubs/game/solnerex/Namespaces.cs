@@ -57,7 +57,6 @@ namespace solnerex.core.futils { }
 namespace solnerex.core.fx { }
 namespace solnerex.core.fx.integration.tuber { }
 namespace solnerex.core.graphics { }
-namespace solnerex.core.input.action.handler { }
 namespace solnerex.core.library { }
 namespace solnerex.core.library.grouping { }
 namespace solnerex.core.localization { }
@@ -66,7 +65,6 @@ namespace solnerex.core.logging { }
 namespace solnerex.core.logic.animations { }
 namespace solnerex.core.main { }
 namespace solnerex.core.match.@interface { }
-namespace solnerex.core.match.actions { }
 namespace solnerex.core.match.animation { }
 namespace solnerex.core.match.command.action { }
 namespace solnerex.core.match.entities { }
@@ -74,7 +72,6 @@ namespace solnerex.core.match.entity.component.dataComposition { }
 namespace solnerex.core.match.event_system { }
 namespace solnerex.core.match.fx.commands { }
 namespace solnerex.core.match.intents { }
-namespace solnerex.core.match.json.request { }
 namespace solnerex.core.match.layout { }
 namespace solnerex.core.match.logicframe { }
 namespace solnerex.core.match.model { }
@@ -99,11 +96,9 @@ namespace solnerex.core.progress { }
 namespace solnerex.core.prompter { }
 namespace solnerex.core.rendering { }
 namespace solnerex.core.resources.pipeline { }
-namespace solnerex.core.scene { }
 namespace solnerex.core.scripting { }
 namespace solnerex.core.serialization { }
 namespace solnerex.core.serialized.match { }
-namespace solnerex.core.services { }
 namespace solnerex.core.tools.capture { }
 namespace solnerex.core.tutorial { }
 namespace solnerex.core.tween { }
@@ -114,7 +109,6 @@ namespace solnerex.core.ui.prompt.factories { }
 namespace solnerex.core.ui.prompt.model { }
 namespace solnerex.core.ui.selection { }
 namespace solnerex.core.ui.theme { }
-namespace solnerex.core.ui.theme.entities { }
 namespace solnerex.core.ui.utils.bindables { }
 namespace solnerex.core.ui.utils.delegates { }
 namespace solnerex.core.ui.visuals { }
@@ -144,7 +138,6 @@ namespace solnerex.manager.localization { }
 namespace solnerex.manager.resources { }
 namespace solnerex.math { }
 namespace solnerex.menu { }
-namespace solnerex.mob { }
 namespace solnerex.module.analytics { }
 namespace solnerex.obstacle.match.data { }
 namespace solnerex.obstacle.match.model { }

@@ -7,18 +7,74 @@ namespace solnerex.core.prefabs.implementations.byflavor
     {
         public PrefabFlavorContext() : base() { }
         public PrefabFlavorContext(IntPtr pointer) : base(pointer) { }
+
+        public PrefabFlavorContext(string name, string flavor, string label, int order, int layer, int depth, Canis.utils.ids.EntityID id, Func<Canis.utils.ids.EntityID, User> userFor, UnityEngine.Transform parent) : base()
+        {
+            this.name = name;
+            this.flavor = flavor;
+            this.label = label;
+            this.order = order;
+            this.layer = layer;
+            this.depth = depth;
+            ID = id;
+            this.userFor = userFor;
+            this.parent = parent;
+        }
+
+        public readonly string name;
+        public readonly string flavor;
+        public readonly string label;
+        public readonly int order;
+        public readonly int layer;
+        public readonly int depth;
+        public readonly Func<Canis.utils.ids.EntityID, User> userFor;
+        public Canis.utils.ids.EntityID ID;
+        public UnityEngine.Transform parent;
+        // Which prefab and flavours a context gets is the host's prefab system's choice; here none is chosen.
+        public PrefabStyle Style = new PrefabStyle();
+    }
+
+    public class PrefabStyle : Il2CppSystem.Object
+    {
+        public PrefabStyle() : base() { }
+        public PrefabStyle(IntPtr pointer) : base(pointer) { }
+        public PrefabByFlavorMetadata Prefab;
+        public System.Collections.Generic.List<string> Flavors = new();
     }
 
     public class PrefabByFlavorLoader : UnityEngine.MonoBehaviour
     {
         public PrefabByFlavorLoader() : base() { }
         public PrefabByFlavorLoader(IntPtr pointer) : base(pointer) { }
+        public System.Collections.Generic.List<PrefabByFlavorMetadata> data = new();
+
+        public System.Collections.Generic.List<PrefabByFlavorMetadata> Search(Predicate<PrefabByFlavorMetadata> match) => data.FindAll(match);
     }
 
     public class PrefabByFlavorMetadata : Il2CppSystem.Object
     {
         public PrefabByFlavorMetadata() : base() { }
         public PrefabByFlavorMetadata(IntPtr pointer) : base(pointer) { }
+        public string Name;
+        public User User;
+        public PrefabStyle Style = new PrefabStyle();
+
+        // Prefabs are the host's assets; here none is loaded.
+        public UnityEngine.GameObject Load() => null;
+    }
+
+    public class User : Il2CppSystem.Object
+    {
+        public User() : base() { }
+        public User(IntPtr pointer) : base(pointer) { }
+    }
+
+    public class Context : Il2CppSystem.Object
+    {
+        public Context() : base() { }
+        public Context(IntPtr pointer) : base(pointer) { }
+        public User User { get; set; }
+        public string ID { get; set; }
     }
 }
 

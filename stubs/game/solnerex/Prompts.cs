@@ -27,6 +27,19 @@ namespace solnerex.core.ui.prompt.prompts
     {
         public ResolvablePrompt() : base() { }
         public ResolvablePrompt(IntPtr pointer) : base(pointer) { }
+
+        public ResolvablePrompt(Func<T, Il2CppSystem.Object> resolutionFactory, Il2CppSystem.Object displayData, Il2CppSystem.Object validResponses, Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<solnerex.core.match.json.request.RequestData> promptKeyDataArray) : base()
+        {
+            this.resolutionFactory = resolutionFactory;
+            this.displayData = displayData;
+            this.validResponses = validResponses;
+            this.promptKeyDataArray = promptKeyDataArray;
+        }
+
+        public readonly Func<T, Il2CppSystem.Object> resolutionFactory;
+        public readonly Il2CppSystem.Object displayData;
+        public readonly Il2CppSystem.Object validResponses;
+        public readonly Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<solnerex.core.match.json.request.RequestData> promptKeyDataArray;
         public T Result { get; private set; }
 
         public virtual void Resolve(T result)
@@ -89,10 +102,56 @@ namespace solnerex.core.ui.prompt.prompts
         public readonly string description;
     }
 
+    // What a choice prompt shows: its choices, how each is written, and its label.
+    public class ChoicePromptDisplayData<T> : Il2CppSystem.Object
+    {
+        public ChoicePromptDisplayData() : base() { }
+        public ChoicePromptDisplayData(IntPtr pointer) : base(pointer) { }
+        public Il2CppSystem.Collections.Generic.IReadOnlyList<T> Choices { get; set; }
+        public Func<T, string> DisplayChoice { get; set; }
+        public string PromptLabel { get; set; }
+        public int OptionsProvided { get; set; }
+    }
+
+    // The responses a prompt accepts: between a least and a most number of the offered entities.
+    public class EntitiesSelection : Il2CppSystem.Object
+    {
+        public EntitiesSelection() : base() { }
+        public EntitiesSelection(IntPtr pointer) : base(pointer) { }
+        public int minCardsToSelect;
+        public int maxCardsToSelect;
+        public Il2CppSystem.Collections.Generic.IReadOnlyList<solnerex.core.match.EntityComponent> choices;
+    }
+
+    public static class Resolvables
+    {
+        public static EntitiesSelection FromEntitiesSelection(int minCardsToSelect, int maxCardsToSelect, Il2CppSystem.Collections.Generic.IReadOnlyList<solnerex.core.match.EntityComponent> choices) =>
+            new EntitiesSelection { minCardsToSelect = minCardsToSelect, maxCardsToSelect = maxCardsToSelect, choices = choices };
+    }
+
     public class FlavoredSpinner : IPromptWithData
     {
         public FlavoredSpinner() : base() { }
         public FlavoredSpinner(IntPtr pointer) : base(pointer) { }
+
+        public FlavoredSpinner(string key, Il2CppSystem.String currencyIcon) : base()
+        {
+            this.key = key;
+            this.currencyIcon = currencyIcon;
+        }
+
+        public readonly string key;
+        public readonly Il2CppSystem.String currencyIcon;
+        public bool DisplayProductCost;
+        public bool autoSortChildren;
+        public Il2CppSystem.String arrowIcon;
+        public readonly System.Collections.Generic.List<Type> children = new();
+
+        public void Add<T>() => children.Add(typeof(T));
+
+        // The spinner is shown by the host's prompter; here there is nothing to wait for.
+        public Il2CppSystem.Collections.IEnumerator waitForStart() => null;
+        public Il2CppSystem.Collections.IEnumerator waitForEnd() => null;
     }
 }
 
@@ -105,6 +164,9 @@ namespace solnerex.core.ui.prompt.behaviours
         public PromptBehaviour() : base() { }
         public PromptBehaviour(IntPtr pointer) : base(pointer) { }
         public virtual void initialize() { }
+
+        // The button handler the prompt's input goes to: the one on the prompt's own object.
+        public T getActiveButtonHandler<T>() => GetComponent<T>();
     }
 
     public class PromptBehaviour<T> : PromptBehaviour where T : class
@@ -115,6 +177,8 @@ namespace solnerex.core.ui.prompt.behaviours
         public sealed class Slot
         {
             public T value;
+
+            public U getPromptEnclosure<U>(Type behaviourType) where U : class => value as U;
         }
 
         public readonly Slot prompt = new Slot();

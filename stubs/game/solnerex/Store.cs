@@ -11,6 +11,43 @@ namespace solnerex.iap.store
         public virtual string getCommerceURL() => null;
         public virtual void initializedFailed(string error) { }
         public virtual Il2CppSystem.Collections.IEnumerator Purchase(string id, Il2CppSystem.Action onPurchase = null) => null;
+        public IAPDatastore datastore;
+    }
+
+    // What the store knows of its products.
+    public class IAPDatastore : Il2CppSystem.Object
+    {
+        public IAPDatastore() : base() { }
+        public IAPDatastore(IntPtr pointer) : base(pointer) { }
+        public IAPProductCatalog tubular;
+    }
+
+    public class IAPProductCatalog : Il2CppSystem.Object
+    {
+        public IAPProductCatalog() : base() { }
+        public IAPProductCatalog(IntPtr pointer) : base(pointer) { }
+        // Product data is the store's; here a product carries no attributes, so it is not owned.
+        public IAPProductInfo GetProductInfo(string productId) => new IAPProductInfo();
+    }
+
+    public class IAPProductInfo : Il2CppSystem.Object
+    {
+        public IAPProductInfo() : base() { }
+        public IAPProductInfo(IntPtr pointer) : base(pointer) { }
+        public readonly System.Collections.Generic.List<IAPProductAttribute> attributes = new();
+    }
+
+    public class IAPProductAttribute : Il2CppSystem.Object
+    {
+        public IAPProductAttribute() : base() { }
+        public IAPProductAttribute(IntPtr pointer) : base(pointer) { }
+        public Canis.attributes.IAttributeDefinition definition;
+        public Il2CppSystem.Object value;
+    }
+
+    public static class IAP
+    {
+        public static readonly Canis.attributes.IAttributeDefinition IS_OWNED = new Canis.attributes.IAttributeDefinition();
     }
 
     public class IAPProductRenderer : UnityEngine.MonoBehaviour
@@ -18,6 +55,8 @@ namespace solnerex.iap.store
         public IAPProductRenderer() : base() { }
         public IAPProductRenderer(IntPtr pointer) : base(pointer) { }
         public virtual void Event_OnPurchaseClicked() { }
+        public string text;
+        public void setText(string text) => this.text = text;
     }
 
     public class PurchaseIAPProductCommand : solnerex.core.commands.Command

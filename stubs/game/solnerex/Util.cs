@@ -344,6 +344,41 @@ namespace solnerex.core.direBytes
         public DireBytesProvider() : base() { }
         public DireBytesProvider(IntPtr pointer) : base(pointer) { }
         public virtual bool EvaluatePredicateForData(solnerex.core.data.composition.DataComposition data) => false;
+
+        public enum Entitlements { None, Pending, Redeemed, DevUnlocked }
+
+        // Entitlements are the store's; here no item is entitled.
+        public Entitlements GetEntitlementStateForId(string id) => Entitlements.None;
+
+        public CompositionCanvasView GetCanvasView(UnityEngine.GameObject direbyte) => direbyte == null ? null : direbyte.GetComponent<CompositionCanvasView>();
+    }
+
+    // The view of one direbytes item on a canvas.
+    public class CompositionCanvasView : UnityEngine.MonoBehaviour
+    {
+        public CompositionCanvasView() : base() { }
+        public CompositionCanvasView(IntPtr pointer) : base(pointer) { }
+        public string direBytes;
+    }
+}
+
+namespace solnerex.core.input.action.handler
+{
+    public class ButtonListHandler : UnityEngine.MonoBehaviour
+    {
+        public ButtonListHandler() : base() { }
+        public ButtonListHandler(IntPtr pointer) : base(pointer) { }
+        // Dismissing goes through the host's input system to the prompt it drives; nothing is driven here.
+        public virtual void dismissPrompt() { }
+    }
+}
+
+namespace solnerex.core.ui.prompt
+{
+    public static class OfflineNavigation
+    {
+        // The host shows an alert asking for an internet connection; here it is logged.
+        public static void DoInternetAlert(string dataMessage) => UnityEngine.Debug.Log(dataMessage);
     }
 }
 

@@ -5,6 +5,15 @@ namespace tuber
 {
     public static class Log { }
 
+    // The game's currencies: the names of their icons.
+    public class TuberCurrency : Il2CppSystem.Object
+    {
+        public TuberCurrency() : base() { }
+        public TuberCurrency(IntPtr pointer) : base(pointer) { }
+        public static TuberCurrency Default { get; } = new TuberCurrency();
+        public string PromptHardCurrency;
+    }
+
     // Localized strings are the host's tables; no key has a text here.
     public static class Localization
     {
@@ -88,6 +97,12 @@ namespace tuber.ext
     {
         public static T FindObjectByTypeSlow<T>(this UnityEngine.Component self) where T : class =>
             System.Linq.Enumerable.FirstOrDefault(System.Linq.Enumerable.OfType<T>(UnityEngine.Object.FindObjectsOfType<UnityEngine.Component>()));
+    }
+
+    public static class EntitiesProviderExtensions
+    {
+        // Which players lead the two sides is worked out by the rules; here none is known.
+        public static (solnerex.core.match.EntityComponent ally, solnerex.core.match.EntityComponent threat) PrimaryPlayers(this solnerex.core.match.data.EntitiesProvider provider) => default;
     }
 }
 

@@ -35,6 +35,37 @@ namespace tuber_canis.data
         public Entity() { }
         public Entity(IntPtr pointer) : base(pointer) { }
         public T GetComponent<T>() => default;
+        public TypeProxy typeProxy;
+    }
+
+    // The kind of an entity, by its key.
+    public class TypeProxy : Il2CppSystem.Object
+    {
+        public TypeProxy() { }
+        public TypeProxy(IntPtr pointer) : base(pointer) { }
+        public string solnerex_key;
+    }
+
+    // The board tile a piece stands on and the plot on it.
+    public class Tile : Il2CppSystem.Object
+    {
+        public Tile() { }
+        public Tile(IntPtr pointer) : base(pointer) { }
+        public PlotData? plotData;
+        public bool plotOccludedByQuest;
+    }
+
+    public struct PlotData
+    {
+        public PlotTypes? landmark;
+    }
+
+    // A corvid plot piece of a match.
+    public class CorvidPlotComponent : solnerex.core.match.EntityComponent
+    {
+        public CorvidPlotComponent() : base() { }
+        public CorvidPlotComponent(IntPtr pointer) : base(pointer) { }
+        public PlotTypes type;
     }
 
     public class TrackPositionInfo : Il2CppSystem.Object

@@ -30,6 +30,9 @@ public class VersionedView<T> : MonoBehaviour
     }
 
     public virtual void dirtyUpdate() { }
+
+    // The nearest object of that kind on this view's object or its parents.
+    public P GetParent<P>() => GetComponentInParent<P>();
 }
 
 public class VersionedSubscriber<T> : MonoBehaviour
@@ -132,6 +135,10 @@ namespace voodoo
 
         public VersionedDataComponentObserver() : base() { }
         public VersionedDataComponentObserver(IntPtr pointer) : base(pointer) { }
+
+        // The observed component, whose most recent data is the data the observer was given.
+        public VersionedDataComponentObserver<T> component => this;
+        public T MostRecentData => data;
 
         public virtual void versionChanged() => isDirty = true;
 

@@ -197,6 +197,11 @@ namespace tuber.client.moz
             }
         }
 
+        /// <summary>
+        /// The text the tooltip shows: its localization key, localized.
+        /// </summary>
+        public string textTooltip => Localization.FindLocalizedString(localizationKey);
+
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 388907, XrefRangeEnd = 388914, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe void Awake()

@@ -8,6 +8,11 @@ public class PhaseButtonTooltipSource : VersionedView<TuberSelectionResponder>
 {
     public string phaseButtonTooltip { get; set; }
 
+    /// <summary>
+    /// The phase button's responder that this tooltip follows: the view's model.
+    /// </summary>
+    private TuberSelectionResponder subscribedTo => modelState;
+
     public virtual string GetLocalizedTooltip()
     {
         return phaseButtonTooltip;

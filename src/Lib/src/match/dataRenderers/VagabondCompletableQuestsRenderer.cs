@@ -43,6 +43,12 @@ namespace lib.src.match.dataRenderers
 
         public List<EntityComponent> improvisableQuests; 
 
+        // The match's entities as the entities provider holds them, the board whose structure the
+        // quests are searched on, and the nearest parent component of a kind.
+        private System.Collections.Generic.List<EntityComponent> Entities => entitiesProvider.Entities;
+        public Canis.structure.BoardConfig config;
+        private T fetchAnc<T>() => GetComponentInParent<T>();
+
         public override void Update()
         {
             base.Update();

@@ -120,6 +120,11 @@ namespace tuber.client.match.data
         
 
         /// <summary>
+        /// The victory points the track's current position is worth, or none.
+        /// </summary>
+        public int? VpValue { get; set; }
+
+        /// <summary>
         /// Each read performs a native call, so the result is not cached between reads.
         /// </summary>
         public unsafe int MaxCount

@@ -29,6 +29,18 @@ namespace tuber.client.match.data
             }
         }
         
+        /// <summary>
+        /// The current phase's place in the turn, or -1 while there is no phase.
+        /// </summary>
+        public int currentPhaseIndex
+        {
+            get
+            {
+                var phase = Phase;
+                return phase.HasValue ? (int)phase.Value : -1;
+            }
+        }
+
         public unsafe bool IsEscalatedDaylight
         {
             [CallerCount(2)]

@@ -269,6 +269,14 @@ public class TuberSelectionResponder : MonoBehaviour
 		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TuberSelectionResponder>.NativeClassPtr, 100669459);
 	}
 
+	/// <summary>
+	/// The localization key of the phase action this responder's button takes, the id of the phase
+	/// it acts in, and the game session it belongs to.
+	/// </summary>
+	public string label;
+	public string phaseId;
+	public Il2CppSystem.Object gameSession;
+
 	public unsafe global::solnerex.core.match.selection.Selection selection
 	{
 		get

@@ -21,6 +21,11 @@ namespace tuber.client.match.sequences
 
         public virtual bool RunBaseAnimationsFirst => false;
 
+        /// <summary>
+        /// Set while the sequence runs animations of its own besides the base ones.
+        /// </summary>
+        public bool runningOtherAnimation;
+
         public virtual IEnumerator runAnimationCommands(List<Command> animationCommands) => null;
     }
 

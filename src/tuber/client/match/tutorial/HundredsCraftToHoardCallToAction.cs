@@ -42,9 +42,9 @@ public class HundredsCraftToHoardCallToAction : PromptBehaviourCallToAction
         {
             // The ease-out runs only after the ease-in coroutine finishes, so the two never
             // overlap.
-            yield return CoroutineUtil.EaseInGreep();
+            yield return CoroutineUtils.EaseInGreep();
 
-            yield return CoroutineUtil.EaseOutGreep();
+            yield return CoroutineUtils.EaseOutGreep();
         }
 
         public override Command GetPersistentTutorialEffect()

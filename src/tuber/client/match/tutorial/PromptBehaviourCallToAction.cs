@@ -146,6 +146,19 @@ public class PromptBehaviourCallToAction : PromptBehaviour
 		return result;
 	}
 
+	/// <summary>
+	/// The call to action this behaviour shows, the image of its picture dialog, and the lasting
+	/// tutorial effect it holds.
+	/// </summary>
+	public GameObject CallToAction;
+	public string imageName;
+	public Command persistentTutorialEffect;
+
+	public void DisplayCTA()
+	{
+		if (CallToAction != null) CallToAction.SetActive(true);
+	}
+
 	[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
 	[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 402335, XrefRangeEnd = 402345, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public new unsafe void OnEnable()

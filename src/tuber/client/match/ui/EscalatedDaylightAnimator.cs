@@ -11,6 +11,12 @@ namespace tuber.client.match.ui;
 public class EscalatedDaylightAnimator : VersionedView<TurnPhaseData>
 {
 	public Animator animator;
+
+	// The match this view belongs to, with its rules and state.
+	public matchcore.Match match;
+
+	// The turn phase data this view shows: the view's model.
+	private TurnPhaseData vData => modelState;
 	public System.Collections.IEnumerator Start()
 	{
 		if (match.gameRules.characters == null)

@@ -39,6 +39,11 @@ namespace tuber.client.match.ui
         
         public bool nextAvatarIconSetup = false;
 
+        /// <summary>
+        /// The phase button's responder this view shows: the view's model.
+        /// </summary>
+        private TuberSelectionResponder activeResponder => modelState;
+
 
         public static readonly int inactive = Animator.StringToHash("inactive");
         

@@ -30,6 +30,15 @@ namespace tuber.client.match.ui
         public Selection selection;
 
         /// <summary>
+        /// The match UI that hands actions to the session, and the canvas with the staged view and
+        /// the popups.
+        /// </summary>
+        public MatchUI ui;
+        public UxCanvas uxCanvas;
+
+        private void ClosePopups() => uxCanvas.ClosePopups();
+
+        /// <summary>
         /// Hashed once so SetBool skips a string lookup per call; must match the Animator parameter
         /// name.
         /// </summary>

@@ -29,6 +29,9 @@ public class WaystationTypeRenderer : VersionedView<WaystationRelicData>
     public EntityView view;
     public TuberSelectionResponder selectionResponder;
 
+    // The waystation this renderer shows, with the relic on it.
+    public Canis.attributes.IAttribute<Waystation> data;
+
     [Serializable]
     public struct TypeSprite
     {

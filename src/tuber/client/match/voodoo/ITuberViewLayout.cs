@@ -90,6 +90,13 @@ public class ITuberViewLayout : Il2CppObjectBase
 	{
 	}
 
+	/// <summary>
+	/// A layout is a component of the scene; its game object and transform are that component's.
+	/// </summary>
+	public UnityEngine.GameObject gameObject => Il2CppObjectPool.Get<UnityEngine.Component>(Pointer).gameObject;
+
+	public UnityEngine.Transform transform => gameObject.transform;
+
 	static ITuberViewLayout()
 	{
 		// Must run before the token lookups below, which search inside this class pointer.

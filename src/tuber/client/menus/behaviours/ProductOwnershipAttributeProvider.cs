@@ -23,6 +23,7 @@ namespace tuber.client.menus.behaviours
         public TuberProducts product { get; set; } = TuberProducts.ANNUAL_SUBSCRIPTION;
         public MutableAttributes? attributes { get; set; }
         public Canis.attributes.MutableAttribute<Il2CppSystem.Nullable<bool>>? isOwned { get; set; }
+        public IAPProductRenderer? view { get; set; }
 
         public static Il2CppReferenceArray<IAttributeDefinition> Attributes { get; set; } = Array.Empty<IAttributeDefinition>();
 

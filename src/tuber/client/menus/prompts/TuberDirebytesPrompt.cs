@@ -117,6 +117,11 @@ namespace tuber.client.menus.prompts
 			}
 		}
 
+		/// <summary>
+		/// The prompt's parameters, such as its direbytes tree.
+		/// </summary>
+		public solnerex.core.data.composition.ParamsHandler params_handler;
+
 		private static readonly IntPtr NativeFieldInfoPtr_DetailsPromptFlavor;
 
 		private static readonly IntPtr NativeFieldInfoPtr__Resolved_k__BackingField;

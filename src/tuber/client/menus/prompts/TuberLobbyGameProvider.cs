@@ -13,5 +13,10 @@ namespace tuber.client.menus.prompts {
 		}
 
 		public ulong version;
+
+		/// <summary>
+		/// The games in the lobby, by id.
+		/// </summary>
+		public readonly System.Collections.Generic.Dictionary<Canis.utils.ids.GameID, tuber.client.lobbies.data.LobbyItem> lobbyItems = new();
 	}
 }

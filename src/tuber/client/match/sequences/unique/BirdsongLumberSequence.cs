@@ -42,7 +42,9 @@ public class BirdsongLumberSequence : TuberGenericSequence
     /// Holds the busy flag from entry until every untargeted command and every per-piece group has
     /// finished.
     /// </summary>
-    public override IEnumerator runAnimationCommands(Il2CppSystem.Collections.Generic.List<Command> animationCommands)
+    public override IEnumerator runAnimationCommands(Il2CppSystem.Collections.Generic.List<Command> animationCommands) => Il2CppInterop.Runtime.CollectionExtensions.WrapToIl2Cpp(run(animationCommands));
+
+    private System.Collections.IEnumerator run(Il2CppSystem.Collections.Generic.List<Command> animationCommands)
     {
         this.runningOtherAnimation = true;
         var subSequences = new Il2CppSystem.Collections.Generic.Dictionary<EntityID, Il2CppSystem.Collections.Generic.List<Command>>();

@@ -1,0 +1,18 @@
+using System;
+using System.Collections.Generic;
+using UnityEngine;
+
+namespace lib.src.match.dataRenderers
+{
+    /// <summary>
+    /// Renders the board; it holds the renderers of the warriors on it.
+    /// </summary>
+    public class BoardRenderer : MonoBehaviour
+    {
+        public BoardRenderer() : base() { }
+
+        public BoardRenderer(IntPtr pointer) : base(pointer) { }
+
+        public List<WarriorRenderer> warriorsList = new List<WarriorRenderer>();
+    }
+}

@@ -1,2 +1,0 @@
-// Stand-in for namespaces of the game's other assemblies that using directives name but that hold nothing the client uses.
-namespace brgm3 { }
