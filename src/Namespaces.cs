@@ -1,9 +1,6 @@
 // Namespaces that the client's files import and that hold nothing of their own.
 namespace Lib.src.match.voodoo { }
-namespace lib.boardgames.src.localization { }
-namespace lib.canis.extension { }
 namespace lib.canis.match { }
-namespace lib.canis.src.util { }
 namespace lib.canis_canis.structure { }
 namespace lib.solnerex_canis.extension { }
 namespace lib.src.data.config { }
@@ -22,7 +19,6 @@ namespace tuber.client.PopUps { }
 namespace tuber.client.PrePlaceData { }
 namespace tuber.client.TimelineScripting { }
 namespace tuber.client.ability { }
-namespace tuber.client.action { }
 namespace tuber.client.analytics { }
 namespace tuber.client.animations { }
 namespace tuber.client.audio.library { }
@@ -40,12 +36,9 @@ namespace tuber.client.events { }
 namespace tuber.client.experience { }
 namespace tuber.client.extensions.log { }
 namespace tuber.client.game { }
-namespace tuber.client.gameserver.apiclient.v30 { }
 namespace tuber.client.internals.challengehub.daily.model { }
 namespace tuber.client.internals.challengehub.daily.request { }
 namespace tuber.client.load_profiles { }
-namespace tuber.client.lobbies { }
-namespace tuber.client.lobbies.data { }
 namespace tuber.client.lobbyData { }
 namespace tuber.client.locations { }
 namespace tuber.client.match.LocatorHandlers { }
@@ -96,7 +89,6 @@ namespace tuber.client.match.runtime { }
 namespace tuber.client.match.selection.extras { }
 namespace tuber.client.match.selection.node { }
 namespace tuber.client.match.selection.submitability { }
-namespace tuber.client.match.sequences.core { }
 namespace tuber.client.match.staging { }
 namespace tuber.client.match.standard { }
 namespace tuber.client.match.standard.match_null { }
@@ -129,7 +121,6 @@ namespace tuber.client.menus.settings { }
 namespace tuber.client.model { }
 namespace tuber.client.narrative { }
 namespace tuber.client.pet { }
-namespace tuber.client.prefabLookups { }
 namespace tuber.client.rendering.combat { }
 namespace tuber.client.rendering.data { }
 namespace tuber.client.rendering.entities { }
@@ -157,7 +148,5 @@ namespace tuber.client.ux.webSocket { }
 namespace tuber.client.view { }
 namespace tuber.client.view.tutorial { }
 namespace tuber.client.views.match.behaviours.Map { }
-namespace tubermodclient.lib.src.utils { }
-namespace tubermodclient.lib.src.utils.data.@static { }
 namespace tubermodclient.lib.src.utils.extension { }
 namespace tubermodclient.lib.src.utils.menulibrary.behaviour { }

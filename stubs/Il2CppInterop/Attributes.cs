@@ -42,7 +42,6 @@ namespace Il2CppInterop.Runtime.Attributes
     }
 }
 
-namespace Il2CppInterop.Common { }
 namespace Il2CppInterop.Common.XrefScans { }
 namespace Il2CppInterop.Runtime.InteropTypes.Fields { }
 namespace Il2CppInterop.Runtime.Startup { }

@@ -329,7 +329,6 @@ namespace Canis.endpoints.application { }
 namespace Canis.localization { }
 namespace Canis.match.attributes { }
 namespace Canis.match.pieces { }
-namespace Canis.match.players { }
 namespace Canis.messages.room
 {
     public class ReadyMetadata : solnerex.core.data.composition.DataComponent

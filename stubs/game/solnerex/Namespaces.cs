@@ -16,7 +16,6 @@ namespace solnerex.canis.tims { }
 namespace solnerex.cloud.action.Action { }
 namespace solnerex.commands.match { }
 namespace solnerex.console { }
-namespace solnerex.core.account { }
 namespace solnerex.core.actions { }
 namespace solnerex.core.animation.kabbage.fit.vfx { }
 namespace solnerex.core.animations { }
@@ -88,7 +87,6 @@ namespace solnerex.core.messaging { }
 namespace solnerex.core.net { }
 namespace solnerex.core.networking.limitedHttp { }
 namespace solnerex.core.notifications.messages.incoming { }
-namespace solnerex.core.osPlatformSettings { }
 namespace solnerex.core.prefabs.assigning { }
 namespace solnerex.core.presentation.unity { }
 namespace solnerex.core.process { }
@@ -108,7 +106,6 @@ namespace solnerex.core.ui.formatting { }
 namespace solnerex.core.ui.prompt.factories { }
 namespace solnerex.core.ui.prompt.model { }
 namespace solnerex.core.ui.selection { }
-namespace solnerex.core.ui.theme { }
 namespace solnerex.core.ui.utils.bindables { }
 namespace solnerex.core.ui.utils.delegates { }
 namespace solnerex.core.ui.visuals { }
@@ -142,7 +139,6 @@ namespace solnerex.module.analytics { }
 namespace solnerex.obstacle.match.data { }
 namespace solnerex.obstacle.match.model { }
 namespace solnerex.obstacle.match.model.objectiveState { }
-namespace solnerex.platformCore.authentication { }
 namespace solnerex.rules.cards.data { }
 namespace solnerex.rules.effects.extensions { }
 namespace solnerex.rules.match { }
