@@ -49,6 +49,7 @@ public class AudioPhaseMapToggle : VersionedView<TurnPhaseData>
         entitiesProvider.OnMapGenerated += (gameData) =>
         {
             Debug.Log("On map generated called");
+            this.gameData = gameData;
             Update();
         };
     }

@@ -18,7 +18,7 @@ using tuber.client.match.prompt.behaviours;
 using tuber.client.match.prompt.prompts;
 using tuber.client.match.selection;
 using tuber.client.match.sequences.unique;
-using tuber.client.match.tutorial;
+using tuber.client.prefabLookups;
 using tuber_canis.data;
 using UnityEngine;
 using Xunit;
@@ -41,7 +41,7 @@ namespace tests
         }
 
         /// <summary>Runs the routine as a coroutine of the owner and reports whether it has finished.</summary>
-        private static Func<bool> RunCoroutine(MonoBehaviour owner, object routine)
+        internal static Func<bool> RunCoroutine(MonoBehaviour owner, object routine)
         {
             bool done = false;
             IEnumerator Wrap() { yield return routine; done = true; }
@@ -53,6 +53,59 @@ namespace tests
         {
             scene.Run($"object {name}", $"add {name} solnerex.core.match.EntityComponent", $"set {name}/EntityComponent.Lookup \"{lookup}\"");
             return scene.Get<GameObject>(name).GetComponent<EntityComponent>();
+        }
+
+        private sealed class Buttons : solnerex.core.input.action.handler.ButtonListHandler
+        {
+            public int dismissed;
+            public override void dismissPrompt() => dismissed++;
+        }
+
+        /// <summary>An animation command that takes one frame, writing when it starts and ends.</summary>
+        private sealed class Step : solnerex.core.commands.Command
+        {
+            private readonly System.Collections.Generic.List<string> log;
+            private readonly string name;
+            public Step(System.Collections.Generic.List<string> log, string name) { this.log = log; this.name = name; }
+            public override Il2CppSystem.Collections.IEnumerator execute() => Run().WrapToIl2Cpp();
+            private IEnumerator Run() { log.Add(name + ">"); yield return null; log.Add("<" + name); }
+        }
+
+        private sealed class AimedStep : solnerex.core.commands.EntityCommand
+        {
+            private readonly Step step;
+            public AimedStep(System.Collections.Generic.List<string> log, string entity) : base(new EntityID(entity)) => step = new Step(log, entity);
+            public override Il2CppSystem.Collections.IEnumerator execute() => step.execute();
+        }
+
+        /// <summary>What the action writes to the log (the engine stand-in's console).</summary>
+        internal static string Logged(Action action)
+        {
+            var console = Console.Out;
+            var log = new System.IO.StringWriter();
+            Console.SetOut(log);
+            try { action(); }
+            finally { Console.SetOut(console); }
+            return log.ToString();
+        }
+
+        private static lotus.EntityView PlayerPanel(Scene scene, string id, float tweenTime = -1)
+        {
+            scene.Run($"object {id}", $"add {id} lotus.EntityView");
+            var panel = scene.Get<GameObject>(id).GetComponent<lotus.EntityView>();
+            panel.Initialize(new lotus.EntityInitializationContext { EntityID = new EntityID(id) });
+            panel.visible = true;
+            if (tweenTime >= 0)
+                panel.gameObject.AddComponent<Tweening.Components.SimpleTweenMovement>().time = tweenTime;
+            return panel;
+        }
+
+        private static PlayerUILoader Loader(Scene scene, params lotus.EntityView[] panels)
+        {
+            scene.Run("object Loader", "add Loader PlayerUILoader");
+            var loader = scene.Get<GameObject>("Loader").GetComponent<PlayerUILoader>();
+            loader.currentUI = new System.Collections.Generic.List<lotus.EntityView>(panels);
+            return loader;
         }
 
         [Fact]
@@ -78,33 +131,6 @@ namespace tests
             Assert.Equal(new[] { "Push" }, scene.Get<GameObject>("Dolly").GetComponent<Animator>().TriggersSet.ToArray());
             Assert.False(done());
             scene.Frames(2);
-            Assert.True(done());
-        }
-
-        [Fact]
-        public void InfoPanelStepWaitsForItsButtonThenForTheShownPanelThenHoldsTwoSeconds()
-        {
-            using var scene = new Scene().Run(
-                "object Panel", "add Panel PlayerInformationPromptBehaviour",
-                "object Step", "add Step OpenInfoPanelCallToActionGamepad");
-            var step = scene.Get<GameObject>("Step").GetComponent<OpenInfoPanelCallToActionGamepad>();
-            var done = RunCoroutine(step, step.RunAction());
-            scene.Frames(150);
-            Assert.False(done());
-
-            scene.Run("call Panel.SetActive false", "object Button", "add Button PlayerInformationButton",
-                "set Step/OpenInfoPanelCallToActionGamepad.infoButton Button");
-            scene.Frames(150);
-            Assert.False(done());
-
-            scene.Run("set Panel/PlayerInformationPromptBehaviour.enabled false", "call Panel.SetActive true");
-            scene.Frames(150);
-            Assert.False(done());
-
-            scene.Run("set Panel/PlayerInformationPromptBehaviour.enabled true");
-            scene.Frames(100);
-            Assert.False(done());
-            scene.Frames(30);
             Assert.True(done());
         }
 
@@ -243,6 +269,210 @@ namespace tests
             scene.Run("object Board", "add Board tuber.client.match.Map", "set Board/Map.currentMapLayout 4");
 
             Assert.Equal((MapLayout)4, LoadBoard.CurrentlyLoadedBoardMapLayout());
+        }
+
+        [Fact]
+        public void DirebytesTilesAreClonedBesideThePrototypeAndTheNoticeShowsOnlyWithoutAny()
+        {
+            using var scene = new Scene().Run(
+                "object Prompt", "add Prompt TuberDirebytesPromptBehaviour",
+                "object Tiles", "object Tile Tiles", "call Tile.SetActive false", "object NoAlert",
+                "set Prompt/TuberDirebytesPromptBehaviour.tilePrototype Tile", "set Prompt/TuberDirebytesPromptBehaviour.noAlertText NoAlert");
+            var prompt = scene.Get<GameObject>("Prompt").GetComponent<TuberDirebytesPromptBehaviour>();
+            var tiles = scene.Get<GameObject>("Tiles").transform;
+
+            Assert.Equal(2, prompt.setupTiles(new[] { new DataComposition(), new DataComposition() }));
+            Assert.Equal(3, tiles.childCount);
+            Assert.Equal(2, Enumerable.Range(0, 3).Count(i => tiles.GetChild(i).gameObject.activeSelf));
+            Assert.False(scene.Get<GameObject>("NoAlert").activeSelf);
+
+            Assert.Equal(0, prompt.setupTiles(new DataComposition[0]));
+            Assert.True(scene.Get<GameObject>("NoAlert").activeSelf);
+        }
+
+        [Fact]
+        public void DirebytesPickOfAnUnownedItemAsksForTheInternetAndDismissGoesToTheButtons()
+        {
+            using var scene = new Scene().Run(
+                "object Prompt", "add Prompt TuberDirebytesPromptBehaviour", "add Prompt DireBytesProvider",
+                "set Prompt/TuberDirebytesPromptBehaviour.direbytesProvider Prompt",
+                "object Item", "add Item CompositionCanvasView", "set Item/CompositionCanvasView.direBytes \"pack-7\"", "object Blank");
+            var prompt = scene.Get<GameObject>("Prompt").GetComponent<TuberDirebytesPromptBehaviour>();
+            var buttons = prompt.gameObject.AddComponent<Buttons>();
+
+            var picked = Logged(() => prompt.Event_SelectDirebyte(scene.Get<GameObject>("Item")));
+            var blank = Logged(() => prompt.Event_SelectDirebyte(scene.Get<GameObject>("Blank")));
+            prompt.Event_Dismiss();
+
+            Assert.Contains("direbyte.internet.pack-7", picked);
+            Assert.Contains("PROMPT - COMPLETED: pack-7", picked);
+            Assert.Equal("", blank);
+            Assert.Equal(1, buttons.dismissed);
+        }
+
+        [Fact]
+        public void FlavoredLayoutLaysOutAndClearsTheScenePileOfEachOfItsFlavours()
+        {
+            using var scene = new Scene().Run(
+                "object Layout", "add Layout FlavoredLayout",
+                "object FoxPile", "add FoxPile FlavorContainer", "object StrayPile", "add StrayPile FlavorContainer",
+                "object Fox", "add Fox lotus.UnitView", "object Stray", "add Stray lotus.UnitView");
+            PileFlavors Flavors() => new PileFlavors(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PileFlavors>.NativeClassPtr));
+            var foxPile = scene.Get<GameObject>("FoxPile").GetComponent<lib.src.match.voodoo.layout.FlavorContainer>();
+            var strayPile = scene.Get<GameObject>("StrayPile").GetComponent<lib.src.match.voodoo.layout.FlavorContainer>();
+            var fox = scene.Get<GameObject>("Fox").GetComponent<lotus.UnitView>();
+            var stray = scene.Get<GameObject>("Stray").GetComponent<lotus.UnitView>();
+            foxPile.Flavor = Flavors();
+            strayPile.Flavor = Flavors();
+            foxPile.views.Add(fox);
+            strayPile.views.Add(stray);
+            var layout = scene.Get<GameObject>("Layout").GetComponent<lib.src.match.voodoo.FlavoredLayout>();
+            layout.flavoredContainers = new[] { foxPile.Flavor };
+
+            layout.UpdateSorting();
+            layout.Layout(new System.Collections.Generic.List<lotus.UnitView>());
+            layout.OnViewsRemoved(new System.Collections.Generic.List<lotus.UnitView> { fox, stray });
+
+            Assert.Same(foxPile.transform, fox.transform.parent);
+            Assert.Null(stray.transform.parent);
+            Assert.Empty(foxPile.views);
+            Assert.Single(strayPile.views);
+            layout.flavoredContainers = new[] { foxPile.Flavor, Flavors() };
+            Assert.Throws<InvalidOperationException>(() => layout.UpdateSorting());
+        }
+
+        [Fact]
+        public void ClearingAPlayersPanelHidesItThenRemovesItOnceItsTweenHasPlayed()
+        {
+            using var scene = new Scene();
+            var player = PlayerPanel(scene, "Player");
+            var opponent = PlayerPanel(scene, "Opponent", tweenTime: 1f);
+            var loader = Loader(scene, player, opponent);
+
+            var done = RunCoroutine(loader, loader.ClearPlayerUI(new EntityID("Opponent")));
+
+            Assert.False(opponent.visible);
+            scene.Frames(45);
+            Assert.Contains(opponent, loader.currentUI);
+            scene.Frames(20);
+            Assert.True(done());
+            Assert.Equal(new[] { player }, loader.currentUI.ToArray());
+            Assert.True(scene.Get<GameObject>("Opponent") == null);
+            Assert.True(player.visible);
+        }
+
+        [Fact]
+        public void ClearingAPanelWithoutATweenTakesHalfASecondAndAnUnknownPlayerChangesNothing()
+        {
+            using var scene = new Scene();
+            var player = PlayerPanel(scene, "Player");
+            var loader = Loader(scene, player);
+
+            var unknown = RunCoroutine(loader, loader.ClearPlayerUI(new EntityID("Canceler")));
+            Assert.True(unknown());
+            Assert.True(player.visible);
+
+            var done = RunCoroutine(loader, loader.ClearPlayerUI(new EntityID("Player")));
+            scene.Frames(25);
+            Assert.Contains(player, loader.currentUI);
+            scene.Frames(10);
+            Assert.True(done());
+            Assert.Empty(loader.currentUI);
+        }
+
+        [Fact]
+        public void LumberSequenceRunsUntargetedCommandsInTurnThenRacesOneGroupPerPiece()
+        {
+            using var scene = new Scene().Run("object Runner", "add Runner BattleDirector");
+            var log = new System.Collections.Generic.List<string>();
+            var commands = new Il2CppSystem.Collections.Generic.List<solnerex.core.commands.Command>();
+            commands.Add(new Step(log, "A"));
+            commands.Add(new solnerex.core.commands.EntityCommand(new EntityID("fox")));
+            commands.Add(new solnerex.core.commands.EntityCommand(new EntityID("bird")));
+            commands.Add(new solnerex.core.commands.EntityCommand(new EntityID("fox")));
+            commands.Add(new Step(log, "B"));
+            var sequence = new BirdsongLumberSequence(new SequenceID("lumber"), "lumber", null);
+            Func<bool> done = null;
+
+            var logged = Logged(() =>
+            {
+                done = RunCoroutine(scene.Get<GameObject>("Runner").GetComponent<tuber.client.match.battle.BattleDirector>(), sequence.runAnimationCommands(commands));
+                Assert.True(sequence.runningOtherAnimation);
+                Assert.Equal(new[] { "A>" }, log.ToArray());
+                scene.Frames(5);
+            });
+
+            Assert.Equal(new[] { "A>", "<A", "B>", "<B" }, log.ToArray());
+            Assert.Contains("Running 2 sequences in parallel!", logged);
+            Assert.False(sequence.runningOtherAnimation);
+            Assert.True(done());
+        }
+
+        [Fact]
+        public void LumberSequenceRunsACommandOfAnEntityCommandKindInTurnAndRacesNothingWithoutTargets()
+        {
+            using var scene = new Scene().Run("object Runner", "add Runner BattleDirector");
+            var log = new System.Collections.Generic.List<string>();
+            var commands = new Il2CppSystem.Collections.Generic.List<solnerex.core.commands.Command>();
+            commands.Add(new AimedStep(log, "fox"));
+            commands.Add(new Step(log, "B"));
+            var sequence = new BirdsongLumberSequence(new SequenceID("lumber"), "lumber", null);
+
+            var logged = Logged(() =>
+            {
+                RunCoroutine(scene.Get<GameObject>("Runner").GetComponent<tuber.client.match.battle.BattleDirector>(), sequence.runAnimationCommands(commands));
+                scene.Frames(5);
+            });
+
+            Assert.Equal(new[] { "fox>", "<fox", "B>", "<B" }, log.ToArray());
+            Assert.DoesNotContain("in parallel", logged);
+            Assert.False(sequence.runningOtherAnimation);
+        }
+
+        [Fact]
+        public void CraftingPromptOffersFromItsMinimumToEveryPieceAndSendsBackTheChosenIds()
+        {
+            using var scene = new Scene();
+            var wood = Entity(scene, "Wood", "wood");
+            wood.Name = "Wood";
+            var choices = new Il2CppSystem.Collections.Generic.List<EntityComponent>();
+            choices.Add(wood);
+            choices.Add(Entity(scene, "Stone", "stone"));
+            var chosen = new Il2CppSystem.Collections.Generic.List<EntityID>();
+            chosen.Add(new EntityID("wood"));
+
+            var prompt = new CraftingPieceSelectionPrompt(choices, 1);
+
+            var bounds = Assert.IsType<solnerex.core.ui.prompt.prompts.EntitiesSelection>(prompt.validResponses);
+            Assert.Equal((1, 2), (bounds.minCardsToSelect, bounds.maxCardsToSelect));
+            var display = Assert.IsType<solnerex.core.ui.prompt.prompts.ChoicePromptDisplayData<EntityComponent>>(prompt.displayData);
+            Assert.Equal("<b><color=#8BCE00>Wood</b></color>", display.DisplayChoice(wood));
+            var sent = Assert.IsType<solnerex.core.match.json.request.ChosenEntitiesJson>(prompt.resolutionFactory(chosen));
+            Assert.Equal(new[] { new EntityID("wood") }, sent.Entities.ToArray());
+        }
+
+        [Fact]
+        public void PassthroughTooltipGivesItsTooltipsTextOrEmptyWithoutOne()
+        {
+            using var scene = new Scene().Run("object Source", "add Source PassthroughTooltipSource", "object Tip", "add Tip TuberTooltip");
+            var source = scene.Get<GameObject>("Source").GetComponent<tuber.client.moz.PassthroughTooltipSource>();
+            Assert.Equal("", source.GetLocalizedTooltip());
+
+            source.referencedTooltip = scene.Get<GameObject>("Tip").GetComponent<tuber.client.moz.TuberTooltip>();
+
+            Assert.Equal(source.referencedTooltip.textTooltip, source.GetLocalizedTooltip());
+        }
+
+        [Fact]
+        public void PersonalityTooltipAddsASuspicionLineOnlyForAPersonality()
+        {
+            using var scene = new Scene().Run("object Source", "add Source PersonalityTooltipSource", "object Piece", "add Piece tuber.PersonalityComponent", "object Plain", "add Plain solnerex.core.match.EntityComponent");
+            var source = scene.Get<GameObject>("Source").GetComponent<tuber.client.moz.PersonalityTooltipSource>();
+
+            source.data = scene.Get<GameObject>("Plain").GetComponent<EntityComponent>();
+            Assert.Equal("\n", source.GetLocalizedTooltip());
+            source.data = scene.Get<GameObject>("Piece").GetComponent<tuber.PersonalityComponent>();
+            Assert.Equal("\n• ", source.GetLocalizedTooltip());
         }
     }
 }

@@ -7,6 +7,7 @@ using Canis.messages.room;
 using Canis.utils.ids;
 using solnerex.core.data.composition;
 using tuber.client.data;
+using tuber.client.lobbies.data;
 using tuber.client.menus.prompts;
 using tuber_canis.data;
 using UnityEngine.UI;
@@ -112,6 +113,17 @@ namespace tests
         }
 
         [Fact]
+        public void StartingEarlyWithoutAFactionFindsAMatchWithoutMarkingReady()
+        {
+            using var scene = Lobby(Me, out var lobby, Seat(Me, Factions.None), Seat(Other, Factions.NEMESIS));
+
+            lobby.Event_StartEarly();
+
+            Assert.True(Global.context.game.isFindingMatch);
+            Assert.False(lobby.gameData.data.getList()[0].has<ReadyMetadata>());
+        }
+
+        [Fact]
         public void SeatEventsDoNothingWhileAMatchIsBeingFound()
         {
             using var scene = Lobby(Me, out var lobby, Seat(Me, Factions.Meat));
@@ -148,6 +160,16 @@ namespace tests
 
             Assert.Equal(Me, SentPackets().Single().Item2);
             Assert.False(lobby.joinButton.interactable);
+        }
+
+        [Fact]
+        public void JoiningWithoutASeatAsksForTheDefaultFaction()
+        {
+            using var scene = Lobby(Other, out var lobby, Seat(Other, Factions.NEMESIS), Seat(Third, Factions.HIRELING));
+
+            lobby.Event_JoinGame();
+
+            Assert.Equal(new[] { ((int)Factions.Meat, Me) }, SentPackets());
         }
 
         [Fact]
@@ -200,6 +222,57 @@ namespace tests
             lobby.Event_LeaveGame();
 
             Assert.True(Global.context.game.waitingBeforeNextRoom);
+        }
+
+        /// <summary>The online games list, listing the games of its lobby provider.</summary>
+        private static Scene GamesList(out OnlineMatchesPromptBehaviour list, out TuberLobbyGameProvider games)
+        {
+            var scene = new Scene().Run("object Games", "add Games TuberLobbyGameProvider", "object List", "object NoGames List",
+                "add List OnlineMatchesPromptBehaviour", "set List/OnlineMatchesPromptBehaviour.noGames NoGames",
+                "set List/OnlineMatchesPromptBehaviour.lobbyGameProvider Games");
+            list = scene.Get<OnlineMatchesPromptBehaviour>("List/OnlineMatchesPromptBehaviour");
+            games = scene.Get<TuberLobbyGameProvider>("Games/TuberLobbyGameProvider");
+            return scene;
+        }
+
+        private static LobbyItem Game(bool withLobbyData) =>
+            new LobbyItem { data = withLobbyData ? new DataComposition(new LobbyDataComposition()) : new DataComposition() };
+
+        [Fact]
+        public void GamesListShowsItsNoGamesNoticeOnlyWhenTheProvidersNewListIsEmpty()
+        {
+            using var scene = GamesList(out var list, out var games);
+            var noGames = scene.Get<UnityEngine.GameObject>("NoGames");
+            games.lobbyItems[new GameID("g1")] = Game(withLobbyData: true);
+            games.version = 1;
+
+            scene.Frames(1);
+            Assert.False(noGames.activeSelf);
+
+            games.lobbyItems.Clear();
+            scene.Frames(1);
+            Assert.False(noGames.activeSelf);
+
+            games.version = 2;
+            scene.Frames(1);
+            Assert.True(noGames.activeSelf);
+        }
+
+        [Fact]
+        public void GamesListListsGamesWithoutLobbyDataOnlyWhileShowingPasswordGames()
+        {
+            using var scene = GamesList(out var list, out var games);
+            var noGames = scene.Get<UnityEngine.GameObject>("NoGames");
+            games.lobbyItems[new GameID("g1")] = Game(withLobbyData: false);
+            games.version = 1;
+
+            scene.Frames(1);
+            Assert.True(noGames.activeSelf);
+
+            list.showPasswordGames = true;
+            games.version = 2;
+            scene.Frames(1);
+            Assert.False(noGames.activeSelf);
         }
     }
 }

@@ -4,6 +4,8 @@ using lib.src.menus.behaviours;
 using solnerex.core.notifications;
 using solnerex.core.ui;
 using solnerex.core.ui.prompt.prompts;
+using solnerex.iap.store;
+using Canis.attributes;
 using TMPro;
 using tuber.canis.messages;
 using tuber.client.match.data;
@@ -196,6 +198,25 @@ namespace tests
             scene.Frames(1);
             Assert.Empty(pending.pending.ToArray());
             Assert.Equal("You've earned 4x EXP. GG!", Shown(modal).title);
+        }
+
+        [Fact]
+        public void SubscriptionOfferAsksToSubscribeAndHoldsAnOwnershipThatIsNotOwnedWithoutAProductOfTheStore()
+        {
+            ProductOwnershipAttributeProvider.Attributes = new Il2CppReferenceArray<IAttributeDefinition>(
+                new[] { new IAttributeDefinition(), new IAttributeDefinition(), new IAttributeDefinition(), new IAttributeDefinition() });
+            using var scene = new Scene().Run("object Store", "add Store IAPStoreBehaviour", "object Offer Store", "add Offer IAPProductRenderer",
+                "add Offer ProductOwnershipAttributeProvider", "set Offer/ProductOwnershipAttributeProvider.view Offer",
+                "set Offer/ProductOwnershipAttributeProvider.modelState Store");
+            scene.Get<IAPStoreBehaviour>("Store/IAPStoreBehaviour").datastore = new IAPDatastore { tubular = new IAPProductCatalog() };
+            var offer = scene.Get<ProductOwnershipAttributeProvider>("Offer/ProductOwnershipAttributeProvider");
+
+            scene.Frames(1);
+
+            Assert.Equal("Subscribe Now", scene.Get<IAPProductRenderer>("Offer/IAPProductRenderer").text);
+            Assert.Same(offer.attributes, offer.GetAttributes());
+            Assert.Same(ProductOwnershipAttributeProvider.Attributes[3], offer.isOwned.definition);
+            Assert.False(offer.isOwned.value?.HasValue ?? false);
         }
     }
 }

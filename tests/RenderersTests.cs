@@ -366,8 +366,8 @@ namespace tests
             Sprite empty = new Sprite(), rations = new Sprite();
             renderer.overrides = new[]
             {
-                new ActiveOrderSuitRenderer.SuitOverrides { suit = Suits.dividers, spriteOverride = empty },
                 new ActiveOrderSuitRenderer.SuitOverrides { suit = Suits.rations, spriteOverride = rations },
+                new ActiveOrderSuitRenderer.SuitOverrides { suit = Suits.dividers, spriteOverride = empty },
             };
             renderer.data = deck;
             return (renderer, On<Image>(scene, "Deck"), deck.get<Suits>(tuber.Attributes.HAND_ORDER_SUIT_ACTIVE), empty, rations);

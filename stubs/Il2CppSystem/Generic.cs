@@ -31,7 +31,6 @@ namespace Il2CppSystem.Collections.Generic
 
         public override bool MoveNext() => items != null && items.MoveNext();
         public new T Current => items != null ? items.Current : default;
-        public override void Reset() => items?.Reset();
     }
 
     public class IEnumerable<T> : Object, SCG.IEnumerable<T>
@@ -68,8 +67,6 @@ namespace Il2CppSystem.Collections.Generic
     {
         public IReadOnlyList(IntPtr pointer) : base(pointer) { }
         protected IReadOnlyList() : base() { }
-
-        public T this[int index] => Items.ElementAt(index);
     }
 
     public class IList<T> : IReadOnlyList<T>
@@ -87,13 +84,10 @@ namespace Il2CppSystem.Collections.Generic
         public List(IEnumerable<T> collection) : base() { if (collection != null) items.AddRange(collection.Items); }
 
         internal override SCG.IEnumerable<T> Items => items;
-        public new T this[int index] { get => items[index]; set => items[index] = value; }
+        public T this[int index] { get => items[index]; set => items[index] = value; }
 
         public void Add(T item) => items.Add(item);
-        public bool Remove(T item) { var i = IndexOf(item); if (i >= 0) items.RemoveAt(i); return i >= 0; }
-        public bool Contains(T item) => IndexOf(item) >= 0;
-        public int IndexOf(T item) => items.FindIndex(x => KeyComparer<T>.Instance.Equals(x, item));
-        public void Clear() => items.Clear();
+        public bool Remove(T item) { var i = items.FindIndex(x => KeyComparer<T>.Instance.Equals(x, item)); if (i >= 0) items.RemoveAt(i); return i >= 0; }
         public Il2CppArrayBase<T> ToArray() => NewArray(items);
         public void ForEach(Il2CppSystem.Action<T> action) { foreach (var item in items.ToArray()) action?.Invoke(item); }
 
@@ -114,14 +108,10 @@ namespace Il2CppSystem.Collections.Generic
     public sealed class KeyValuePair<TKey, TValue> : ValueType
     {
         public KeyValuePair(IntPtr pointer) : base(pointer) { }
-        public KeyValuePair(TKey key, TValue value) : base() { Key = key; Value = value; }
         internal KeyValuePair(SCG.KeyValuePair<TKey, TValue> pair) : base(IntPtr.Zero) { Key = pair.Key; Value = pair.Value; }
 
         public TKey Key { get; }
         public TValue Value { get; }
-
-        public override bool Equals(Object obj) => obj is KeyValuePair<TKey, TValue> o && Same(Key, o.Key) && Same(Value, o.Value);
-        public override int GetHashCode() => Hash(Key);
     }
 
     public class Dictionary<TKey, TValue> : IReadOnlyCollection<KeyValuePair<TKey, TValue>>
@@ -137,40 +127,24 @@ namespace Il2CppSystem.Collections.Generic
         public TValue this[TKey key] { get => items[key]; set => items[key] = value; }
 
         public void Add(TKey key, TValue value) => items.Add(key, value);
-        public bool Remove(TKey key) => items.Remove(key);
         public bool ContainsKey(TKey key) => items.ContainsKey(key);
         public bool TryGetValue(TKey key, out TValue value) => items.TryGetValue(key, out value);
-        public void Clear() => items.Clear();
     }
 
-    public class HashSet<T> : IReadOnlyCollection<T>
+    public class HashSet<T> : Object
     {
-        readonly SCG.HashSet<T> items = new(KeyComparer<T>.Instance);
-
         public HashSet(IntPtr pointer) : base(pointer) { }
-        public HashSet() : base() { }
-
-        internal override SCG.IEnumerable<T> Items => items;
-
-        public bool Add(T item) => items.Add(item);
-        public bool Remove(T item) => items.Remove(item);
-        public bool Contains(T item) => items.Contains(item);
-        public void Clear() => items.Clear();
     }
 
-    public class Queue<T> : IReadOnlyCollection<T>
+    public class Queue<T> : Object
     {
-        readonly SCG.Queue<T> items = new();
-
         public Queue(IntPtr pointer) : base(pointer) { }
-        public Queue() : base() { }
-
-        internal override SCG.IEnumerable<T> Items => items;
     }
 
-    public class SortedList<TKey, TValue> : IReadOnlyCollection<KeyValuePair<TKey, TValue>>
+    public class SortedList<TKey, TValue> : IEnumerable<KeyValuePair<TKey, TValue>>
     {
         public SortedList(IntPtr pointer) : base(pointer) { }
+        public SortedList() : base() { }
     }
 
     public class IComparer<T> : Object

@@ -25,7 +25,7 @@ namespace Il2CppSystem.Reflection
     {
         public MethodInfo(IntPtr pointer) : base(pointer) { }
 
-        public virtual MethodInfo MakeGenericMethod(Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Type> typeArguments) => this;
+        public MethodInfo MakeGenericMethod(Il2CppReferenceArray<Type> typeArguments) => this;
     }
 }
 

@@ -20,9 +20,6 @@ namespace Il2CppSystem
     {
         public ValueType(IntPtr pointer) : base(pointer) { }
         protected ValueType() : base() { }
-
-        internal static bool Same<T>(T a, T b) => Collections.Generic.KeyComparer<T>.Instance.Equals(a, b);
-        internal static int Hash<T>(T a) => Collections.Generic.KeyComparer<T>.Instance.GetHashCode(a);
     }
 
     public sealed class String : Object
@@ -99,32 +96,16 @@ namespace Il2CppSystem
 
         public bool HasValue => hasValue;
         public T Value => hasValue ? value : throw new InvalidOperationException("Nullable object must have a value.");
-
-        public override bool Equals(Object obj) => obj is Nullable<T> o && o.hasValue == hasValue && (!hasValue || Same(value, o.value));
-        public override int GetHashCode() => hasValue ? Hash(value) : 0;
     }
 
     public sealed class ValueTuple<T1, T2> : ValueType
     {
-        public T1 Item1;
-        public T2 Item2;
         public ValueTuple(IntPtr pointer) : base(pointer) { }
-        public ValueTuple(T1 item1, T2 item2) : base() { Item1 = item1; Item2 = item2; }
-
-        public override bool Equals(Object obj) => obj is ValueTuple<T1, T2> o && Same(Item1, o.Item1) && Same(Item2, o.Item2);
-        public override int GetHashCode() => System.HashCode.Combine(Hash(Item1), Hash(Item2));
     }
 
     public sealed class ValueTuple<T1, T2, T3> : ValueType
     {
-        public T1 Item1;
-        public T2 Item2;
-        public T3 Item3;
         public ValueTuple(IntPtr pointer) : base(pointer) { }
-        public ValueTuple(T1 item1, T2 item2, T3 item3) : base() { Item1 = item1; Item2 = item2; Item3 = item3; }
-
-        public override bool Equals(Object obj) => obj is ValueTuple<T1, T2, T3> o && Same(Item1, o.Item1) && Same(Item2, o.Item2) && Same(Item3, o.Item3);
-        public override int GetHashCode() => System.HashCode.Combine(Hash(Item1), Hash(Item2), Hash(Item3));
     }
 
     public sealed class TimeSpan : ValueType

@@ -11,8 +11,8 @@ namespace matchcore
         public Dictionary<string, object> burnState;
         public int Round;
 
-        // The match's users are the host's; no id resolves here.
-        public MatchUser GetUser(int playerId) => null;
+        public readonly List<MatchUser> users = new List<MatchUser>();
+        public MatchUser GetUser(int playerId) => users.Find(u => u.PlayerId == playerId);
     }
 
     public class MatchUser : Il2CppSystem.Object

@@ -4,19 +4,21 @@ using System.Collections.Generic;
 
 namespace solnerex.core.match
 {
-    // The entities an entity links to (a pile's cards); the links are the host match's.
+    // The entities an entity links to (a pile's cards), as the match gives them.
     public class ProvidedLinks : EntityComponent
     {
         public ProvidedLinks() : base() { }
         public ProvidedLinks(IntPtr pointer) : base(pointer) { }
-        public List<EntityComponent> _get() => new List<EntityComponent>();
+        public readonly List<EntityComponent> links = new List<EntityComponent>();
+        public List<EntityComponent> _get() => links;
     }
 
     public class VersionComponent : EntityComponent
     {
         public VersionComponent() : base() { }
         public VersionComponent(IntPtr pointer) : base(pointer) { }
-        public ulong getVersion() => 0;
+        public ulong version;
+        public ulong getVersion() => version;
     }
 
     public class TransformComponent : EntityComponent

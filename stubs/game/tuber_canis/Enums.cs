@@ -2,7 +2,7 @@
 namespace tuber_canis.data
 {
     public enum Factions { None, Random, Meat, HIRELING, NEMESIS }
-    public enum Suits { dividers, rations }
+    public enum Suits { dividers = 1, rations }
     public enum MapLayout { BONUS }
     public enum ItemTypes { None }
     public enum TuberProducts { ANNUAL_SUBSCRIPTION }

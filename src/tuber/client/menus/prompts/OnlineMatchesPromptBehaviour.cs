@@ -134,5 +134,5 @@ public partial class OnlineMatchesPromptBehaviour : PromptBehaviour<OnlineMatche
     public LobbySessionProvider lobbySessionProvider;
     public bool showPasswordGames;
     public bool settingUpPasswordToggle;
-    public Il2CppSystem.Collections.Generic.SortedList<GameID, SubscriptionProvider> currentItems;
+    public Il2CppSystem.Collections.Generic.SortedList<GameID, SubscriptionProvider> currentItems = new();
 }

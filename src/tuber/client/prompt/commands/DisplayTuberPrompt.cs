@@ -46,7 +46,7 @@ namespace tuber.client.prompt.commands
             // current prompt rather than this field, so it ends when whatever prompt the prompter
             // holds is cleared.
             Prompt = prompt;
-            // Only Global selects the persistent placeholder; every other scope value falls
+            // Only Application, the app-wide scope, selects the persistent placeholder; every other scope value falls
             // through to the transitory one.
             this.displayData = displayData;
         }
