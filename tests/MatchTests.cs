@@ -22,10 +22,12 @@ using tuber.client.prefabLookups;
 using tuber_canis.data;
 using UnityEngine;
 using Xunit;
+using SCG = System.Collections.Generic;
+using Il2CppGeneric = Il2CppSystem.Collections.Generic;
 
 namespace tests
 {
-    /// <summary>The match's data components, prompts, commands and tutorial steps.</summary>
+    /// <summary>The match's prompts and their behaviours, commands, sequences, layouts, player panels and tooltips.</summary>
     public class MatchTests
     {
         private sealed class Director : tuber.client.match.battle.BattleDirector
@@ -49,6 +51,13 @@ namespace tests
             return () => done;
         }
 
+        /// <summary>A plain component on an object of its own, to run coroutines on as the host's runners do.</summary>
+        internal static MonoBehaviour Runner(Scene scene)
+        {
+            scene.Run("object Runner");
+            return scene.Get<GameObject>("Runner").AddComponent<MonoBehaviour>();
+        }
+
         internal static EntityComponent Entity(Scene scene, string name, string lookup)
         {
             scene.Run($"object {name}", $"add {name} solnerex.core.match.EntityComponent", $"set {name}/EntityComponent.Lookup \"{lookup}\"");
@@ -64,9 +73,9 @@ namespace tests
         /// <summary>An animation command that takes one frame, writing when it starts and ends.</summary>
         private sealed class Step : solnerex.core.commands.Command
         {
-            private readonly System.Collections.Generic.List<string> log;
+            private readonly SCG.List<string> log;
             private readonly string name;
-            public Step(System.Collections.Generic.List<string> log, string name) { this.log = log; this.name = name; }
+            public Step(SCG.List<string> log, string name) { this.log = log; this.name = name; }
             public override Il2CppSystem.Collections.IEnumerator execute() => Run().WrapToIl2Cpp();
             private IEnumerator Run() { log.Add(name + ">"); yield return null; log.Add("<" + name); }
         }
@@ -74,7 +83,7 @@ namespace tests
         private sealed class AimedStep : solnerex.core.commands.EntityCommand
         {
             private readonly Step step;
-            public AimedStep(System.Collections.Generic.List<string> log, string entity) : base(new EntityID(entity)) => step = new Step(log, entity);
+            public AimedStep(SCG.List<string> log, string entity) : base(new EntityID(entity)) => step = new Step(log, entity);
             public override Il2CppSystem.Collections.IEnumerator execute() => step.execute();
         }
 
@@ -104,7 +113,7 @@ namespace tests
         {
             scene.Run("object Loader", "add Loader PlayerUILoader");
             var loader = scene.Get<GameObject>("Loader").GetComponent<PlayerUILoader>();
-            loader.currentUI = new System.Collections.Generic.List<lotus.EntityView>(panels);
+            loader.currentUI = new SCG.List<lotus.EntityView>(panels);
             return loader;
         }
 
@@ -139,7 +148,7 @@ namespace tests
         {
             using var scene = new Scene().Run("object Choice", "add Choice CustomChoicePromptBehaviour");
             var behaviour = scene.Get<GameObject>("Choice").GetComponent<CustomChoicePromptBehaviour>();
-            var choices = new Il2CppSystem.Collections.Generic.List<Il2CppSystem.Nullable<int>>();
+            var choices = new Il2CppGeneric.List<Il2CppSystem.Nullable<int>>();
             choices.Add(new Il2CppSystem.Nullable<int>(2));
             var prompt = new CustomChoicePrompt(choices, new DataComposition(), new Il2CppSystem.Nullable<int>(2), "raid", "bomb");
             behaviour.initialize(prompt);
@@ -156,8 +165,8 @@ namespace tests
         {
             using var scene = new Scene();
             var pile = Entity(scene, "Clearing", "clearing");
-            var picked = new MoveOrBattlePrompt(new System.Collections.Generic.List<EntityComponent> { pile });
-            var dismissed = new MoveOrBattlePrompt(new System.Collections.Generic.List<EntityComponent> { pile });
+            var picked = new MoveOrBattlePrompt(new SCG.List<EntityComponent> { pile });
+            var dismissed = new MoveOrBattlePrompt(new SCG.List<EntityComponent> { pile });
 
             picked.Resolve(pile);
             dismissed.Dismiss();
@@ -209,15 +218,14 @@ namespace tests
 
         private static bool Loaded(string name) => UnityEngine.SceneManagement.SceneManager.GetSceneByName(name).isLoaded;
 
-        /// <summary>Runs LoadBoard for the bonus layout, whose board scene is "BonusBoard", and unloads that scene after.</summary>
+        /// <summary>Runs LoadBoard for the bonus layout, whose board scene is "BonusBoard", with the given scenes loaded first.</summary>
         private static void LoadBonusBoard(Scene scene, params string[] loadedBefore)
         {
             foreach (var name in loadedBefore)
                 UnityEngine.SceneManagement.SceneManager.LoadSceneAsync(name, UnityEngine.SceneManagement.LoadSceneMode.Additive);
-            LoadBoard.sceneForMapLayout = new Il2CppSystem.Collections.Generic.Dictionary<MapLayout, string>();
+            LoadBoard.sceneForMapLayout = new Il2CppGeneric.Dictionary<MapLayout, string>();
             LoadBoard.sceneForMapLayout.Add(MapLayout.BONUS, "BonusBoard");
-            scene.Run("object Runner");
-            var done = RunCoroutine(scene.Get<GameObject>("Runner").AddComponent<MonoBehaviour>(), new LoadBoard { mapLayout = MapLayout.BONUS }.execute());
+            var done = RunCoroutine(Runner(scene), new LoadBoard { mapLayout = MapLayout.BONUS }.execute());
             scene.Frames(3);
             Assert.True(done());
         }
@@ -330,8 +338,8 @@ namespace tests
             layout.flavoredContainers = new[] { foxPile.Flavor };
 
             layout.UpdateSorting();
-            layout.Layout(new System.Collections.Generic.List<lotus.UnitView>());
-            layout.OnViewsRemoved(new System.Collections.Generic.List<lotus.UnitView> { fox, stray });
+            layout.Layout(new SCG.List<lotus.UnitView>());
+            layout.OnViewsRemoved(new SCG.List<lotus.UnitView> { fox, stray });
 
             Assert.Same(foxPile.transform, fox.transform.parent);
             Assert.Null(stray.transform.parent);
@@ -383,9 +391,10 @@ namespace tests
         [Fact]
         public void LumberSequenceRunsUntargetedCommandsInTurnThenRacesOneGroupPerPiece()
         {
-            using var scene = new Scene().Run("object Runner", "add Runner BattleDirector");
-            var log = new System.Collections.Generic.List<string>();
-            var commands = new Il2CppSystem.Collections.Generic.List<solnerex.core.commands.Command>();
+            using var scene = new Scene();
+            var runner = Runner(scene);
+            var log = new SCG.List<string>();
+            var commands = new Il2CppGeneric.List<solnerex.core.commands.Command>();
             commands.Add(new Step(log, "A"));
             commands.Add(new solnerex.core.commands.EntityCommand(new EntityID("fox")));
             commands.Add(new solnerex.core.commands.EntityCommand(new EntityID("bird")));
@@ -396,7 +405,7 @@ namespace tests
 
             var logged = Logged(() =>
             {
-                done = RunCoroutine(scene.Get<GameObject>("Runner").GetComponent<tuber.client.match.battle.BattleDirector>(), sequence.runAnimationCommands(commands));
+                done = RunCoroutine(runner, sequence.runAnimationCommands(commands));
                 Assert.True(sequence.runningOtherAnimation);
                 Assert.Equal(new[] { "A>" }, log.ToArray());
                 scene.Frames(5);
@@ -411,16 +420,17 @@ namespace tests
         [Fact]
         public void LumberSequenceRunsACommandOfAnEntityCommandKindInTurnAndRacesNothingWithoutTargets()
         {
-            using var scene = new Scene().Run("object Runner", "add Runner BattleDirector");
-            var log = new System.Collections.Generic.List<string>();
-            var commands = new Il2CppSystem.Collections.Generic.List<solnerex.core.commands.Command>();
+            using var scene = new Scene();
+            var runner = Runner(scene);
+            var log = new SCG.List<string>();
+            var commands = new Il2CppGeneric.List<solnerex.core.commands.Command>();
             commands.Add(new AimedStep(log, "fox"));
             commands.Add(new Step(log, "B"));
             var sequence = new BirdsongLumberSequence(new SequenceID("lumber"), "lumber", null);
 
             var logged = Logged(() =>
             {
-                RunCoroutine(scene.Get<GameObject>("Runner").GetComponent<tuber.client.match.battle.BattleDirector>(), sequence.runAnimationCommands(commands));
+                RunCoroutine(runner, sequence.runAnimationCommands(commands));
                 scene.Frames(5);
             });
 
@@ -435,10 +445,10 @@ namespace tests
             using var scene = new Scene();
             var wood = Entity(scene, "Wood", "wood");
             wood.Name = "Wood";
-            var choices = new Il2CppSystem.Collections.Generic.List<EntityComponent>();
+            var choices = new Il2CppGeneric.List<EntityComponent>();
             choices.Add(wood);
             choices.Add(Entity(scene, "Stone", "stone"));
-            var chosen = new Il2CppSystem.Collections.Generic.List<EntityID>();
+            var chosen = new Il2CppGeneric.List<EntityID>();
             chosen.Add(new EntityID("wood"));
 
             var prompt = new CraftingPieceSelectionPrompt(choices, 1);

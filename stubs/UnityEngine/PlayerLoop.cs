@@ -182,7 +182,11 @@ namespace UnityEngine
             c.endOfFrame = false;
             while (!c.done)
             {
-                if (c.wait != null && Waiting(c)) return;
+                try
+                {
+                    if (c.wait != null && Waiting(c)) return;
+                }
+                catch (Exception ex) { Debug.LogException(ex); Finish(c); return; }
                 c.wait = null;
                 if (c.stack.Count == 0) { Finish(c); return; }
                 var top = c.stack.Peek();

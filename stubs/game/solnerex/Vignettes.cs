@@ -6,8 +6,10 @@ namespace solnerex.core.scene
 {
     public static class Il2CppScenes
     {
-        // Which scene a build index names is the build's scene list; here no index names one.
-        public static Scene? scene(int buildIndex) => null;
+        // The build's scene list: the scene names by build index, as the build gives them.
+        public static readonly System.Collections.Generic.List<string> buildScenes = new();
+        public static Scene? scene(int buildIndex) =>
+            buildIndex >= 0 && buildIndex < buildScenes.Count ? new Scene { name = buildScenes[buildIndex], buildIndex = buildIndex } : null;
 
         // A scene of that name that is loaded now.
         public static Scene? scene(string name)

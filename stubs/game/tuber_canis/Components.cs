@@ -170,8 +170,9 @@ namespace tuber_canis.utils
         public PlayerFetch() : base() { }
         public PlayerFetch(IntPtr pointer) : base(pointer) { }
 
-        // The board's players are the host match's; no id resolves here.
-        public GamePlayer GetFromID(AccountID id) => null;
+        // The board's players by account id, as the match registers them.
+        public readonly System.Collections.Generic.Dictionary<AccountID, GamePlayer> players = new();
+        public GamePlayer GetFromID(AccountID id) => id != null && players.TryGetValue(id, out var player) ? player : null;
     }
 
     public class GamePlayer : Il2CppSystem.Object
@@ -185,6 +186,8 @@ namespace tuber_canis.utils
     {
         public ScoringState() : base() { }
         public ScoringState(IntPtr pointer) : base(pointer) { }
-        public int GetScoreFromTrack(track.progress.ScoreTrack track) => 0;
+        // Each track's score, as the match sets it.
+        public readonly System.Collections.Generic.Dictionary<track.progress.ScoreTrack, int> scores = new();
+        public int GetScoreFromTrack(track.progress.ScoreTrack track) => scores.TryGetValue(track, out var score) ? score : 0;
     }
 }

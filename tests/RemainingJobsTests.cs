@@ -1,0 +1,312 @@
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+using Canis.utils.ids;
+using Il2CppInterop.Runtime;
+using lib.src.match.dataRenderers;
+using lotus.src.audio.background;
+using solnerex.core.match;
+using solnerex.core.scene;
+using solnerex.core.services;
+using track.progress;
+using tuber.client.client;
+using tuber.client.match.behaviours;
+using tuber.client.match.data;
+using tuber.client.prompt.commands;
+using tuber.client.prompt.prompts;
+using tuber.client.utils;
+using tuber_canis.data;
+using tuber_canis.utils;
+using UnityEngine;
+using UnityEngine.SceneManagement;
+using Xunit;
+using SceneManager = UnityEngine.SceneManagement.SceneManager;
+
+namespace tests
+{
+    /// <summary>The remaining first-commit jobs: the music's map-generated handler, the vagabond quest renderer, the vignette loader and the visible plot rule.</summary>
+    public class RemainingJobsTests
+    {
+        private static T Native<T>(Func<IntPtr, T> wrap) => wrap(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr));
+
+        private static T On<T>(Scene scene, string name) where T : Component => scene.Get<GameObject>(name).GetComponent<T>();
+
+        // AudioPhaseMapToggle: the handler it hangs on the entities provider's OnMapGenerated
+
+        private static (AudioPhaseMapToggle toggle, BackgroundAudio audio, TuberEntitiesProvider provider) MapMusic(Scene scene, bool ready)
+        {
+            var provider = new TuberEntitiesProvider { Ready = ready };
+            scene.Run("object App", "add App tuber.client.client.Client");
+            On<Client>(scene, "App").EntitiesProvider = provider;
+            scene.Run("object Music", "add Music BackgroundAudio", "add Music AudioPhaseMapToggle", "set Music/AudioPhaseMapToggle.backgroundAudio Music");
+            var toggle = On<AudioPhaseMapToggle>(scene, "Music");
+            toggle.audioOverrides = new List<AudioPhaseMapToggle.MapAudioOverride>
+            {
+                new AudioPhaseMapToggle.MapAudioOverride
+                {
+                    map = MapLayout.BONUS,
+                    trackData = new List<AudioPhaseMapToggle.PhaseTrackData> { new AudioPhaseMapToggle.PhaseTrackData { phase = (Phases)1, Channel = "music", Track = "bonus-day" } },
+                },
+            };
+            toggle.mapTracks = new List<AudioPhaseMapToggle.PhaseTrackData> { new AudioPhaseMapToggle.PhaseTrackData { phase = (Phases)1, Channel = "music", Track = "day" } };
+            return (toggle, On<BackgroundAudio>(scene, "Music"), provider);
+        }
+
+        /// <summary>Raises the provider's OnMapGenerated as the match does once its map is generated.</summary>
+        private static void MapGenerated(TuberEntitiesProvider provider, MapLayout map, int phase)
+        {
+            var listeners = (Action<GeneratedMapData>)typeof(TuberEntitiesProvider).GetField("OnMapGenerated", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(provider);
+            listeners?.Invoke(new GeneratedMapData { layout = map, phase = (Phases)phase });
+        }
+
+        [Fact]
+        public void MapGeneratedPicksTheGeneratedMapsTrackAtOnce()
+        {
+            using var scene = new Scene();
+            var (toggle, audio, provider) = MapMusic(scene, ready: true);
+            scene.Frames(2);
+
+            toggle.modelState = Native(p => new TurnPhaseData(p));
+            MapGenerated(provider, MapLayout.BONUS, 1);
+            Assert.Equal("music", audio.channel);
+            Assert.Equal("bonus-day", audio.track);
+            Assert.Equal(MapLayout.BONUS, toggle.gameData.layout);
+        }
+
+        [Fact]
+        public void MapMusicListensOnlyOnceTheProviderIsReady()
+        {
+            using var scene = new Scene();
+            var (toggle, audio, provider) = MapMusic(scene, ready: false);
+            scene.Frames(2);
+
+            toggle.modelState = Native(p => new TurnPhaseData(p));
+            MapGenerated(provider, MapLayout.BONUS, 1);
+            Assert.Null(toggle.gameData);
+            Assert.Null(audio.track);
+
+            provider.Ready = true;
+            scene.Frames(2);
+            toggle.modelState = Native(p => new TurnPhaseData(p));
+            MapGenerated(provider, (MapLayout)1, 1);
+            Assert.Equal("day", audio.track);
+        }
+
+        // VagabondCompletableQuestsRenderer
+
+        private static GamePlayer TurnPlayer(int id, int victoryPoints)
+        {
+            var player = new GamePlayer { scoringState = new ScoringState() };
+            player.scoringState.scores[ScoreTrack.Victory] = victoryPoints;
+            var fetch = new PlayerFetch();
+            fetch.players[new AccountID(id)] = player;
+            TuberUtils.gm = new GameManager { match = new GameMatch { board = new GameBoard { PlayerFetch = fetch } } };
+            return player;
+        }
+
+        private static VagabondCompletableQuestsRenderer Quests(Scene scene, TuberEntitiesProvider provider)
+        {
+            TurnPlayer(7, 0);
+            provider.currentPlayerID = new AccountID(7);
+            scene.Run("object Quests", "add Quests TextMeshProUGUI", "add Quests VagabondCompletableQuestsRenderer", "set Quests/VagabondCompletableQuestsRenderer.count Quests");
+            var renderer = On<VagabondCompletableQuestsRenderer>(scene, "Quests");
+            renderer.entitiesProvider = provider;
+            renderer.cachedCurrentTurnPlayerID = new AccountID(7);
+            renderer.vagabondPlayerFaction = Factions.Meat;
+            renderer.improvisableQuests = new Il2CppSystem.Collections.Generic.List<EntityComponent>();
+            return renderer;
+        }
+
+        /// <summary>A board piece: an entity object with the given entity components, in order.</summary>
+        private static GameObject Piece(Scene scene, string name, params string[] components)
+        {
+            scene.Run($"object {name}");
+            foreach (var component in components)
+                scene.Run($"add {name} {component}");
+            return scene.Get<GameObject>(name);
+        }
+
+        private static T Add<T>(TuberEntitiesProvider provider, GameObject piece) where T : EntityComponent
+        {
+            var component = piece.GetComponent<T>();
+            provider.Entities.Add(component);
+            return component;
+        }
+
+        [Fact]
+        public void QuestRendererShowsTheTurnPlayersVictoryPointsEachFrame()
+        {
+            using var scene = new Scene();
+            var renderer = Quests(scene, new TuberEntitiesProvider());
+            var player = TurnPlayer(7, 4);
+            var text = On<TMPro.TMP_Text>(scene, "Quests");
+
+            scene.Frames(1);
+            Assert.Equal("+4", text.text);
+            player.scoringState.scores[ScoreTrack.Victory] = 6;
+            scene.Frames(1);
+            Assert.Equal("+6", text.text);
+        }
+
+        [Fact]
+        public void ImprovisableQuestsTakeTheTurnPlayersTokenAsHome()
+        {
+            using var scene = new Scene();
+            var provider = new TuberEntitiesProvider();
+            var renderer = Quests(scene, provider);
+            const string controlled = "tuber_canis.data.PlayerControlledComponent";
+            string[] token = { "solnerex.core.match.EntityComponent", controlled, "tuber_canis.data.TokenComponent", "tuber_canis.data.PlayerPlacementComponent", "tuber_canis.data.EntityPlacementComponent" };
+            var rival = Piece(scene, "Rival", token);
+            var warrior = Piece(scene, "Warrior", "solnerex.core.match.EntityComponent", controlled);
+            var own = Piece(scene, "Own", token);
+            Add<PlayerControlledComponent>(provider, rival).controllingPlayerID = new AccountID(8);
+            Add<PlayerControlledComponent>(provider, warrior).controllingPlayerID = new AccountID(7);
+            Add<PlayerControlledComponent>(provider, own).controllingPlayerID = new AccountID(7);
+
+            var returned = renderer.GetImprovisableQuests();
+            Assert.Equal(0, returned.Count);
+            Assert.Equal(1, renderer.improvisableQuests.Count);
+            Assert.Same(own.GetComponent<EntityComponent>(), renderer.improvisableQuests[0]);
+        }
+
+        [Fact]
+        public void WithoutATokenTheLastQuestClearingIsHomeOnlyWhenTheFactionsHomeRegisters()
+        {
+            using var scene = new Scene();
+            var provider = new TuberEntitiesProvider();
+            var renderer = Quests(scene, provider);
+            const string quest = "tuber_canis.data.RegisteringQuestComponent", clearing = "tuber_canis.data.ClearingComponent";
+            Add<RegisteringQuestComponent>(provider, Piece(scene, "First", quest, clearing));
+            var home = Add<RegisteringQuestComponent>(provider, Piece(scene, "Home", quest, "tuber_canis.data.HomeClearingComponent")).GetComponent<HomeClearingComponent>();
+            var last = Add<RegisteringQuestComponent>(provider, Piece(scene, "Last", quest, clearing));
+            provider.Entities.Add(Piece(scene, "Unregistered", clearing).GetComponent<ClearingComponent>());
+            home.faction = Factions.Meat;
+
+            renderer.GetImprovisableQuests();
+            Assert.Equal(2, renderer.improvisableQuests.Count);
+            Assert.Null(renderer.improvisableQuests[0]);
+            Assert.Same(last, renderer.improvisableQuests[1]);
+
+            home.faction = Factions.Random;
+            renderer.improvisableQuests = new Il2CppSystem.Collections.Generic.List<EntityComponent>();
+            renderer.GetImprovisableQuests();
+            Assert.Equal(1, renderer.improvisableQuests.Count);
+            Assert.Null(renderer.improvisableQuests[0]);
+        }
+
+        // LoadPromptVignette
+
+        private static IVignetteScenePrompt Vignette(int sceneId, bool doOutro)
+        {
+            var vignette = Native(p => new IVignetteScenePrompt(p));
+            vignette.promptSceneId = sceneId;
+            vignette.key = "vignette";
+            vignette.doOutro = doOutro;
+            return vignette;
+        }
+
+        private static int runs;
+
+        private static bool Loaded(string name) => SceneManager.GetSceneByName(name).isLoaded;
+
+        /// <summary>Loads the old vignette's scene, selects an option in the world, then runs the command to its end over frames.</summary>
+        private static Il2CppSystem.Object Swap(Scene scene, IVignetteScenePrompt newVignette, IVignetteScenePrompt oldVignette)
+        {
+            SceneManager.LoadSceneAsync("OldVignette", LoadSceneMode.Additive);
+            var selected = new Il2CppSystem.Object();
+            World.optionSelected = selected;
+            bool done = false;
+            System.Collections.IEnumerator Run() { yield return new LoadPromptVignette(newVignette, oldVignette).execute(); done = true; }
+            scene.Run($"object Runner{++runs}");
+            scene.Get<GameObject>($"Runner{runs}").AddComponent<MonoBehaviour>().StartCoroutine(Run());
+            scene.Frames(8);
+            Assert.True(done);
+            return selected;
+        }
+
+        private static void WithBuildScenes(Action run)
+        {
+            Il2CppScenes.buildScenes.AddRange(new[] { "OldVignette", "NewVignette" });
+            try { run(); }
+            finally
+            {
+                Il2CppScenes.buildScenes.Clear();
+                SceneManager.UnloadSceneAsync("OldVignette");
+                SceneManager.UnloadSceneAsync("NewVignette");
+                World.optionSelected = null;
+            }
+        }
+
+        [Fact]
+        public void VignetteSwapPlaysTheOutroUnloadsTheOldSceneAndLoadsTheNewOne() => WithBuildScenes(() =>
+        {
+            using var scene = new Scene();
+            Swap(scene, Vignette(1, false), Vignette(0, true));
+
+            Assert.True(Service.Dispatcher.spinning);
+            Assert.Null(World.optionSelected);
+            Assert.False(Loaded("OldVignette"));
+            Assert.True(Loaded("NewVignette"));
+        });
+
+        [Fact]
+        public void VignetteSelectionIsKeptWithoutAnOutroOrWhenTheSamePromptReloads() => WithBuildScenes(() =>
+        {
+            using var scene = new Scene();
+            var selected = Swap(scene, Vignette(1, false), Vignette(0, false));
+            Assert.Same(selected, World.optionSelected);
+            Assert.False(Loaded("OldVignette"));
+            Assert.True(Loaded("NewVignette"));
+
+            var same = Vignette(0, true);
+            selected = Swap(scene, same, same);
+            Assert.Same(selected, World.optionSelected);
+            Assert.True(Loaded("OldVignette"));
+        });
+
+        // TuberClientAttributes.GetVisiblePlotType
+
+        private static EntityComponent PlotPiece(Scene scene, string name, PlotTypes? landmark)
+        {
+            var piece = Piece(scene, name, "solnerex.core.match.EntityComponent").GetComponent<EntityComponent>();
+            piece.factionOrder = new Il2CppSystem.Collections.Generic.List<Factions>();
+            piece.entityState.Exists = true;
+            piece.entityState.IsVisibleThroughFog = true;
+            piece.tile = new Tile { plotData = new PlotData { landmark = landmark } };
+            return piece;
+        }
+
+        [Fact]
+        public void VisiblePlotTypeIsTheTilesLandmark()
+        {
+            using var scene = new Scene();
+            Assert.Equal(PlotTypes.SNARE, PlotPiece(scene, "Plot", PlotTypes.SNARE).GetVisiblePlotType());
+        }
+
+        [Fact]
+        public void PlotTypeIsHiddenByQuestFogLandmarkOcclusionMissingStateOrNoLandmark()
+        {
+            using var scene = new Scene();
+            var piece = PlotPiece(scene, "Plot", PlotTypes.RAID);
+            piece.tile.plotOccludedByQuest = true;
+            Assert.Null(piece.GetVisiblePlotType());
+            piece.tile.plotOccludedByQuest = false;
+
+            piece.entityState.IsVisibleThroughFog = false;
+            Assert.Null(piece.GetVisiblePlotType());
+            piece.entityState.IsVisibleThroughFog = true;
+
+            piece.plotLandmarkOccluded = true;
+            Assert.Null(piece.GetVisiblePlotType());
+            piece.plotLandmarkOccluded = false;
+
+            piece.entityState.Exists = false;
+            Assert.Null(piece.GetVisiblePlotType());
+            piece.entityState.Exists = true;
+
+            piece.factionOrder = null;
+            Assert.Null(piece.GetVisiblePlotType());
+            Assert.Null(PlotPiece(scene, "Bare", null).GetVisiblePlotType());
+        }
+    }
+}
