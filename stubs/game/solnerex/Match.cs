@@ -236,7 +236,7 @@ namespace solnerex.core.session
 
 namespace solnerex.core.match.data
 {
-    public class EntitiesProvider : Il2CppSystem.Object
+    public class EntitiesProvider : UnityEngine.MonoBehaviour
     {
         public EntitiesProvider() : base() { }
         public EntitiesProvider(IntPtr pointer) : base(pointer) { }
