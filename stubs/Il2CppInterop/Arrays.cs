@@ -49,14 +49,6 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
             if (Il2CppObjectPool.Peek(pointer) is Il2CppArrayBase<T> pooled) return pooled;
             return (Il2CppArrayBase<T>)Il2CppObjectPool.Create(arrayType, pointer);
         }
-
-        public static implicit operator T[](Il2CppArrayBase<T> il2CppArray)
-        {
-            if (il2CppArray == null) return null;
-            var result = new T[il2CppArray.Length];
-            for (int i = 0; i < result.Length; i++) result[i] = il2CppArray[i];
-            return result;
-        }
     }
 
     public unsafe class Il2CppReferenceArray<T> : Il2CppArrayBase<T> where T : Il2CppObjectBase
@@ -115,7 +107,5 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
             get => IL2CPP.Il2CppStringToManaged(*(IntPtr*)ElementAddress(index, IntPtr.Size));
             set => *(IntPtr*)ElementAddress(index, IntPtr.Size) = IL2CPP.ManagedStringToIl2Cpp(value);
         }
-
-        public static implicit operator Il2CppStringArray(string[] arr) => arr == null ? null : new Il2CppStringArray(arr);
     }
 }

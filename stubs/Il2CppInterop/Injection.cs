@@ -10,8 +10,6 @@ namespace Il2CppInterop.Runtime.Injection
     {
         static readonly HashSet<Type> registered = new();
 
-        public static void RegisterTypeInIl2Cpp<T>() where T : class => RegisterTypeInIl2Cpp(typeof(T));
-
         public static void RegisterTypeInIl2Cpp(Type type)
         {
             lock (registered)

@@ -73,8 +73,6 @@ namespace Il2CppSystem
     public sealed class Action : MulticastDelegate
     {
         public Action(IntPtr pointer) : base(pointer) { }
-        public void Invoke() => Call();
-        public static implicit operator Action(System.Action f) => Wrap<Action>(f);
     }
 
     public sealed class Action<T> : MulticastDelegate
@@ -88,27 +86,21 @@ namespace Il2CppSystem
     {
         public Func(IntPtr pointer) : base(pointer) { }
         public TResult Invoke() => Call() is TResult r ? r : default;
-        public static implicit operator Func<TResult>(System.Func<TResult> f) => Wrap<Func<TResult>>(f);
     }
 
     public sealed class Func<T, TResult> : MulticastDelegate
     {
         public Func(IntPtr pointer) : base(pointer) { }
-        public TResult Invoke(T arg) => Call(arg) is TResult r ? r : default;
         public static implicit operator Func<T, TResult>(System.Func<T, TResult> f) => Wrap<Func<T, TResult>>(f);
     }
 
     public sealed class Predicate<T> : MulticastDelegate
     {
         public Predicate(IntPtr pointer) : base(pointer) { }
-        public bool Invoke(T obj) => Call(obj) is true;
-        public static implicit operator Predicate<T>(System.Predicate<T> f) => Wrap<Predicate<T>>(f);
     }
 
     public sealed class Comparison<T> : MulticastDelegate
     {
         public Comparison(IntPtr pointer) : base(pointer) { }
-        public int Invoke(T x, T y) => Call(x, y) is int r ? r : 0;
-        public static implicit operator Comparison<T>(System.Comparison<T> f) => Wrap<Comparison<T>>(f);
     }
 }

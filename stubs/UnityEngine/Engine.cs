@@ -62,8 +62,6 @@ namespace UnityEngine
 
         public void SetTrigger(string name) => SetTrigger(StringToHash(name));
         public void SetTrigger(int id) { parameters[id] = true; triggersSet.Add(NameOf(id)); }
-        public void ResetTrigger(string name) => ResetTrigger(StringToHash(name));
-        public void ResetTrigger(int id) => parameters[id] = false;
         public void SetBool(string name, bool value) => parameters[StringToHash(name)] = value;
         public void SetBool(int id, bool value) => parameters[id] = value;
         public bool GetBool(string name) => Get<bool>(StringToHash(name));
@@ -71,11 +69,6 @@ namespace UnityEngine
         public void SetInteger(string name, int value) => parameters[StringToHash(name)] = value;
         public void SetInteger(int id, int value) => parameters[id] = value;
         public int GetInteger(string name) => Get<int>(StringToHash(name));
-        public int GetInteger(int id) => Get<int>(id);
-        public void SetFloat(string name, float value) => parameters[StringToHash(name)] = value;
-        public void SetFloat(int id, float value) => parameters[id] = value;
-        public float GetFloat(string name) => Get<float>(StringToHash(name));
-        public float GetFloat(int id) => Get<float>(id);
         public void Play(string stateName) => PlayedState = stateName;
         public void Play(string stateName, int layer) => PlayedState = stateName;
         public void Play(string stateName, int layer, float normalizedTime) => PlayedState = stateName;

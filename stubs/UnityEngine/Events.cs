@@ -29,7 +29,6 @@ namespace UnityEngine.Events
         public UnityEvent() : base() { }
         public UnityEvent(IntPtr pointer) : base(pointer) { }
         public void AddListener(UnityAction<T0> call) => listeners.Add(call);
-        public void RemoveListener(UnityAction<T0> call) => listeners.Remove(call);
         public void Invoke(T0 arg0) { foreach (var l in listeners.ToArray()) l(arg0); }
     }
 }

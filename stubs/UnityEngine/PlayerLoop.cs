@@ -151,12 +151,6 @@ namespace UnityEngine
             return c;
         }
 
-        internal static void StopCoroutine(MonoBehaviour owner, object routine)
-        {
-            foreach (var c in coroutines.Where(c => ReferenceEquals(c.owner, owner) && (ReferenceEquals(c, routine) || ReferenceEquals(c.routine, routine))).ToList())
-                Finish(c);
-        }
-
         internal static void StopAllCoroutines(MonoBehaviour owner)
         {
             foreach (var c in coroutines.Where(c => ReferenceEquals(c.owner, owner)).ToList()) Finish(c);

@@ -22,7 +22,6 @@ namespace UnityEngine.UI
         public Image() : base() { }
         public Image(IntPtr pointer) : base(pointer) { }
         public Sprite sprite { get; set; }
-        public float fillAmount { get; set; } = 1f;
     }
 
     public class Selectable : Behaviour
