@@ -66,20 +66,19 @@ namespace tests
         }
 
         [Fact]
-        public void DismissStepShowsItsCallToActionThenPlaysItsLastingEffect()
+        public void DismissStepShowsItsCallToActionThenLightsItsHighlight()
         {
             using var scene = new Scene().Run(
                 "object Step", "add Step DismissPromptCallToAction",
                 "object Cta", "call Cta.SetActive false", "set Step/DismissPromptCallToAction.CallToAction Cta",
-                "object Shown");
-            var step = scene.Get<GameObject>("Step").GetComponent<DismissPromptCallToAction>();
-            step.persistentTutorialEffect = new SetActiveCommand(scene.Get<GameObject>("Shown"), false);
+                "object Highlight", "add Highlight Animator", "set Step/DismissPromptCallToAction.highlightAnimator Highlight",
+                "frame");
             try
             {
-                step.PlayTutorialEffects();
+                scene.Run("call Step/DismissPromptCallToAction.PlayTutorialEffects");
 
                 Assert.True(scene.Get<GameObject>("Cta").activeSelf);
-                Assert.False(scene.Get<GameObject>("Shown").activeSelf);
+                Assert.True(scene.Get<GameObject>("Highlight").GetComponent<Animator>().GetBool("Lit"));
             }
             finally
             {

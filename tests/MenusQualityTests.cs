@@ -1,3 +1,4 @@
+using Il2CppInterop.Runtime;
 using tuber.client.Quality;
 using tuber.client.render;
 using UnityEngine;
@@ -8,12 +9,23 @@ namespace tests
     /// <summary>Quality-dependent objects and the forest shader's cut-out reset point.</summary>
     public class MenusQualityTests
     {
-        /// <summary>Stands in for an effect with expensive requirements it never meets; counts the failures it is told of.</summary>
-        public class ExpensiveEffect : TuberAutoDetectBehaviour
+        private const int FailsQualityRequirement = 100664619;
+
+        /// <summary>Runs the body on a device built with three quality levels, starting at the given one.</summary>
+        private static void OnThreeLevels(int level, System.Action body)
         {
-            public int failures;
-            public override bool MeetsExpensiveQualityRequirements() => false;
-            public override void failsQualityRequirement() => failures++;
+            QualitySettings.names = new[] { "Low", "Medium", "High" };
+            try
+            {
+                QualitySettings.SetQualityLevel(level);
+                body();
+            }
+            finally
+            {
+                QualitySettings.SetQualityLevel(0);
+                QualitySettings.names = System.Array.Empty<string>();
+                SystemInfo.supportsComputeShaders = false;
+            }
         }
 
         private static Scene EnableForQuality(out TuberEnableForQuality quality, string destroyInsteadOfDisable)
@@ -59,9 +71,8 @@ namespace tests
         [Fact]
         public void DestroyForMemoryMinSpecDestroysItsObjectsOnlyAtTheLowestQuality()
         {
-            try
+            OnThreeLevels(1, () =>
             {
-                QualitySettings.SetQualityLevel(1);
                 using var kept = new Scene().Run("object Level", "object Trees Level", "add Level TuberDestroyForMemoryMinSpec",
                     "set Level/TuberDestroyForMemoryMinSpec.objectsToDestroy Trees");
                 kept.Frames(2);
@@ -72,32 +83,33 @@ namespace tests
                     "set Level/TuberDestroyForMemoryMinSpec.objectsToDestroy Trees");
                 freed.Frames(2);
                 Assert.False(freed.Get<GameObject>("Trees"));
-            }
-            finally
-            {
-                QualitySettings.SetQualityLevel(0);
-            }
+            });
         }
 
         [Fact]
         public void AutoDetectQualityStepsUpOneLevelWhenTheHighestIsNotTheNext()
         {
-            try
+            OnThreeLevels(0, () =>
             {
-                QualitySettings.SetQualityLevel(0);
-                using var scene = new Scene().Run("object Camera");
-                var camera = scene.Get<GameObject>("Camera");
-                var effect = camera.AddComponent<ExpensiveEffect>();
-
-                camera.AddComponent<TuberAutoDetectQuality>();
+                using var scene = new Scene().Run("object Camera", "add Camera TuberAutoDetectBehaviour", "add Camera TuberAutoDetectQuality");
 
                 Assert.Equal(1, QualitySettings.GetQualityLevel());
-                Assert.Equal(0, effect.failures);
-            }
-            finally
+                var effect = scene.Get<TuberAutoDetectBehaviour>("Camera/TuberAutoDetectBehaviour");
+                Assert.DoesNotContain(IL2CPP.Invocations, c => c.Token == FailsQualityRequirement && c.Instance == effect.Pointer);
+            });
+        }
+
+        [Fact]
+        public void AutoDetectQualityAtTheTopTellsTheEffectsTheDeviceCannotRun()
+        {
+            OnThreeLevels(1, () =>
             {
-                QualitySettings.SetQualityLevel(0);
-            }
+                using var scene = new Scene().Run("object Camera", "add Camera TuberAutoDetectBehaviour", "add Camera TuberAutoDetectQuality");
+                var effect = scene.Get<TuberAutoDetectBehaviour>("Camera/TuberAutoDetectBehaviour");
+
+                Assert.Equal(2, QualitySettings.GetQualityLevel());
+                Assert.Contains(IL2CPP.Invocations, c => c.Token == FailsQualityRequirement && c.Instance == effect.Pointer);
+            });
         }
 
         [Fact]

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine's services and components: Debug, Application, QualitySettings, Animator, Sprite, rendering and canvas components, serialization attributes.
+// Stand-in for the Unity engine's services and components: Debug, Application, QualitySettings, SystemInfo, Animator, Sprite, rendering and canvas components, serialization attributes.
 using System;
 using System.Collections.Generic;
 
@@ -21,10 +21,18 @@ namespace UnityEngine
 
     public static class QualitySettings
     {
+        // The quality levels the player was built with, set by whoever sets up the device; the level
+        // stays one of them.
         private static int level;
-        public static string[] names => Array.Empty<string>();
+        public static string[] names { get; set; } = Array.Empty<string>();
         public static int GetQualityLevel() => level;
-        public static void SetQualityLevel(int index) { if (index >= 0) level = index; }
+        public static void SetQualityLevel(int index) { if (index >= 0 && index < names.Length) level = index; }
+    }
+
+    // What the device the player runs on supports, set by whoever sets up the device.
+    public static class SystemInfo
+    {
+        public static bool supportsComputeShaders { get; set; }
     }
 
     public static class Gizmos

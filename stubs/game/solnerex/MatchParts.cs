@@ -113,21 +113,31 @@ namespace solnerex.core
     {
         public IPrompter() : base() { }
         public IPrompter(IntPtr pointer) : base(pointer) { }
-        public virtual void Show(int dialogId) { }
+        // The dialogs it was asked to show, in order; the dialogs themselves are the host's.
+        public readonly List<int> Shown = new List<int>();
+        public virtual void Show(int dialogId) => Shown.Add(dialogId);
     }
 
     // The ids of the app's dialogs are the host's; each is set by whoever registers the dialog.
     public static class UIDialogs
     {
-        public static int TutorialResolveId;
-        public static int TutorialLearnId;
+        public static int TutorialResolveId = 1;
+        public static int TutorialLearnId = 2;
         public static int PictureId;
     }
 
     public static class TypeExtensions
     {
-        // The host resolves an enum member name declared on the type; here none resolves.
-        public static int GetEnumValue(this Type type, string name) => 0;
+        // The value of the enum member of that name declared on the type (the type itself or an enum
+        // nested in it); 0 when none is declared.
+        public static int GetEnumValue(this Type type, string name)
+        {
+            var declared = new List<Type>(type.GetNestedTypes()) { type };
+            foreach (var enumType in declared)
+                if (enumType.IsEnum && Enum.IsDefined(enumType, name))
+                    return Convert.ToInt32(Enum.Parse(enumType, name));
+            return 0;
+        }
     }
 }
 

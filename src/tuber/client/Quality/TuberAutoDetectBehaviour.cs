@@ -1,9 +1,21 @@
+using System;
+using UnityEngine;
+
 namespace tuber.client.Quality {
 	/// <summary>
 	/// A quality-dependent behaviour that TuberAutoDetectQuality asks, once the highest quality
 	/// level is reached, whether its expensive effects can run; when not, it is told it fails.
 	/// </summary>
-	public abstract class TuberAutoDetectBehaviour : TuberQualityDependentBehaviour {
-		public abstract bool MeetsExpensiveQualityRequirements();
+	public class TuberAutoDetectBehaviour : TuberQualityDependentBehaviour {
+		public TuberAutoDetectBehaviour() : base() {
+		}
+
+		public TuberAutoDetectBehaviour(IntPtr pointer) : base(pointer) {
+		}
+
+		/// <summary>
+		/// The expensive effects need compute shaders, so the device answers whether they can run.
+		/// </summary>
+		public virtual bool MeetsExpensiveQualityRequirements() => SystemInfo.supportsComputeShaders;
 	}
 }

@@ -15,6 +15,13 @@ namespace tuber.client.match.tutorial
 
         public override string Identifier => this.openCallToActionIdentifier;
 
+        public void Start()
+        {
+            // The lasting effect is built once the step's fields are set, and is played after the
+            // call to action.
+            this.persistentTutorialEffect = this.GetPersistentTutorialEffect();
+        }
+
         public override Il2CppSystem.Collections.IEnumerator RunAction() => Il2CppInterop.Runtime.CollectionExtensions.WrapToIl2Cpp(runAction());
         private IEnumerator runAction()
         {
