@@ -7,6 +7,9 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Text;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using UnityEngine;
 
 namespace player
@@ -15,6 +18,8 @@ namespace player
     {
         private readonly TextWriter output;
         private readonly Dictionary<string, object> named = new Dictionary<string, object>();
+        private int callsShown;
+        private MonoBehaviour runner;
 
         public SceneScript(TextWriter output)
         {
@@ -70,14 +75,23 @@ namespace player
                     named[rest[0]] = Construct(FindType(rest[1]), rest.Skip(2).ToArray());
                     break;
                 case "set":
-                    Need(rest, 2, int.MaxValue);
+                    Need(rest, 1, int.MaxValue);
                     Assign(rest[0], rest.Skip(1).ToArray());
                     break;
                 case "call":
                     Need(rest, 1, int.MaxValue);
-                    var result = Call(rest[0], rest.Skip(1).ToArray(), out bool returns);
+                    string keep = rest.Length >= 3 && rest[1] == "=" ? rest[0] : null;
+                    if (keep != null)
+                        rest = rest.Skip(2).ToArray();
+                    var result = Call(rest[0], rest.Skip(1).ToArray(), out bool returns, out _);
+                    if (keep != null)
+                        named[keep] = returns ? result : throw new ArgumentException($"{rest[0]} returns nothing");
                     if (returns)
-                        output.WriteLine($"{rest[0]} -> {Format(result)}");
+                        output.WriteLine($"{keep ?? rest[0]} -> {Format(result)}");
+                    break;
+                case "start":
+                    Need(rest, 1, int.MaxValue);
+                    Start(rest);
                     break;
                 case "frame":
                     Need(rest, 0, 1);
@@ -87,7 +101,10 @@ namespace player
                     break;
                 case "show":
                     Need(rest, 1, 1);
-                    Show(rest[0]);
+                    if (rest[0] == "calls" && !named.ContainsKey("calls"))
+                        ShowCalls();
+                    else
+                        Show(rest[0]);
                     break;
                 default:
                     throw new InvalidOperationException($"unknown command '{words[0]}'");
@@ -105,15 +122,18 @@ namespace player
             var words = new List<string>();
             var word = new StringBuilder();
             bool quoted = false, any = false;
+            int angle = 0;
             foreach (char c in line.Trim())
             {
+                if (!quoted)
+                    angle += c == '<' ? 1 : c == '>' ? -1 : 0;
                 if (c == '"')
                 {
                     quoted = !quoted;
                     any = true;
                     word.Append(c);
                 }
-                else if (char.IsWhiteSpace(c) && !quoted)
+                else if (char.IsWhiteSpace(c) && !quoted && angle == 0)
                 {
                     if (any)
                         words.Add(word.ToString());
@@ -133,20 +153,67 @@ namespace player
             return words;
         }
 
-        public static Type FindType(string name)
+        public static Type FindType(string name) => TryFindType(name) ?? throw new ArgumentException($"no type '{name}'");
+
+        private static Type[] clientTypes;
+
+        private static readonly Dictionary<string, Type> Aliases = new Dictionary<string, Type>
         {
-            var types = Host.Client.GetTypes().Where(t => t.FullName == name).ToList();
+            ["string"] = typeof(string), ["int"] = typeof(int), ["long"] = typeof(long), ["float"] = typeof(float),
+            ["double"] = typeof(double), ["bool"] = typeof(bool), ["byte"] = typeof(byte), ["object"] = typeof(object),
+        };
+
+        /// <summary>A full or short type name, Outer.Inner for a nested type, or a closed generic Name&lt;Arg,...&gt;;
+        /// null when there is none.</summary>
+        private static Type TryFindType(string name)
+        {
+            name = name.Trim();
+            if (Aliases.TryGetValue(name, out var alias))
+                return alias;
+            int open = name.IndexOf('<');
+            if (open > 0 && name.EndsWith(">"))
+            {
+                var args = SplitTop(name.Substring(open + 1, name.Length - open - 2), ',');
+                return TryFindType($"{name.Substring(0, open)}`{args.Count}")?.MakeGenericType(args.Select(FindType).ToArray());
+            }
+            clientTypes ??= Host.Client.GetTypes();
+            var types = clientTypes.Where(t => t.FullName == name).ToList();
             if (types.Count == 0)
-                types = Host.Client.GetTypes().Where(t => t.Name == name && !t.IsNested).ToList();
-            if (types.Count == 0)
-                throw new ArgumentException($"no type '{name}'");
+                types = clientTypes.Where(t => t.Name == name && !t.IsNested).ToList();
             if (types.Count > 1)
                 throw new ArgumentException($"'{name}' is ambiguous: {string.Join(", ", types.Select(t => t.FullName))}");
-            return types[0];
+            if (types.Count == 1)
+                return types[0];
+            if (name.All(c => char.IsLetterOrDigit(c) || c == '.' || c == '_' || c == '`') && typeof(object).Assembly.GetType(name) is Type system)
+                return system;
+            int dot = name.LastIndexOf('.');
+            return dot > 0 ? TryFindType(name.Substring(0, dot))?.GetNestedType(name.Substring(dot + 1), BindingFlags.Public | BindingFlags.NonPublic) : null;
         }
 
+        /// <summary>Splits on a separator outside of &lt;...&gt;.</summary>
+        private static List<string> SplitTop(string text, char separator)
+        {
+            var parts = new List<string>();
+            int depth = 0, start = 0;
+            for (int i = 0; i < text.Length; i++)
+            {
+                depth += text[i] == '<' ? 1 : text[i] == '>' ? -1 : 0;
+                if (text[i] == separator && depth == 0)
+                {
+                    parts.Add(text.Substring(start, i - start));
+                    start = i + 1;
+                }
+            }
+            parts.Add(text.Substring(start));
+            return parts;
+        }
+
+        /// <summary>A constructor taking the arguments; with none, a struct's default or, for an interop class
+        /// with only the pointer constructor, a fresh native object of that class.</summary>
         private object Construct(Type type, string[] args)
         {
+            if (args.Length == 0 && type.IsValueType)
+                return Activator.CreateInstance(type);
             foreach (var ctor in type.GetConstructors().Where(c => c.GetParameters().Length == args.Length))
             {
                 var parameters = ctor.GetParameters();
@@ -155,31 +222,95 @@ namespace player
                 if (TryConvertAll(args, parameters.Select(p => p.ParameterType).ToArray(), out object[] values))
                     return ctor.Invoke(values);
             }
+            if (args.Length == 0 && !type.IsAbstract && type.IsSubclassOf(typeof(Il2CppObjectBase)) && type.GetConstructor(new[] { typeof(IntPtr) }) is ConstructorInfo native)
+                return native.Invoke(new object[] { IL2CPP.il2cpp_object_new(Il2CppClassPointerStore.GetNativeClassPointer(type)) });
             throw new ArgumentException($"no constructor of {type.Name} takes ({string.Join(", ", args)})");
         }
 
-        private (object target, string member) SplitTarget(string text)
+        /// <summary>A path is a name (or NAME/TYPE) or a type (full or short name), then members joined by dots.
+        /// Gives the value it reaches and its type; a type alone stands for its static members.</summary>
+        private (object value, Type type, bool isStatic) Locate(string path)
         {
-            int dot = text.LastIndexOf('.');
-            if (dot <= 0)
+            var parts = SplitTop(path, '.');
+            object value = null;
+            Type type = null;
+            int used = parts.Count;
+            if (named.TryGetValue(parts[0], out value))
+                used = 1;
+            else
+                for (; used > 0; used--)
+                {
+                    string head = string.Join(".", parts.Take(used));
+                    int slash = head.IndexOf('/');
+                    if (slash > 0 && TryFindType(head.Substring(slash + 1)) is Type wanted)
+                    {
+                        var gameObject = (GameObject)Resolve(head.Substring(0, slash), typeof(GameObject));
+                        value = gameObject.GetComponent(wanted) ?? throw new ArgumentException($"'{head.Substring(0, slash)}' has no {head.Substring(slash + 1)}");
+                        break;
+                    }
+                    if (slash < 0 && TryFindType(head) is Type found)
+                    {
+                        type = found;
+                        break;
+                    }
+                }
+            if (used == 0)
+                throw new ArgumentException(parts[0].Contains('/') ? $"no type '{parts[0].Substring(parts[0].IndexOf('/') + 1)}'" : $"no object named '{parts[0]}'");
+            bool isStatic = type != null;
+            for (int i = used; i < parts.Count; i++, isStatic = false)
+            {
+                if (value == null && !isStatic)
+                    throw new ArgumentException($"'{string.Join(".", parts.Take(i))}' is null");
+                var member = Member(isStatic ? type : value.GetType(), parts[i], isStatic);
+                value = member is FieldInfo field ? field.GetValue(value) : ((PropertyInfo)member).GetValue(value);
+            }
+            return (value, isStatic ? type : value?.GetType(), isStatic);
+        }
+
+        private static MemberInfo Member(Type type, string name, bool isStatic)
+        {
+            var flags = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly | (isStatic ? BindingFlags.Static : BindingFlags.Instance);
+            for (var t = type; t != null; t = t.BaseType)
+                if (((MemberInfo)t.GetField(name, flags) ?? t.GetProperty(name, flags)) is MemberInfo member)
+                    return member;
+            throw new ArgumentException($"{type.Name} has no {(isStatic ? "static " : "")}member '{name}'");
+        }
+
+        /// <summary>Splits TARGET.MEMBER: the object (null with its type for a static target) and the member's name.</summary>
+        private (object target, Type type, bool isStatic, string head, string member) SplitTarget(string text)
+        {
+            var parts = SplitTop(text, '.');
+            if (parts.Count < 2 || parts[0].Length == 0)
                 throw new ArgumentException($"'{text}' is not TARGET.MEMBER");
-            return (Resolve(text.Substring(0, dot), typeof(object)), text.Substring(dot + 1));
+            string head = string.Join(".", parts.Take(parts.Count - 1));
+            var (target, type, isStatic) = Locate(head);
+            if (target == null && !isStatic)
+                throw new ArgumentException($"'{head}' is null");
+            return (target, type, isStatic, head, parts[^1]);
         }
 
         private void Assign(string text, string[] values)
         {
-            var (target, member) = SplitTarget(text);
-            var type = target.GetType();
-            var field = type.GetField(member, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance);
-            var property = field == null ? type.GetProperty(member, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance) : null;
-            if (field == null && (property == null || !property.CanWrite))
-                throw new ArgumentException($"{type.Name} has no settable member '{member}'");
-            var memberType = field?.FieldType ?? property.PropertyType;
-            object value = Collection(memberType, values) ?? ConvertOne(values, memberType);
-            if (field != null)
+            var (target, type, isStatic, head, name) = SplitTarget(text);
+            var member = Member(type, name, isStatic);
+            if (member is PropertyInfo { CanWrite: false })
+                throw new ArgumentException($"{type.Name} has no settable member '{name}'");
+            var memberType = (member as FieldInfo)?.FieldType ?? ((PropertyInfo)member).PropertyType;
+            object value = (values.Length == 1 && values[0] == "null" ? null : Collection(memberType, values)) ?? ConvertOne(values, memberType);
+            Store(member, target, value, head);
+        }
+
+        /// <summary>Sets the member; a struct reached through a member path is then stored back where it was read.</summary>
+        private void Store(MemberInfo member, object target, object value, string head)
+        {
+            if (member is FieldInfo field)
                 field.SetValue(target, value);
             else
-                property.SetValue(target, value);
+                ((PropertyInfo)member).SetValue(target, value);
+            if (target == null || !target.GetType().IsValueType || SplitTop(head, '.').Count < 2 || named.ContainsKey(head))
+                return;
+            var (owner, type, isStatic, ownerHead, name) = SplitTarget(head);
+            Store(Member(type, name, isStatic), owner, target, ownerHead);
         }
 
         private object ConvertOne(string[] values, Type type)
@@ -189,9 +320,27 @@ namespace player
             return Convert(values[0], type);
         }
 
-        /// <summary>An array or list member takes every value on the line as its elements.</summary>
+        /// <summary>An array or list member (managed, interop array or Il2CppSystem list) takes every value on the
+        /// line as its elements, none for an empty one.</summary>
         private object Collection(Type type, string[] values)
         {
+            if (type == typeof(Il2CppStringArray) || type == typeof(Il2CppArrayBase<string>))
+                return new Il2CppStringArray((string[])Collection(typeof(string[]), values));
+            if (type.IsGenericType && type.IsSubclassOf(typeof(Il2CppArrayBase)))
+            {
+                var element = type.GetGenericArguments()[0];
+                var concrete = type.IsAbstract ? (element.IsValueType ? typeof(Il2CppStructArray<>) : typeof(Il2CppReferenceArray<>)).MakeGenericType(element) : type;
+                return Activator.CreateInstance(concrete, new[] { Collection(element.MakeArrayType(), values) });
+            }
+            if (type.IsGenericType && type.Namespace == "Il2CppSystem.Collections.Generic" && type.GetGenericArguments().Length == 1
+                && type.IsAssignableFrom(typeof(Il2CppSystem.Collections.Generic.List<>).MakeGenericType(type.GetGenericArguments())))
+            {
+                var element = type.GetGenericArguments()[0];
+                var list = Activator.CreateInstance(typeof(Il2CppSystem.Collections.Generic.List<>).MakeGenericType(element));
+                foreach (var value in values)
+                    list.GetType().GetMethod("Add").Invoke(list, new[] { Convert(value, element) });
+                return list;
+            }
             if (type.IsArray)
             {
                 var array = Array.CreateInstance(type.GetElementType(), values.Length);
@@ -209,10 +358,11 @@ namespace player
             return null;
         }
 
-        private object Call(string text, string[] args, out bool returns)
+        private object Call(string text, string[] args, out bool returns, out object target)
         {
-            var (target, member) = SplitTarget(text);
-            var methods = target.GetType().GetMethods(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance)
+            var (owner, type, isStatic, _, member) = SplitTarget(text);
+            target = owner;
+            var methods = type.GetMethods(BindingFlags.Public | BindingFlags.NonPublic | (isStatic ? BindingFlags.Static | BindingFlags.FlattenHierarchy : BindingFlags.Instance))
                 .Where(m => m.Name == member && m.GetParameters().Length >= args.Length
                     && m.GetParameters().Skip(args.Length).All(p => p.HasDefaultValue));
             foreach (var method in methods)
@@ -222,9 +372,9 @@ namespace player
                     continue;
                 var all = values.Concat(parameters.Skip(args.Length).Select(p => p.DefaultValue)).ToArray();
                 returns = method.ReturnType != typeof(void);
-                return method.Invoke(target, all);
+                return method.Invoke(owner, all);
             }
-            throw new ArgumentException($"{target.GetType().Name} has no method {member} taking ({string.Join(", ", args)})");
+            throw new ArgumentException($"{type.Name} has no method {member} taking ({string.Join(", ", args)})");
         }
 
         private bool TryConvertAll(string[] args, Type[] types, out object[] values)
@@ -285,21 +435,15 @@ namespace player
             return Resolve(text, type);
         }
 
-        /// <summary>A name is a created object, or NAME/TYPE for a component on a GameObject; a GameObject
-        /// given where a component is wanted stands for its component of that type.</summary>
+        /// <summary>A name is a created object, NAME/TYPE for a component on a GameObject, or a path (see Locate);
+        /// a GameObject given where a component is wanted stands for its component of that type.</summary>
         private object Resolve(string name, Type wanted)
         {
-            object value;
-            int slash = name.IndexOf('/');
-            if (slash > 0)
-            {
-                var gameObject = (GameObject)Resolve(name.Substring(0, slash), typeof(GameObject));
-                value = gameObject.GetComponent(FindType(name.Substring(slash + 1)));
-                if (value == null)
-                    throw new ArgumentException($"'{name.Substring(0, slash)}' has no {name.Substring(slash + 1)}");
-            }
-            else if (!named.TryGetValue(name, out value))
-                throw new ArgumentException($"no object named '{name}'");
+            var (value, _, isStatic) = Locate(name);
+            if (isStatic)
+                throw new ArgumentException($"'{name}' is a type, not an object");
+            if (value == null && !wanted.IsValueType)
+                return null;
             if (!wanted.IsInstanceOfType(value) && value is GameObject holder && typeof(Component).IsAssignableFrom(wanted))
                 value = holder.GetComponent(wanted) ?? throw new ArgumentException($"'{name}' has no {wanted.Name}");
             if (!wanted.IsInstanceOfType(value))
@@ -309,15 +453,52 @@ namespace player
 
         private void Show(string name)
         {
-            var value = Resolve(name, typeof(object));
+            var (value, type, isStatic) = Locate(name);
             if (value is GameObject gameObject)
             {
                 output.WriteLine($"{gameObject.name}: activeSelf={Format(gameObject.activeSelf)} activeInHierarchy={Format(gameObject.activeInHierarchy)}");
                 foreach (var component in gameObject.GetComponents<Component>())
-                    ShowMembers(component, "  ");
+                    ShowMembers(component, component.GetType(), "  ");
             }
+            else if (isStatic || value != null && !(value is string) && !value.GetType().IsPrimitive && !value.GetType().IsEnum && !Listed(value))
+                ShowMembers(value, type, "");
             else
-                ShowMembers(value, "");
+                output.WriteLine($"{name} = {Format(value)}");
+        }
+
+        /// <summary>Prints the native methods the runtime was asked to run since the last "show calls".</summary>
+        private void ShowCalls()
+        {
+            var calls = IL2CPP.Invocations;
+            if (callsShown > calls.Count)
+                callsShown = 0;
+            output.WriteLine($"calls: {calls.Count - callsShown}");
+            foreach (var call in calls.Skip(callsShown))
+            {
+                var field = IL2CPP.ManagedTypeOfClass(call.Class)?.GetFields(BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public)
+                    .FirstOrDefault(f => f.Name.StartsWith("NativeMethodInfoPtr_") && f.FieldType == typeof(IntPtr) && (IntPtr)f.GetValue(null) == call.Method);
+                var wrapper = IL2CPP.WrapperOf(call.Instance);
+                string holder = call.Instance == IntPtr.Zero ? "static" : named.FirstOrDefault(n => n.Value is Il2CppObjectBase o && o.Pointer == call.Instance).Key
+                    ?? (wrapper != null ? Format(wrapper) : $"0x{call.Instance:x}");
+                output.WriteLine($"  {IL2CPP.ClassName(call.Class)} {field?.Name.Substring("NativeMethodInfoPtr_".Length) ?? "token"} ({call.Token}) on {holder}");
+            }
+            callsShown = calls.Count;
+        }
+
+        /// <summary>Runs a returned enumerator as a coroutine of the behaviour it came from, else of the player's own.</summary>
+        private void Start(string[] words)
+        {
+            object owner = null;
+            var routine = words.Length == 1 && SplitTop(words[0], '.').Count == 1 ? Resolve(words[0], typeof(object)) : Call(words[0], words.Skip(1).ToArray(), out _, out owner);
+            var behaviour = owner as MonoBehaviour;
+            if (behaviour?.gameObject == null)
+                behaviour = runner ??= new GameObject("[player]").AddComponent<MonoBehaviour>();
+            if (routine is IEnumerator managed)
+                behaviour.StartCoroutine(managed);
+            else if (routine is Il2CppSystem.Collections.IEnumerator native)
+                behaviour.StartCoroutine(native);
+            else
+                throw new ArgumentException($"{words[0]} gives no enumerator");
         }
 
         private static readonly HashSet<string> HostBases = new HashSet<string>
@@ -326,12 +507,12 @@ namespace player
             "Il2CppSystem.Object", "Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase", "System.Object",
         };
 
-        private void ShowMembers(object value, string indent)
+        private void ShowMembers(object value, Type shown, string indent)
         {
-            output.WriteLine($"{indent}{value.GetType().FullName}");
-            for (var type = value.GetType(); type != null && !HostBases.Contains(type.FullName); type = type.BaseType)
+            output.WriteLine($"{indent}{shown.FullName}");
+            for (var type = shown; type != null && !HostBases.Contains(type.FullName); type = type.BaseType)
             {
-                const BindingFlags flags = BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly;
+                var flags = BindingFlags.Public | BindingFlags.DeclaredOnly | (value == null ? BindingFlags.Static : BindingFlags.Instance);
                 foreach (var field in type.GetFields(flags))
                     output.WriteLine($"{indent}  {field.Name} = {Safe(() => field.GetValue(value))}");
                 foreach (var property in type.GetProperties(flags).Where(p => p.CanRead && p.GetIndexParameters().Length == 0))
@@ -353,6 +534,10 @@ namespace player
             }
         }
 
+        /// <summary>Collections are printed as their items: managed ones, interop arrays and Il2CppSystem's generic collections.</summary>
+        private static bool Listed(object value) =>
+            value is IEnumerable && !(value is string) && (!(value is Il2CppSystem.Object) || value.GetType().Namespace == "Il2CppSystem.Collections.Generic");
+
         public static string Format(object value)
         {
             switch (value)
@@ -368,11 +553,13 @@ namespace player
                 case GameObject gameObject:
                     return gameObject.name;
                 case Component component:
-                    return $"{component.gameObject.name}/{component.GetType().Name}";
+                    return component.gameObject != null ? $"{component.gameObject.name}/{component.GetType().Name}" : component.GetType().Name;
                 case IDictionary map:
                     return "{" + string.Join(", ", map.Keys.Cast<object>().Select(k => $"{Format(k)}: {Format(map[k])}")) + "}";
-                case IEnumerable items when !(value is Il2CppSystem.Object):
+                case IEnumerable items when Listed(value):
                     return "[" + string.Join(", ", items.Cast<object>().Select(Format)) + "]";
+                case Il2CppSystem.ValueType pair when pair.GetType().Name == "KeyValuePair`2":
+                    return $"{Format(pair.GetType().GetProperty("Key").GetValue(pair))}: {Format(pair.GetType().GetProperty("Value").GetValue(pair))}";
                 default:
                     return value.ToString();
             }

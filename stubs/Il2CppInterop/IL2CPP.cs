@@ -249,6 +249,12 @@ namespace Il2CppInterop.Runtime
         internal static int SizeOf(Type t) =>
             (int)typeof(Unsafe).GetMethod(nameof(Unsafe.SizeOf)).MakeGenericMethod(t).Invoke(null, null);
 
+        #region What the player shows of the recorded calls
+        public static string ClassName(IntPtr klass) { lock (Sync) return classes.TryGetValue(klass, out var rec) ? rec.Name : null; }
+        public static Type ManagedTypeOfClass(IntPtr klass) => TypeOfClass(klass);
+        public static Il2CppObjectBase WrapperOf(IntPtr obj) => Il2CppObjectPool.Peek(obj);
+        #endregion
+
         public static IntPtr il2cpp_class_get_type(IntPtr klass) => klass;
 
         public static IntPtr il2cpp_class_from_type(IntPtr type)
