@@ -11,20 +11,18 @@ namespace tests
     {
         private const int FailsQualityRequirement = 100664619;
 
-        /// <summary>Runs the body on a device built with three quality levels, starting at the given one.</summary>
-        private static void OnThreeLevels(int level, System.Action body)
+        /// <summary>Runs the body in a scene on a device built with three quality levels, starting at the given one.</summary>
+        private static void OnThreeLevels(int level, System.Action<Scene> body)
         {
-            QualitySettings.names = new[] { "Low", "Medium", "High" };
             try
             {
-                QualitySettings.SetQualityLevel(level);
-                body();
+                using var scene = new Scene().Run("set QualitySettings.names \"Low\" \"Medium\" \"High\"", $"call QualitySettings.SetQualityLevel {level}");
+                body(scene);
             }
             finally
             {
                 QualitySettings.SetQualityLevel(0);
                 QualitySettings.names = System.Array.Empty<string>();
-                SystemInfo.supportsComputeShaders = false;
             }
         }
 
@@ -71,27 +69,26 @@ namespace tests
         [Fact]
         public void DestroyForMemoryMinSpecDestroysItsObjectsOnlyAtTheLowestQuality()
         {
-            OnThreeLevels(1, () =>
+            OnThreeLevels(1, kept =>
             {
-                using var kept = new Scene().Run("object Level", "object Trees Level", "add Level TuberDestroyForMemoryMinSpec",
+                kept.Run("object Level", "object Trees Level", "add Level TuberDestroyForMemoryMinSpec",
                     "set Level/TuberDestroyForMemoryMinSpec.objectsToDestroy Trees");
                 kept.Frames(2);
                 Assert.True(kept.Get<GameObject>("Trees"));
 
-                QualitySettings.SetQualityLevel(0);
-                using var freed = new Scene().Run("object Level", "object Trees Level", "add Level TuberDestroyForMemoryMinSpec",
-                    "set Level/TuberDestroyForMemoryMinSpec.objectsToDestroy Trees");
-                freed.Frames(2);
-                Assert.False(freed.Get<GameObject>("Trees"));
+                kept.Run("call QualitySettings.SetQualityLevel 0", "object Level0", "object Trees0 Level0", "add Level0 TuberDestroyForMemoryMinSpec",
+                    "set Level0/TuberDestroyForMemoryMinSpec.objectsToDestroy Trees0");
+                kept.Frames(2);
+                Assert.False(kept.Get<GameObject>("Trees0"));
             });
         }
 
         [Fact]
         public void AutoDetectQualityStepsUpOneLevelWhenTheHighestIsNotTheNext()
         {
-            OnThreeLevels(0, () =>
+            OnThreeLevels(0, scene =>
             {
-                using var scene = new Scene().Run("object Camera", "add Camera TuberAutoDetectBehaviour", "add Camera TuberAutoDetectQuality");
+                scene.Run("object Camera", "add Camera TuberAutoDetectBehaviour", "add Camera TuberAutoDetectQuality");
 
                 Assert.Equal(1, QualitySettings.GetQualityLevel());
                 var effect = scene.Get<TuberAutoDetectBehaviour>("Camera/TuberAutoDetectBehaviour");
@@ -102,9 +99,9 @@ namespace tests
         [Fact]
         public void AutoDetectQualityAtTheTopTellsTheEffectsTheDeviceCannotRun()
         {
-            OnThreeLevels(1, () =>
+            OnThreeLevels(1, scene =>
             {
-                using var scene = new Scene().Run("object Camera", "add Camera TuberAutoDetectBehaviour", "add Camera TuberAutoDetectQuality");
+                scene.Run("object Camera", "add Camera TuberAutoDetectBehaviour", "add Camera TuberAutoDetectQuality");
                 var effect = scene.Get<TuberAutoDetectBehaviour>("Camera/TuberAutoDetectBehaviour");
 
                 Assert.Equal(2, QualitySettings.GetQualityLevel());
@@ -115,10 +112,12 @@ namespace tests
         [Fact]
         public void AutoDetectQualityLeavesTheLevelAloneWithoutAutoDetectedEffects()
         {
-            QualitySettings.SetQualityLevel(0);
-            using var scene = new Scene().Run("object Camera", "add Camera TuberAutoDetectQuality");
+            OnThreeLevels(0, scene =>
+            {
+                scene.Run("object Camera", "add Camera TuberAutoDetectQuality");
 
-            Assert.Equal(0, QualitySettings.GetQualityLevel());
+                Assert.Equal(0, QualitySettings.GetQualityLevel());
+            });
         }
 
         [Fact]
