@@ -480,9 +480,9 @@ namespace tests
             var source = scene.Get<GameObject>("Source").GetComponent<tuber.client.moz.PersonalityTooltipSource>();
 
             source.data = scene.Get<GameObject>("Plain").GetComponent<EntityComponent>();
-            Assert.Equal("\n", source.GetLocalizedTooltip());
+            Assert.Equal("app-tooltip.personality-title\n", source.GetLocalizedTooltip());
             source.data = scene.Get<GameObject>("Piece").GetComponent<tuber.PersonalityComponent>();
-            Assert.Equal("\n• ", source.GetLocalizedTooltip());
+            Assert.Equal("app-tooltip.personality-title\n• app-penguins.imposter-suspicion-1", source.GetLocalizedTooltip());
         }
     }
 }

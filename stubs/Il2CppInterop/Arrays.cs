@@ -69,6 +69,17 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
         }
 
         public static implicit operator Il2CppReferenceArray<T>(T[] arr) => arr == null ? null : new Il2CppReferenceArray<T>(arr);
+
+        // A native array is an IEnumerable<T> of its elements, so a cast to one answers them.
+        public new TCast Cast<TCast>() where TCast : Il2CppObjectBase =>
+            typeof(TCast).IsAssignableFrom(typeof(Elements)) ? (TCast)(Il2CppObjectBase)new Elements(this) : base.Cast<TCast>();
+
+        sealed class Elements : Il2CppSystem.Collections.Generic.IEnumerable<T>
+        {
+            readonly Il2CppReferenceArray<T> array;
+            internal Elements(Il2CppReferenceArray<T> array) : base() => this.array = array;
+            internal override IEnumerable<T> Items => array;
+        }
     }
 
     public unsafe class Il2CppStructArray<T> : Il2CppArrayBase<T> where T : unmanaged

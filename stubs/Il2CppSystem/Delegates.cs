@@ -91,6 +91,7 @@ namespace Il2CppSystem
     public sealed class Func<T, TResult> : MulticastDelegate
     {
         public Func(IntPtr pointer) : base(pointer) { }
+        public TResult Invoke(T arg) => Call(arg) is TResult r ? r : default;
         public static implicit operator Func<T, TResult>(System.Func<T, TResult> f) => Wrap<Func<T, TResult>>(f);
     }
 

@@ -131,20 +131,54 @@ namespace Il2CppSystem.Collections.Generic
         public bool TryGetValue(TKey key, out TValue value) => items.TryGetValue(key, out value);
     }
 
-    public class HashSet<T> : Object
+    public class HashSet<T> : IReadOnlyCollection<T>
     {
+        readonly SCG.HashSet<T> items = new(KeyComparer<T>.Instance);
+
         public HashSet(IntPtr pointer) : base(pointer) { }
+        public HashSet() : base() { }
+
+        internal override SCG.IEnumerable<T> Items => items;
+
+        public bool Add(T item) => items.Add(item);
+        public bool Contains(T item) => items.Contains(item);
+        public bool Remove(T item) => items.Remove(item);
     }
 
-    public class Queue<T> : Object
+    public class Queue<T> : IReadOnlyCollection<T>
     {
+        readonly SCG.Queue<T> items = new();
+
         public Queue(IntPtr pointer) : base(pointer) { }
+        public Queue() : base() { }
+
+        internal override SCG.IEnumerable<T> Items => items;
+
+        public void Enqueue(T item) => items.Enqueue(item);
+        public T Dequeue() => items.Dequeue();
     }
 
     public class SortedList<TKey, TValue> : IEnumerable<KeyValuePair<TKey, TValue>>
     {
+        // Keys the base library cannot compare are ordered by their text.
+        sealed class KeyOrder : SCG.IComparer<TKey>
+        {
+            public int Compare(TKey x, TKey y) => x is IComparable c ? c.CompareTo(y) : string.CompareOrdinal(x?.ToString(), y?.ToString());
+        }
+
+        readonly SCG.SortedList<TKey, TValue> items = new(new KeyOrder());
+
         public SortedList(IntPtr pointer) : base(pointer) { }
         public SortedList() : base() { }
+
+        internal override SCG.IEnumerable<KeyValuePair<TKey, TValue>> Items => items.Select(p => new KeyValuePair<TKey, TValue>(p));
+
+        public int Count => items.Count;
+        public TValue this[TKey key] { get => items[key]; set => items[key] = value; }
+
+        public void Add(TKey key, TValue value) => items.Add(key, value);
+        public bool Remove(TKey key) => items.Remove(key);
+        public bool ContainsKey(TKey key) => items.ContainsKey(key);
     }
 
     public class IComparer<T> : Object

@@ -3,8 +3,9 @@ namespace Utils.model
 {
     public static class ComponentsMatching
     {
-        // Which ability an entity belongs to is the host's; here none matches.
-        public static bool WithParent(solnerex.core.match.EntityComponent entity, string parentName) => false;
+        // An entity belongs to the ability whose object it sits under.
+        public static bool WithParent(solnerex.core.match.EntityComponent entity, string parentName) =>
+            entity.transform.parent != null && entity.transform.parent.gameObject.name == parentName;
     }
 
     public interface IRebuild

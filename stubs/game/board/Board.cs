@@ -1,4 +1,4 @@
-// Stand-in for the board framework's data manager, entity queries and piece components (namespace board); queries over the host's board return the plain default.
+// Stand-in for the board framework's data manager, entity queries and piece components (namespace board); the queries filter the list they are given.
 using System;
 using Il2CppSystem.Collections.Generic;
 using solnerex.core.match;
@@ -44,9 +44,29 @@ namespace board
 
     public static class EntitySelection
     {
-        public static List<EntityComponent> selectByComponent<T>(this List<EntityComponent> entities, System.Func<T, bool> predicate) => null;
-        public static List<EntityComponent> filter(this List<EntityComponent> entities, Il2CppSystem.Func<EntityComponent, bool> predicate) => null;
-        public static List<EntityComponent> recoverByComponent<TFrom, TTo>(this List<EntityComponent> entities, SecondaryComponentOf relation) => null;
+        // The entities holding a T that the predicate accepts.
+        public static List<EntityComponent> selectByComponent<T>(this List<EntityComponent> entities, System.Func<T, bool> predicate) =>
+            filter(entities, e => e.GetComponent<T>() is T component && component != null && predicate(component));
+
+        public static List<EntityComponent> filter(this List<EntityComponent> entities, Il2CppSystem.Func<EntityComponent, bool> predicate) =>
+            filter(entities, (System.Func<EntityComponent, bool>)predicate.Invoke);
+
+        private static List<EntityComponent> filter(List<EntityComponent> entities, System.Func<EntityComponent, bool> predicate)
+        {
+            var kept = new List<EntityComponent>();
+            foreach (var entity in entities)
+                if (entity != null && predicate(entity)) kept.Add(entity);
+            return kept;
+        }
+
+        // The TTo component of each entity holding a TFrom, its primary component beside it.
+        public static List<EntityComponent> recoverByComponent<TFrom, TTo>(this List<EntityComponent> entities, SecondaryComponentOf relation)
+        {
+            var recovered = new List<EntityComponent>();
+            foreach (var entity in entities)
+                if (entity != null && entity.GetComponent<TFrom>() != null && entity.GetComponent<TTo>() is EntityComponent primary && primary != null) recovered.Add(primary);
+            return recovered;
+        }
         public static EntityComponent firstOrDefault(this List<EntityComponent> entities) => entities != null && entities.Count > 0 ? entities[0] : null;
     }
 

@@ -1,4 +1,4 @@
-// Stand-in for the game's matchcore match state: the users with their resources, the burn state and the round, as the host's match gives them, and the mediator's snapshot of it.
+// Stand-in for the game's matchcore match state: the users with their resources, the burn state, the round, the player whose turn it is and the entities, as the host's match gives them, and the mediator's snapshot of it.
 using System;
 using System.Collections.Generic;
 
@@ -10,6 +10,8 @@ namespace matchcore
         public MatchState(IntPtr pointer) : base(pointer) { }
         public Dictionary<string, object> burnState;
         public int Round;
+        public int CurrentPlayerId;
+        public readonly List<tuber.client.gameserver.apiclient.v30.ApiResolvedEntity> entities = new();
 
         public readonly List<MatchUser> users = new List<MatchUser>();
         public MatchUser GetUser(int playerId) => users.Find(u => u.PlayerId == playerId);

@@ -140,6 +140,7 @@ namespace solnerex.core.data.readonlyWrappers
     {
         public ReadOnlyList() : base() { }
         public ReadOnlyList(IntPtr pointer) : base(pointer) { }
+        public ReadOnlyList(System.Collections.Generic.IEnumerable<T> items) : base() => this.items.AddRange(items);
         private readonly System.Collections.Generic.List<T> items = new();
 
         public System.Collections.Generic.IEnumerable<T> Filter(Func<T, bool> predicate) => System.Linq.Enumerable.Where(items, predicate);

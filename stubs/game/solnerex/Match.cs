@@ -34,7 +34,14 @@ namespace solnerex.core.match
 
         public T getComponent<T>() => GetComponent<T>();
 
-        public Il2CppSystem.Collections.Generic.List<EntityComponent> getComponentBrothers<T>() => null;
+        // The entity components beside this one on its entity's object.
+        public Il2CppSystem.Collections.Generic.List<EntityComponent> getComponentBrothers<T>()
+        {
+            var brothers = new Il2CppSystem.Collections.Generic.List<EntityComponent>();
+            foreach (var component in GetComponents<EntityComponent>())
+                if (component != this) brothers.Add(component);
+            return brothers;
+        }
 
         public Canis.attributes.IAttribute<T> GetAttribute<T>(string name)
         {
@@ -89,8 +96,9 @@ namespace solnerex.core.match
         public MatchEntity() : base() { }
         public MatchEntity(IntPtr pointer) : base(pointer) { }
 
-        // The match's components are the host's; none is found here.
-        public T FindComponent<T>() => default;
+        // The components the match holds; FindComponent answers the first of the type asked for.
+        public readonly System.Collections.Generic.List<EntityComponent> components = new();
+        public T FindComponent<T>() => System.Linq.Enumerable.FirstOrDefault(System.Linq.Enumerable.OfType<T>(components));
     }
 
     // The entities parented under an entity (a ferry's passengers, a pile's pieces).
@@ -241,6 +249,7 @@ namespace solnerex.core.match.data
         public EntitiesProvider() : base() { }
         public EntitiesProvider(IntPtr pointer) : base(pointer) { }
         public Il2CppSystem.Object entities;
+        public Canis.utils.ids.GameID gameId;
         public bool Ready { get; set; }
         public readonly System.Collections.Generic.List<EntityComponent> Entities = new();
         public readonly System.Collections.Generic.Dictionary<int, System.Collections.Generic.List<EntityComponent>> managedEntities = new();
@@ -249,8 +258,9 @@ namespace solnerex.core.match.data
         // The cosmetic states are worked out by the host's match; here there are none.
         public CosmeticStates getCosmeticStates(global::lotus.Observer observer) => null;
 
-        // The provider of a game is the host's; none is registered here.
-        public static EntitiesProvider With(Canis.utils.ids.GameID gameId) => null;
+        // The provider in the scene that holds the given game's entities.
+        public static EntitiesProvider With(Canis.utils.ids.GameID gameId) =>
+            System.Linq.Enumerable.FirstOrDefault(FindObjectsOfType<EntitiesProvider>(), p => p.gameId == gameId);
 
         public VersionedData<T> ExtractVersionedData<T>(Func<System.Collections.Generic.IEnumerable<EntityComponent>, T> extract) => new VersionedData<T>(extract(Entities), 0);
     }

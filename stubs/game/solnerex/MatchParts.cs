@@ -103,10 +103,14 @@ namespace solnerex.core.comScenes
 
 namespace solnerex.core
 {
-    // The app's services, by type; none is registered here.
+    // The app's services: GetService answers the first registered service of the type asked for.
     public static class GameCore
     {
-        public static T GetService<T>() => default;
+        private static readonly List<object> services = new();
+
+        public static void RegisterService(object service) => services.Insert(0, service);
+
+        public static T GetService<T>() => System.Linq.Enumerable.FirstOrDefault(System.Linq.Enumerable.OfType<T>(services));
     }
 
     public class IPrompter : Il2CppSystem.Object

@@ -19,6 +19,17 @@ namespace solnerex.core.prefabs.implementations.byflavor
             ID = id;
             this.userFor = userFor;
             this.parent = parent;
+            Style = Choose(flavor);
+        }
+
+        // The prefab system chooses the first prefab its loaders hold that has the context's flavour.
+        private static PrefabStyle Choose(string flavor)
+        {
+            foreach (var loader in UnityEngine.Object.FindObjectsOfType<PrefabByFlavorLoader>())
+                foreach (var prefab in loader.data)
+                    if (prefab != null && prefab.Style.Flavors.Contains(flavor))
+                        return new PrefabStyle { Prefab = prefab, Flavors = new(prefab.Style.Flavors) };
+            return new PrefabStyle();
         }
 
         public readonly string name;
@@ -30,7 +41,6 @@ namespace solnerex.core.prefabs.implementations.byflavor
         public readonly Func<Canis.utils.ids.EntityID, User> userFor;
         public Canis.utils.ids.EntityID ID;
         public UnityEngine.Transform parent;
-        // Which prefab and flavours a context gets is the host's prefab system's choice; here none is chosen.
         public PrefabStyle Style = new PrefabStyle();
     }
 
@@ -58,9 +68,10 @@ namespace solnerex.core.prefabs.implementations.byflavor
         public string Name;
         public User User;
         public PrefabStyle Style = new PrefabStyle();
+        public UnityEngine.GameObject prefab;
 
-        // Prefabs are the host's assets; here none is loaded.
-        public UnityEngine.GameObject Load() => null;
+        // Loading answers the prefab object the metadata holds.
+        public UnityEngine.GameObject Load() => prefab;
     }
 
     public class User : Il2CppSystem.Object

@@ -14,11 +14,11 @@ namespace tuber
         public string PromptHardCurrency;
     }
 
-    // Localized strings are the host's tables; no key has a text here.
+    // Localized strings are the host's tables; as solnerex.Locale does, a key answers as itself.
     public static class Localization
     {
-        public static string FindLocalizedString(string key) => null;
-        public static string FormatKeyedStringWithParameters(string key, params string[] parameters) => null;
+        public static string FindLocalizedString(string key) => key;
+        public static string FormatKeyedStringWithParameters(string key, params string[] parameters) => key;
     }
 
     public static class Attributes
@@ -101,8 +101,10 @@ namespace tuber.ext
 
     public static class EntitiesProviderExtensions
     {
-        // Which players lead the two sides is worked out by the rules; here none is known.
-        public static (solnerex.core.match.EntityComponent ally, solnerex.core.match.EntityComponent threat) PrimaryPlayers(this solnerex.core.match.data.EntitiesProvider provider) => default;
+        // The player entities the provider holds under the match's Player and Opponent ids: the ally and the threat.
+        public static (solnerex.core.match.EntityComponent ally, solnerex.core.match.EntityComponent threat) PrimaryPlayers(this solnerex.core.match.data.EntitiesProvider provider) =>
+            (provider.Entities.Find(e => e != null && e.entityId?.ToString() == Canis.utils.ids.map.EntityIDMap.Player),
+             provider.Entities.Find(e => e != null && e.entityId?.ToString() == Canis.utils.ids.map.EntityIDMap.Opponent));
     }
 }
 

@@ -34,7 +34,11 @@ namespace tuber_canis.data
     {
         public Entity() { }
         public Entity(IntPtr pointer) : base(pointer) { }
-        public T GetComponent<T>() => default;
+        public Entity(System.Collections.Generic.IEnumerable<solnerex.core.match.EntityComponent> components) { this.components.AddRange(components); }
+
+        // The components the entity holds; GetComponent answers the first of the type asked for.
+        public readonly System.Collections.Generic.List<solnerex.core.match.EntityComponent> components = new();
+        public T GetComponent<T>() => System.Linq.Enumerable.FirstOrDefault(System.Linq.Enumerable.OfType<T>(components));
         public TypeProxy typeProxy;
     }
 

@@ -3,8 +3,8 @@ using System;
 namespace tuber.client.match
 {
     /// <summary>
-    /// Native registry of a match's entities as the client reads them; its state lives in the
-    /// native object.
+    /// Native registry of a match's entities as the client reads them: the battle attribute and the
+    /// pieces by their id, as the match registers them.
     /// </summary>
     public class TuberEntities : Il2CppSystem.Object
     {
@@ -12,9 +12,11 @@ namespace tuber.client.match
 
         public Canis.attributes.IAttribute<tuber_canis.data.CombatInfo> combatInfoData;
 
+        public readonly System.Collections.Generic.Dictionary<int, solnerex.core.match.EntityComponent> pieces = new();
+
         /// <summary>
-        /// The entity with the given piece id; the lookup is native, so here it finds none.
+        /// The entity with the given piece id; null when the match holds no piece of that id.
         /// </summary>
-        public solnerex.core.match.EntityComponent GetComponent(int id) => null;
+        public solnerex.core.match.EntityComponent GetComponent(int id) => pieces.TryGetValue(id, out var piece) ? piece : null;
     }
 }

@@ -6,8 +6,8 @@ using UnityEngine.SceneManagement;
 
 namespace tuber.client.match.commands {
 	/// <summary>
-	/// Loads the board scene of a map layout beside the scenes already loaded; a layout with no
-	/// board scene loads nothing.
+	/// Loads the board scene of a map layout beside the scenes already loaded, then tells the
+	/// client's entities provider the map is generated; a layout with no board scene loads nothing.
 	/// </summary>
 	public class BoardLoader : Command {
 		public BoardLoader(IntPtr pointer) : base(pointer) {
@@ -25,6 +25,7 @@ namespace tuber.client.match.commands {
 			string sceneName = null;
 			if (LoadBoard.sceneForMapLayout == null || !LoadBoard.sceneForMapLayout.TryGetValue(mapLayout, out sceneName)) yield break;
 			yield return SceneManager.LoadSceneAsync(sceneName, LoadSceneMode.Additive);
+			(tuber.client.client.Client.Instance?.EntitiesProvider as tuber.client.match.behaviours.TuberEntitiesProvider)?.MapGenerated(mapLayout);
 		}
 	}
 }
