@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using solnerex.core;
 using solnerex.core.commands;
 using tuber;
 using tuber.client.match.tutorial;
@@ -44,6 +45,18 @@ namespace tests
             Assert.False(done());
             scene.Frames(30);
             Assert.True(done());
+        }
+
+        [Fact]
+        public void DismissStepShowsTheResolveDialogForIdOneAndTheLearnDialogForANamedId()
+        {
+            using var scene = new Scene().Run(
+                "new Prompter IPrompter", "call GameCore.RegisterService Prompter",
+                "object Step", "add Step DismissPromptCallToAction",
+                "set Step/DismissPromptCallToAction.openCallToActionIdentifier \"1\"", "start Step/DismissPromptCallToAction.RunAction",
+                "set Step/DismissPromptCallToAction.openCallToActionIdentifier \"learn\"", "start Step/DismissPromptCallToAction.RunAction");
+
+            Assert.Equal(new[] { UIDialogs.TutorialResolveId, UIDialogs.TutorialLearnId }, scene.Get<IPrompter>("Prompter").Shown);
         }
 
         [Fact]
