@@ -122,7 +122,7 @@ namespace solnerex.core
         public virtual void Show(int dialogId) => Shown.Add(dialogId);
     }
 
-    // The ids of the app's dialogs are the host's; each is set by whoever registers the dialog.
+    // The ids of the app's dialogs are the host's, one for each dialog; whoever registers a dialog may set its id.
     public static class UIDialogs
     {
         public static int TutorialResolveId = 1;

@@ -14,7 +14,8 @@ namespace tuber.client.Quality {
 		}
 
 		/// <summary>
-		/// The expensive effects need compute shaders, so the device answers whether they can run.
+		/// Whether the device can run the expensive effects, as the engine reports its support for
+		/// compute shaders.
 		/// </summary>
 		public virtual bool MeetsExpensiveQualityRequirements() => SystemInfo.supportsComputeShaders;
 	}
