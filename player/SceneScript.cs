@@ -80,7 +80,7 @@ namespace player
                     break;
                 case "call":
                     Need(rest, 1, int.MaxValue);
-                    string keep = rest.Length >= 3 && rest[1] == "=" ? rest[0] : null;
+                    string keep = rest.Length >= 3 && rest[1] == "=" && !rest[0].Contains('.') ? rest[0] : null;
                     if (keep != null)
                         rest = rest.Skip(2).ToArray();
                     var result = Call(rest[0], rest.Skip(1).ToArray(), out bool returns, out _);
@@ -348,9 +348,9 @@ namespace player
                     array.SetValue(Convert(values[i], type.GetElementType()), i);
                 return array;
             }
-            if (type.IsGenericType && type.GetGenericTypeDefinition() == typeof(List<>))
+            if (type.IsGenericType && type.GetGenericArguments().Length == 1 && type.IsAssignableFrom(typeof(List<>).MakeGenericType(type.GetGenericArguments())))
             {
-                var list = (IList)Activator.CreateInstance(type);
+                var list = (IList)Activator.CreateInstance(typeof(List<>).MakeGenericType(type.GetGenericArguments()));
                 foreach (var value in values)
                     list.Add(Convert(value, type.GetGenericArguments()[0]));
                 return list;
