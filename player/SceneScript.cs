@@ -24,6 +24,7 @@ namespace player
         public SceneScript(TextWriter output)
         {
             this.output = output;
+            callsShown = IL2CPP.Invocations.Count;
         }
 
         /// <summary>Runs every line; a failing line is reported with its number and the rest still run.</summary>
@@ -466,7 +467,7 @@ namespace player
                 output.WriteLine($"{name} = {Format(value)}");
         }
 
-        /// <summary>Prints the native methods the runtime was asked to run since the last "show calls".</summary>
+        /// <summary>Prints the native methods the runtime was asked to run since the last "show calls" (or the script's start).</summary>
         private void ShowCalls()
         {
             var calls = IL2CPP.Invocations;

@@ -250,7 +250,7 @@ namespace Il2CppInterop.Runtime
             (int)typeof(Unsafe).GetMethod(nameof(Unsafe.SizeOf)).MakeGenericMethod(t).Invoke(null, null);
 
         #region What the player shows of the recorded calls
-        public static string ClassName(IntPtr klass) { lock (Sync) return classes.TryGetValue(klass, out var rec) ? rec.Name : null; }
+        public static string ClassName(IntPtr klass) { lock (Sync) return classes.TryGetValue(klass, out var rec) ? (rec.Declaring != IntPtr.Zero ? ClassName(rec.Declaring) + "+" : "") + rec.Name : null; }
         public static Type ManagedTypeOfClass(IntPtr klass) => TypeOfClass(klass);
         public static Il2CppObjectBase WrapperOf(IntPtr obj) => Il2CppObjectPool.Peek(obj);
         #endregion
