@@ -24,6 +24,7 @@ namespace player
         public SceneScript(TextWriter output)
         {
             this.output = output;
+            callsShown = IL2CPP.Invocations.Count;
         }
 
         /// <summary>Runs every line; a failing line is reported with its number and the rest still run.</summary>
@@ -80,7 +81,7 @@ namespace player
                     break;
                 case "call":
                     Need(rest, 1, int.MaxValue);
-                    string keep = rest.Length >= 3 && rest[1] == "=" ? rest[0] : null;
+                    string keep = rest.Length >= 3 && rest[1] == "=" && !rest[0].Contains('.') ? rest[0] : null;
                     if (keep != null)
                         rest = rest.Skip(2).ToArray();
                     var result = Call(rest[0], rest.Skip(1).ToArray(), out bool returns, out _);
@@ -348,9 +349,9 @@ namespace player
                     array.SetValue(Convert(values[i], type.GetElementType()), i);
                 return array;
             }
-            if (type.IsGenericType && type.GetGenericTypeDefinition() == typeof(List<>))
+            if (type.IsGenericType && type.GetGenericArguments().Length == 1 && type.IsAssignableFrom(typeof(List<>).MakeGenericType(type.GetGenericArguments())))
             {
-                var list = (IList)Activator.CreateInstance(type);
+                var list = (IList)Activator.CreateInstance(typeof(List<>).MakeGenericType(type.GetGenericArguments()));
                 foreach (var value in values)
                     list.Add(Convert(value, type.GetGenericArguments()[0]));
                 return list;
@@ -466,7 +467,7 @@ namespace player
                 output.WriteLine($"{name} = {Format(value)}");
         }
 
-        /// <summary>Prints the native methods the runtime was asked to run since the last "show calls".</summary>
+        /// <summary>Prints the native methods the runtime was asked to run since the last "show calls" (or the script's start).</summary>
         private void ShowCalls()
         {
             var calls = IL2CPP.Invocations;
