@@ -101,7 +101,7 @@ public class ProjectedOutcastRenderer : MonoBehaviour
                 return Suits.rations;
             }
 
-            return suitCounts.Where((pair) => pair.Key != Suits.dividers && pair.Key != Suits.rations).FirstOrDefault(pair => pair.Value == maxCount).Key;
+            return suitCounts.Where((pair) => pair.Key != Suits.dividers).FirstOrDefault(pair => pair.Value == maxCount).Key;
         }
        
         return Suits.rations;

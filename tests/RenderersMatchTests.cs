@@ -44,7 +44,10 @@ namespace tests
         private static void ShowTrack(Scene scene, TrackCurrentVPRenderer renderer, int? vp)
         {
             var track = Native(p => new TrackInfoData(p));
-            track.VpValue = vp;
+            track.trackInfoAttribute = new IAttribute<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<TrackPositionInfo>>
+            {
+                value = new[] { new TrackPositionInfo { victoryPoints = vp }, new TrackPositionInfo { victoryPoints = 9 } },
+            };
             renderer.data = track;
             scene.Frames(1);
         }
@@ -157,7 +160,7 @@ namespace tests
                 scene.Frames(1);
                 Assert.Equal(1, board.childCount);
                 Assert.Equal("scorchedEarth", board.GetChild(0).gameObject.name);
-                Assert.Equal(2, board.GetChild(0).childCount);
+                Assert.Equal(9, board.GetChild(0).childCount);
 
                 MatchStateMediator.SnapshotMatchState.Round = 2;
                 renderer.isDirty = true;
@@ -172,9 +175,9 @@ namespace tests
 
         // ProjectedOutcastRenderer
 
-        private static readonly Color Red = new Color(1, 0, 0, 1), Blue = new Color(0, 0, 1, 1);
+        internal static readonly Color Red = new Color(1, 0, 0, 1), Blue = new Color(0, 0, 1, 1);
 
-        private static (ProvidedLinks token, Image image) Outcast(Scene scene)
+        internal static (ProvidedLinks token, Image image) Outcast(Scene scene)
         {
             scene.Run(
                 "object Souls",
@@ -188,7 +191,7 @@ namespace tests
                 "add Projected Image",
                 "add Projected ProjectedOutcastRenderer",
                 "set Projected/ProjectedOutcastRenderer.outcastImage Projected");
-            On<UntargettableComponent>(scene, "Souls").GetAttribute("scalar").value = new AttributeValue(5);
+            On<UntargettableComponent>(scene, "Souls").GetAttribute("scalar").value = new AttributeValue((object)5);
             On<ProjectedOutcastRenderer>(scene, "Projected").overrides = new[]
             {
                 new ActiveOrderSuitRenderer.SuitOverrides { suit = Suits.dividers, color = Red },
@@ -197,7 +200,7 @@ namespace tests
             return (On<ProvidedLinks>(scene, "Token"), On<Image>(scene, "Projected"));
         }
 
-        private static CardComponent Card(Scene scene, ProvidedLinks token, string name, Suits suit)
+        internal static CardComponent Card(Scene scene, ProvidedLinks token, string name, Suits suit)
         {
             scene.Run($"object {name}", $"add {name} CardComponent", $"add {name} VersionComponent");
             var card = On<CardComponent>(scene, name);

@@ -229,19 +229,33 @@ namespace tests
         // HoardValueRenderer
 
         [Fact]
-        public void HoardValueWritesTheValueWhenMarkedDirty()
+        public void HoardValueWritesTheHoardsItemCountWhenMarkedDirty()
         {
             using var scene = new Scene().Run(
                 "object Hoard",
+                "add Hoard solnerex.core.match.EntityComponent",
                 "add Hoard TextMeshProUGUI",
                 "add Hoard HoardValueRenderer",
                 "set Hoard/HoardValueRenderer.label Hoard",
-                "set Hoard/HoardValueRenderer.value 7");
+                "set Hoard/HoardValueRenderer.entity Hoard",
+                "object Sword",
+                "add Sword solnerex.core.match.EntityComponent",
+                "object Tea",
+                "add Tea solnerex.core.match.EntityComponent");
             var renderer = On<HoardValueRenderer>(scene, "Hoard");
+            var items = On<EntityComponent>(scene, "Hoard").childer.children;
+            items.Add(On<EntityComponent>(scene, "Sword"));
+            items.Add(On<EntityComponent>(scene, "Tea"));
 
             renderer.isDirty = true;
             scene.Frames(1);
-            Assert.Equal("7", On<TMP_Text>(scene, "Hoard").text);
+            Assert.Equal("2", On<TMP_Text>(scene, "Hoard").text);
+
+            UnityEngine.Object.Destroy(scene.Get<GameObject>("Tea"));
+            scene.Frames(1);
+            renderer.isDirty = true;
+            scene.Frames(1);
+            Assert.Equal("1", On<TMP_Text>(scene, "Hoard").text);
         }
 
         // EventsForChildedFerryRenderer
@@ -310,6 +324,8 @@ namespace tests
                 "object Status",
                 "add Status MoodStatusRenderer");
             var glad = On<EntityComponent>(scene, "Glad");
+            On<EntityComponent>(scene, "Plain").item = new EntityItem { image = "card.plain" };
+            glad.entity = new Entity { typeProxy = new TypeProxy { solnerex_key = "mood" } };
             glad.item = new EntityItem { image = "mood.glad", itemType = (ItemTypes)2 };
             var renderer = On<MoodStatusRenderer>(scene, "Status");
             renderer.modelState = new ReadOnlyVersionedList<EntityComponent>(new[] { On<EntityComponent>(scene, "Plain"), glad }, 0);
@@ -319,7 +335,6 @@ namespace tests
             Assert.Equal((ItemTypes)2, renderer.itemType);
 
             glad.item = null;
-            renderer.dirtyMask++;
             scene.Frames(1);
             Assert.Equal(ItemTypes.None, renderer.itemType);
             Assert.Null(renderer.imageData);
@@ -366,8 +381,8 @@ namespace tests
             Sprite empty = new Sprite(), rations = new Sprite();
             renderer.overrides = new[]
             {
-                new ActiveOrderSuitRenderer.SuitOverrides { suit = Suits.rations, spriteOverride = rations },
                 new ActiveOrderSuitRenderer.SuitOverrides { suit = Suits.dividers, spriteOverride = empty },
+                new ActiveOrderSuitRenderer.SuitOverrides { suit = Suits.rations, spriteOverride = rations },
             };
             renderer.data = deck;
             return (renderer, On<Image>(scene, "Deck"), deck.get<Suits>(tuber.Attributes.HAND_ORDER_SUIT_ACTIVE), empty, rations);

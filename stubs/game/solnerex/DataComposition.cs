@@ -69,8 +69,26 @@ namespace solnerex.core.data.composition
     {
         public DataComponent() : base() { }
         public DataComponent(IntPtr pointer) : base(pointer) { }
-        protected ulong version;
         public virtual DataComponent Clone() => null;
+
+        // The framework moves a component's version whenever an attribute it was built from changes:
+        // here its own changes plus the versions of the attributes it holds.
+        private ulong ownVersion;
+        protected ulong version
+        {
+            get => ownVersion + AttributesVersion();
+            set => ownVersion = value - AttributesVersion();
+        }
+
+        private ulong AttributesVersion()
+        {
+            ulong sum = 0;
+            for (var t = GetType(); t != typeof(DataComponent); t = t.BaseType)
+                foreach (var field in t.GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.DeclaredOnly))
+                    if (field.FieldType.IsGenericType && field.FieldType.GetGenericTypeDefinition() == typeof(Canis.attributes.IAttribute<>) && field.GetValue(this) is object attribute)
+                        sum += (ulong)field.FieldType.GetProperty("version").GetValue(attribute);
+            return sum;
+        }
     }
 
     public class VersionedDataComponent : DataComponent

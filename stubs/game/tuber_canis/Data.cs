@@ -68,10 +68,12 @@ namespace tuber_canis.data
         public PlotTypes type;
     }
 
+    // One position of a track: the victory points it is worth, if any.
     public class TrackPositionInfo : Il2CppSystem.Object
     {
         public TrackPositionInfo() { }
         public TrackPositionInfo(IntPtr pointer) : base(pointer) { }
+        public int? victoryPoints;
     }
 
     public class CombatInfo : Il2CppSystem.Object

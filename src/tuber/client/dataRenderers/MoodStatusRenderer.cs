@@ -16,12 +16,17 @@ namespace tuber.client.dataRenderers
 		public string image;
 		public PlayerImageData imageData;
 		public ItemTypes itemType;
-		public ulong dirtyMask;
+		/// <summary>
+		/// The list's version moved by each listed mood and by whether it holds its item, so a mood
+		/// that goes, or loses its item, marks the view dirty.
+		/// </summary>
+		public ulong dirtyMask => System.Linq.Enumerable.Aggregate(modelState, modelState.Version, (mask, component) =>
+			unchecked(mask * 4 + (IsMoodComponent(component) ? 1UL : 0UL) + (IsMoodComponent(component) && component.item != null ? 2UL : 0UL)));
 
 		/// <summary>
-		/// A mood is an entity that carries an item.
+		/// A mood component is a live entity of the mood kind, with or without its item.
 		/// </summary>
-		private static bool IsMoodComponent(EntityComponent component) => component != null && component.item != null;
+		private static bool IsMoodComponent(EntityComponent component) => component != null && component.entity?.typeProxy?.solnerex_key == "mood";
 
 		/// <summary>
 		/// The image data for an item is looked up natively, so here there is none.

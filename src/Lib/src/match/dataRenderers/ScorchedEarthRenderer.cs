@@ -80,12 +80,13 @@ namespace lib.src.match.dataRenderers
                         0
                     });
                 }
-                // Destroy is deferred to the end of the frame, so children can be removed while
-                // the transform is still being enumerated.
+                // The last update's tri markers go; the seven border pieces, the holder's first
+                // children, stay. Destroy is deferred to the end of the frame, so children can be
+                // removed while the transform is still being enumerated.
                 foreach (object obj2 in this.scorchedEarthInstance.transform)
                 {
                     Transform transform = (Transform)obj2;
-                    if (transform != this.scorchedEarthInstance.transform)
+                    if (transform.GetSiblingIndex() >= 7)
                     {
                         UnityEngine.Object.Destroy(transform.gameObject);
                     }

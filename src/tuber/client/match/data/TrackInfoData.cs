@@ -122,7 +122,15 @@ namespace tuber.client.match.data
         /// <summary>
         /// The victory points the track's current position is worth, or none.
         /// </summary>
-        public int? VpValue { get; set; }
+        public int? VpValue
+        {
+            get
+            {
+                Il2CppReferenceArray<global::tuber_canis.data.TrackPositionInfo> positions = this.trackInfoAttribute?.value;
+                int position = this.CurrentCount;
+                return positions != null && position >= 0 && position < positions.Length ? positions[position]?.victoryPoints : null;
+            }
+        }
 
         /// <summary>
         /// Each read performs a native call, so the result is not cached between reads.

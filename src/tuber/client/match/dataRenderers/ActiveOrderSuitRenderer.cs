@@ -66,7 +66,7 @@ namespace tuber.client.match.dataRenderers
             if (!foundOverride)
             {
                 // reset the image to the emptyOrderSuit
-                image.sprite = overrides[emptyOrderSuit.value()].spriteOverride;
+                image.sprite = Array.Find(overrides, suitOverride => suitOverride.suit == emptyOrderSuit).spriteOverride;
             }
 
         }

@@ -24,6 +24,7 @@ using UnityEngine;
 using UnityEngine.Events;
 using System.Linq.Expressions;
 using System.Runtime.CompilerServices;
+using System.Linq;
 
 namespace tuber.client.match.dataRenderers {
     /// <summary>
@@ -31,7 +32,10 @@ namespace tuber.client.match.dataRenderers {
     /// </summary>
     public class HoardValueRenderer : lotus.Observer {
         public TMP_Text label;
-        public int value;
+        /// <summary>
+        /// The amount the observer observes: the items the observed hoard holds.
+        /// </summary>
+        public int value => this.entity.childer.children.Count(item => item != null);
 
         public override void DirtyUpdate() {
             base.DirtyUpdate();
