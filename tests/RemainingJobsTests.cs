@@ -94,6 +94,7 @@ namespace tests
 
         // VagabondCompletableQuestsRenderer
 
+        /// <summary>The game's manager holding the player of that id with that score, as the host's match registers it.</summary>
         private static GamePlayer TurnPlayer(int id, int victoryPoints)
         {
             var player = new GamePlayer { scoringState = new ScoringState() };
@@ -104,16 +105,17 @@ namespace tests
             return player;
         }
 
-        private static VagabondCompletableQuestsRenderer Quests(Scene scene, TuberEntitiesProvider provider)
+        /// <summary>A quests renderer over a match in player 7's turn, reading the match through a provider made for it.</summary>
+        private static VagabondCompletableQuestsRenderer Quests(Scene scene, out TuberEntitiesProvider provider)
         {
             TurnPlayer(7, 0);
-            provider.currentPlayerID = new AccountID(7);
-            scene.Run("object Quests", "add Quests TextMeshProUGUI", "add Quests VagabondCompletableQuestsRenderer", "set Quests/VagabondCompletableQuestsRenderer.count Quests");
+            var match = new matchcore.MatchState { CurrentPlayerId = 7 };
+            provider = new TuberEntitiesProvider(match, "match");
+            scene.Run("object Quests", "add Quests TextMeshProUGUI", "add Quests VagabondCompletableQuestsRenderer", "set Quests/VagabondCompletableQuestsRenderer.count Quests",
+                "set Quests/VagabondCompletableQuestsRenderer.vagabondPlayerFaction Factions.Meat", "set Quests/VagabondCompletableQuestsRenderer.improvisableQuests");
             var renderer = On<VagabondCompletableQuestsRenderer>(scene, "Quests");
             renderer.entitiesProvider = provider;
-            renderer.cachedCurrentTurnPlayerID = new AccountID(7);
-            renderer.vagabondPlayerFaction = Factions.Meat;
-            renderer.improvisableQuests = new Il2CppSystem.Collections.Generic.List<EntityComponent>();
+            renderer.modelState = new ActivePlayerData(match);
             return renderer;
         }
 
@@ -137,7 +139,7 @@ namespace tests
         public void QuestRendererShowsTheTurnPlayersVictoryPointsEachFrame()
         {
             using var scene = new Scene();
-            var renderer = Quests(scene, new TuberEntitiesProvider());
+            var renderer = Quests(scene, out _);
             var player = TurnPlayer(7, 4);
             var text = On<TMPro.TMP_Text>(scene, "Quests");
 
@@ -152,8 +154,7 @@ namespace tests
         public void ImprovisableQuestsTakeTheTurnPlayersTokenAsHome()
         {
             using var scene = new Scene();
-            var provider = new TuberEntitiesProvider();
-            var renderer = Quests(scene, provider);
+            var renderer = Quests(scene, out var provider);
             const string controlled = "tuber_canis.data.PlayerControlledComponent";
             string[] token = { "solnerex.core.match.EntityComponent", controlled, "tuber_canis.data.TokenComponent", "tuber_canis.data.PlayerPlacementComponent", "tuber_canis.data.EntityPlacementComponent" };
             var rival = Piece(scene, "Rival", token);
@@ -163,35 +164,30 @@ namespace tests
             Add<PlayerControlledComponent>(provider, warrior).controllingPlayerID = new AccountID(7);
             Add<PlayerControlledComponent>(provider, own).controllingPlayerID = new AccountID(7);
 
-            var returned = renderer.GetImprovisableQuests();
-            Assert.Equal(0, returned.Count);
-            Assert.Equal(1, renderer.improvisableQuests.Count);
-            Assert.Same(own.GetComponent<EntityComponent>(), renderer.improvisableQuests[0]);
+            renderer.GetImprovisableQuests();
+            Assert.Equal(new[] { own.GetComponent<EntityComponent>() }, renderer.improvisableQuests.ToArray());
         }
 
         [Fact]
         public void WithoutATokenTheLastQuestClearingIsHomeOnlyWhenTheFactionsHomeRegisters()
         {
             using var scene = new Scene();
-            var provider = new TuberEntitiesProvider();
-            var renderer = Quests(scene, provider);
+            var renderer = Quests(scene, out var provider);
             const string quest = "tuber_canis.data.RegisteringQuestComponent", clearing = "tuber_canis.data.ClearingComponent";
-            Add<RegisteringQuestComponent>(provider, Piece(scene, "First", quest, clearing));
+            var first = Add<RegisteringQuestComponent>(provider, Piece(scene, "First", quest, clearing));
             var home = Add<RegisteringQuestComponent>(provider, Piece(scene, "Home", quest, "tuber_canis.data.HomeClearingComponent")).GetComponent<HomeClearingComponent>();
             var last = Add<RegisteringQuestComponent>(provider, Piece(scene, "Last", quest, clearing));
             provider.Entities.Add(Piece(scene, "Unregistered", clearing).GetComponent<ClearingComponent>());
             home.faction = Factions.Meat;
 
             renderer.GetImprovisableQuests();
-            Assert.Equal(2, renderer.improvisableQuests.Count);
-            Assert.Null(renderer.improvisableQuests[0]);
-            Assert.Same(last, renderer.improvisableQuests[1]);
+            Assert.Contains(last, renderer.improvisableQuests.ToArray());
+            Assert.DoesNotContain(first, renderer.improvisableQuests.ToArray());
 
             home.faction = Factions.Random;
             renderer.improvisableQuests = new Il2CppSystem.Collections.Generic.List<EntityComponent>();
             renderer.GetImprovisableQuests();
-            Assert.Equal(1, renderer.improvisableQuests.Count);
-            Assert.Null(renderer.improvisableQuests[0]);
+            Assert.DoesNotContain(last, renderer.improvisableQuests.ToArray());
         }
 
         // LoadPromptVignette

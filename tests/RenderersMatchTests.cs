@@ -94,7 +94,8 @@ namespace tests
             var local = new MatchUser { PlayerId = 3, resources = new Dictionary<int, int>() };
             renderer.MatchState = new MatchState();
             renderer.MatchState.users.Add(local);
-            renderer.entitiesProvider = new TuberEntitiesProvider { Local = new MatchUser { PlayerId = 3 } };
+            boardgames.tuber.onlineData.PlayerInfo.localInfo.playerID.instanceID = 3;
+            renderer.entitiesProvider = new TuberEntitiesProvider(renderer.MatchState, "match");
             return (renderer, On<Animator>(scene, "Pips"), local.resources);
         }
 

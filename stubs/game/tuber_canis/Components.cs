@@ -66,8 +66,9 @@ namespace tuber_canis.data
         public ClearingComponent(IntPtr pointer) : base(pointer) { }
         public SubClearingComponent firstSubClearing;
 
-        // Which clearings border each other is the board's; here none do.
-        public bool IsNeighbourOf(ClearingComponent other) => false;
+        // The clearings the board says border this one.
+        public readonly System.Collections.Generic.List<ClearingComponent> neighbours = new();
+        public bool IsNeighbourOf(ClearingComponent other) => neighbours.Contains(other);
     }
 
     public class HomeClearingComponent : EntityComponent

@@ -29,9 +29,9 @@ namespace tuber.client.dataRenderers
 		private static bool IsMoodComponent(EntityComponent component) => component != null && component.entity?.typeProxy?.solnerex_key == "mood";
 
 		/// <summary>
-		/// The image data for an item is looked up natively, so here there is none.
+		/// The image data naming the item's image.
 		/// </summary>
-		private static PlayerImageData GetImage(EntityItem item) => null;
+		private static PlayerImageData GetImage(EntityItem item) => new PlayerImageData(item.image);
 
 		public override void Start()
 		{

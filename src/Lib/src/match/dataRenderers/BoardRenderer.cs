@@ -13,6 +13,9 @@ namespace lib.src.match.dataRenderers
 
         public BoardRenderer(IntPtr pointer) : base(pointer) { }
 
-        public List<WarriorRenderer> warriorsList = new List<WarriorRenderer>();
+        /// <summary>
+        /// The warrior renderers under the board.
+        /// </summary>
+        public List<WarriorRenderer> warriorsList => new List<WarriorRenderer>(gameObject.GetComponentsInChildren<WarriorRenderer>(false));
     }
 }

@@ -61,6 +61,8 @@ namespace lib.src.match.dataRenderers
         public override void dirtyUpdate()
         {
             base.dirtyUpdate();
+            // The turn player the active player data names, whose score Update shows.
+            cachedCurrentTurnPlayerID = modelState.CurrentPlayerID;
             UpdateQuestsCountText();
         }
 

@@ -9,6 +9,19 @@ namespace tuber.client.match.data
     public class PlayerImageData : VersionedDataComponent
     {
         public PlayerImageData(IntPtr pointer) : base(pointer) { }
+
+        /// <summary>
+        /// The data naming the given image.
+        /// </summary>
+        public PlayerImageData(string image) : base()
+        {
+            this.Image = image;
+        }
+
+        /// <summary>
+        /// The name of the image.
+        /// </summary>
+        public string Image { get; }
     }
 
     /// <summary>
@@ -25,6 +38,26 @@ namespace tuber.client.match.data
     public class ActivePlayerData : VersionedDataComponent
     {
         public ActivePlayerData(IntPtr pointer) : base(pointer) { }
+
+        /// <summary>
+        /// The active player of the given match state.
+        /// </summary>
+        public ActivePlayerData(matchcore.MatchState matchState) : base()
+        {
+            this.matchState = matchState;
+        }
+
+        private readonly matchcore.MatchState matchState;
+
+        /// <summary>
+        /// The player whose turn it is in the match.
+        /// </summary>
+        public Canis.utils.ids.AccountID CurrentPlayerID => new Canis.utils.ids.AccountID(this.matchState.CurrentPlayerId);
+
+        /// <summary>
+        /// Moves whenever the turn passes to another player.
+        /// </summary>
+        public override ulong Version => unchecked((ulong)this.matchState.CurrentPlayerId);
     }
 
     /// <summary>
