@@ -30,13 +30,6 @@ namespace tests
     /// <summary>The match's prompts and their behaviours, commands, sequences, layouts, player panels and tooltips.</summary>
     public class MatchTests
     {
-        private sealed class Director : tuber.client.match.battle.BattleDirector
-        {
-            public bool resolved;
-            private IEnumerator Resolve() { yield return null; resolved = true; }
-            public override Il2CppSystem.Collections.IEnumerator resolveMove() => Resolve().WrapToIl2Cpp();
-        }
-
         private sealed class MoveWarriors : BaseMoveWarriorsCommand<IEntityListSelection>
         {
             public MoveWarriors() : base(null, false) { }
@@ -202,17 +195,19 @@ namespace tests
         [Fact]
         public void BattleResolvedSequencePlaysTheRunningMatchsBattleDirector()
         {
-            using var scene = new Scene().Run("object Root", "add Root TuberRuntimeRoot", "add Root ClassicMatchController");
+            using var scene = new Scene().Run("object Root", "add Root TuberRuntimeRoot", "add Root ClassicMatchController", "add Root BattleDirector");
             var root = scene.Get<GameObject>("Root");
-            var director = root.AddComponent<Director>();
+            var director = root.GetComponent<tuber.client.match.battle.BattleDirector>();
             root.GetComponent<ClassicMatchController>().battleDirector = director;
             root.GetComponent<TuberRuntimeRoot>().match = root.GetComponent<ClassicMatchController>();
             var sequence = new BattleResolvedSequence(new SequenceID("battle"), "battle", null);
+            int before = IL2CPP.Invocations.Count;
 
             var done = RunCoroutine(director, sequence.execute());
             scene.Frames(2);
 
-            Assert.True(director.resolved);
+            var directorClass = Il2CppClassPointerStore<tuber.client.match.battle.BattleDirector>.NativeClassPtr;
+            Assert.Contains(IL2CPP.Invocations.Skip(before), c => c.Class == directorClass && c.Instance == director.Pointer);
             Assert.True(done());
         }
 

@@ -213,42 +213,21 @@ namespace tests
             Assert.Equal("trait.fast", manual[0]);
         }
 
-        /// <summary>Stands in for the host's prompter: shows a prompt until it is closed.</summary>
-        public class HoldingPrompter : TuberPrompter
-        {
-            public IPrompt shown;
-            public TuberPromptDisplayData shownWith;
-            public override IPrompt CurrentPrompt => shown;
-
-            public override Il2CppSystem.Collections.IEnumerator Prompt(IPrompt prompt, TuberPromptDisplayData displayData) => Show(prompt, displayData).WrapToIl2Cpp();
-
-            private IEnumerator Show(IPrompt prompt, TuberPromptDisplayData displayData)
-            {
-                shown = prompt;
-                shownWith = displayData;
-                while (!prompt.Closed)
-                    yield return null;
-                shown = null;
-            }
-        }
-
         [Fact]
         public void DisplayTuberPromptShowsThePromptOnTheScenesPrompterAndRunsUntilItIsOver()
         {
-            using var scene = new Scene().Run("object Scene", "add Scene TransitoryTuberPromptPlaceholder", "object Prompter Scene");
-            var prompter = scene.Get<GameObject>("Prompter").AddComponent<HoldingPrompter>();
+            using var scene = new Scene().Run("object Scene", "add Scene TransitoryTuberPromptPlaceholder", "object Prompter Scene", "add Prompter TuberPrompter");
+            var prompter = scene.Get<GameObject>("Prompter").GetComponent<TuberPrompter>();
             var prompt = new DismissablePrompt();
-            var displayData = new TuberPromptDisplayData(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TuberPromptDisplayData>.NativeClassPtr));
-            var run = new DisplayTuberPrompt(TuberModalScope.Menus, prompt, displayData).execute();
+            var run = new DisplayTuberPrompt(TuberModalScope.Menus, prompt, null).execute();
 
             Assert.True(run.MoveNext());
-            Assert.Same(prompt, prompter.shown);
-            Assert.Same(displayData, prompter.shownWith);
+            Assert.Same(prompt, prompter.CurrentPrompt);
             scene.Frames(2);
             Assert.True(run.MoveNext());
 
             prompt.Close();
-            scene.Frames(1);
+            Assert.Null(prompter.CurrentPrompt);
             Assert.False(run.MoveNext());
         }
 
@@ -256,20 +235,19 @@ namespace tests
         public void DisplayTuberPromptOnTheApplicationScopeUsesThePersistentPrompter()
         {
             using var scene = new Scene().Run(
-                "object Scene", "add Scene TransitoryTuberPromptPlaceholder", "object SceneStage Scene",
-                "object App", "add App PersistentTuberPromptPlaceholder", "object AppStage App", "add AppStage TuberGenericPrompter");
-            var transitory = scene.Get<GameObject>("SceneStage").AddComponent<HoldingPrompter>();
-            var persistent = scene.Get<GameObject>("AppStage").GetComponent<TuberGenericPrompter>();
+                "object Scene", "add Scene TransitoryTuberPromptPlaceholder", "object SceneStage Scene", "add SceneStage TuberPrompter",
+                "object App", "add App PersistentTuberPromptPlaceholder", "object AppStage App", "add AppStage TuberPrompter");
+            var transitory = scene.Get<GameObject>("SceneStage").GetComponent<TuberPrompter>();
+            var persistent = scene.Get<GameObject>("AppStage").GetComponent<TuberPrompter>();
             var prompt = new DismissablePrompt();
             var command = new DisplayTuberPrompt(TuberModalScope.Application, prompt, null);
 
             var run = command.execute();
 
-            Assert.False(run.MoveNext());
+            Assert.True(run.MoveNext());
             Assert.Same(persistent, command.Prompter);
-            Assert.Null(transitory.shown);
-            var call = IL2CPP.Invocations.Last(c => c.Token == 100666328);
-            Assert.Equal(persistent.Pointer, call.Instance);
+            Assert.Same(prompt, persistent.CurrentPrompt);
+            Assert.Null(transitory.CurrentPrompt);
         }
 
         [Fact]

@@ -20,7 +20,7 @@ namespace Il2CppInterop.Runtime
 
         sealed class ClassRec { public string Name; public IntPtr Declaring; public Type Type; }
         sealed class FieldRec { public IntPtr Class; public string Name; public int Slot; public IntPtr Storage; public int Size; public bool IsReference; }
-        sealed class MethodRec { public IntPtr Class; public int Token; }
+        sealed class MethodRec { public IntPtr Class; public int Token; public string Name; }
 
         static readonly Dictionary<IntPtr, ClassRec> classes = new();
         static readonly Dictionary<(IntPtr, string), IntPtr> classByName = new();
@@ -29,6 +29,7 @@ namespace Il2CppInterop.Runtime
         static readonly Dictionary<(IntPtr, string), IntPtr> fieldByName = new();
         static readonly Dictionary<IntPtr, MethodRec> methods = new();
         static readonly Dictionary<(IntPtr, long), IntPtr> methodByToken = new();
+        static readonly Dictionary<(IntPtr, string), IntPtr> methodByName = new();
         static readonly Dictionary<IntPtr, IntPtr> reflectionMethods = new();
         static readonly IntPtr zeroBlock = (IntPtr)NativeMemory.AllocZeroed(4096);
         static int slotCount;
@@ -113,6 +114,22 @@ namespace Il2CppInterop.Runtime
                     h = NewHandle();
                     methods[h] = new MethodRec { Class = clazz, Token = (int)token };
                     methodByToken[(clazz, token)] = h;
+                }
+                return h;
+            }
+        }
+
+        public static IntPtr GetIl2CppMethod(IntPtr clazz, bool isGeneric, string methodName, string returnTypeName, params string[] argTypes)
+        {
+            if (clazz == IntPtr.Zero) return IntPtr.Zero;
+            lock (Sync)
+            {
+                var key = (clazz, methodName + "(" + string.Join(",", argTypes) + ")");
+                if (!methodByName.TryGetValue(key, out var h))
+                {
+                    h = NewHandle();
+                    methods[h] = new MethodRec { Class = clazz, Name = methodName };
+                    methodByName[key] = h;
                 }
                 return h;
             }

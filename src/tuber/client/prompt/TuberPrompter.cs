@@ -5,23 +5,28 @@ using UnityEngine;
 namespace tuber.client.prompt
 {
     /// <summary>
-    /// Native base of the components that show prompts in a modal scope. The prompters override
-    /// CurrentPrompt and Prompt; the base bodies are native, so here they hold no prompt.
+    /// Base of the components that show prompts in a modal scope: the prompt displayed last is the
+    /// current one until it closes. The native prompters override CurrentPrompt and Prompt, whose
+    /// base has no display of its own to run.
     /// </summary>
     public class TuberPrompter : MonoBehaviour
     {
         public TuberPrompter() : base() { }
         public TuberPrompter(IntPtr pointer) : base(pointer) { }
 
-        public virtual IPrompt CurrentPrompt => null;
+        private IPrompt displayed;
+
+        public virtual IPrompt CurrentPrompt => displayed != null && !displayed.Closed ? displayed : null;
 
         public virtual Il2CppSystem.Collections.IEnumerator Prompt(IPrompt prompt, TuberPromptDisplayData displayData) => null;
 
         /// <summary>
-        /// Runs the prompt's display on this prompter without waiting for it.
+        /// Runs the prompt's display on this prompter without waiting for it; the prompt is the
+        /// current one until it closes.
         /// </summary>
         public void DisplayPrompt(IPrompt prompt, TuberPromptDisplayData displayData)
         {
+            displayed = prompt;
             Il2CppSystem.Collections.IEnumerator display = Prompt(prompt, displayData);
             if (display != null)
                 StartCoroutine(display);
