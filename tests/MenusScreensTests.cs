@@ -87,12 +87,15 @@ namespace tests
         [Fact]
         public void UserLabelHidesTheNameWhileNotConnected()
         {
-            using var scene = UserLabel(connected: false, "ada");
+            foreach (var screenName in new[] { "ada", "" })
+            {
+                using var scene = UserLabel(connected: false, screenName);
 
-            scene.Frames(1);
+                scene.Frames(1);
 
-            Assert.False(scene.Get<GameObject>("Name").activeSelf);
-            Assert.Equal("", scene.Get<GameObject>("Name").GetComponent<TextMeshProUGUI>().text);
+                Assert.False(scene.Get<GameObject>("Name").activeSelf);
+                Assert.Equal("", scene.Get<GameObject>("Name").GetComponent<TextMeshProUGUI>().text);
+            }
         }
 
         private static Scene FactionImage(out FactionImageRenderer renderer, out Sprite meat, out Sprite nemesis)

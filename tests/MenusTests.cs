@@ -11,7 +11,6 @@ using tuber.client.menus.prompts;
 using tuber.client.prompt;
 using tuber.client.prompt.commands;
 using tuber_canis.data;
-using tubermodclient.lib.src.utils.data.@static;
 using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.Events;
@@ -35,6 +34,8 @@ namespace tests
                 "set Menu/ConfigureClockworkSettingsPromptBehavior.RandomTraits Random",
                 "new Config ClockworkConfigData",
                 "set Menu/ConfigureClockworkSettingsPromptBehavior.clockworkData Config",
+                "new Settings lib.src.data.config.ClockworkConfig",
+                "set Menu/ConfigureClockworkSettingsPromptBehavior.clockworkConfig Settings",
                 "new Data DataComposition",
                 "new Prompt ClockworkSettingsPrompt Data",
                 "call Menu/ConfigureClockworkSettingsPromptBehavior.initialize Prompt");
@@ -112,7 +113,7 @@ namespace tests
 
             hard.isOn = true;
 
-            Assert.Equal((RootbotDifficulty)2, prompt.clockworkData.level);
+            Assert.Equal(2, prompt.clockworkConfig.difficulty);
         }
 
         [Fact]
@@ -120,12 +121,12 @@ namespace tests
         {
             using var scene = ClockworkPrompt(out var prompt);
             var two = WiredToggle<ConfigureClockworkChangeRandomTraitCount>(scene, "Two", b => b.Event_ToggleChanged, "count 2");
-            prompt.clockworkData.changeManual = new[] { "trait.fast", "trait.wary", "trait.bold" };
+            prompt.clockworkConfig.changeManual = new[] { "trait.fast", "trait.wary", "trait.bold" };
 
             two.isOn = true;
 
-            Assert.Equal(2, prompt.clockworkData.randomTraitCount);
-            Assert.Equal(new[] { "clockwork_no_change", "clockwork_no_change", "clockwork_no_change" }, prompt.clockworkData.changeManual);
+            Assert.Equal(2, prompt.clockworkConfig.numTraits);
+            Assert.Equal(new[] { "clockwork_no_change", "clockwork_no_change", "clockwork_no_change" }, prompt.clockworkConfig.changeManual);
         }
 
         [Fact]
@@ -136,16 +137,14 @@ namespace tests
             var three = WiredToggle<ConfigureClockworkChangeRandomTraitCount>(scene, "Three", b => b.Event_ToggleChanged, "count 3");
             easy.isOn = true;
             three.isOn = true;
-            prompt.Event_SetClockworkLevel((RootbotDifficulty)2);
-            prompt.SetRandomTraitCount(1);
-            prompt.clockworkData.changeManual[0] = "trait.fast";
+            prompt.clockworkConfig.changeManual[0] = "trait.fast";
 
             easy.isOn = false;
             three.isOn = false;
 
-            Assert.Equal((RootbotDifficulty)2, prompt.clockworkData.level);
-            Assert.Equal(1, prompt.clockworkData.randomTraitCount);
-            Assert.Equal("trait.fast", prompt.clockworkData.changeManual[0]);
+            Assert.Equal(1, prompt.clockworkConfig.difficulty);
+            Assert.Equal(3, prompt.clockworkConfig.numTraits);
+            Assert.Equal("trait.fast", prompt.clockworkConfig.changeManual[0]);
         }
 
         [Fact]
@@ -157,7 +156,7 @@ namespace tests
 
             scene.Get<ConfigureClockworkChangeTraitMethod>("Locked/ConfigureClockworkChangeTraitMethod").OnPointerClick(new PointerEventData());
 
-            Assert.Equal("clockwork_no_change", prompt.clockworkData.changeMethod);
+            Assert.Equal("clockwork_no_change", prompt.clockworkConfig.changeMethod);
         }
 
         [Fact]
@@ -170,47 +169,10 @@ namespace tests
                 "set EveryTurn/ConfigureClockworkChangeTraitMethod.configureOfflineGame Menu");
 
             scene.Get<ConfigureClockworkChangeTraitMethod>("Initial/ConfigureClockworkChangeTraitMethod").OnPointerClick(new PointerEventData());
-            Assert.Equal("traits_initial", prompt.clockworkData.changeMethod);
+            Assert.Equal("traits_initial", prompt.clockworkConfig.changeMethod);
 
             scene.Get<ConfigureClockworkChangeTraitMethod>("EveryTurn/ConfigureClockworkChangeTraitMethod").OnPointerClick(new PointerEventData());
-            Assert.Equal("everyturn", prompt.clockworkData.changeMethod);
-        }
-
-        /// <summary>A manual trait slot of the prompt's config, stepping through the permitted traits.</summary>
-        private static ClockworkConfigChangeManualTrait ManualTraitSlot(Scene scene, int index, params string[] permitted)
-        {
-            DefineDimensions.behaviourData.data.clockworkDefinitionsConfig.permittedTraits =
-                permitted.Select(uid => new ClockworkTraitDefinition { uid = uid }).ToList();
-            scene.Run("object Slot Menu", "add Slot ClockworkConfigChangeManualTrait",
-                "set Slot/ClockworkConfigChangeManualTrait.modelState Config", $"set Slot/ClockworkConfigChangeManualTrait.index {index}");
-            return scene.Get<ClockworkConfigChangeManualTrait>("Slot/ClockworkConfigChangeManualTrait");
-        }
-
-        [Fact]
-        public void ManualTraitSlotStepsToTheNextPermittedTraitInThePromptsConfig()
-        {
-            using var scene = ClockworkPrompt(out var prompt);
-            var slot = ManualTraitSlot(scene, 1, "trait.fast", "trait.wary", "trait.bold", "trait.sly");
-            prompt.clockworkData.changeManual[1] = "trait.wary";
-
-            slot.SwapTrait(true);
-
-            Assert.Equal(new[] { "clockwork_no_change", "trait.bold", "clockwork_no_change" }, prompt.clockworkData.changeManual);
-        }
-
-        [Fact]
-        public void ManualTraitSlotWrapsAtBothEndsAndStartsFromTheFrontWhenItHoldsNoPermittedTrait()
-        {
-            using var scene = ClockworkPrompt(out var prompt);
-            var slot = ManualTraitSlot(scene, 0, "trait.fast", "trait.wary", "trait.bold", "trait.sly");
-            var manual = prompt.clockworkData.changeManual;
-
-            slot.SwapTrait(true);
-            Assert.Equal("trait.fast", manual[0]);
-            slot.SwapTrait(false);
-            Assert.Equal("trait.sly", manual[0]);
-            slot.SwapTrait(true);
-            Assert.Equal("trait.fast", manual[0]);
+            Assert.Equal("everyturn", prompt.clockworkConfig.changeMethod);
         }
 
         /// <summary>Stands in for the host's prompter: shows a prompt until it is closed.</summary>

@@ -228,8 +228,21 @@ namespace solnerex.core
         public string userID;
 
         public string getUserID() => userID;
-        public void registerAndLink(Action onLinked, Action<solnerex.core.networking.commands.ErrorInfo> onFailed) { }
-        public void getRegisteredPlayer(Action<solnerex.core.networking.commands.SolnerexWebRequestCommand> onPlayer, Action<solnerex.core.networking.commands.ErrorInfo> onFailed) { }
+
+        // Linking and fetching the registered player succeed for a signed-in user and report the error otherwise.
+        public void registerAndLink(Action onLinked, Action<solnerex.core.networking.commands.ErrorInfo> onFailed)
+        {
+            if (userID != null) onLinked();
+            else onFailed(NotSignedIn());
+        }
+
+        public void getRegisteredPlayer(Action<solnerex.core.networking.commands.SolnerexWebRequestCommand> onPlayer, Action<solnerex.core.networking.commands.ErrorInfo> onFailed)
+        {
+            if (userID != null) onPlayer(new solnerex.core.networking.commands.SolnerexWebRequestCommand().withDebugID(userID));
+            else onFailed(NotSignedIn());
+        }
+
+        protected static solnerex.core.networking.commands.ErrorInfo NotSignedIn() => new solnerex.core.networking.commands.ErrorInfo(401, "Not signed in");
     }
 
     public class NetworkAdapters : Il2CppSystem.Object
@@ -313,6 +326,10 @@ namespace solnerex.platformCore.authentication
                 return new ErrorInfo(401, "Unknown account or wrong password");
             if (account != null) account.username = given.username;
             if (platform != null) platform.user.userID = given.username;
+            // A signed-in account connects the player service under its name.
+            var player = global::tuber.Utilities.Singleton<global::tuber.Player.PlayerService>.Instance;
+            player.ActivePlayerProfile.ScreenName.ScreenNameText = given.username;
+            player._connected = true;
             return new ErrorInfo(0, null);
         }
     }

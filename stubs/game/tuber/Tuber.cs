@@ -73,7 +73,13 @@ namespace tuber.adapters
 
         public string getScreenName() => userID;
         public string getPID() => userID;
-        public void getOfflineChallenges(Action<offlineChallenges.OfflineChallenges> onChallenges) { }
+        public offlineChallenges.OfflineChallenges offlineChallenges = new offlineChallenges.OfflineChallenges();
+
+        // A signed-in user's challenges are handed to the callback.
+        public void getOfflineChallenges(Action<offlineChallenges.OfflineChallenges> onChallenges)
+        {
+            if (userID != null) onChallenges(offlineChallenges);
+        }
     }
 
     public class TuberNetwork : Il2CppSystem.Object

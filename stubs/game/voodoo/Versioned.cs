@@ -70,6 +70,9 @@ public class Subscriber<T> : VersionedSubscriber<T>
 {
     public Subscriber() : base() { }
     public Subscriber(IntPtr pointer) : base(pointer) { }
+
+    // The mod's clockwork settings that a mod menu behaviour edits; it holds what it is given.
+    public tubermodclient.lib.src.utils.data.@static.BehaviourData<lib.src.data.config.ClockworkConfig> behaviourData = new();
 }
 
 public class Subscriber : MonoBehaviour

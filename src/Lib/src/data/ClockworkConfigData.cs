@@ -172,13 +172,11 @@ namespace lib.src.data
             set => *(VagabondCharacters*)FieldAddress(NativeFieldInfoPtr_characterEnum) = value;
         }
 
-        // The settings prompt and its toggles write these; they live on the managed wrapper only.
+        // The settings prompt writes these; they live on the managed wrapper only.
         public ClockworkInputMode inputMode;
         public int randomTraitCount;
         public RootbotDifficulty level;
         public int characterIndex;
-        public string changeMethod;
-        public string[] changeManual = { "clockwork_no_change", "clockwork_no_change", "clockwork_no_change" };
 
         /// <summary>
         /// Difficulty, Traits and Character go through the native accessors, so any checks or side

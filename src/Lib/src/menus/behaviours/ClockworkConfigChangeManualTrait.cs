@@ -54,7 +54,7 @@ namespace lib.src.menus.behaviours
             // before the modulo. With 4 traits at index 0, back gives (0 + 3) % 4 = 3; at index 3,
             // forward gives 4 % 4 = 0. A uid not in the list makes FindIndex return -1, so forward
             // lands on 0 and back on Count - 2.
-            base.modelState.changeManual[this.index] = data.permittedTraits[(data.permittedTraits.FindIndex(x => x.uid == base.modelState.changeManual[this.index])+(direction ? 1 : data.permittedTraits.Count - 1)) % data.permittedTraits.Count].uid;
+            base.behaviourData.data.changeManual[this.index] = data.permittedTraits[(data.permittedTraits.FindIndex(x => x.uid == base.behaviourData.data.changeManual[this.index])+(direction ? 1 : data.permittedTraits.Count - 1)) % data.permittedTraits.Count].uid;
             // The slot is changed in place, so the dependent view has to be refreshed by hand.
             base.dirtyUpdate();
         }

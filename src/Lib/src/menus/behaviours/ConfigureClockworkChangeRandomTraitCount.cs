@@ -53,12 +53,12 @@ namespace lib.src.menus.behaviours
             {
                 // Only the toggle being switched on writes, so the toggle leaving the group does
                 // not overwrite the new count.
-                this.configureOfflineGame.clockworkData.randomTraitCount = this.count;
+                this.configureOfflineGame.clockworkConfig.numTraits = this.count;
                 // Picking a random trait count puts all three manual slots back to
                 // "clockwork_no_change". The bound of 3 assumes changeManual has at least three
                 // entries.
                 for (int i = 0; i < 3; i++)
-                    this.configureOfflineGame.clockworkData.changeManual[i] = "clockwork_no_change";
+                    this.configureOfflineGame.clockworkConfig.changeManual[i] = "clockwork_no_change";
             }
         }
     }

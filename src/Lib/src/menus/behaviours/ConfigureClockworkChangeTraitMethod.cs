@@ -55,7 +55,7 @@ namespace lib.src.menus.behaviours
             // The method id comes from the GameObject name, lowercased. "locked" is mapped to
             // "clockwork_no_change" and "initial" to "traits_initial"; any other name is stored as
             // it is, so renaming the object changes the stored value.
-            this.configureOfflineGame.clockworkData.changeMethod = this.gameObject.name.ToLower().Replace("locked", "clockwork_no_change").Replace("initial", "traits_initial");
+            this.configureOfflineGame.clockworkConfig.changeMethod = this.gameObject.name.ToLower().Replace("locked", "clockwork_no_change").Replace("initial", "traits_initial");
         }
     }
 }

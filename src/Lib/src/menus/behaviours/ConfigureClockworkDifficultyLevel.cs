@@ -60,8 +60,9 @@ namespace lib.src.menus.behaviours
             if (isOn)
             {
                 // Only the toggle being switched on writes, so the one being switched off in the
-                // same group leaves the choice alone.
-                this.configureOfflineGame.clockworkData.level = this.clockworkLevel;
+                // same group leaves the choice alone. The difficulty is stored as the enum's
+                // integer value.
+                this.configureOfflineGame.clockworkConfig.difficulty = (int)this.clockworkLevel;
             }
         }
     }

@@ -23,13 +23,13 @@ public class LoggedInUserLabel : MonoBehaviour
         {
             updateUserName();
         }
-        else if (cachedScreenName == Singleton<PlayerService>.Instance.ActivePlayerProfile.ScreenName.ScreenNameText)
+        else if (Singleton<PlayerService>.Instance._connected && cachedScreenName == Singleton<PlayerService>.Instance.ActivePlayerProfile.ScreenName.ScreenNameText)
         {
             usernameObject.SetActive(true);
         }
         else if (!Singleton<PlayerService>.Instance._connected)
         {
-            // Reached only while disconnected and the cached name differs from the profile's name.
+            // Reached only while disconnected.
             usernameObject.SetActive(false);
         }
     }

@@ -124,6 +124,17 @@ public class ConfigureOnlineGamePromptBehaviour : ConfigureGamePromptBehaviour<C
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
+	[CallerCount(0)]
+	public override unsafe void ValidatePreferredPlayerType(int playerIndex)
+	{
+		IntPtr exc = default(IntPtr);
+		// A value argument goes in its slot as the address of the value.
+		IntPtr* intPtrRet = stackalloc IntPtr[1];
+		*intPtrRet = (IntPtr)(&playerIndex);
+		_ = (void**)(void*)IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ValidatePreferredPlayerType_Protected_Virtual_Void_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrRet, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
 	[CallerCount(2)]
 	[CachedScanResults(RefRangeStart = 375626, RefRangeEnd = 375628, XrefRangeStart = 375567, XrefRangeEnd = 375626, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void setPlayerSlots()
@@ -190,6 +201,28 @@ public class ConfigureOnlineGamePromptBehaviour : ConfigureGamePromptBehaviour<C
 		IntPtr* intPtrRet = stackalloc IntPtr[1];
 		*intPtrRet = IL2CPP.Il2CppObjectBaseToPtr(data);
 		_ = (void**)(void*)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Event_Increment_Public_Void_DataComposition_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrRet, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	[CallerCount(0)]
+	public override unsafe void changePlayerType(DataComposition data, int delta)
+	{
+		IntPtr exc = default(IntPtr);
+		IntPtr* intPtrRet = stackalloc IntPtr[2];
+		*intPtrRet = IL2CPP.Il2CppObjectBaseToPtr(data);
+		intPtrRet[1] = (IntPtr)(&delta);
+		_ = (void**)(void*)IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_changePlayerType_Protected_Virtual_Void_DataComposition_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrRet, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	[CallerCount(0)]
+	public override unsafe void changeFaction(DataComposition data, int delta)
+	{
+		IntPtr exc = default(IntPtr);
+		IntPtr* intPtrRet = stackalloc IntPtr[2];
+		*intPtrRet = IL2CPP.Il2CppObjectBaseToPtr(data);
+		intPtrRet[1] = (IntPtr)(&delta);
+		_ = (void**)(void*)IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_changeFaction_Protected_Virtual_Void_DataComposition_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrRet, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

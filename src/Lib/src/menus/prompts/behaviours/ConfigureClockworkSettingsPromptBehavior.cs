@@ -32,6 +32,7 @@ public class ConfigureClockworkSettingsPromptBehavior : PromptBehaviour<Clockwor
 	public GameObject DefinedTraits;
 	public GameObject RandomTraits;
 	public ClockworkConfigData clockworkData;
+	public ClockworkConfig clockworkConfig;
 	public override void initialize()
 	{
 		base.initialize();

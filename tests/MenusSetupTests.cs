@@ -1,0 +1,70 @@
+using System.Linq;
+using boardgames.adapters;
+using Il2CppInterop.Runtime;
+using lib.src.menus.behaviours;
+using lib.src.menus.prompts.behaviours;
+using solnerex.platformCore.authentication;
+using TMPro;
+using tuber.client.commands;
+using tuber.client.menus.prompts;
+using UnityEngine;
+using Xunit;
+
+namespace tests
+{
+    /// <summary>Signing in then the name label, the clockwork slots' shipped traits, the online match setup.</summary>
+    public class MenusSetupTests
+    {
+        [Fact]
+        public void LoginWithARegisteredAccountShowsItsNameOnTheLabelAndStampsTheActiveTileGenerators()
+        {
+            AuthenticatePlatformNoSession.Register("grace", "hopper");
+            var generator = new TileGenerator();
+            generator.localSource.generationId = 7;
+            BGAdapter.instance().tileGeneratorPool.active.Add(generator);
+            using var scene = new Scene().Run("object Label", "object Name Label", "add Name TextMeshProUGUI", "add Label LoggedInUserLabel",
+                "set Label/LoggedInUserLabel.usernameObject Name", "set Label/LoggedInUserLabel.usernameField Name",
+                "new Login TuberLogin \"grace\" \"hopper\"");
+
+            var run = scene.Get<TuberLogin>("Login").execute();
+            while (run.MoveNext()) { }
+            scene.Frames(1);
+            BGAdapter.instance().tileGeneratorPool.active.Remove(generator);
+
+            Assert.False(scene.Get<TuberLogin>("Login").Status().hasError());
+            Assert.Equal(7, generator.transactionGeneration);
+            Assert.True(scene.Get<GameObject>("Name").activeSelf);
+            Assert.Equal("grace", scene.Get<GameObject>("Name").GetComponent<TextMeshProUGUI>().text);
+        }
+
+        [Fact]
+        public void ManualTraitSlotStepsThroughTheShippedTraitsAndWrapsBothWays()
+        {
+            using var scene = new Scene().Run("object Menu", "add Menu ConfigureClockworkSettingsPromptBehavior",
+                "new Settings lib.src.data.config.ClockworkConfig", "set Menu/ConfigureClockworkSettingsPromptBehavior.clockworkConfig Settings",
+                "object Slot Menu", "add Slot ClockworkConfigChangeManualTrait", "set Slot/ClockworkConfigChangeManualTrait.index 1");
+            var slot = scene.Get<ClockworkConfigChangeManualTrait>("Slot/ClockworkConfigChangeManualTrait");
+            var manual = scene.Get<ConfigureClockworkSettingsPromptBehavior>("Menu/ConfigureClockworkSettingsPromptBehavior").clockworkConfig.changeManual;
+            slot.behaviourData.data = scene.Get<lib.src.data.config.ClockworkConfig>("Settings");
+
+            slot.SwapTrait(true);
+            Assert.Equal("traits_initial", manual[1]);
+            slot.SwapTrait(true);
+            Assert.Equal("clockwork_no_change", manual[1]);
+            slot.SwapTrait(false);
+            Assert.Equal("traits_initial", manual[1]);
+            Assert.Equal("clockwork_no_change", manual[0]);
+        }
+
+        [Fact]
+        public void OnlineSetupPlayerTypeChangeRunsItsNativeMethodOnTheScreen()
+        {
+            using var scene = new Scene().Run("object Setup", "add Setup ConfigureOnlineGamePromptBehaviour", "new Slot DataComposition",
+                "call Setup/ConfigureOnlineGamePromptBehaviour.changePlayerType Slot 1");
+
+            var call = IL2CPP.Invocations.Last();
+            Assert.Equal(100664921, call.Token);
+            Assert.Equal(scene.Get<ConfigureOnlineGamePromptBehaviour>("Setup/ConfigureOnlineGamePromptBehaviour").Pointer, call.Instance);
+        }
+    }
+}
