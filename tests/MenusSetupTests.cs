@@ -1,11 +1,15 @@
 using System.Linq;
 using boardgames.adapters;
+using boardgames.menus.prompts;
+using Canis.attributes.meta;
 using Il2CppInterop.Runtime;
 using lib.src.menus.behaviours;
 using lib.src.menus.prompts.behaviours;
 using solnerex.platformCore.authentication;
 using TMPro;
+using tuber.attributes;
 using tuber.client.commands;
+using tuber.client.menus.behaviours;
 using tuber.client.menus.prompts;
 using UnityEngine;
 using Xunit;
@@ -65,6 +69,25 @@ namespace tests
             var call = IL2CPP.Invocations.Last();
             Assert.Equal(100664921, call.Token);
             Assert.Equal(scene.Get<ConfigureOnlineGamePromptBehaviour>("Setup/ConfigureOnlineGamePromptBehaviour").Pointer, call.Instance);
+        }
+
+        [Fact]
+        public void BoolOptionStartsWithItsNamedAttributesAndAValueReadFromTheOptionQueried()
+        {
+            GameOptionsOptionButtonsInfo.iconResourceNames["noHirelings"] = "hirelings";
+            using var scene = new Scene().Run("object Rules", "new Opt boardgames.menus.prompts.IConfigureGameOptions+Option", "set Opt.value true",
+                "set Opt.optionStyle 1", "add Rules BoolGameOptionAttributeProvider", "set Rules/BoolGameOptionAttributeProvider.optionName \"noHirelings\"",
+                "set Rules/BoolGameOptionAttributeProvider.gameOption Opt", "frame");
+            var attributes = (MetaAttributes)scene.Get<BoolGameOptionAttributeProvider>("Rules/BoolGameOptionAttributeProvider").GetAttributes();
+
+            Assert.Equal(5, BoolGameOptionAttributeProvider.Attributes.Length);
+            Assert.Equal("hirelingson", ((MetaAttribute<MajorGraphicType>)attributes[BoolGameOption.Icon]).value.resourceName);
+            Assert.Equal("noHirelings", ((MetaAttribute<string>)attributes[BoolGameOption.DisplayName]).value);
+            Assert.Equal("noHirelings", ((MetaAttribute<string>)attributes[BoolGameOption.Name]).value);
+            Assert.False(((MetaAttribute<bool>)attributes[BoolGameOption.Optional]).value);
+            var runtimeValue = (System.Func<IConfigureGameOptions.Option, Il2CppSystem.Nullable<bool>>)attributes[BoolGameOption.RuntimeValue];
+            Assert.True(runtimeValue(scene.Get<IConfigureGameOptions.Option>("Opt")).Value);
+            Assert.False(runtimeValue(null).Value);
         }
     }
 }

@@ -170,6 +170,11 @@ namespace Il2CppInterop.Runtime
 
         public static IntPtr Il2CppObjectBaseToPtrNotNull(Il2CppObjectBase obj) => obj?.Pointer ?? throw new NullReferenceException();
 
+        // The game's interfaces (IHasAttributes, IProvideAttributes) reach the runtime as the wrapper that implements them.
+        public static IntPtr Il2CppObjectBaseToPtr(object obj) => Il2CppObjectBaseToPtr((Il2CppObjectBase)obj);
+
+        public static IntPtr Il2CppObjectBaseToPtrNotNull(object obj) => Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)obj);
+
         public static IntPtr ManagedStringToIl2Cpp(string str)
         {
             if (str == null) return IntPtr.Zero;

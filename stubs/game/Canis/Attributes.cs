@@ -28,10 +28,10 @@ namespace Canis.attributes
         public void SetValue(T value) => this.value = value;
     }
 
-    public class IHasAttributes : Il2CppSystem.Object
+    // Declared by a component or an attribute set that has attributes (the game's interface, implemented beside MonoBehaviour).
+    public interface IHasAttributes
     {
-        public IHasAttributes() : base() { }
-        public IHasAttributes(IntPtr pointer) : base(pointer) { }
+        IHasAttributes GetAttributes();
     }
 
     public class IAttributeDefinition : Il2CppSystem.Object
@@ -52,10 +52,11 @@ namespace Canis.attributes
         public ReadOnlyAttribute(IntPtr pointer) : base(pointer) { }
     }
 
-    public class ReadOnlyAttributes : IHasAttributes
+    public class ReadOnlyAttributes : Il2CppSystem.Object, IHasAttributes
     {
         public ReadOnlyAttributes() : base() { }
         public ReadOnlyAttributes(IntPtr pointer) : base(pointer) { }
+        public IHasAttributes GetAttributes() => this;
     }
 
     public class MutableAttributes : ReadOnlyAttributes
@@ -87,10 +88,23 @@ namespace Canis.attributes
         public IAttributeProvider(IntPtr pointer) : base(pointer) { }
     }
 
-    public class IProvideAttributes : Il2CppSystem.Object
+    // Declared by a component that provides attribute definitions (the game's interface, implemented beside MonoBehaviour).
+    public interface IProvideAttributes
     {
-        public IProvideAttributes() : base() { }
-        public IProvideAttributes(IntPtr pointer) : base(pointer) { }
+    }
+
+    // The attribute definitions a type declares: its public static IAttributeDefinition fields, in declaration order.
+    public class AvailableAttributes
+    {
+        public static AvailableAttributes Default { get; } = new AvailableAttributes();
+
+        public List<IAttributeDefinition> GetAttributes<T>()
+        {
+            var definitions = new List<IAttributeDefinition>();
+            foreach (var field in typeof(T).GetFields(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static))
+                if (field.GetValue(null) is IAttributeDefinition definition) definitions.Add(definition);
+            return definitions;
+        }
     }
 
     [AttributeUsage(AttributeTargets.Class)]
@@ -109,12 +123,28 @@ namespace Canis.attributes
 
 namespace Canis.attributes.meta
 {
-    public class MetaAttributes : Canis.attributes.IHasAttributes
+    // An attribute set over a parent: each definition holds a MetaAttribute, or a function evaluated when it is queried.
+    public class MetaAttributes : Il2CppSystem.Object, Canis.attributes.IHasAttributes
     {
         public Canis.attributes.IHasAttributes parent;
+        public readonly Dictionary<Canis.attributes.IAttributeDefinition, object> attributes = new();
 
         public MetaAttributes() : base() { }
         public MetaAttributes(IntPtr pointer) : base(pointer) { }
+
+        public object this[Canis.attributes.IAttributeDefinition definition]
+        {
+            get => attributes.TryGetValue(definition, out var value) ? value : null;
+            set => attributes[definition] = value;
+        }
+
+        public Canis.attributes.IHasAttributes GetAttributes() => this;
+    }
+
+    public class MetaAttribute<T> : Canis.attributes.IAttribute<T>
+    {
+        public MetaAttribute(IntPtr pointer) : base(pointer) { }
+        public MetaAttribute(T value) : base() => this.value = value;
     }
 }
 

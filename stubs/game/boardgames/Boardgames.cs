@@ -99,7 +99,28 @@ namespace boardgames.menus.prompts
         {
             public Option() { }
             public Option(IntPtr pointer) : base(pointer) { }
+            public OptionStyle optionStyle;
+            public bool value;
         }
+
+        public enum OptionStyle { OneOne }
+    }
+
+    // The attributes a yes/no game option is described by.
+    public class BoolGameOption
+    {
+        public static readonly Canis.attributes.AttributeDefinition<global::tuber.attributes.MajorGraphicType> Icon = new();
+        public static readonly Canis.attributes.AttributeDefinition<string> DisplayName = new();
+        public static readonly Canis.attributes.AttributeDefinition<string> Name = new();
+        public static readonly Canis.attributes.AttributeDefinition<bool> Optional = new();
+        public static readonly Canis.attributes.AttributeDefinition<Il2CppSystem.Nullable<bool>> RuntimeValue = new();
+    }
+
+    // The icon each game option's buttons show, by option name, as the host's button info lists them.
+    public static class GameOptionsOptionButtonsInfo
+    {
+        public static readonly System.Collections.Generic.Dictionary<string, string> iconResourceNames = new();
+        public static string GetOptionIconResourceName(string optionName) => optionName != null && iconResourceNames.TryGetValue(optionName, out var name) ? name : null;
     }
 
     public class ConfigureGameOptionsPromptBehaviour<T> : solnerex.core.ui.prompt.behaviours.PromptBehaviour<T> where T : class

@@ -146,6 +146,18 @@ namespace tuber.Player
     }
 }
 
+namespace tuber.attributes
+{
+    // A graphic named by its resource.
+    public class MajorGraphicType : Il2CppSystem.Object
+    {
+        public MajorGraphicType(IntPtr pointer) : base(pointer) { }
+        public MajorGraphicType(string resourceName) : base() => this.resourceName = resourceName;
+        public readonly string resourceName;
+        public static implicit operator MajorGraphicType(string resourceName) => new MajorGraphicType(resourceName);
+    }
+}
+
 namespace tuber.notifications
 {
     public class TuberNotifications : UnityEngine.MonoBehaviour
