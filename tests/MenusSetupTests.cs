@@ -12,6 +12,7 @@ using tuber.client.commands;
 using tuber.client.menus.behaviours;
 using tuber.client.menus.prompts;
 using UnityEngine;
+using UnityEngine.UI;
 using Xunit;
 
 namespace tests
@@ -39,6 +40,21 @@ namespace tests
             Assert.Equal(7, generator.transactionGeneration);
             Assert.True(scene.Get<GameObject>("Name").activeSelf);
             Assert.Equal("grace", scene.Get<GameObject>("Name").GetComponent<TextMeshProUGUI>().text);
+        }
+
+        [Fact]
+        public void LandingSetsEveryNavigationButtonsInteractionAndQuitAsksTheApplicationToQuit()
+        {
+            using var scene = new Scene().Run("object Landing", "add Landing LandingPromptBehaviour", "object Play Landing", "add Play Button",
+                "object Shop Landing", "add Shop Button", "set Landing/LandingPromptBehaviour.navigationButtons Play Shop",
+                "call Landing/LandingPromptBehaviour.setNavigationButtonInteraction false");
+            var buttons = new[] { scene.Get<GameObject>("Play"), scene.Get<GameObject>("Shop") }.Select(o => o.GetComponent<Button>());
+            Assert.All(buttons, b => Assert.False(b.interactable));
+
+            scene.Run("call Landing/LandingPromptBehaviour.setNavigationButtonInteraction true", "call Landing/LandingPromptBehaviour.Event_Quit");
+
+            Assert.All(buttons, b => Assert.True(b.interactable));
+            Assert.True(Application.QuitRequested);
         }
 
         [Fact]

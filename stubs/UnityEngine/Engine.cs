@@ -15,6 +15,9 @@ namespace UnityEngine
     {
         public static readonly List<string> OpenedURLs = new List<string>();
         public static void OpenURL(string url) => OpenedURLs.Add(url);
+        // The player is asked to quit; it keeps running here, with the request noted.
+        public static bool QuitRequested { get; private set; }
+        public static void Quit() => QuitRequested = true;
     }
 
     public enum RuntimePlatform { }

@@ -1,4 +1,5 @@
 using System;
+using UnityEngine;
 using UnityEngine.UI;
 
 namespace tuber.client.menus.prompts
@@ -32,6 +33,7 @@ namespace tuber.client.menus.prompts
 
         public void Event_Quit()
         {
+            Application.Quit();
         }
 
         public void Event_Shop()
@@ -44,6 +46,10 @@ namespace tuber.client.menus.prompts
 
         public void setNavigationButtonInteraction(Boolean b)
         {
+            foreach (Button button in navigationButtons)
+            {
+                button.interactable = b;
+            }
         }
     }
 }
