@@ -3,9 +3,6 @@ using boardgames.adapters;
 using boardgames.menus.prompts;
 using Canis.attributes.meta;
 using Il2CppInterop.Runtime;
-using lib.src.menus.behaviours;
-using lib.src.menus.prompts.behaviours;
-using solnerex.platformCore.authentication;
 using TMPro;
 using tuber.attributes;
 using tuber.client.commands;
@@ -23,21 +20,14 @@ namespace tests
         [Fact]
         public void LoginWithARegisteredAccountShowsItsNameOnTheLabelAndStampsTheActiveTileGenerators()
         {
-            AuthenticatePlatformNoSession.Register("grace", "hopper");
-            var generator = new TileGenerator();
-            generator.localSource.generationId = 7;
-            BGAdapter.instance().tileGeneratorPool.active.Add(generator);
-            using var scene = new Scene().Run("object Label", "object Name Label", "add Name TextMeshProUGUI", "add Label LoggedInUserLabel",
+            using var scene = new Scene().Run("call AuthenticatePlatformNoSession.Register \"grace\" \"hopper\"", "new Gen TileGenerator",
+                "set Gen.localSource.generationId 7", "call Adapter = BGAdapter.instance", "call Adapter.tileGeneratorPool.active.Add Gen",
+                "object Label", "object Name Label", "add Name TextMeshProUGUI", "add Label LoggedInUserLabel",
                 "set Label/LoggedInUserLabel.usernameObject Name", "set Label/LoggedInUserLabel.usernameField Name",
-                "new Login TuberLogin \"grace\" \"hopper\"");
-
-            var run = scene.Get<TuberLogin>("Login").execute();
-            while (run.MoveNext()) { }
-            scene.Frames(1);
-            BGAdapter.instance().tileGeneratorPool.active.Remove(generator);
+                "new Login TuberLogin \"grace\" \"hopper\"", "start Login.execute", "frame 3", "call Adapter.tileGeneratorPool.active.Remove Gen");
 
             Assert.False(scene.Get<TuberLogin>("Login").Status().hasError());
-            Assert.Equal(7, generator.transactionGeneration);
+            Assert.Equal(7, scene.Get<TileGenerator>("Gen").transactionGeneration);
             Assert.True(scene.Get<GameObject>("Name").activeSelf);
             Assert.Equal("grace", scene.Get<GameObject>("Name").GetComponent<TextMeshProUGUI>().text);
         }
@@ -62,18 +52,16 @@ namespace tests
         {
             using var scene = new Scene().Run("object Menu", "add Menu ConfigureClockworkSettingsPromptBehavior",
                 "new Settings lib.src.data.config.ClockworkConfig", "set Menu/ConfigureClockworkSettingsPromptBehavior.clockworkConfig Settings",
-                "object Slot Menu", "add Slot ClockworkConfigChangeManualTrait", "set Slot/ClockworkConfigChangeManualTrait.index 1");
-            var slot = scene.Get<ClockworkConfigChangeManualTrait>("Slot/ClockworkConfigChangeManualTrait");
-            var manual = scene.Get<ConfigureClockworkSettingsPromptBehavior>("Menu/ConfigureClockworkSettingsPromptBehavior").clockworkConfig.changeManual;
-            slot.behaviourData.data = scene.Get<lib.src.data.config.ClockworkConfig>("Settings");
+                "object Slot Menu", "add Slot ClockworkConfigChangeManualTrait", "set Slot/ClockworkConfigChangeManualTrait.index 1",
+                "set Slot/ClockworkConfigChangeManualTrait.behaviourData.data Menu/ConfigureClockworkSettingsPromptBehavior.clockworkConfig");
+            var manual = scene.Get<lib.src.data.config.ClockworkConfig>("Settings").changeManual;
 
-            slot.SwapTrait(true);
+            scene.Run("call Slot/ClockworkConfigChangeManualTrait.SwapTrait true");
             Assert.Equal("traits_initial", manual[1]);
-            slot.SwapTrait(true);
+            scene.Run("call Slot/ClockworkConfigChangeManualTrait.SwapTrait true");
             Assert.Equal("clockwork_no_change", manual[1]);
-            slot.SwapTrait(false);
-            Assert.Equal("traits_initial", manual[1]);
-            Assert.Equal("clockwork_no_change", manual[0]);
+            scene.Run("call Slot/ClockworkConfigChangeManualTrait.SwapTrait false");
+            Assert.Equal(new[] { "clockwork_no_change", "traits_initial", "clockwork_no_change" }, manual);
         }
 
         [Fact]
@@ -90,8 +78,7 @@ namespace tests
         [Fact]
         public void BoolOptionStartsWithItsNamedAttributesAndAValueReadFromTheOptionQueried()
         {
-            GameOptionsOptionButtonsInfo.iconResourceNames["noHirelings"] = "hirelings";
-            using var scene = new Scene().Run("object Rules", "new Opt boardgames.menus.prompts.IConfigureGameOptions+Option", "set Opt.value true",
+            using var scene = new Scene().Run("call GameOptionsOptionButtonsInfo.iconResourceNames.TryAdd \"noHirelings\" \"hirelings\"", "object Rules", "new Opt boardgames.menus.prompts.IConfigureGameOptions+Option", "set Opt.value true",
                 "set Opt.optionStyle 1", "add Rules BoolGameOptionAttributeProvider", "set Rules/BoolGameOptionAttributeProvider.optionName \"noHirelings\"",
                 "set Rules/BoolGameOptionAttributeProvider.gameOption Opt", "frame");
             var attributes = (MetaAttributes)scene.Get<BoolGameOptionAttributeProvider>("Rules/BoolGameOptionAttributeProvider").GetAttributes();
