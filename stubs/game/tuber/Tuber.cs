@@ -73,7 +73,13 @@ namespace tuber.adapters
 
         public string getScreenName() => userID;
         public string getPID() => userID;
-        public void getOfflineChallenges(Action<offlineChallenges.OfflineChallenges> onChallenges) { }
+        public offlineChallenges.OfflineChallenges offlineChallenges = new offlineChallenges.OfflineChallenges();
+
+        // A signed-in user's challenges are handed to the callback.
+        public void getOfflineChallenges(Action<offlineChallenges.OfflineChallenges> onChallenges)
+        {
+            if (userID != null) onChallenges(offlineChallenges);
+        }
     }
 
     public class TuberNetwork : Il2CppSystem.Object
@@ -139,6 +145,18 @@ namespace tuber.Player
         public ScreenName() { }
         public ScreenName(IntPtr pointer) : base(pointer) { }
         public string ScreenNameText;
+    }
+}
+
+namespace tuber.attributes
+{
+    // A graphic named by its resource.
+    public class MajorGraphicType : Il2CppSystem.Object
+    {
+        public MajorGraphicType(IntPtr pointer) : base(pointer) { }
+        public MajorGraphicType(string resourceName) : base() => this.resourceName = resourceName;
+        public readonly string resourceName;
+        public static implicit operator MajorGraphicType(string resourceName) => new MajorGraphicType(resourceName);
     }
 }
 
