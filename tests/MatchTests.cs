@@ -319,33 +319,49 @@ namespace tests
         }
 
         [Fact]
-        public void FlavoredLayoutLaysOutAndClearsTheScenePileOfEachOfItsFlavours()
+        public void FlavoredLayoutPutsEachUnitOnASlotOfThePileOfItsFlavour()
         {
             using var scene = new Scene().Run(
                 "object Layout", "add Layout FlavoredLayout",
-                "object FoxPile", "add FoxPile FlavorContainer", "object StrayPile", "add StrayPile FlavorContainer",
-                "object Fox", "add Fox lotus.UnitView", "object Stray", "add Stray lotus.UnitView");
-            PileFlavors Flavors() => new PileFlavors(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PileFlavors>.NativeClassPtr));
+                "object FoxPile", "add FoxPile FlavorContainer", "object StrayPile", "add StrayPile FlavorContainer");
+            PileFlavors Flavors(params string[] flavors)
+            {
+                var pile = new PileFlavors(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PileFlavors>.NativeClassPtr));
+                pile.flavors.AddRange(flavors);
+                return pile;
+            }
+            lotus.UnitView Unit(string name, string flavor)
+            {
+                scene.Run($"object {name}", $"add {name} lotus.UnitView", $"new {name}Model lotus.UnitModel", $"set {name}Model.Flavor \"{flavor}\"", $"set {name}/UnitView.Model {name}Model");
+                return scene.Get<GameObject>(name).GetComponent<lotus.UnitView>();
+            }
             var foxPile = scene.Get<GameObject>("FoxPile").GetComponent<lib.src.match.voodoo.layout.FlavorContainer>();
             var strayPile = scene.Get<GameObject>("StrayPile").GetComponent<lib.src.match.voodoo.layout.FlavorContainer>();
-            var fox = scene.Get<GameObject>("Fox").GetComponent<lotus.UnitView>();
-            var stray = scene.Get<GameObject>("Stray").GetComponent<lotus.UnitView>();
-            foxPile.Flavor = Flavors();
-            strayPile.Flavor = Flavors();
-            foxPile.views.Add(fox);
-            strayPile.views.Add(stray);
+            foxPile.Flavor = Flavors("fox");
+            strayPile.Flavor = Flavors("cat", "stray");
             var layout = scene.Get<GameObject>("Layout").GetComponent<lib.src.match.voodoo.FlavoredLayout>();
-            layout.flavoredContainers = new[] { foxPile.Flavor };
+            layout.flavoredContainers = new[] { foxPile.Flavor, strayPile.Flavor };
+            lotus.UnitView fox = Unit("Fox", "fox"), kit = Unit("Kit", "fox"), stray = Unit("Stray", "stray"), foxling = Unit("Foxling", "foxling");
 
             layout.UpdateSorting();
-            layout.Layout(new SCG.List<lotus.UnitView>());
-            layout.OnViewsRemoved(new SCG.List<lotus.UnitView> { fox, stray });
+            foreach (var unit in new[] { fox, stray, kit, foxling })
+                layout.UpdatePosition(unit, null);
 
-            Assert.Same(foxPile.transform, fox.transform.parent);
-            Assert.Null(stray.transform.parent);
-            Assert.Empty(foxPile.views);
-            Assert.Single(strayPile.views);
-            layout.flavoredContainers = new[] { foxPile.Flavor, Flavors() };
+            Assert.Equal(new[] { fox, kit }, foxPile.views);
+            Assert.Equal(new[] { foxPile.transform.GetChild(0), foxPile.transform.GetChild(1) }, new[] { fox.transform.parent, kit.transform.parent });
+            Assert.Same(strayPile.transform.GetChild(0), stray.transform.parent);
+            Assert.Null(foxling.transform.parent);
+            Assert.Null(layout.GetSlotFor(foxling, 0));
+            Assert.True(Flavors("fox").Matches("foxling", exact: false));
+            var split = layout.OnPrepareToReceiveEntities(new lotus.MoveContext(new SCG.List<lotus.UnitView>(), new SCG.List<lotus.UnitView> { fox, stray, kit }));
+            var contexts = new SCG.List<lotus.MoveContext>();
+            while (split.MoveNext())
+                contexts.Add((lotus.MoveContext)split.Current);
+            Assert.Equal(new[] { new[] { fox, kit }, new[] { stray } }, contexts.Select(c => c.Destination.ToArray()));
+            layout.OnViewsRemoved(new SCG.List<lotus.UnitView> { fox, stray });
+            Assert.Equal(new[] { kit }, foxPile.views);
+            Assert.Empty(strayPile.views);
+            layout.flavoredContainers = new[] { foxPile.Flavor, Flavors("fox") };
             Assert.Throws<InvalidOperationException>(() => layout.UpdateSorting());
         }
 
@@ -395,10 +411,10 @@ namespace tests
             var runner = Runner(scene);
             var log = new SCG.List<string>();
             var commands = new Il2CppGeneric.List<solnerex.core.commands.Command>();
+            var aimed = new[] { "fox", "bird", "fox" }.Select(id => new solnerex.core.commands.EntityCommand(new EntityID(id))).ToArray();
             commands.Add(new Step(log, "A"));
-            commands.Add(new solnerex.core.commands.EntityCommand(new EntityID("fox")));
-            commands.Add(new solnerex.core.commands.EntityCommand(new EntityID("bird")));
-            commands.Add(new solnerex.core.commands.EntityCommand(new EntityID("fox")));
+            foreach (var command in aimed)
+                commands.Add(command);
             commands.Add(new Step(log, "B"));
             var sequence = new BirdsongLumberSequence(new SequenceID("lumber"), "lumber", null);
             Func<bool> done = null;
@@ -413,6 +429,7 @@ namespace tests
 
             Assert.Equal(new[] { "A>", "<A", "B>", "<B" }, log.ToArray());
             Assert.Contains("Running 2 sequences in parallel!", logged);
+            Assert.Equal(new[] { "fox", "bird", "fox" }, aimed.Select(c => c.ranOn?.id));
             Assert.False(sequence.runningOtherAnimation);
             Assert.True(done());
         }

@@ -384,7 +384,7 @@ namespace tests
         // UndoButton
 
         [Fact]
-        public void UndoButtonIsOffAndSendsNothingWhileUndoCannotAct()
+        public void UndoButtonLightsAndSendsTheUndoOnlyOnceTheMatchGrantsItOnTheSelection()
         {
             using var scene = new Scene().Run(
                 "object Undo", "add Undo Animator", "add Undo Selection", "add Undo solnerex.core.match.EntityComponent",
@@ -398,17 +398,24 @@ namespace tests
             button.modelState = Responder(scene, "Responder", 1);
             scene.Frames(1);
             Assert.False(animator.GetBool(UndoButton.UndoOnHash));
-
             button.Event_Click();
             Assert.Empty(On<MatchUI>(scene, "Undo").sessionActions);
+
+            scene.Run("call Undo/EntityComponent.Grant Undo");
+            button.modelState = Responder(scene, "Granted", 1);
+            scene.Frames(1);
+            Assert.True(animator.GetBool(UndoButton.UndoOnHash));
+            button.Event_Click();
+            Assert.Single(On<MatchUI>(scene, "Undo").sessionActions);
         }
 
         // WaystationTypeRenderer
 
         private static void ShowWaystation(Scene scene, WaystationTypeRenderer renderer, int type)
         {
-            renderer.data = new IAttribute<Waystation> { value = new Waystation { relic = new Relic { type = (RelicTypes)type } } };
-            renderer.modelState = Native(p => new WaystationRelicData(p));
+            var model = Native(p => new WaystationRelicData(p));
+            model.waystation = new IAttribute<Waystation> { value = new Waystation { relic = new Relic { type = (RelicTypes)type } } };
+            renderer.modelState = model;
             scene.Frames(1);
         }
 

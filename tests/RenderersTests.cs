@@ -152,7 +152,7 @@ namespace tests
             Assert.True(icon.enabled);
             Assert.False(model.enabled);
 
-            able.UpdateWhenStrategicViewChanges(false);
+            scene.Run("call Canvas/StrategicViewCanvas.SetStrategicViewActive false");
             Assert.False(icon.enabled);
             Assert.True(model.enabled);
         }

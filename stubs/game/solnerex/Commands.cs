@@ -61,6 +61,15 @@ namespace solnerex.core.commands
         public EntityCommand(Canis.utils.ids.EntityID entity) : base() => target = entity;
         private readonly Canis.utils.ids.EntityID target;
         public Canis.utils.ids.EntityID entity() => target;
+
+        // The entity it ran on, once it has run; what it does there is the host's.
+        public Canis.utils.ids.EntityID ranOn;
+
+        public override Il2CppSystem.Collections.IEnumerator execute()
+        {
+            ranOn = target;
+            return null;
+        }
     }
 
     public class ExecuteSerial : Command
@@ -143,7 +152,7 @@ namespace solnerex.core.match.commands
         private static System.Collections.IEnumerator Race(System.Collections.Generic.IEnumerable<Command> commands)
         {
             var runs = System.Linq.Enumerable.ToList(System.Linq.Enumerable.Where(System.Linq.Enumerable.Select(commands, c => c.execute()), e => e != null));
-            while (runs.Count > 0 && runs.TrueForAll(run => run.MoveNext())) yield return null;
+            while (runs.Count > 0 && runs.ConvertAll(run => run.MoveNext()).TrueForAll(going => going)) yield return null;
         }
     }
 

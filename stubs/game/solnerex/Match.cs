@@ -52,9 +52,13 @@ namespace solnerex.core.match
         public global::ReadOnlyVersionedList<EntityComponent> GetAll(Type[] types) =>
             new global::ReadOnlyVersionedList<EntityComponent>(System.Linq.Enumerable.Where(GetComponents<EntityComponent>(), c => Array.Exists(types, t => t.IsInstanceOfType(c))), lastUpdated);
 
-        // Whether an ability can act, and the action it makes, are the host match's rules: none here.
-        public bool CanPerformAbilities(selection.Selection selection) => false;
-        public actions.MatchAction GenerateAction(selection.Selection selection) => null;
+        // The selections the match lets this ability act on; a scene grants one.
+        private readonly System.Collections.Generic.HashSet<selection.Selection> granted = new();
+        public void Grant(selection.Selection selection) => granted.Add(selection);
+
+        // The ability acts on a selection it was granted, making a fresh action for the host to run.
+        public bool CanPerformAbilities(selection.Selection selection) => granted.Contains(selection);
+        public actions.MatchAction GenerateAction(selection.Selection selection) => CanPerformAbilities(selection) ? new actions.MatchAction() : null;
 
         private readonly System.Collections.Generic.Dictionary<Canis.attributes.IAttributeDefinition, Il2CppSystem.Object> defined = new();
 

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 
 namespace tuber.client.prefabLookups
 {
@@ -10,9 +11,14 @@ namespace tuber.client.prefabLookups
         public PileFlavors(IntPtr pointer) : base(pointer) { }
 
         /// <summary>
-        /// Whether a unit of the given flavor belongs in this pile; the pile's flavours are native
-        /// data, so here none matches.
+        /// The flavours of the units this pile shows.
         /// </summary>
-        public bool Matches(string flavor, bool exact) => false;
+        public List<string> flavors = new List<string>();
+
+        /// <summary>
+        /// Whether a unit of the given flavor belongs in this pile: exactly one of its flavours, or,
+        /// when not exact, a flavor that begins with one of them.
+        /// </summary>
+        public bool Matches(string flavor, bool exact) => flavor != null && flavors.Exists(f => exact ? flavor == f : flavor.StartsWith(f));
     }
 }

@@ -15,6 +15,7 @@ namespace tuber.client.match.data
         private static readonly nint RelicListField;
         private static readonly nint RelicTypeField;
         private static readonly nint FlipField;
+        private static readonly nint WaystationField;
         private static readonly nint ConstructorMethod;
         private static readonly nint TypeGetterMethod;
         private static readonly nint TypesGetterMethod;
@@ -34,6 +35,7 @@ namespace tuber.client.match.data
             RelicListField = IL2CPP.GetIl2CppField(classPtr, "relicList");
             RelicTypeField = IL2CPP.GetIl2CppField(classPtr, "relicType");
             FlipField = IL2CPP.GetIl2CppField(classPtr, "flip");
+            WaystationField = IL2CPP.GetIl2CppField(classPtr, "waystation");
             ConstructorMethod = IL2CPP.GetIl2CppMethodByToken(classPtr, 100671934);
             TypeGetterMethod = IL2CPP.GetIl2CppMethodByToken(classPtr, 100671935);
             TypesGetterMethod = IL2CPP.GetIl2CppMethodByToken(classPtr, 100671936);
@@ -86,6 +88,22 @@ namespace tuber.client.match.data
             set
             {
                 SetReferenceField(RelicTypeField, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+            }
+        }
+
+        /// <summary>
+        /// The waystation this data is of, with the relic on it.
+        /// </summary>
+        public unsafe IAttribute<Waystation> waystation
+        {
+            get
+            {
+                nint pointer = *(nint*)FieldAddress(WaystationField);
+                return pointer == 0 ? null : Il2CppObjectPool.Get<IAttribute<Waystation>>(pointer);
+            }
+            set
+            {
+                SetReferenceField(WaystationField, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
             }
         }
 

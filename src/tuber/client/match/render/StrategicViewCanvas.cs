@@ -9,5 +9,19 @@ namespace tuber.client.match.render
 	public class StrategicViewCanvas : MonoBehaviour
 	{
 		public bool strategicViewActive;
+
+		/// <summary>
+		/// Turns the strategic view on or off and tells the enabled listeners of this canvas; a
+		/// listener enabled later reads the flag itself.
+		/// </summary>
+		public void SetStrategicViewActive(bool active)
+		{
+			if (this.strategicViewActive == active)
+				return;
+			this.strategicViewActive = active;
+			foreach (AbleComponentsWhenStrategicViewChanged listener in FindObjectsOfType<AbleComponentsWhenStrategicViewChanged>())
+				if (listener.isActiveAndEnabled && listener.strategicViewCanvas == this)
+					listener.UpdateWhenStrategicViewChanges(active);
+		}
 	}
 }

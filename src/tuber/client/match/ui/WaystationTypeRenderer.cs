@@ -29,8 +29,8 @@ public class WaystationTypeRenderer : VersionedView<WaystationRelicData>
     public EntityView view;
     public TuberSelectionResponder selectionResponder;
 
-    // The waystation this renderer shows, with the relic on it.
-    public Canis.attributes.IAttribute<Waystation> data;
+    // The waystation this renderer shows, with the relic on it: the observed model's.
+    public Canis.attributes.IAttribute<Waystation> data => this.modelState.waystation;
 
     [Serializable]
     public struct TypeSprite
@@ -72,6 +72,8 @@ public class WaystationTypeRenderer : VersionedView<WaystationRelicData>
 
     public void Event_Flip()
     {
-        this.image.transform.rotation.SetAxisAngle(this.image.transform.right, 180f);
+        var rotation = this.image.transform.rotation;
+        rotation.SetAxisAngle(this.image.transform.right, 180f);
+        this.image.transform.rotation = rotation;
     }
 }

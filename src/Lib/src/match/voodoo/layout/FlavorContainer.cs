@@ -9,8 +9,8 @@ using UnityEngine;
 namespace lib.src.match.voodoo.layout;
 
 /// <summary>
-/// One pile of a flavored layout: it holds the views of its flavor and keeps them on its own
-/// transform.
+/// One pile of a flavored layout: it holds the views of its flavor, in its sorter's order, each on
+/// a slot of its own under the pile's transform.
 /// </summary>
 public class FlavorContainer : MonoBehaviour
 {
@@ -32,6 +32,17 @@ public class FlavorContainer : MonoBehaviour
 
     public void Layout()
     {
+        if (sorter != null)
+        {
+            var sorted = new Il2CppSystem.Collections.Generic.List<UnitView>();
+            views.ForEach(sorted.Add);
+            sorter.SortViews(sorted);
+            views.Clear();
+            foreach (UnitView view in sorted)
+            {
+                views.Add(view);
+            }
+        }
         for (int i = 0; i < views.Count; i++)
         {
             views[i].transform.SetParent(GetSlotFor(views[i], i), false);
@@ -47,7 +58,17 @@ public class FlavorContainer : MonoBehaviour
         Layout();
     }
 
-    public Transform GetSlotFor(UnitView view, int index) => transform;
+    /// <summary>
+    /// The index-th child of the pile, made when the pile has fewer.
+    /// </summary>
+    public Transform GetSlotFor(UnitView view, int index)
+    {
+        while (transform.childCount <= index)
+        {
+            new GameObject("Slot " + transform.childCount).transform.SetParent(transform, false);
+        }
+        return transform.GetChild(index);
+    }
 
     public void OnViewsRemoved(List<UnitView> views) => this.views.RemoveAll(views.Contains);
 
