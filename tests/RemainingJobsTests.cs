@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Reflection;
 using Canis.utils.ids;
 using Il2CppInterop.Runtime;
 using lib.src.match.dataRenderers;
@@ -11,6 +10,7 @@ using solnerex.core.services;
 using track.progress;
 using tuber.client.client;
 using tuber.client.match.behaviours;
+using tuber.client.match.commands;
 using tuber.client.match.data;
 using tuber.client.prompt.commands;
 using tuber.client.prompt.prompts;
@@ -45,29 +45,32 @@ namespace tests
                 new AudioPhaseMapToggle.MapAudioOverride
                 {
                     map = MapLayout.BONUS,
-                    trackData = new List<AudioPhaseMapToggle.PhaseTrackData> { new AudioPhaseMapToggle.PhaseTrackData { phase = (Phases)1, Channel = "music", Track = "bonus-day" } },
+                    trackData = new List<AudioPhaseMapToggle.PhaseTrackData> { new AudioPhaseMapToggle.PhaseTrackData { phase = default, Channel = "music", Track = "bonus-day" } },
                 },
             };
-            toggle.mapTracks = new List<AudioPhaseMapToggle.PhaseTrackData> { new AudioPhaseMapToggle.PhaseTrackData { phase = (Phases)1, Channel = "music", Track = "day" } };
+            toggle.mapTracks = new List<AudioPhaseMapToggle.PhaseTrackData> { new AudioPhaseMapToggle.PhaseTrackData { phase = default, Channel = "music", Track = "day" } };
             return (toggle, On<BackgroundAudio>(scene, "Music"), provider);
         }
 
-        /// <summary>Raises the provider's OnMapGenerated as the match does once its map is generated.</summary>
-        private static void MapGenerated(TuberEntitiesProvider provider, MapLayout map, int phase)
+        /// <summary>Loads the map's board as the match does; the loader then tells the client's provider the map is generated.</summary>
+        private static void MapGenerated(MapLayout map)
         {
-            var listeners = (Action<GeneratedMapData>)typeof(TuberEntitiesProvider).GetField("OnMapGenerated", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(provider);
-            listeners?.Invoke(new GeneratedMapData { layout = map, phase = (Phases)phase });
+            LoadBoard.sceneForMapLayout = new Il2CppSystem.Collections.Generic.Dictionary<MapLayout, string>();
+            LoadBoard.sceneForMapLayout.Add(map, "Board");
+            var steps = new BoardLoader(map).execute();
+            while (steps.MoveNext()) { }
+            LoadBoard.sceneForMapLayout = null;
         }
 
         [Fact]
         public void MapGeneratedPicksTheGeneratedMapsTrackAtOnce()
         {
             using var scene = new Scene();
-            var (toggle, audio, provider) = MapMusic(scene, ready: true);
+            var (toggle, audio, _) = MapMusic(scene, ready: true);
             scene.Frames(2);
 
             toggle.modelState = Native(p => new TurnPhaseData(p));
-            MapGenerated(provider, MapLayout.BONUS, 1);
+            MapGenerated(MapLayout.BONUS);
             Assert.Equal("music", audio.channel);
             Assert.Equal("bonus-day", audio.track);
             Assert.Equal(MapLayout.BONUS, toggle.gameData.layout);
@@ -81,14 +84,14 @@ namespace tests
             scene.Frames(2);
 
             toggle.modelState = Native(p => new TurnPhaseData(p));
-            MapGenerated(provider, MapLayout.BONUS, 1);
+            MapGenerated(MapLayout.BONUS);
             Assert.Null(toggle.gameData);
             Assert.Null(audio.track);
 
             provider.Ready = true;
             scene.Frames(2);
             toggle.modelState = Native(p => new TurnPhaseData(p));
-            MapGenerated(provider, (MapLayout)1, 1);
+            MapGenerated((MapLayout)1);
             Assert.Equal("day", audio.track);
         }
 

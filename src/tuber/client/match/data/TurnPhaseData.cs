@@ -30,13 +30,14 @@ namespace tuber.client.match.data
         }
         
         /// <summary>
-        /// The current phase's place in the turn, or -1 while there is no phase.
+        /// The current phase's place in the turn, as the phase attribute holds it, or -1 while
+        /// there is no phase.
         /// </summary>
         public int currentPhaseIndex
         {
             get
             {
-                var phase = Phase;
+                var phase = this.phaseAttribute?.value ?? Phase;
                 return phase.HasValue ? (int)phase.Value : -1;
             }
         }
