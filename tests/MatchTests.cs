@@ -317,14 +317,10 @@ namespace tests
         public void FlavoredLayoutPutsEachUnitOnASlotOfThePileOfItsFlavour()
         {
             using var scene = new Scene().Run(
-                "object Layout", "add Layout FlavoredLayout",
-                "object FoxPile", "add FoxPile FlavorContainer", "object StrayPile", "add StrayPile FlavorContainer");
-            PileFlavors Flavors(params string[] flavors)
-            {
-                var pile = new PileFlavors(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PileFlavors>.NativeClassPtr));
-                pile.flavors.AddRange(flavors);
-                return pile;
-            }
+                "object Layout", "add Layout FlavoredLayout", "new FoxFlavors PileFlavors", "set FoxFlavors.flavors \"fox\"",
+                "new StrayFlavors PileFlavors", "set StrayFlavors.flavors \"cat\" \"stray\"", "set Layout/FlavoredLayout.flavoredContainers FoxFlavors StrayFlavors",
+                "object FoxPile", "add FoxPile FlavorContainer", "set FoxPile/FlavorContainer.Flavor FoxFlavors",
+                "object StrayPile", "add StrayPile FlavorContainer", "set StrayPile/FlavorContainer.Flavor StrayFlavors");
             lotus.UnitView Unit(string name, string flavor)
             {
                 scene.Run($"object {name}", $"add {name} lotus.UnitView", $"new {name}Model lotus.UnitModel", $"set {name}Model.Flavor \"{flavor}\"", $"set {name}/UnitView.Model {name}Model");
@@ -332,10 +328,7 @@ namespace tests
             }
             var foxPile = scene.Get<GameObject>("FoxPile").GetComponent<lib.src.match.voodoo.layout.FlavorContainer>();
             var strayPile = scene.Get<GameObject>("StrayPile").GetComponent<lib.src.match.voodoo.layout.FlavorContainer>();
-            foxPile.Flavor = Flavors("fox");
-            strayPile.Flavor = Flavors("cat", "stray");
             var layout = scene.Get<GameObject>("Layout").GetComponent<lib.src.match.voodoo.FlavoredLayout>();
-            layout.flavoredContainers = new[] { foxPile.Flavor, strayPile.Flavor };
             lotus.UnitView fox = Unit("Fox", "fox"), kit = Unit("Kit", "fox"), stray = Unit("Stray", "stray"), foxling = Unit("Foxling", "foxling");
 
             layout.UpdateSorting();
@@ -347,7 +340,7 @@ namespace tests
             Assert.Same(strayPile.transform.GetChild(0), stray.transform.parent);
             Assert.Null(foxling.transform.parent);
             Assert.Null(layout.GetSlotFor(foxling, 0));
-            Assert.True(Flavors("fox").Matches("foxling", exact: false));
+            Assert.True(foxPile.Flavor.Matches("foxling", exact: false));
             var split = layout.OnPrepareToReceiveEntities(new lotus.MoveContext(new SCG.List<lotus.UnitView>(), new SCG.List<lotus.UnitView> { fox, stray, kit }));
             var contexts = new SCG.List<lotus.MoveContext>();
             while (split.MoveNext())
@@ -356,7 +349,7 @@ namespace tests
             layout.OnViewsRemoved(new SCG.List<lotus.UnitView> { fox, stray });
             Assert.Equal(new[] { kit }, foxPile.views);
             Assert.Empty(strayPile.views);
-            layout.flavoredContainers = new[] { foxPile.Flavor, Flavors("fox") };
+            scene.Run("new Unshown PileFlavors", "set Layout/FlavoredLayout.flavoredContainers FoxFlavors Unshown");
             Assert.Throws<InvalidOperationException>(() => layout.UpdateSorting());
         }
 
