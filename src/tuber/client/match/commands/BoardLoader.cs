@@ -25,7 +25,8 @@ namespace tuber.client.match.commands {
 			string sceneName = null;
 			if (LoadBoard.sceneForMapLayout == null || !LoadBoard.sceneForMapLayout.TryGetValue(mapLayout, out sceneName)) yield break;
 			yield return SceneManager.LoadSceneAsync(sceneName, LoadSceneMode.Additive);
-			(tuber.client.client.Client.Instance?.EntitiesProvider as tuber.client.match.behaviours.TuberEntitiesProvider)?.MapGenerated(mapLayout);
+			if (tuber.client.client.Client.Instance)
+				(tuber.client.client.Client.Instance.EntitiesProvider as tuber.client.match.behaviours.TuberEntitiesProvider)?.MapGenerated(mapLayout);
 		}
 	}
 }
