@@ -110,6 +110,27 @@ namespace tests
         }
 
         [Fact]
+        public void RelationshipPipsCountTheLocalPlayersResourcesInTheMatchState()
+        {
+            var local = boardgames.tuber.onlineData.PlayerInfo.localInfo.playerID;
+            int signedIn = local.instanceID;
+            try
+            {
+                using var scene = new Scene().Run(
+                    "set boardgames.tuber.onlineData.PlayerInfo.localInfo.playerID.instanceID 3", "new state matchcore.MatchState",
+                    "new other matchcore.MatchUser", "set other.PlayerId 4", "new otherResources System.Collections.Generic.Dictionary<int,int>", "call otherResources.Add 7 1", "set other.resources otherResources",
+                    "new user matchcore.MatchUser", "set user.PlayerId 3", "new resources System.Collections.Generic.Dictionary<int,int>", "call resources.Add 7 2", "call resources.Add 9 5", "set user.resources resources",
+                    "call state.users.Add other", "call state.users.Add user", "new provider TuberEntitiesProvider state \"match\"",
+                    "object Pips", "add Pips Animator", "add Pips RelationshipPipRenderer", "set Pips/RelationshipPipRenderer.PIP_COUNT_HASH 7", "set Pips/RelationshipPipRenderer.MAX_RELATIONSHIP 9",
+                    "set Pips/RelationshipPipRenderer.anim Pips", "set Pips/RelationshipPipRenderer.MatchState state", "set Pips/RelationshipPipRenderer.entitiesProvider provider",
+                    "call Pips/RelationshipPipRenderer.DirtyUpdate");
+
+                Assert.Equal((2, 5), (On<Animator>(scene, "Pips").GetInteger("relationships"), On<Animator>(scene, "Pips").GetInteger("max relationships")));
+            }
+            finally { local.instanceID = signedIn; }
+        }
+
+        [Fact]
         public void LoadingTheBoardTellsTheProviderTheMapIsGeneratedAndTheMusicFollows()
         {
             using var scene = new Scene().Run("object App", "add App tuber.client.client.Client", "object Music", "add Music BackgroundAudio", "add Music AudioPhaseMapToggle",
