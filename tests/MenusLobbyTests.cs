@@ -20,15 +20,12 @@ namespace tests
     {
         private const int Me = 1, Other = 2, Third = 3, Fourth = 4;
 
-        /// <summary>A seated player's composition: the account, and its faction on the seat and in the seat's config.</summary>
+        /// <summary>A seated player's composition: the account and its faction on the seat.</summary>
         private static DataComposition Seat(int account, Factions faction)
         {
             var seat = new DataComposition();
             seat.add(new AccountIDUsernameMetadata { accountID = new AccountID(account) });
             seat.add(faction);
-            var config = new DataComposition();
-            config.add(faction);
-            seat.add(config);
             return seat;
         }
 
@@ -101,15 +98,15 @@ namespace tests
         [Fact]
         public void StartingEarlyMarksTheLocalSeatReadyAndFindsAMatch()
         {
-            using var scene = Lobby(Me, out var lobby, Seat(Me, Factions.Meat), Seat(Other, Factions.NEMESIS));
+            using var scene = Lobby(Me, out var lobby, new DataComposition(), Seat(Me, Factions.Meat), Seat(Other, Factions.NEMESIS));
             lobby.startEarlyButton.interactable = true;
 
             lobby.Event_StartEarly();
 
             Assert.True(Global.context.game.isFindingMatch);
             Assert.False(lobby.startEarlyButton.interactable);
-            Assert.True(lobby.gameData.data.getList()[0].has<ReadyMetadata>());
-            Assert.False(lobby.gameData.data.getList()[1].has<ReadyMetadata>());
+            Assert.True(lobby.gameData.data.getList()[1].has<ReadyMetadata>());
+            Assert.False(lobby.gameData.data.getList()[2].has<ReadyMetadata>());
         }
 
         [Fact]
@@ -141,31 +138,32 @@ namespace tests
         [Fact]
         public void SteppingASeatsFactionSendsTheNextFactionWrappingAtBothEnds()
         {
-            using var scene = Lobby(Me, out var lobby, Seat(Other, Factions.NEMESIS), Seat(Third, Factions.Random));
+            using var scene = Lobby(Me, out var lobby, Seat(Other, Factions.NEMESIS), Seat(Third, Factions.Random), new DataComposition());
 
             lobby.Event_Increment(lobby.gameData.data.getList()[0]);
             lobby.Event_Decrement(lobby.gameData.data.getList()[1]);
             lobby.Event_Increment(lobby.gameData.data.getList()[1]);
+            lobby.Event_Increment(lobby.gameData.data.getList()[2]);
 
             Assert.Equal(new[] { ((int)Factions.Random, Other), ((int)Factions.NEMESIS, Third), ((int)Factions.Meat, Third) }, SentPackets());
         }
 
         [Fact]
-        public void JoiningWithASeatSendsTheJoinForTheLocalAccountAndHoldsTheButtonUntilAnswered()
+        public void JoiningWithASeatSendsTheSeatsFactionForTheLocalAccountAndHoldsTheButtonUntilAnswered()
         {
-            using var scene = Lobby(Other, out var lobby, Seat(Me, Factions.Meat), Seat(Other, Factions.NEMESIS));
+            using var scene = Lobby(Other, out var lobby, new DataComposition(), Seat(Me, Factions.HIRELING), Seat(Other, Factions.NEMESIS));
             lobby.joinButton.interactable = true;
 
             lobby.Event_JoinGame();
 
-            Assert.Equal(Me, SentPackets().Single().Item2);
+            Assert.Equal(new[] { ((int)Factions.HIRELING, Me) }, SentPackets());
             Assert.False(lobby.joinButton.interactable);
         }
 
         [Fact]
         public void JoiningWithoutASeatAsksForTheDefaultFaction()
         {
-            using var scene = Lobby(Other, out var lobby, Seat(Other, Factions.NEMESIS), Seat(Third, Factions.HIRELING));
+            using var scene = Lobby(Other, out var lobby, Seat(Other, Factions.NEMESIS), new DataComposition(), Seat(Third, Factions.HIRELING));
 
             lobby.Event_JoinGame();
 
@@ -179,17 +177,17 @@ namespace tests
 
             lobby.Event_JoinGame();
 
-            Assert.Equal(Me, SentPackets().Single().Item2);
+            Assert.Equal(new[] { ((int)Factions.HIRELING, Me) }, SentPackets());
             Assert.True(lobby.joinButton.interactable);
         }
 
         [Fact]
-        public void OpeningOwnSeatSendsTheChangeAtOnceAndAnotherSeatOpensTheHostsEditPrompt()
+        public void OpeningOwnSeatSendsItsFactionAtOnceAndAnotherSeatOpensTheHostsEditPrompt()
         {
             using var scene = Lobby(Me, out var lobby, Seat(Me, Factions.Meat), Seat(Other, Factions.NEMESIS));
 
             lobby.OpenPlayerConfig(lobby.gameData.data.getList()[0]);
-            Assert.Single(SentPackets());
+            Assert.Equal(new[] { ((int)Factions.Meat, Me) }, SentPackets());
             Assert.Empty(Global.context.prompter.opened);
 
             Global.context.session.sent.Clear();

@@ -201,7 +201,7 @@ namespace tests
         }
 
         [Fact]
-        public void SubscriptionOfferAsksToSubscribeAndHoldsAnOwnershipThatIsNotOwnedWithoutAProductOfTheStore()
+        public void SubscriptionOfferAsksToSubscribeAndAsksTheStoreWhetherItsProductIsOwned()
         {
             ProductOwnershipAttributeProvider.Attributes = new Il2CppReferenceArray<IAttributeDefinition>(
                 new[] { new IAttributeDefinition(), new IAttributeDefinition(), new IAttributeDefinition(), new IAttributeDefinition() });
@@ -216,7 +216,8 @@ namespace tests
             Assert.Equal("Subscribe Now", scene.Get<IAPProductRenderer>("Offer/IAPProductRenderer").text);
             Assert.Same(offer.attributes, offer.GetAttributes());
             Assert.Same(ProductOwnershipAttributeProvider.Attributes[3], offer.isOwned.definition);
-            Assert.False(offer.isOwned.value?.HasValue ?? false);
+            Assert.True(offer.isOwned.value.HasValue);
+            Assert.False(offer.isOwned.value.Value);
         }
     }
 }

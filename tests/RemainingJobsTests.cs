@@ -264,6 +264,18 @@ namespace tests
             Assert.True(Loaded("OldVignette"));
         });
 
+        [Fact]
+        public void VignetteFirstPromptLoadsItsSceneAndClosingTheLastUnloadsWithoutAnOutro() => WithBuildScenes(() =>
+        {
+            using var scene = new Scene();
+            Swap(scene, Vignette(1, false), null);
+            Assert.True(Loaded("NewVignette"));
+
+            var selected = Swap(scene, null, Vignette(0, true));
+            Assert.Same(selected, World.optionSelected);
+            Assert.False(Loaded("OldVignette"));
+        });
+
         // TuberClientAttributes.GetVisiblePlotType
 
         private static EntityComponent PlotPiece(Scene scene, string name, PlotTypes? landmark)

@@ -143,8 +143,18 @@ namespace Il2CppSystem.Collections.Generic
 
     public class SortedList<TKey, TValue> : IEnumerable<KeyValuePair<TKey, TValue>>
     {
+        // Kept in key order; keys that cannot compare themselves are ordered by how they print.
+        readonly SCG.SortedList<TKey, TValue> items = new(SCG.Comparer<TKey>.Create((a, b) => a is IComparable c ? c.CompareTo(b) : string.CompareOrdinal(a?.ToString(), b?.ToString())));
+
         public SortedList(IntPtr pointer) : base(pointer) { }
         public SortedList() : base() { }
+
+        internal override SCG.IEnumerable<KeyValuePair<TKey, TValue>> Items => items.Select(p => new KeyValuePair<TKey, TValue>(p));
+
+        public int Count => items.Count;
+        public void Add(TKey key, TValue value) => items.Add(key, value);
+        public bool Remove(TKey key) => items.Remove(key);
+        public bool TryGetValue(TKey key, out TValue value) => items.TryGetValue(key, out value);
     }
 
     public class IComparer<T> : Object

@@ -26,8 +26,19 @@ namespace solnerex.iap.store
     {
         public IAPProductCatalog() : base() { }
         public IAPProductCatalog(IntPtr pointer) : base(pointer) { }
-        // Product data is the store's; here a product carries no attributes, so it is not owned.
-        public IAPProductInfo GetProductInfo(string productId) => new IAPProductInfo();
+        // The products the account has paid for; none unless a caller sets one owned.
+        private readonly System.Collections.Generic.HashSet<string> owned = new();
+
+        public void SetOwned(string productId) => owned.Add(productId);
+
+        // A product's info carries whether it is owned.
+        public unsafe IAPProductInfo GetProductInfo(string productId)
+        {
+            bool isOwned = owned.Contains(productId);
+            var info = new IAPProductInfo();
+            info.attributes.Add(new IAPProductAttribute { definition = IAP.IS_OWNED, value = new Il2CppSystem.Object(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<bool>.NativeClassPtr, (IntPtr)(&isOwned))) });
+            return info;
+        }
     }
 
     public class IAPProductInfo : Il2CppSystem.Object

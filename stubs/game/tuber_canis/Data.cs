@@ -6,11 +6,11 @@ namespace tuber_canis
 {
     public static class TuberProductsExtensions
     {
-        // Store product ids are the store's; no product has one here.
+        // A product's store id is its name.
         public static bool TryGetProductId(this tuber_canis.data.TuberProducts product, out string productId)
         {
-            productId = null;
-            return false;
+            productId = product.ToString();
+            return true;
         }
     }
 }

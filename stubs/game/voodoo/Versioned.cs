@@ -117,6 +117,9 @@ public class SubscriptionProvider : MonoBehaviour
 {
     public SubscriptionProvider() : base() { }
     public SubscriptionProvider(IntPtr pointer) : base(pointer) { }
+
+    // The data it provides to the views under it, as it was given.
+    public solnerex.core.data.composition.DataComposition data;
 }
 
 namespace voodoo

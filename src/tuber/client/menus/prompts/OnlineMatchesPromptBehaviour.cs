@@ -73,11 +73,11 @@ public partial class OnlineMatchesPromptBehaviour : PromptBehaviour<OnlineMatche
         {
             var session = lsp.session;
 
-            // The session version is compared against the same field the game provider writes, so
-            // a change in either provider resets the check for the other.
-            if (session.version != cachedLobbyProviderVersion)
+            // The session version has its own cache, so the games list and the session are each
+            // acted on once per change.
+            if (session.version != cachedLobbySessionVersion)
             {
-                cachedLobbyProviderVersion = session.version;
+                cachedLobbySessionVersion = session.version;
 
                 // A found session is joined as the local player; any other change starts hosting a
                 // new game.
@@ -101,8 +101,34 @@ public partial class OnlineMatchesPromptBehaviour : PromptBehaviour<OnlineMatche
     {
     }
 
+    /// <summary>
+    /// Adds, refreshes or removes the row of the game the data names: a game in the provider's
+    /// filtered list gets a row cloned from itemPrefab holding the game's data; a game that left
+    /// it loses its row.
+    /// </summary>
     public void Event_UpdateGame(DataComposition data)
     {
+        var lgp = data.get<TuberLobbyGameProvider>();
+        var id = data.get<GameID>();
+        currentItems.TryGetValue(id, out var row);
+
+        if (!lgp.lobbyItems.TryGetValue(id, out var game) || showPasswordGames == game.data.has<LobbyDataComposition>())
+        {
+            if (row != null)
+            {
+                currentItems.Remove(id);
+                Object.Destroy(row.gameObject);
+            }
+            return;
+        }
+
+        if (row == null)
+        {
+            row = Object.Instantiate(itemPrefab, itemPrefab.transform.parent);
+            row.gameObject.SetActive(true);
+            currentItems.Add(id, row);
+        }
+        row.data = game.data;
     }
 
     public void Event_CreateGame()
@@ -116,9 +142,9 @@ public partial class OnlineMatchesPromptBehaviour : PromptBehaviour<OnlineMatche
     
     public void Event_ToggleShowPasswordGames()
     {
-       
-
-      
+        showPasswordGames = !showPasswordGames;
+        // The next Update lists the games again, as for a new version of the games list.
+        cachedLobbyProviderVersion = voodoo.Versioned.UNINITIALIZED_VERSION;
     }
 
 
@@ -130,6 +156,7 @@ public partial class OnlineMatchesPromptBehaviour : PromptBehaviour<OnlineMatche
     public Toggle passwordGameToggle;
     
     public ulong cachedLobbyProviderVersion;
+    public ulong cachedLobbySessionVersion;
     public TuberLobbyGameProvider lobbyGameProvider;
     public LobbySessionProvider lobbySessionProvider;
     public bool showPasswordGames;

@@ -114,14 +114,14 @@ namespace tuber.client.menus.prompts {
             } else if (gameData != null && gameData.getData() != null) {
                 // Null when the local account has no seat. Then the ?. chain gives no faction.
                 var myFaction = gameData.getData().getList().FirstOrDefault(
-                ((s) => s.has<AccountIDUsernameMetadata>() && s.get<AccountIDUsernameMetadata>().get<AccountID>().Equals(localAccountID)))?.get<DataComposition>().get<Factions>();
+                ((s) => s.has<AccountIDUsernameMetadata>() && s.get<AccountIDUsernameMetadata>().get<AccountID>().Equals(localAccountID)))?.get<Factions>();
 
                 // Join is enabled when the local seat has any faction other than None, or when
                 // that faction is Random.
                 this.joinButton.interactable = gameData.getData().getList().ToArray().Any(((s) => {
-                    return s.has<AccountIDUsernameMetadata>() && s.get<AccountIDUsernameMetadata>().get<AccountID>().Equals(localAccountID) && s.get<DataComposition>().get<Factions>() != Factions.None;
+                    return s.has<AccountIDUsernameMetadata>() && s.get<AccountIDUsernameMetadata>().get<AccountID>().Equals(localAccountID) && s.get<Factions>() != Factions.None;
                 })) || (myFaction.Equals(Factions.Random) && gameData.getData().getList().ToArray().Any(((s) => {
-                    return s.has<AccountIDUsernameMetadata>() && s.get<AccountIDUsernameMetadata>().get<AccountID>().Equals(localAccountID) && s.get<DataComposition>().get<Factions>() == Factions.Random;
+                    return s.has<AccountIDUsernameMetadata>() && s.get<AccountIDUsernameMetadata>().get<AccountID>().Equals(localAccountID) && s.get<Factions>() == Factions.Random;
                 })));
                 // The join button is shown only while it can be pressed.
                 this.joinButton.gameObject.SetActive(this.joinButton.interactable);
@@ -155,8 +155,8 @@ namespace tuber.client.menus.prompts {
             // A click on your own seat sends ChangeFaction right away, with no options prompt.
             if (data.get<AccountIDUsernameMetadata>().get<AccountID>().Equals(localAccountID))
                 Global.context.session.SendPacket(new PacketDTO("ChangeFaction", new Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppSystem.Object>() {
-                    {"to", new solnerex.core.crypto.Int32(4) },
-                    {"for", new solnerex.core.crypto.Int32(0) }
+                    {"to", new solnerex.core.crypto.Int32((int)data.get<Factions>()) },
+                    {"for", new solnerex.core.crypto.Int32(data.get<AccountIDUsernameMetadata>().get<AccountID>().id) }
                 }));
             else {
 
@@ -203,7 +203,7 @@ namespace tuber.client.menus.prompts {
             this.gameData.CombineWithEmpty();
             DataComposition data = null;
             data = this.gameData.getData().getList().FirstOrDefault(
-                ((a) => a.get<AccountIDUsernameMetadata>().get<AccountID>().Equals(Global.getLocalAccount().id) && !a.get<Factions>().Equals(Factions.None)));
+                ((a) => a.has<AccountIDUsernameMetadata>() && a.get<AccountIDUsernameMetadata>().get<AccountID>().Equals(Global.getLocalAccount().id) && !a.get<Factions>().Equals(Factions.None)));
             // Ready is marked only when the local seat has a faction other than None. With no
             // match, matchmaking starts anyway.
             data?.add(new ReadyMetadata());
@@ -222,9 +222,9 @@ namespace tuber.client.menus.prompts {
             
 
             // This branch covers a local account that already has a seat.
-            if (gameData.getData().getList().ToArray().Any(((s) => s.get<AccountIDUsernameMetadata>().get<AccountID>().Equals(localAccountID)))) {
+            if (gameData.getData().getList().ToArray().Any(((s) => s.has<AccountIDUsernameMetadata>() && s.get<AccountIDUsernameMetadata>().get<AccountID>().Equals(localAccountID)))) {
                 // Falls back to Meat when no faction can be read for the seat.
-                var myFaction = gameData.getData().getList().FirstOrDefault(((s) => s.has<AccountIDUsernameMetadata>() && s.get<AccountIDUsernameMetadata>().get<AccountID>().Equals(localAccountID)))?.get<DataComposition>().get<Factions>() ?? Factions.Meat;
+                var myFaction = gameData.getData().getList().FirstOrDefault(((s) => s.has<AccountIDUsernameMetadata>() && s.get<AccountIDUsernameMetadata>().get<AccountID>().Equals(localAccountID)))?.get<Factions>() ?? Factions.Meat;
                 // Seats without an account are reported as None. If the solver returns true, its
                 // callback has already sent the packet and re-enabled join, so nothing more is
                 // sent here.
@@ -236,7 +236,7 @@ namespace tuber.client.menus.prompts {
                     return s.get<Factions>();
 
                 })), (Func<Factions, bool>)((f) => { myFaction = f; Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppSystem.Object> packet = new Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppSystem.Object>();
-                    packet.Add("to", new solnerex.core.crypto.Int32(50));
+                    packet.Add("to", new solnerex.core.crypto.Int32((int)myFaction));
                     packet.Add("for", new solnerex.core.crypto.Int32(localAccountID.id));
                     Global.context.session.SendPacket(new PacketDTO("ChangeFaction", packet));
                     this.joinButton.interactable = true;
@@ -245,7 +245,7 @@ namespace tuber.client.menus.prompts {
 
 
                 Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppSystem.Object> data = new Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppSystem.Object>();
-                data.Add("to", new solnerex.core.crypto.Int32(4));
+                data.Add("to", new solnerex.core.crypto.Int32((int)myFaction));
                 data.Add("for", new solnerex.core.crypto.Int32(localAccountID.id));
                 Global.context.session.SendPacket(new PacketDTO("ChangeFaction", data));
             } else {
@@ -255,8 +255,8 @@ namespace tuber.client.menus.prompts {
                 // This branch covers no existing seat. The faction defaults to Meat unless a seat
                 // with a non-None faction is found for this account.
                 var myFaction = Factions.Meat;
-                if (gameData.getData().getList().ToArray().Any(((s) => { return s.has<AccountIDUsernameMetadata>() && s.get<AccountIDUsernameMetadata>().get<AccountID>().Equals(localAccountID) && s.get<DataComposition>().get<Factions>() != Factions.None; })))
-                    myFaction = gameData.getData().getList().FirstOrDefault(((s) => { return s.has<AccountIDUsernameMetadata>() && s.get<AccountIDUsernameMetadata>().get<AccountID>().Equals(localAccountID) && s.get<DataComposition>().get<Factions>() != Factions.None; }))?.get<DataComposition>().get<Factions>() ?? Factions.Meat;
+                if (gameData.getData().getList().ToArray().Any(((s) => { return s.has<AccountIDUsernameMetadata>() && s.get<AccountIDUsernameMetadata>().get<AccountID>().Equals(localAccountID) && s.get<Factions>() != Factions.None; })))
+                    myFaction = gameData.getData().getList().FirstOrDefault(((s) => { return s.has<AccountIDUsernameMetadata>() && s.get<AccountIDUsernameMetadata>().get<AccountID>().Equals(localAccountID) && s.get<Factions>() != Factions.None; }))?.get<Factions>() ?? Factions.Meat;
                 if (validateRandomSolver(gameData.getData().getList().ToArray().Select((Func<DataComposition, Factions>)((s) => {
 
                     if (!s.has<AccountIDUsernameMetadata>())
@@ -319,9 +319,12 @@ namespace tuber.client.menus.prompts {
 
         /// <summary>
         /// Steps the seat's faction one place forward or back through the factions (None left
-        /// out), wrapping at both ends, and sends the change for that seat's account.
+        /// out), wrapping at both ends, and sends the change for that seat's account. An empty seat
+        /// has no account to send it for, so nothing is sent.
         /// </summary>
         private void incrementOrDecrement(DataComposition data, int step) {
+            if (!data.has<AccountIDUsernameMetadata>())
+                return;
             var factions = System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Where((Factions[])Enum.GetValues(typeof(Factions)), f => f != Factions.None));
             var next = factions[(Array.IndexOf(factions, data.get<Factions>()) + step + factions.Length) % factions.Length];
             Global.context.session.SendPacket(new PacketDTO("ChangeFaction", new Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppSystem.Object>() {

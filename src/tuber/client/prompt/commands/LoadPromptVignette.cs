@@ -35,8 +35,8 @@ namespace tuber.client.prompt.commands
         public override Il2CppSystem.Collections.IEnumerator execute() => Il2CppInterop.Runtime.CollectionExtensions.WrapToIl2Cpp(run());
         private IEnumerator run()
         {
-            var rawOld = Il2CppScenes.scene( oldVignette.promptSceneId );
-            var rawNew = Il2CppScenes.scene( newVignette.promptSceneId );
+            // A first prompt has no old vignette and closing the last one has no new one.
+            var rawNew = newVignette != null ? Il2CppScenes.scene( newVignette.promptSceneId ) : null;
 
             Command spin = Service.Dispatcher.Spin(true);
             yield return spin.waitForStart();
@@ -44,6 +44,7 @@ namespace tuber.client.prompt.commands
             // If we have a current prompt, wait for the outro and unload the scene.
             if( oldVignette != null )
             {
+                var rawOld = Il2CppScenes.scene( oldVignette.promptSceneId );
                 var oldSceneName = rawOld.GetName();
                 var oldFindScene = Il2CppScenes.scene( oldSceneName );
 
