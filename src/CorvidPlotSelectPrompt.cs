@@ -22,6 +22,18 @@ public class CorvidPlotSelectPrompt : ResolvablePrompt{
     public virtual bool TheySeenMe { get; set; }
     public virtual DataComposition PromptData { get; }
 
+    public CorvidPlotSelectPrompt(ReadOnlyList choices, int bombCount, int raidCount, int extortionCount, int snareCount, bool mayCancel, EntityID requiredPlot, DataComposition promptData)
+    {
+        Choices = choices;
+        BombCount = bombCount;
+        RaidCount = raidCount;
+        ExtortionCount = extortionCount;
+        SnareCount = snareCount;
+        MayCancel = mayCancel;
+        RequiredPlot = requiredPlot;
+        PromptData = promptData;
+    }
+
     /// <summary>
     /// Wraps an existing native object through its pointer.
     /// </summary>

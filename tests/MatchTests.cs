@@ -144,15 +144,28 @@ namespace tests
         }
 
         [Fact]
-        public void CustomChoiceCancelClosesThePromptItWasGivenWithItsFlavours()
+        public void CustomChoiceButtonResolvesWithItsChoiceAndCancelClosesThePromptWithItsFlavours()
         {
-            using var scene = new Scene().Run("object Choice", "add Choice CustomChoicePromptBehaviour");
+            using var scene = new Scene().Run("object Choice", "add Choice CustomChoicePromptBehaviour", "object Two Choice", "add Two Button",
+                "object Five Choice", "add Five Button");
             var behaviour = scene.Get<GameObject>("Choice").GetComponent<CustomChoicePromptBehaviour>();
-            var choices = new Il2CppGeneric.List<Il2CppSystem.Nullable<int>>();
-            choices.Add(new Il2CppSystem.Nullable<int>(2));
-            var prompt = new CustomChoicePrompt(choices, new DataComposition(), new Il2CppSystem.Nullable<int>(2), "raid", "bomb");
-            behaviour.initialize(prompt);
+            var five = scene.Get<GameObject>("Five").GetComponent<UnityEngine.UI.Button>();
+            behaviour.buttons = new Il2CppReferenceArray<UnityEngine.UI.Button>(new[] { scene.Get<GameObject>("Two").GetComponent<UnityEngine.UI.Button>(), five });
+            CustomChoicePrompt Prompt()
+            {
+                var choices = new Il2CppGeneric.List<Il2CppSystem.Nullable<int>>();
+                choices.Add(new Il2CppSystem.Nullable<int>(2));
+                choices.Add(new Il2CppSystem.Nullable<int>(5));
+                return new CustomChoicePrompt(choices, new DataComposition(), new Il2CppSystem.Nullable<int>(2), "raid", "bomb");
+            }
+            var picked = Prompt();
+            behaviour.initialize(picked);
+            five.onClick.Invoke();
+            Assert.True(picked.Resolved);
+            Assert.Equal(5, picked.Result.Value);
 
+            var prompt = Prompt();
+            behaviour.initialize(prompt);
             behaviour.Event_Cancel();
 
             Assert.True(prompt.Closed);
@@ -280,19 +293,33 @@ namespace tests
         }
 
         [Fact]
-        public void DirebytesTilesAreClonedBesideThePrototypeAndTheNoticeShowsOnlyWithoutAny()
+        public void DirebytesOpenedWithItsTreeClonesATileForEachItemWithChildrenAndAPickedTileNamesItsItem()
         {
             using var scene = new Scene().Run(
-                "object Prompt", "add Prompt TuberDirebytesPromptBehaviour",
-                "object Tiles", "object Tile Tiles", "call Tile.SetActive false", "object NoAlert",
+                "object Prompt", "add Prompt TuberDirebytesPromptBehaviour", "add Prompt DireBytesProvider",
+                "set Prompt/TuberDirebytesPromptBehaviour.direbytesProvider Prompt",
+                "object Tiles", "object Tile Tiles", "add Tile CompositionCanvasView", "call Tile.SetActive false", "object NoAlert",
                 "set Prompt/TuberDirebytesPromptBehaviour.tilePrototype Tile", "set Prompt/TuberDirebytesPromptBehaviour.noAlertText NoAlert");
             var prompt = scene.Get<GameObject>("Prompt").GetComponent<TuberDirebytesPromptBehaviour>();
             var tiles = scene.Get<GameObject>("Tiles").transform;
+            DataComposition Item(string id, int children)
+            {
+                var item = new DataComposition(new solnerex.core.data.IDComponent<string>(id));
+                for (int i = 0; i < children; i++) item.getList().Add(new DataComposition());
+                return item;
+            }
+            var tree = new DataComposition();
+            foreach (var item in new[] { Item("pack-1", 1), Item("empty", 0), Item("pack-2", 2) }) tree.getList().Add(item);
+            var opened = new tuber.client.menus.prompts.TuberDirebytesPrompt();
+            opened.params_handler.setData(SolnerexParams.level0children, tree);
+            prompt.initialize(opened);
 
-            Assert.Equal(2, prompt.setupTiles(new[] { new DataComposition(), new DataComposition() }));
+            scene.Frames(1);
             Assert.Equal(3, tiles.childCount);
-            Assert.Equal(2, Enumerable.Range(0, 3).Count(i => tiles.GetChild(i).gameObject.activeSelf));
+            Assert.Equal(new[] { "pack-2", "pack-1" }, Enumerable.Range(1, 2).Select(i => tiles.GetChild(i).GetComponent<solnerex.core.direBytes.CompositionCanvasView>().direBytes));
+            Assert.True(tiles.GetChild(1).gameObject.activeSelf);
             Assert.False(scene.Get<GameObject>("NoAlert").activeSelf);
+            Assert.Contains("direbyte.internet.pack-1", Logged(() => prompt.Event_SelectDirebyte(tiles.GetChild(2).gameObject)));
 
             Assert.Equal(0, prompt.setupTiles(new DataComposition[0]));
             Assert.True(scene.Get<GameObject>("NoAlert").activeSelf);
@@ -304,8 +331,9 @@ namespace tests
             using var scene = new Scene().Run(
                 "object Prompt", "add Prompt TuberDirebytesPromptBehaviour", "add Prompt DireBytesProvider",
                 "set Prompt/TuberDirebytesPromptBehaviour.direbytesProvider Prompt",
-                "object Item", "add Item CompositionCanvasView", "set Item/CompositionCanvasView.direBytes \"pack-7\"", "object Blank");
+                "object Item", "add Item CompositionCanvasView", "object Blank");
             var prompt = scene.Get<GameObject>("Prompt").GetComponent<TuberDirebytesPromptBehaviour>();
+            scene.Get<GameObject>("Item").GetComponent<solnerex.core.direBytes.CompositionCanvasView>().composition = new DataComposition(new solnerex.core.data.IDComponent<string>("pack-7"));
             var buttons = prompt.gameObject.AddComponent<Buttons>();
 
             var picked = Logged(() => prompt.Event_SelectDirebyte(scene.Get<GameObject>("Item")));

@@ -523,14 +523,24 @@ namespace tests
         // CorvidPlotSelectPromptBehaviour
 
         [Fact]
-        public void CorvidPlotSelectCloseClosesThePrompt()
+        public void CorvidPlotSelectHidesKindsWithoutAPlotResolvesWithThePickedKindsPlotAndCloses()
         {
-            using var scene = new Scene().Run("object Plots", "add Plots CorvidPlotSelectPromptBehaviour");
-            var prompt = Native(p => new CorvidPlotSelectPrompt(p));
+            using var scene = new Scene().Run("object Plots", "add Plots CorvidPlotSelectPromptBehaviour",
+                "object Bomb", "object Extortion", "object Raid", "object Snare", "set Plots/CorvidPlotSelectPromptBehaviour.bombDoinker Bomb",
+                "set Plots/CorvidPlotSelectPromptBehaviour.extortionDoinker Extortion", "set Plots/CorvidPlotSelectPromptBehaviour.raidDoinker Raid",
+                "set Plots/CorvidPlotSelectPromptBehaviour.snareDoinker Snare",
+                "object RaidPlot", "add RaidPlot CorvidPlotComponent", "set RaidPlot/CorvidPlotComponent.type PlotTypes.RAID");
+            var plot = On<CorvidPlotComponent>(scene, "RaidPlot");
+            plot.entityId = new Canis.utils.ids.EntityID("raid-1");
+            var prompt = new CorvidPlotSelectPrompt(new solnerex.core.data.readonlyWrappers.ReadOnlyList<EntityComponent>(new EntityComponent[] { plot }),
+                0, 1, 0, 0, true, null, new solnerex.core.data.composition.DataComposition());
             var behaviour = On<CorvidPlotSelectPromptBehaviour>(scene, "Plots");
-            behaviour.prompt.value = prompt;
 
-            behaviour.Event_Close();
+            behaviour.initialize(prompt);
+            Assert.Equal(new[] { false, false, true, false }, System.Linq.Enumerable.Select(new[] { "Bomb", "Extortion", "Raid", "Snare" }, n => scene.Get<GameObject>(n).activeSelf));
+
+            behaviour.Event_Resolve("RAID");
+            Assert.Equal(new Canis.utils.ids.EntityID("raid-1"), prompt.Result);
             Assert.True(prompt.Closed);
         }
     }

@@ -34,8 +34,11 @@ namespace solnerex.core.data.composition
     {
         public ParamsHandler() : base() { }
         public ParamsHandler(IntPtr pointer) : base(pointer) { }
-        // The parameters come from the host's prompt data; here none is set.
-        public T getData<T>(string key) => default;
+        // The parameters the prompt was opened with, by key.
+        private readonly System.Collections.Generic.Dictionary<string, object> data = new();
+
+        public void setData(string key, object value) => data[key] = value;
+        public T getData<T>(string key) => data.TryGetValue(key, out var value) && value is T found ? found : default;
     }
 
     public static class SolnerexParams
@@ -140,6 +143,7 @@ namespace solnerex.core.data.readonlyWrappers
     {
         public ReadOnlyList() : base() { }
         public ReadOnlyList(IntPtr pointer) : base(pointer) { }
+        public ReadOnlyList(System.Collections.Generic.IEnumerable<T> items) : base() => this.items.AddRange(items);
         private readonly System.Collections.Generic.List<T> items = new();
 
         public System.Collections.Generic.IEnumerable<T> Filter(Func<T, bool> predicate) => System.Linq.Enumerable.Where(items, predicate);
@@ -152,6 +156,8 @@ namespace solnerex.core.data
     {
         public IDComponent() : base() { }
         public IDComponent(IntPtr pointer) : base(pointer) { }
+        public IDComponent(T id) : base() => this.id = id;
+        public T id;
     }
 
     public class SelectedData<T> : solnerex.core.data.composition.VersionedDataComponent

@@ -353,12 +353,13 @@ namespace solnerex.core.direBytes
         public CompositionCanvasView GetCanvasView(UnityEngine.GameObject direbyte) => direbyte == null ? null : direbyte.GetComponent<CompositionCanvasView>();
     }
 
-    // The view of one direbytes item on a canvas.
+    // The view of one direbytes item on a canvas: the composition it shows, whose id is the item's.
     public class CompositionCanvasView : UnityEngine.MonoBehaviour
     {
         public CompositionCanvasView() : base() { }
         public CompositionCanvasView(IntPtr pointer) : base(pointer) { }
-        public string direBytes;
+        public solnerex.core.data.composition.DataComposition composition;
+        public string direBytes => composition?.get<solnerex.core.data.IDComponent<string>>()?.id;
     }
 }
 

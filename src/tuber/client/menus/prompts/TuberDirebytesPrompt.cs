@@ -120,7 +120,7 @@ namespace tuber.client.menus.prompts
 		/// <summary>
 		/// The prompt's parameters, such as its direbytes tree.
 		/// </summary>
-		public solnerex.core.data.composition.ParamsHandler params_handler;
+		public solnerex.core.data.composition.ParamsHandler params_handler = new();
 
 		private static readonly IntPtr NativeFieldInfoPtr_DetailsPromptFlavor;
 

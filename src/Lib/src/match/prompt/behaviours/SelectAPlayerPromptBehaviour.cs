@@ -40,6 +40,18 @@ public class SelectAPlayerPromptBehaviour : PromptBehaviour<SelectAPlayerPrompt>
         public Factions faction;
     }
 
-    public override void initialize() {}
-    public void Event_CancelSelection() {}
+    /// <summary>
+    /// Shows the slot of each faction that has a player among the prompt's choices and hides the
+    /// others.
+    /// </summary>
+    public override void initialize() {
+        base.initialize();
+        var choices = prompt.value.Choices.ToArray();
+        foreach (var slot in playerSlots)
+            slot.gameObject.SetActive(System.Linq.Enumerable.Any(choices, c => c.GetAttribute<Factions?>("faction").value == slot.faction));
+    }
+
+    public void Event_CancelSelection() {
+        prompt.value.Dismiss();
+    }
 }

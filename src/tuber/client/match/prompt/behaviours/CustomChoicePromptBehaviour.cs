@@ -20,8 +20,18 @@ namespace tuber.client.match.prompt.behaviours
     {
         public Il2CppReferenceArray<Button> buttons;
 
+        /// <summary>
+        /// Binds each button to the valid choice at its index, so a click resolves the prompt with
+        /// that choice.
+        /// </summary>
         public override void initialize()
         {
+            var choices = System.Linq.Enumerable.ToArray(prompt.value.validResponses);
+            for (int i = 0; i < choices.Length; i++)
+            {
+                var choice = choices[i];
+                buttons[i].onClick.AddListener((UnityEngine.Events.UnityAction)(() => Resolve(choice)));
+            }
         }
 
         /// <summary>

@@ -64,8 +64,9 @@ namespace tuber.client.match.prompt.behaviours
             foreach (DataComposition composition in compositions) {
                 // Each clone is parented beside the prototype, and the prototype stays as the
                 // template; the clone is activated because it is copied in the prototype's own
-                // active state.
+                // active state. Its view shows the composition it was made for.
                 GameObject tile = Instantiate(tilePrototype, tilePrototype.transform.parent);
+                tile.GetComponent<CompositionCanvasView>().composition = composition;
                 tile.SetActive(true);
             }
 
