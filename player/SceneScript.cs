@@ -366,7 +366,7 @@ namespace player
             var methods = type.GetMethods(BindingFlags.Public | BindingFlags.NonPublic | (isStatic ? BindingFlags.Static | BindingFlags.FlattenHierarchy : BindingFlags.Instance))
                 .Where(m => m.Name == member && m.GetParameters().Length >= args.Length
                     && m.GetParameters().Skip(args.Length).All(p => p.HasDefaultValue));
-            foreach (var method in methods)
+            foreach (var method in methods.Select(m => m.IsGenericMethodDefinition ? Close(m, args) : m).Where(m => m != null))
             {
                 var parameters = method.GetParameters();
                 if (!TryConvertAll(args, parameters.Take(args.Length).Select(p => p.ParameterType).ToArray(), out object[] values))
@@ -376,6 +376,16 @@ namespace player
                 return method.Invoke(owner, all);
             }
             throw new ArgumentException($"{type.Name} has no method {member} taking ({string.Join(", ", args)})");
+        }
+
+        /// <summary>A generic method takes each type argument from the type of the value given for a parameter of that type.</summary>
+        private MethodInfo Close(MethodInfo method, string[] args)
+        {
+            var parameters = method.GetParameters();
+            var types = method.GetGenericArguments().Select(g => Enumerable.Range(0, Math.Min(args.Length, parameters.Length))
+                .Where(i => parameters[i].ParameterType == g && TryConvertAll(new[] { args[i] }, new[] { typeof(object) }, out _))
+                .Select(i => Convert(args[i], typeof(object))?.GetType()).FirstOrDefault(t => t != null)).ToArray();
+            return types.All(t => t != null) ? method.MakeGenericMethod(types) : null;
         }
 
         private bool TryConvertAll(string[] args, Type[] types, out object[] values)
