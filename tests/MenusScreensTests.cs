@@ -206,8 +206,6 @@ namespace tests
         [Fact]
         public void SubscriptionOfferAsksToSubscribeAndAsksTheStoreWhetherItsProductIsOwned()
         {
-            ProductOwnershipAttributeProvider.Attributes = new Il2CppReferenceArray<IAttributeDefinition>(
-                new[] { new IAttributeDefinition(), new IAttributeDefinition(), new IAttributeDefinition(), new IAttributeDefinition() });
             using var scene = new Scene().Run("object Store", "add Store IAPStoreBehaviour", "object Offer Store", "add Offer IAPProductRenderer",
                 "add Offer ProductOwnershipAttributeProvider", "set Offer/ProductOwnershipAttributeProvider.view Offer",
                 "set Offer/ProductOwnershipAttributeProvider.modelState Store");
@@ -218,7 +216,7 @@ namespace tests
 
             Assert.Equal("Subscribe Now", scene.Get<IAPProductRenderer>("Offer/IAPProductRenderer").text);
             Assert.Same(offer.attributes, offer.GetAttributes());
-            Assert.Same(ProductOwnershipAttributeProvider.Attributes[3], offer.isOwned.definition);
+            Assert.Same(IAP.IS_OWNED, offer.isOwned.definition);
             Assert.True(offer.isOwned.value.HasValue);
             Assert.False(offer.isOwned.value.Value);
         }

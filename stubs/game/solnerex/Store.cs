@@ -56,8 +56,12 @@ namespace solnerex.iap.store
         public Il2CppSystem.Object value;
     }
 
-    public static class IAP
+    // The attributes a store product is described by, in the store's order.
+    public class IAP
     {
+        public static readonly Canis.attributes.IAttributeDefinition ID = new Canis.attributes.IAttributeDefinition();
+        public static readonly Canis.attributes.IAttributeDefinition TITLE = new Canis.attributes.IAttributeDefinition();
+        public static readonly Canis.attributes.IAttributeDefinition PRICE = new Canis.attributes.IAttributeDefinition();
         public static readonly Canis.attributes.IAttributeDefinition IS_OWNED = new Canis.attributes.IAttributeDefinition();
     }
 

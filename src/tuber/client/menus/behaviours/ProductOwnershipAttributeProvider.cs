@@ -39,6 +39,9 @@ namespace tuber.client.menus.behaviours
         public override void start()
         {
             base.start();
+            // Every instance's start overwrites this shared static array with the store's product
+            // attributes, ownership fourth.
+            Attributes = AvailableAttributes.Default.GetAttributes<IAP>().ToArray();
 
             if (view == null)
             {
@@ -57,8 +60,8 @@ namespace tuber.client.menus.behaviours
             if (isOwned == null)
             {
                 attributes = new MutableAttributes(Attributes);
-                // Attributes must hold at least four definitions before the first refresh; the
-                // default empty array would throw on this index.
+                // Attributes is filled on start, before the first refresh; the default empty array
+                // would throw on this index.
                 isOwned = new Canis.attributes.MutableAttribute<Il2CppSystem.Nullable<bool>>(attributes, Attributes[3]);
             }
 
