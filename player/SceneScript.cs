@@ -363,10 +363,18 @@ namespace player
         {
             var (owner, type, isStatic, _, member) = SplitTarget(text);
             target = owner;
+            Type[] typeArgs = null;
+            int open = member.IndexOf('<');
+            if (open > 0 && member.EndsWith(">"))
+            {
+                typeArgs = SplitTop(member.Substring(open + 1, member.Length - open - 2), ',').Select(FindType).ToArray();
+                member = member.Substring(0, open);
+            }
             var methods = type.GetMethods(BindingFlags.Public | BindingFlags.NonPublic | (isStatic ? BindingFlags.Static | BindingFlags.FlattenHierarchy : BindingFlags.Instance))
                 .Where(m => m.Name == member && m.GetParameters().Length >= args.Length
                     && m.GetParameters().Skip(args.Length).All(p => p.HasDefaultValue));
-            foreach (var method in methods.Select(m => m.IsGenericMethodDefinition ? Close(m, args) : m).Where(m => m != null))
+            foreach (var method in methods.Select(m => !m.IsGenericMethodDefinition ? (typeArgs == null ? m : null) : typeArgs == null ? Close(m, args)
+                : m.GetGenericArguments().Length == typeArgs.Length ? m.MakeGenericMethod(typeArgs) : null).Where(m => m != null))
             {
                 var parameters = method.GetParameters();
                 if (!TryConvertAll(args, parameters.Take(args.Length).Select(p => p.ParameterType).ToArray(), out object[] values))
@@ -378,7 +386,8 @@ namespace player
             throw new ArgumentException($"{type.Name} has no method {member} taking ({string.Join(", ", args)})");
         }
 
-        /// <summary>A generic method takes each type argument from the type of the value given for a parameter of that type.</summary>
+        /// <summary>A generic method called without type arguments (METHOD&lt;Type,...&gt;) takes each from the type of the
+        /// value given for a parameter of that type.</summary>
         private MethodInfo Close(MethodInfo method, string[] args)
         {
             var parameters = method.GetParameters();
