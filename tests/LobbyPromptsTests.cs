@@ -1,11 +1,8 @@
 using System.Linq;
 using Canis.utils.ids;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using lib.src.match.prompt.behaviours;
-using solnerex.core.match;
 using tuber.client.match.prompt.prompts;
-using tuber_canis.data;
 using solnerex.core.data.composition;
 using tuber.client.lobbies.data;
 using tuber.client.menus.prompts;
@@ -13,7 +10,7 @@ using Xunit;
 
 namespace tests
 {
-    /// <summary>The online games list, the store's ownership, direbytes and the choice prompts, as a scene joins them.</summary>
+    /// <summary>The online games list and the select-a-player prompt, as a scene joins them.</summary>
     public class LobbyPromptsTests
     {
         [Fact]
@@ -71,27 +68,19 @@ namespace tests
         [Fact]
         public void SelectAPlayerShowsTheSlotsOfThePlayersOfferedAndCancelDismissesThePrompt()
         {
-            using var scene = new Scene().Run("object Select", "add Select SelectAPlayerPromptBehaviour", "object MeatSlot Select", "object NemesisSlot Select",
-                "object HirelingSlot Select", "object Meat", "add Meat solnerex.core.match.EntityComponent", "object Nemesis", "add Nemesis solnerex.core.match.EntityComponent");
-            var select = scene.Get<UnityEngine.GameObject>("Select").GetComponent<SelectAPlayerPromptBehaviour>();
-            SelectAPlayerPromptBehaviour.FactionObject Slot(string name, Factions faction) =>
-                new SelectAPlayerPromptBehaviour.FactionObject { gameObject = scene.Get<UnityEngine.GameObject>(name), faction = faction };
-            select.playerSlots = new Il2CppReferenceArray<SelectAPlayerPromptBehaviour.FactionObject>(new[] {
-                Slot("MeatSlot", Factions.Meat), Slot("NemesisSlot", Factions.NEMESIS), Slot("HirelingSlot", Factions.HIRELING) });
-            var prompt = new SelectAPlayerPrompt(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SelectAPlayerPrompt>.NativeClassPtr));
-            prompt.Choices = new Il2CppSystem.Collections.Generic.List<EntityComponent>();
-            foreach (var (name, faction) in new[] { ("Meat", Factions.Meat), ("Nemesis", Factions.NEMESIS) })
-            {
-                var player = scene.Get<UnityEngine.GameObject>(name).GetComponent<EntityComponent>();
-                player.GetAttribute<Factions?>("faction").value = faction;
-                prompt.Choices.Add(player);
-            }
+            var lines = new System.Collections.Generic.List<string> { "object Select", "add Select SelectAPlayerPromptBehaviour", "new Players SelectAPlayerPrompt" };
+            foreach (var faction in new[] { "Meat", "NEMESIS", "HIRELING" })
+                lines.AddRange(new[] { $"object {faction}Slot Select", $"new {faction} SelectAPlayerPromptBehaviour.FactionObject",
+                    $"set {faction}.gameObject {faction}Slot", $"set {faction}.faction Factions.{faction}",
+                    $"object {faction}Player", $"add {faction}Player EntityComponent",
+                    $"call {faction}Faction = {faction}Player/EntityComponent.GetAttribute<System.Nullable<Factions>> \"faction\"",
+                    $"set {faction}Faction.value Factions.{faction}" });
+            using var scene = new Scene().Run(lines.ToArray());
+            scene.Run("set Select/SelectAPlayerPromptBehaviour.playerSlots Meat NEMESIS HIRELING", "set Players.Choices MeatPlayer NEMESISPlayer",
+                "call Select/SelectAPlayerPromptBehaviour.initialize Players", "call Select/SelectAPlayerPromptBehaviour.Event_CancelSelection");
 
-            select.initialize(prompt);
-            Assert.Equal(new[] { true, true, false }, new[] { "MeatSlot", "NemesisSlot", "HirelingSlot" }.Select(n => scene.Get<UnityEngine.GameObject>(n).activeSelf));
-
-            select.Event_CancelSelection();
-            Assert.Equal(prompt.Pointer, IL2CPP.Invocations.Last(c => c.Token == 100669690).Instance);
+            Assert.Equal(new[] { true, true, false }, new[] { "MeatSlot", "NEMESISSlot", "HIRELINGSlot" }.Select(n => scene.Get<UnityEngine.GameObject>(n).activeSelf));
+            Assert.Equal(scene.Get<SelectAPlayerPrompt>("Players").Pointer, IL2CPP.Invocations.Last(c => c.Token == 100669690).Instance);
         }
     }
 }

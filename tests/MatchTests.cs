@@ -140,10 +140,8 @@ namespace tests
         public void CustomChoiceButtonResolvesWithItsChoiceAndCancelClosesThePromptWithItsFlavours()
         {
             using var scene = new Scene().Run("object Choice", "add Choice CustomChoicePromptBehaviour", "object Two Choice", "add Two Button",
-                "object Five Choice", "add Five Button");
+                "object Five Choice", "add Five Button", "set Choice/CustomChoicePromptBehaviour.buttons Two Five");
             var behaviour = scene.Get<GameObject>("Choice").GetComponent<CustomChoicePromptBehaviour>();
-            var five = scene.Get<GameObject>("Five").GetComponent<UnityEngine.UI.Button>();
-            behaviour.buttons = new Il2CppReferenceArray<UnityEngine.UI.Button>(new[] { scene.Get<GameObject>("Two").GetComponent<UnityEngine.UI.Button>(), five });
             CustomChoicePrompt Prompt()
             {
                 var choices = new Il2CppGeneric.List<Il2CppSystem.Nullable<int>>();
@@ -153,7 +151,7 @@ namespace tests
             }
             var picked = Prompt();
             behaviour.initialize(picked);
-            five.onClick.Invoke();
+            scene.Run("call Five/Button.onClick.Invoke");
             Assert.True(picked.Resolved);
             Assert.Equal(5, picked.Result.Value);
 
