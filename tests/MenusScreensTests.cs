@@ -204,10 +204,8 @@ namespace tests
         }
 
         [Fact]
-        public void SubscriptionOfferAsksToSubscribeAndHoldsAnOwnershipThatIsNotOwnedWithoutAProductOfTheStore()
+        public void SubscriptionOfferAsksToSubscribeAndAsksTheStoreWhetherItsProductIsOwned()
         {
-            ProductOwnershipAttributeProvider.Attributes = new Il2CppReferenceArray<IAttributeDefinition>(
-                new[] { new IAttributeDefinition(), new IAttributeDefinition(), new IAttributeDefinition(), new IAttributeDefinition() });
             using var scene = new Scene().Run("object Store", "add Store IAPStoreBehaviour", "object Offer Store", "add Offer IAPProductRenderer",
                 "add Offer ProductOwnershipAttributeProvider", "set Offer/ProductOwnershipAttributeProvider.view Offer",
                 "set Offer/ProductOwnershipAttributeProvider.modelState Store");
@@ -218,8 +216,9 @@ namespace tests
 
             Assert.Equal("Subscribe Now", scene.Get<IAPProductRenderer>("Offer/IAPProductRenderer").text);
             Assert.Same(offer.attributes, offer.GetAttributes());
-            Assert.Same(ProductOwnershipAttributeProvider.Attributes[3], offer.isOwned.definition);
-            Assert.False(offer.isOwned.value?.HasValue ?? false);
+            Assert.Same(IAP.IS_OWNED, offer.isOwned.definition);
+            Assert.True(offer.isOwned.value.HasValue);
+            Assert.False(offer.isOwned.value.Value);
         }
     }
 }

@@ -179,6 +179,7 @@ namespace Il2CppSystem.Collections.Generic
         public void Add(TKey key, TValue value) => items.Add(key, value);
         public bool Remove(TKey key) => items.Remove(key);
         public bool ContainsKey(TKey key) => items.ContainsKey(key);
+        public bool TryGetValue(TKey key, out TValue value) => items.TryGetValue(key, out value);
     }
 
     public class IComparer<T> : Object
