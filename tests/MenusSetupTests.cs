@@ -5,9 +5,11 @@ using Canis.attributes.meta;
 using Il2CppInterop.Runtime;
 using TMPro;
 using tuber.attributes;
+using lib.src.menus.prompts.behaviours;
 using tuber.client.commands;
 using tuber.client.menus.behaviours;
 using tuber.client.menus.prompts;
+using tubermodclient.lib.src.utils.data.@static;
 using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
@@ -48,20 +50,23 @@ namespace tests
         }
 
         [Fact]
-        public void ManualTraitSlotStepsThroughTheShippedTraitsAndWrapsBothWays()
+        public void ManualTraitSlotUnderThePromptStepsThroughTheShippedTraitsAndWraps()
         {
-            using var scene = new Scene().Run("object Menu", "add Menu ConfigureClockworkSettingsPromptBehavior",
-                "new Settings lib.src.data.config.ClockworkConfig", "set Menu/ConfigureClockworkSettingsPromptBehavior.clockworkConfig Settings",
-                "object Slot Menu", "add Slot ClockworkConfigChangeManualTrait", "set Slot/ClockworkConfigChangeManualTrait.index 1",
-                "set Slot/ClockworkConfigChangeManualTrait.behaviourData.data Menu/ConfigureClockworkSettingsPromptBehavior.clockworkConfig");
-            var manual = scene.Get<lib.src.data.config.ClockworkConfig>("Settings").changeManual;
+            using var scene = new Scene().Run("object Menu", "object Defined Menu", "object Random Menu", "add Menu ConfigureClockworkSettingsPromptBehavior",
+                "set Menu/ConfigureClockworkSettingsPromptBehavior.DefinedTraits Defined", "set Menu/ConfigureClockworkSettingsPromptBehavior.RandomTraits Random",
+                "object Slot Defined", "add Slot ClockworkConfigChangeManualTrait", "set Slot/ClockworkConfigChangeManualTrait.index 1",
+                "new Data DataComposition", "new Prompt ClockworkSettingsPrompt Data", "call Menu/ConfigureClockworkSettingsPromptBehavior.initialize Prompt",
+                "set Menu/ConfigureClockworkSettingsPromptBehavior.clockworkConfig.changeManual \"a\" \"retired\" \"c\"");
+            var manual = scene.Get<ConfigureClockworkSettingsPromptBehavior>("Menu/ConfigureClockworkSettingsPromptBehavior").clockworkConfig.changeManual;
+            var shipped = DefineDimensions.behaviourData.data.clockworkDefinitionsConfig.permittedTraits.Select(t => t.uid).ToArray();
+            Assert.Equal(new[] { "clockwork_no_change" }, shipped);
 
             scene.Run("call Slot/ClockworkConfigChangeManualTrait.SwapTrait true");
-            Assert.Equal("traits_initial", manual[1]);
-            scene.Run("call Slot/ClockworkConfigChangeManualTrait.SwapTrait true");
-            Assert.Equal("clockwork_no_change", manual[1]);
+            Assert.Equal(new[] { "a", shipped[0], "c" }, manual);
             scene.Run("call Slot/ClockworkConfigChangeManualTrait.SwapTrait false");
-            Assert.Equal(new[] { "clockwork_no_change", "traits_initial", "clockwork_no_change" }, manual);
+            Assert.Equal(shipped[^1], manual[1]);
+            scene.Run("call Slot/ClockworkConfigChangeManualTrait.SwapTrait true");
+            Assert.Equal(shipped[0], manual[1]);
         }
 
         [Fact]

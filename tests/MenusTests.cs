@@ -12,7 +12,6 @@ using tuber.client.prompt;
 using tuber.client.prompt.commands;
 using tuber_canis.data;
 using UnityEngine;
-using UnityEngine.EventSystems;
 using UnityEngine.Events;
 using UnityEngine.UI;
 using Xunit;
@@ -34,8 +33,6 @@ namespace tests
                 "set Menu/ConfigureClockworkSettingsPromptBehavior.RandomTraits Random",
                 "new Config ClockworkConfigData",
                 "set Menu/ConfigureClockworkSettingsPromptBehavior.clockworkData Config",
-                "new Settings lib.src.data.config.ClockworkConfig",
-                "set Menu/ConfigureClockworkSettingsPromptBehavior.clockworkConfig Settings",
                 "new Data DataComposition",
                 "new Prompt ClockworkSettingsPrompt Data",
                 "call Menu/ConfigureClockworkSettingsPromptBehavior.initialize Prompt");
@@ -148,31 +145,15 @@ namespace tests
         }
 
         [Fact]
-        public void ChangeTraitMethodClickedWritesTheMethodNamedByItsObject()
+        public void ChangeTraitMethodMapsLockedAndInitialAndKeepsOtherNamesLowercased()
         {
             using var scene = ClockworkPrompt(out var prompt);
-            scene.Run("object Locked Menu", "add Locked ConfigureClockworkChangeTraitMethod",
-                "set Locked/ConfigureClockworkChangeTraitMethod.configureOfflineGame Menu");
-
-            scene.Get<ConfigureClockworkChangeTraitMethod>("Locked/ConfigureClockworkChangeTraitMethod").OnPointerClick(new PointerEventData());
-
-            Assert.Equal("clockwork_no_change", prompt.clockworkConfig.changeMethod);
-        }
-
-        [Fact]
-        public void ChangeTraitMethodMapsInitialAndKeepsOtherNamesLowercased()
-        {
-            using var scene = ClockworkPrompt(out var prompt);
-            scene.Run("object Initial Menu", "add Initial ConfigureClockworkChangeTraitMethod",
-                "set Initial/ConfigureClockworkChangeTraitMethod.configureOfflineGame Menu",
-                "object EveryTurn Menu", "add EveryTurn ConfigureClockworkChangeTraitMethod",
-                "set EveryTurn/ConfigureClockworkChangeTraitMethod.configureOfflineGame Menu");
-
-            scene.Get<ConfigureClockworkChangeTraitMethod>("Initial/ConfigureClockworkChangeTraitMethod").OnPointerClick(new PointerEventData());
-            Assert.Equal("traits_initial", prompt.clockworkConfig.changeMethod);
-
-            scene.Get<ConfigureClockworkChangeTraitMethod>("EveryTurn/ConfigureClockworkChangeTraitMethod").OnPointerClick(new PointerEventData());
-            Assert.Equal("everyturn", prompt.clockworkConfig.changeMethod);
+            foreach (var (name, method) in new[] { ("Locked", "clockwork_no_change"), ("Initial", "traits_initial"), ("EveryTurn", "everyturn") })
+            {
+                scene.Run($"object {name} Menu", $"add {name} ConfigureClockworkChangeTraitMethod", $"set {name}/ConfigureClockworkChangeTraitMethod.configureOfflineGame Menu",
+                    $"call {name}/ConfigureClockworkChangeTraitMethod.OnPointerClick null");
+                Assert.Equal(method, prompt.clockworkConfig.changeMethod);
+            }
         }
 
         [Fact]

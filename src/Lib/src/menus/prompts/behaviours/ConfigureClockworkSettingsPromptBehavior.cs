@@ -5,6 +5,7 @@ using tuber_canis.data;
 using Object = UnityEngine.Object;
 using lib.src.data.config;
 using lib.src.data.settings;
+using lib.src.menus.behaviours;
 using lib.src.menus.prompts.interfaces;
 using tuber.client.audio.library;
 using tuber.client.audio.system;
@@ -32,10 +33,13 @@ public class ConfigureClockworkSettingsPromptBehavior : PromptBehaviour<Clockwor
 	public GameObject DefinedTraits;
 	public GameObject RandomTraits;
 	public ClockworkConfigData clockworkData;
-	public ClockworkConfig clockworkConfig;
+	public ClockworkConfig clockworkConfig = new ClockworkConfig();
 	public override void initialize()
 	{
 		base.initialize();
+		// The manual trait slots under the prompt step through the traits of the config it holds.
+		foreach (ClockworkConfigChangeManualTrait slot in gameObject.GetComponentsInChildren<ClockworkConfigChangeManualTrait>(true))
+			slot.behaviourData.data = clockworkConfig;
 		// Both trait panels start hidden, so neither shows until a trait assignment type is
 		// chosen.
 		RandomTraits.SetActive(false);
