@@ -41,9 +41,7 @@ namespace player
                 }
                 catch (Exception e)
                 {
-                    while (e is TargetInvocationException && e.InnerException != null)
-                        e = e.InnerException;
-                    output.WriteLine($"{source}:{number}: error: {e.Message}");
+                    output.WriteLine($"{source}:{number}: error: {Inner(e).Message}");
                     ok = false;
                 }
             }
@@ -373,8 +371,8 @@ namespace player
             var methods = type.GetMethods(BindingFlags.Public | BindingFlags.NonPublic | (isStatic ? BindingFlags.Static | BindingFlags.FlattenHierarchy : BindingFlags.Instance))
                 .Where(m => m.Name == member && m.GetParameters().Length >= args.Length
                     && m.GetParameters().Skip(args.Length).All(p => p.HasDefaultValue));
-            foreach (var method in methods.Select(m => !m.IsGenericMethodDefinition ? (typeArgs == null ? m : null) : typeArgs == null ? Close(m, args)
-                : m.GetGenericArguments().Length == typeArgs.Length ? m.MakeGenericMethod(typeArgs) : null).Where(m => m != null))
+            foreach (var method in methods.Select(m => !m.IsGenericMethodDefinition ? (typeArgs == null ? m : null)
+                : typeArgs?.Length == m.GetGenericArguments().Length ? m.MakeGenericMethod(typeArgs) : null).Where(m => m != null))
             {
                 var parameters = method.GetParameters();
                 if (!TryConvertAll(args, parameters.Take(args.Length).Select(p => p.ParameterType).ToArray(), out object[] values))
@@ -386,17 +384,6 @@ namespace player
             throw new ArgumentException($"{type.Name} has no method {member} taking ({string.Join(", ", args)})");
         }
 
-        /// <summary>A generic method called without type arguments (METHOD&lt;Type,...&gt;) takes each from the type of the
-        /// value given for a parameter of that type.</summary>
-        private MethodInfo Close(MethodInfo method, string[] args)
-        {
-            var parameters = method.GetParameters();
-            var types = method.GetGenericArguments().Select(g => Enumerable.Range(0, Math.Min(args.Length, parameters.Length))
-                .Where(i => parameters[i].ParameterType == g && TryConvertAll(new[] { args[i] }, new[] { typeof(object) }, out _))
-                .Select(i => Convert(args[i], typeof(object))?.GetType()).FirstOrDefault(t => t != null)).ToArray();
-            return types.All(t => t != null) ? method.MakeGenericMethod(types) : null;
-        }
-
         private bool TryConvertAll(string[] args, Type[] types, out object[] values)
         {
             values = new object[args.Length];
@@ -406,11 +393,7 @@ namespace player
                 {
                     values[i] = Convert(args[i], types[i]);
                 }
-                catch (ArgumentException)
-                {
-                    return false;
-                }
-                catch (FormatException)
+                catch (Exception e) when (e is ArgumentException || e is FormatException)
                 {
                     return false;
                 }
@@ -530,12 +513,13 @@ namespace player
         private void ShowMembers(object value, Type shown, string indent)
         {
             output.WriteLine($"{indent}{shown.FullName}");
+            var seen = new HashSet<string>();
             for (var type = shown; type != null && !HostBases.Contains(type.FullName); type = type.BaseType)
             {
                 var flags = BindingFlags.Public | BindingFlags.DeclaredOnly | (value == null ? BindingFlags.Static : BindingFlags.Instance);
                 foreach (var field in type.GetFields(flags))
                     output.WriteLine($"{indent}  {field.Name} = {Safe(() => field.GetValue(value))}");
-                foreach (var property in type.GetProperties(flags).Where(p => p.CanRead && p.GetIndexParameters().Length == 0))
+                foreach (var property in type.GetProperties(flags).Where(p => p.CanRead && p.GetIndexParameters().Length == 0 && seen.Add(p.Name)))
                     output.WriteLine($"{indent}  {property.Name} = {Safe(() => property.GetValue(value))}");
             }
         }
@@ -548,11 +532,11 @@ namespace player
             }
             catch (Exception e)
             {
-                while (e is TargetInvocationException && e.InnerException != null)
-                    e = e.InnerException;
-                return $"<{e.GetType().Name}>";
+                return $"<{Inner(e).GetType().Name}>";
             }
         }
+
+        private static Exception Inner(Exception e) => e is TargetInvocationException && e.InnerException != null ? Inner(e.InnerException) : e;
 
         /// <summary>Collections are printed as their items: managed ones, interop arrays and Il2CppSystem's generic collections.</summary>
         private static bool Listed(object value) =>

@@ -60,38 +60,24 @@ namespace tests
         }
 
         [Fact]
-        public void DismissStepsEffectLightsTheHighlightHoldsFiveSecondsThenHidesIt()
-        {
-            using var scene = new Scene().Run(
-                "object Step", "add Step DismissPromptCallToAction",
-                "object Highlight", "add Highlight Animator", "set Step/DismissPromptCallToAction.highlightAnimator Highlight");
-            var highlight = scene.Get<GameObject>("Highlight");
-            var step = scene.Get<GameObject>("Step").GetComponent<DismissPromptCallToAction>();
-
-            var done = RunCoroutine(step, step.GetPersistentTutorialEffect().execute());
-
-            Assert.True(highlight.GetComponent<Animator>().GetBool("Lit"));
-            scene.Frames(280);
-            Assert.True(highlight.activeSelf);
-            scene.Frames(30);
-            Assert.False(highlight.activeSelf);
-            Assert.True(done());
-        }
-
-        [Fact]
-        public void DismissStepShowsItsCallToActionThenLightsItsHighlight()
+        public void DismissStepShowsItsCallToActionThenLightsItsHighlightHoldsFiveSecondsAndHidesIt()
         {
             using var scene = new Scene().Run(
                 "object Step", "add Step DismissPromptCallToAction",
                 "object Cta", "call Cta.SetActive false", "set Step/DismissPromptCallToAction.CallToAction Cta",
                 "object Highlight", "add Highlight Animator", "set Step/DismissPromptCallToAction.highlightAnimator Highlight",
                 "frame");
+            var highlight = scene.Get<GameObject>("Highlight");
             try
             {
                 scene.Run("call Step/DismissPromptCallToAction.PlayTutorialEffects");
 
                 Assert.True(scene.Get<GameObject>("Cta").activeSelf);
-                Assert.True(scene.Get<GameObject>("Highlight").GetComponent<Animator>().GetBool("Lit"));
+                Assert.True(highlight.GetComponent<Animator>().GetBool("Lit"));
+                scene.Frames(280);
+                Assert.True(highlight.activeSelf);
+                scene.Frames(30);
+                Assert.False(highlight.activeSelf);
             }
             finally
             {

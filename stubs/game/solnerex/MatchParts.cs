@@ -127,7 +127,7 @@ namespace solnerex.core
     {
         public static int TutorialResolveId = 1;
         public static int TutorialLearnId = 2;
-        public static int PictureId;
+        public static int PictureId = 3;
     }
 
     public static class TypeExtensions
