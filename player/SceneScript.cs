@@ -331,15 +331,6 @@ namespace player
                 var concrete = type.IsAbstract ? (element.IsValueType ? typeof(Il2CppStructArray<>) : typeof(Il2CppReferenceArray<>)).MakeGenericType(element) : type;
                 return Activator.CreateInstance(concrete, new[] { Collection(element.MakeArrayType(), values) });
             }
-            if (type.IsGenericType && type.Namespace == "Il2CppSystem.Collections.Generic" && type.GetGenericArguments().Length == 1
-                && type.IsAssignableFrom(typeof(Il2CppSystem.Collections.Generic.List<>).MakeGenericType(type.GetGenericArguments())))
-            {
-                var element = type.GetGenericArguments()[0];
-                var list = Activator.CreateInstance(typeof(Il2CppSystem.Collections.Generic.List<>).MakeGenericType(element));
-                foreach (var value in values)
-                    list.GetType().GetMethod("Add").Invoke(list, new[] { Convert(value, element) });
-                return list;
-            }
             if (type.IsArray)
             {
                 var array = Array.CreateInstance(type.GetElementType(), values.Length);
@@ -347,11 +338,12 @@ namespace player
                     array.SetValue(Convert(values[i], type.GetElementType()), i);
                 return array;
             }
-            if (type.IsGenericType && type.GetGenericArguments().Length == 1 && type.IsAssignableFrom(typeof(List<>).MakeGenericType(type.GetGenericArguments())))
+            var listType = type.Namespace == "Il2CppSystem.Collections.Generic" ? typeof(Il2CppSystem.Collections.Generic.List<>) : typeof(List<>);
+            if (type.IsGenericType && type.GetGenericArguments().Length == 1 && type.IsAssignableFrom(listType.MakeGenericType(type.GetGenericArguments())))
             {
-                var list = (IList)Activator.CreateInstance(typeof(List<>).MakeGenericType(type.GetGenericArguments()));
+                var list = Activator.CreateInstance(listType.MakeGenericType(type.GetGenericArguments()));
                 foreach (var value in values)
-                    list.Add(Convert(value, type.GetGenericArguments()[0]));
+                    list.GetType().GetMethod("Add").Invoke(list, new[] { Convert(value, type.GetGenericArguments()[0]) });
                 return list;
             }
             return null;
