@@ -141,8 +141,6 @@ namespace Il2CppSystem.Collections.Generic
         internal override SCG.IEnumerable<T> Items => items;
 
         public bool Add(T item) => items.Add(item);
-        public bool Contains(T item) => items.Contains(item);
-        public bool Remove(T item) => items.Remove(item);
     }
 
     public class Queue<T> : IReadOnlyCollection<T>
@@ -155,7 +153,6 @@ namespace Il2CppSystem.Collections.Generic
         internal override SCG.IEnumerable<T> Items => items;
 
         public void Enqueue(T item) => items.Enqueue(item);
-        public T Dequeue() => items.Dequeue();
     }
 
     public class SortedList<TKey, TValue> : IEnumerable<KeyValuePair<TKey, TValue>>
@@ -173,12 +170,8 @@ namespace Il2CppSystem.Collections.Generic
 
         internal override SCG.IEnumerable<KeyValuePair<TKey, TValue>> Items => items.Select(p => new KeyValuePair<TKey, TValue>(p));
 
-        public int Count => items.Count;
-        public TValue this[TKey key] { get => items[key]; set => items[key] = value; }
-
         public void Add(TKey key, TValue value) => items.Add(key, value);
         public bool Remove(TKey key) => items.Remove(key);
-        public bool ContainsKey(TKey key) => items.ContainsKey(key);
         public bool TryGetValue(TKey key, out TValue value) => items.TryGetValue(key, out value);
     }
 

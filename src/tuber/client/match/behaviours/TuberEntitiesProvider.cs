@@ -21,11 +21,12 @@ namespace tuber.client.match.behaviours
 		{
 			this.matchState = matchState;
 			this.name = name;
-			this.Local = matchState?.GetUser(boardgames.tuber.onlineData.PlayerInfo.localInfo.playerID.instanceID);
-			this.currentPlayerID = matchState == null ? null : new Canis.utils.ids.AccountID(matchState.CurrentPlayerId);
 		}
 
-		public readonly matchcore.MatchState matchState;
+		/// <summary>
+		/// The match state the game server sent, that the local player and the turn are read from.
+		/// </summary>
+		public matchcore.MatchState matchState;
 		public readonly string name;
 
 		public new TuberEntities TuberEntities
@@ -47,10 +48,10 @@ namespace tuber.client.match.behaviours
 		public void MapGenerated(tuber_canis.data.MapLayout layout) => this.OnMapGenerated?.Invoke(new GeneratedMapData { layout = layout });
 
 		/// <summary>
-		/// The local player in the match, and the player whose turn it is.
+		/// The local player in the match state, and the player whose turn it is in it; null without one.
 		/// </summary>
-		public matchcore.MatchUser Local;
-		public Canis.utils.ids.AccountID currentPlayerID;
+		public matchcore.MatchUser Local => this.matchState?.GetUser(boardgames.tuber.onlineData.PlayerInfo.localInfo.playerID.instanceID);
+		public Canis.utils.ids.AccountID currentPlayerID => this.matchState == null ? null : new Canis.utils.ids.AccountID(this.matchState.CurrentPlayerId);
 
 		/// <summary>
 		/// Which item type each item type is forged into; the forging rules are the game's, so the
