@@ -59,10 +59,17 @@ public unsafe partial class CorvidPlotSelectPromptBehaviour : solnerex.core.ui.p
     {
         // Enum.Parse is case-sensitive and throws when the string names no PlotTypes member. In
         // that case Close is never reached and the prompt stays open.
-        PlotTypes plotType = (PlotTypes)Enum.Parse(typeof(PlotTypes), type);
-        this.Resolve(this.GetSummoningArea().Filter((Func<EntityComponent, bool>)((ec) => ec is CorvidPlotComponent component && component.type == plotType)).First().entityId);
+        this.Resolve((PlotTypes)Enum.Parse(typeof(PlotTypes), type));
 
         this.Close();
+    }
+
+    /// <summary>
+    /// Resolves the prompt with the first plot of the given kind among its choices.
+    /// </summary>
+    public void Resolve(PlotTypes plotType)
+    {
+        this.Resolve(this.GetSummoningArea().Filter((Func<EntityComponent, bool>)((ec) => ec is CorvidPlotComponent component && component.type == plotType)).First().entityId);
     }
 
     public solnerex.core.data.readonlyWrappers.ReadOnlyList<EntityComponent> GetSummoningArea() => this.prompt.value.Choices;

@@ -98,15 +98,15 @@ namespace tests
         [Fact]
         public void StartingEarlyMarksTheLocalSeatReadyAndFindsAMatch()
         {
-            using var scene = Lobby(Me, out var lobby, new DataComposition(), Seat(Me, Factions.Meat), Seat(Other, Factions.NEMESIS));
+            using var scene = Lobby(Me, out var lobby, Seat(Me, Factions.Meat), Seat(Other, Factions.NEMESIS));
             lobby.startEarlyButton.interactable = true;
 
             lobby.Event_StartEarly();
 
             Assert.True(Global.context.game.isFindingMatch);
             Assert.False(lobby.startEarlyButton.interactable);
-            Assert.True(lobby.gameData.data.getList()[1].has<ReadyMetadata>());
-            Assert.False(lobby.gameData.data.getList()[2].has<ReadyMetadata>());
+            Assert.True(lobby.gameData.data.getList()[0].has<ReadyMetadata>());
+            Assert.False(lobby.gameData.data.getList()[1].has<ReadyMetadata>());
         }
 
         [Fact]
@@ -151,7 +151,7 @@ namespace tests
         [Fact]
         public void JoiningWithASeatSendsTheSeatsFactionForTheLocalAccountAndHoldsTheButtonUntilAnswered()
         {
-            using var scene = Lobby(Other, out var lobby, new DataComposition(), Seat(Me, Factions.HIRELING), Seat(Other, Factions.NEMESIS));
+            using var scene = Lobby(Other, out var lobby, Seat(Me, Factions.HIRELING), Seat(Other, Factions.NEMESIS));
             lobby.joinButton.interactable = true;
 
             lobby.Event_JoinGame();
@@ -163,7 +163,7 @@ namespace tests
         [Fact]
         public void JoiningWithoutASeatAsksForTheDefaultFaction()
         {
-            using var scene = Lobby(Other, out var lobby, Seat(Other, Factions.NEMESIS), new DataComposition(), Seat(Third, Factions.HIRELING));
+            using var scene = Lobby(Other, out var lobby, Seat(Other, Factions.NEMESIS), Seat(Third, Factions.HIRELING));
 
             lobby.Event_JoinGame();
 

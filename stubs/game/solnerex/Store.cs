@@ -56,7 +56,10 @@ namespace solnerex.iap.store
         public Il2CppSystem.Object value;
     }
 
-    // The attributes a store product is described by, in the store's order.
+    // The attributes a store product is described by, in the store's order. Ownership must stand fourth:
+    // ProductOwnershipAttributeProvider builds its isOwned attribute on the fourth definition the store
+    // lists (Attributes[3]) and reads a product's ownership by IS_OWNED. The three before it only hold
+    // that place; nothing reads them.
     public class IAP
     {
         public static readonly Canis.attributes.IAttributeDefinition ID = new Canis.attributes.IAttributeDefinition();
