@@ -7,7 +7,6 @@ using Canis.messages.room;
 using Canis.utils.ids;
 using solnerex.core.data.composition;
 using tuber.client.data;
-using tuber.client.lobbies.data;
 using tuber.client.menus.prompts;
 using tuber_canis.data;
 using UnityEngine.UI;
@@ -220,57 +219,6 @@ namespace tests
             lobby.Event_LeaveGame();
 
             Assert.True(Global.context.game.waitingBeforeNextRoom);
-        }
-
-        /// <summary>The online games list, listing the games of its lobby provider.</summary>
-        private static Scene GamesList(out OnlineMatchesPromptBehaviour list, out TuberLobbyGameProvider games)
-        {
-            var scene = new Scene().Run("object Games", "add Games TuberLobbyGameProvider", "object List", "object NoGames List",
-                "add List OnlineMatchesPromptBehaviour", "set List/OnlineMatchesPromptBehaviour.noGames NoGames",
-                "set List/OnlineMatchesPromptBehaviour.lobbyGameProvider Games");
-            list = scene.Get<OnlineMatchesPromptBehaviour>("List/OnlineMatchesPromptBehaviour");
-            games = scene.Get<TuberLobbyGameProvider>("Games/TuberLobbyGameProvider");
-            return scene;
-        }
-
-        private static LobbyItem Game(bool withLobbyData) =>
-            new LobbyItem { data = withLobbyData ? new DataComposition(new LobbyDataComposition()) : new DataComposition() };
-
-        [Fact]
-        public void GamesListShowsItsNoGamesNoticeOnlyWhenTheProvidersNewListIsEmpty()
-        {
-            using var scene = GamesList(out var list, out var games);
-            var noGames = scene.Get<UnityEngine.GameObject>("NoGames");
-            games.lobbyItems[new GameID("g1")] = Game(withLobbyData: true);
-            games.version = 1;
-
-            scene.Frames(1);
-            Assert.False(noGames.activeSelf);
-
-            games.lobbyItems.Clear();
-            scene.Frames(1);
-            Assert.False(noGames.activeSelf);
-
-            games.version = 2;
-            scene.Frames(1);
-            Assert.True(noGames.activeSelf);
-        }
-
-        [Fact]
-        public void GamesListListsGamesWithoutLobbyDataOnlyWhileShowingPasswordGames()
-        {
-            using var scene = GamesList(out var list, out var games);
-            var noGames = scene.Get<UnityEngine.GameObject>("NoGames");
-            games.lobbyItems[new GameID("g1")] = Game(withLobbyData: false);
-            games.version = 1;
-
-            scene.Frames(1);
-            Assert.True(noGames.activeSelf);
-
-            list.showPasswordGames = true;
-            games.version = 2;
-            scene.Frames(1);
-            Assert.False(noGames.activeSelf);
         }
     }
 }

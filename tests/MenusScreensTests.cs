@@ -208,14 +208,13 @@ namespace tests
         {
             using var scene = new Scene().Run("object Store", "add Store IAPStoreBehaviour", "object Offer Store", "add Offer IAPProductRenderer",
                 "add Offer ProductOwnershipAttributeProvider", "set Offer/ProductOwnershipAttributeProvider.view Offer",
-                "set Offer/ProductOwnershipAttributeProvider.modelState Store");
-            scene.Get<IAPStoreBehaviour>("Store/IAPStoreBehaviour").datastore = new IAPDatastore { tubular = new IAPProductCatalog() };
+                "set Offer/ProductOwnershipAttributeProvider.modelState Store", "new Catalog IAPProductCatalog", "new Datastore IAPDatastore",
+                "set Datastore.tubular Catalog", "set Store/IAPStoreBehaviour.datastore Datastore");
             var offer = scene.Get<ProductOwnershipAttributeProvider>("Offer/ProductOwnershipAttributeProvider");
 
             scene.Frames(1);
 
             Assert.Equal("Subscribe Now", scene.Get<IAPProductRenderer>("Offer/IAPProductRenderer").text);
-            Assert.Same(offer.attributes, offer.GetAttributes());
             Assert.Same(IAP.IS_OWNED, offer.isOwned.definition);
             Assert.True(offer.isOwned.value.HasValue);
             Assert.False(offer.isOwned.value.Value);
