@@ -218,6 +218,9 @@ namespace tests
             Assert.Same(IAP.IS_OWNED, offer.isOwned.definition);
             Assert.True(offer.isOwned.value.HasValue);
             Assert.False(offer.isOwned.value.Value);
+
+            scene.Run("call Catalog.SetOwned \"ANNUAL_SUBSCRIPTION\"", "call Offer/ProductOwnershipAttributeProvider.dirtyUpdate");
+            Assert.True(offer.isOwned.value.Value);
         }
     }
 }
