@@ -22,8 +22,8 @@ namespace tests
                 "set List/OnlineMatchesPromptBehaviour.itemPrefab Row", "set List/OnlineMatchesPromptBehaviour.lobbyGameProvider Games");
             var list = scene.Get<OnlineMatchesPromptBehaviour>("List/OnlineMatchesPromptBehaviour");
             var games = scene.Get<TuberLobbyGameProvider>("Games/TuberLobbyGameProvider");
-            var open = new LobbyItem { data = new DataComposition() };
-            var locked = new LobbyItem { data = new DataComposition(new LobbyDataComposition()) };
+            var open = new LobbyItem { data = new DataComposition(new LobbyDataComposition()) };
+            var locked = new LobbyItem { data = new DataComposition() };
             games.lobbyItems[new GameID("open")] = open;
             games.lobbyItems[new GameID("locked")] = locked;
             games.version = 1;
@@ -31,16 +31,16 @@ namespace tests
 
             scene.Frames(1);
             var row = Assert.Single(Rows());
-            Assert.Same(locked.data, row.data);
+            Assert.Same(open.data, row.data);
             Assert.True(row.gameObject.activeSelf);
             Assert.Equal(3, list.transform.childCount);
 
             list.Event_ToggleShowPasswordGames();
             scene.Frames(2);
-            Assert.Same(open.data, Assert.Single(Rows()).data);
+            Assert.Same(locked.data, Assert.Single(Rows()).data);
             Assert.Equal(3, list.transform.childCount);
 
-            games.lobbyItems.Remove(new GameID("open"));
+            games.lobbyItems.Remove(new GameID("locked"));
             games.version = 2;
             scene.Frames(2);
             Assert.Empty(Rows());

@@ -16,7 +16,8 @@ namespace tuber.client.lobbies.data {
 	}
 
 	/// <summary>
-	/// The lobby data a password-protected game carries in its data.
+	/// The lobby data a game carries in its data. The games list shows the games carrying it while
+	/// password games are hidden, and the games without it while they are shown.
 	/// </summary>
 	public class LobbyDataComposition : VersionedDataComponent {
 		public LobbyDataComposition() : base() {
