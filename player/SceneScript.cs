@@ -452,7 +452,41 @@ namespace player
             int dot = text.LastIndexOf('.');
             if (underlying.IsEnum && dot > 0 && text.Substring(0, dot) == underlying.Name)
                 return Enum.Parse(underlying, text.Substring(dot + 1));
+            if (typeof(Delegate).IsAssignableFrom(underlying) && dot > 0 && Listener(text, underlying) is Delegate listener)
+                return listener;
             return Resolve(text, type);
+        }
+
+        /// <summary>A delegate wanted (an event's listener) is TARGET.METHOD, called with the delegate's arguments, or
+        /// TARGET.METHOD(ARG), called with that one argument, as a scene wires an event to an object's method; null
+        /// when the target has no method of that name.</summary>
+        private Delegate Listener(string text, Type type)
+        {
+            string arg = null;
+            int open = text.IndexOf('(');
+            if (open > 0 && text.EndsWith(")"))
+            {
+                arg = text.Substring(open + 1, text.Length - open - 2);
+                text = text.Substring(0, open);
+            }
+            var (target, owner, isStatic, _, name) = SplitTarget(text);
+            var parameters = type.GetMethod("Invoke").GetParameters().Select(p => System.Linq.Expressions.Expression.Parameter(p.ParameterType)).ToArray();
+            var methods = owner.GetMethods(BindingFlags.Public | BindingFlags.NonPublic | (isStatic ? BindingFlags.Static : BindingFlags.Instance))
+                .Where(m => m.Name == name && !m.IsGenericMethodDefinition).ToList();
+            if (methods.Count == 0)
+                return null;
+            foreach (var method in methods)
+            {
+                var wanted = method.GetParameters().Select(p => p.ParameterType).ToArray();
+                System.Linq.Expressions.Expression[] args = parameters;
+                if (arg != null && wanted.Length == 1 && TryConvertAll(new[] { arg }, wanted, out object[] value))
+                    args = new[] { System.Linq.Expressions.Expression.Constant(value[0], wanted[0]) };
+                else if (arg != null || wanted.Length != parameters.Length || wanted.Where((t, i) => !t.IsAssignableFrom(parameters[i].Type)).Any())
+                    continue;
+                var call = System.Linq.Expressions.Expression.Call(isStatic ? null : System.Linq.Expressions.Expression.Constant(target), method, args);
+                return System.Linq.Expressions.Expression.Lambda(type, call, parameters).Compile();
+            }
+            throw new ArgumentException($"{owner.Name} has no method {name} to call as a {type.Name}");
         }
 
         /// <summary>A name is a created object, NAME/TYPE for a component on a GameObject, or a path (see Locate);

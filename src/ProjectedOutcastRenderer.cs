@@ -26,12 +26,12 @@ public class ProjectedOutcastRenderer : MonoBehaviour
     {
         ActiveOrderSuitRenderer outcaster = GetComponentInParent<ActiveOrderSuitRenderer>();
         // Poll each frame until a parent renderer exists and has its owner assigned.
-        while (outcaster == null || outcaster.data == null)
+        while (outcaster == null || outcaster.owner == null)
         {
             yield return null;
             outcaster = GetComponentInParent<ActiveOrderSuitRenderer>();
         }
-        this.outcastToken = outcaster.data;
+        this.outcastToken = outcaster.owner;
         cachedVersion = 0;
         outcastAttribute = outcastToken.GetAttribute<Suits?>("orderSuit");
         lostSouls = outcaster.GetComponentInParent<UntargettableComponent>().GetComponent<EntityComponent>();

@@ -33,18 +33,15 @@ namespace tests
         [Fact]
         public void VictoryPointChangeRedrawsThePlayersScore()
         {
-            using var scene = new Scene().Run("object Score", "add Score PlayerVictoryPointRenderer");
+            using var scene = new Scene().Run("object Score", "add Score PlayerVictoryPointRenderer", "new Attributes AttributeDataComponent",
+                "new Points PlayerVictoryPointData Attributes", "set Score/PlayerVictoryPointRenderer.data Points", "frame 1");
             var renderer = On<PlayerVictoryPointRenderer>(scene, "Score");
-            var attributes = new AttributeDataComponent();
-            renderer.data = new PlayerVictoryPointData(attributes);
             int Redraws() => IL2CPP.Invocations.Count(call => call.Token == 100670336 && call.Instance == renderer.Pointer);
-            scene.Frames(1);
             int before = Redraws();
 
-            attributes.Get<int?>(Fields.victoryPoints).value = 4;
-            scene.Frames(1);
+            scene.Run("set Points.victoryPointsAttribute.value 4", "frame 1");
             Assert.Equal(before + 1, Redraws());
-            scene.Frames(1);
+            scene.Run("frame 1");
             Assert.Equal(before + 1, Redraws());
         }
 
@@ -53,24 +50,19 @@ namespace tests
         [Fact]
         public void MoodStatusShowsTheNextMoodWhenTheFirstGoes()
         {
-            using var scene = new Scene().Run("object Glad", "add Glad solnerex.core.match.EntityComponent", "object Grim",
-                "add Grim solnerex.core.match.EntityComponent", "object Status", "add Status MoodStatusRenderer");
-            EntityComponent Mood(string name, string image)
-            {
-                var mood = On<EntityComponent>(scene, name);
-                mood.entity = new Entity { typeProxy = new TypeProxy { solnerex_key = "mood" } };
-                mood.item = new EntityItem { image = image, itemType = (ItemTypes)3 };
-                return mood;
-            }
+            using var scene = new Scene().Run("new Kind TypeProxy", "set Kind.solnerex_key \"mood\"", "new Mood tuber_canis.data.Entity", "set Mood.typeProxy Kind",
+                "new Moods System.Collections.Generic.List<EntityComponent>");
+            foreach (var (name, type) in new[] { ("Glad", 1), ("Grim", 3) })
+                scene.Run($"object {name}", $"add {name} solnerex.core.match.EntityComponent", $"set {name}/EntityComponent.entity Mood", $"new {name}Item EntityItem",
+                    $"set {name}Item.image \"mood.{name}\"", $"set {name}Item.itemType {type}", $"set {name}/EntityComponent.item {name}Item", $"call Moods.Add {name}");
+            scene.Run("new Listed ReadOnlyVersionedList<EntityComponent> Moods 1", "object Status", "add Status MoodStatusRenderer",
+                "set Status/MoodStatusRenderer.modelState Listed", "frame 1");
             var renderer = On<MoodStatusRenderer>(scene, "Status");
-            renderer.modelState = new ReadOnlyVersionedList<EntityComponent>(new[] { Mood("Glad", "mood.glad"), Mood("Grim", "mood.grim") }, 1);
-            scene.Frames(1);
-            Assert.Equal("mood.glad", renderer.image);
+            Assert.Equal("mood.Glad", renderer.image);
 
-            Object.Destroy(scene.Get<GameObject>("Glad"));
-            scene.Frames(2);
-            Assert.Equal("mood.grim", renderer.image);
-            Assert.Equal("mood.grim", renderer.imageData.Image);
+            scene.Run("call UnityEngine.Object.Destroy Glad", "frame 2");
+            Assert.Equal("mood.Grim", renderer.image);
+            Assert.Equal("mood.Grim", renderer.imageData.Image);
             Assert.Equal((ItemTypes)3, renderer.itemType);
         }
 
@@ -124,32 +116,23 @@ namespace tests
         [Fact]
         public void QuestsCountTheTurnPlayersWarriorsNextToHome()
         {
-            var match = new MatchState { CurrentPlayerId = 7 };
-            var fetch = new PlayerFetch();
-            fetch.players[new AccountID(7)] = new GamePlayer { scoringState = new ScoringState() };
-            TuberUtils.gm = new GameManager { match = new GameMatch { board = new GameBoard { PlayerFetch = fetch } } };
-            using var scene = new Scene().Run(
+            using var scene = new Scene().Run("new Match matchcore.MatchState", "set Match.CurrentPlayerId 7", "new Seven AccountID 7",
+                "new Player GamePlayer", "new Score ScoringState", "set Player.scoringState Score", "new Fetch PlayerFetch", "call Fetch.players.Add Seven Player",
+                "new Board GameBoard", "set Board.PlayerFetch Fetch", "new Game GameMatch", "set Game.board Board", "new GM GameManager", "set GM.match Game", "set TuberUtils.gm GM",
+                "new Provider TuberEntitiesProvider Match \"match\"",
                 "object Home", "add Home solnerex.core.match.EntityComponent", "add Home PlayerControlledComponent", "add Home TokenComponent",
                 "add Home PlayerPlacementComponent", "add Home EntityPlacementComponent", "add Home ClearingComponent",
+                "set Home/PlayerControlledComponent.controllingPlayerID Seven", "call Provider.Entities.Add Home",
                 "object Glade", "add Glade solnerex.core.match.EntityComponent", "add Glade ClearingComponent", "call Glade/ClearingComponent.neighbours.Add Home",
-                "object Board", "add Board BoardRenderer", "object Warrior Board", "add Warrior WarriorRenderer", "set Warrior/WarriorRenderer.warrior Glade",
-                "object Quests Board", "add Quests TextMeshProUGUI", "add Quests VagabondCompletableQuestsRenderer", "set Quests/VagabondCompletableQuestsRenderer.count Quests",
-                "set Quests/VagabondCompletableQuestsRenderer.vagabondPlayerFaction Factions.Meat", "set Quests/VagabondCompletableQuestsRenderer.improvisableQuests");
-            var provider = new TuberEntitiesProvider(match, "match");
-            provider.Entities.Add(On<EntityComponent>(scene, "Home"));
-            On<PlayerControlledComponent>(scene, "Home").controllingPlayerID = new AccountID(7);
-            On<WarriorRenderer>(scene, "Warrior").currentEntityData = new WarriorRenderer.EntityData
-            {
-                currentIdentity = new UniversalIdentity(On<EntityComponent>(scene, "Glade")) { EntityType = EntityType.WARRIOR },
-                controllingPlayerID = new AccountID(7),
-                faction = Factions.Meat,
-            };
-            var renderer = On<VagabondCompletableQuestsRenderer>(scene, "Quests");
-            renderer.entitiesProvider = provider;
-            renderer.modelState = new ActivePlayerData(match);
+                "object BoardView", "add BoardView BoardRenderer", "object Warrior BoardView", "add Warrior WarriorRenderer", "set Warrior/WarriorRenderer.warrior Glade",
+                "new Identity UniversalIdentity Glade", "set Identity.EntityType EntityType.WARRIOR", "new Seen WarriorRenderer.EntityData",
+                "set Seen.currentIdentity Identity", "set Seen.controllingPlayerID Seven", "set Seen.faction Factions.Meat", "set Warrior/WarriorRenderer.currentEntityData Seen",
+                "object Quests BoardView", "add Quests TextMeshProUGUI", "add Quests VagabondCompletableQuestsRenderer", "set Quests/VagabondCompletableQuestsRenderer.count Quests",
+                "set Quests/VagabondCompletableQuestsRenderer.vagabondPlayerFaction Factions.Meat", "set Quests/VagabondCompletableQuestsRenderer.improvisableQuests",
+                "set Quests/VagabondCompletableQuestsRenderer.entitiesProvider Provider", "new Active ActivePlayerData Match",
+                "set Quests/VagabondCompletableQuestsRenderer.modelState Active", "frame 1");
 
-            scene.Frames(1);
-            Assert.Equal(new[] { On<EntityComponent>(scene, "Glade") }, renderer.improvisableQuests.ToArray());
+            Assert.Equal(new[] { On<EntityComponent>(scene, "Glade") }, On<VagabondCompletableQuestsRenderer>(scene, "Quests").improvisableQuests.ToArray());
         }
 
         // PlayerUILoader: panels and overlays loaded from the prefab the loader holds
@@ -160,21 +143,22 @@ namespace tests
                 "new Panel PrefabByFlavorMetadata", "set Panel.Name \"panel\"", "set Panel.prefab PanelPrefab",
                 "set Panel.Style.Flavors \"spotlight\" \"darken\" \"Pieces\"", "set Prefabs/PrefabByFlavorLoader.data Panel",
                 "object Board", "object PlayerAnchor Board", "add Board PlayerUILoader", "set Board/PlayerUILoader.playerAnchor PlayerAnchor",
-                "set Board/PlayerUILoader.prefabLoader Prefabs", "set Board/PlayerUILoader.currentUI", "new PlayerID Canis.utils.ids.EntityID \"Player\"");
+                "object OpponentAnchor Board", "set Board/PlayerUILoader.opponentDrawerAnchor OpponentAnchor",
+                "set Board/PlayerUILoader.prefabLoader Prefabs", "set Board/PlayerUILoader.currentUI", "new PlayerID Canis.utils.ids.EntityID \"Player\"",
+                "new OpponentID Canis.utils.ids.EntityID \"Opponent\"");
             return On<PlayerUILoader>(scene, "Board");
         }
 
         [Fact]
-        public void InitPlayerUIParentsThePlayersPanelAndListsIt()
+        public void InitPlayerUIParentsEachSidesPanelAndListsIt()
         {
             using var scene = new Scene();
             var loader = Panels(scene);
 
-            scene.Run("start Board/PlayerUILoader.InitPlayerUI PlayerID", "frame 90");
-            var panel = On<EntityView>(scene, "PanelPrefab");
-            Assert.Same(scene.Get<GameObject>("PlayerAnchor").transform, panel.transform.parent);
-            Assert.Equal("Player", panel.GetEntity().ToString());
-            Assert.Equal(new[] { panel }, loader.currentUI);
+            scene.Run("start Board/PlayerUILoader.InitPlayerUI PlayerID", "start Board/PlayerUILoader.InitPlayerUI OpponentID", "frame 90");
+            var panels = new[] { "PlayerAnchor", "OpponentAnchor" }.Select(anchor => scene.Get<GameObject>(anchor).transform.GetChild(0).GetComponent<EntityView>()).ToArray();
+            Assert.Equal(new[] { "Player", "Opponent" }, panels.Select(panel => panel.GetEntity().ToString()));
+            Assert.Equal(panels, loader.currentUI);
         }
 
         [Fact]
@@ -183,10 +167,12 @@ namespace tests
             using var scene = new Scene();
             var loader = Panels(scene);
 
-            loader.RefreshRelationshipIndicators("Player");
-            var context = (PlayerUIContext)On<EntityView>(scene, "PanelPrefab").context;
-            Assert.Equal("UI", context.EntityID.ToString());
-            Assert.Equal("Pieces", context.TitleTextStyle);
+            var before = Object.FindObjectsOfType<EntityView>();
+            scene.Run("call Board/PlayerUILoader.RefreshRelationshipIndicators PlayerID");
+            var overlays = Object.FindObjectsOfType<EntityView>().Except(before).ToArray();
+            Assert.Equal(2, overlays.Length);
+            Assert.All(overlays, overlay => Assert.Equal("UI", overlay.GetEntity().ToString()));
+            Assert.All(overlays, overlay => Assert.Equal("Pieces", ((PlayerUIContext)overlay.context).TitleTextStyle));
         }
 
         [Fact]
@@ -195,11 +181,11 @@ namespace tests
             using var scene = new Scene();
             var loader = Panels(scene);
             scene.Run("start Board/PlayerUILoader.InitPlayerUI PlayerID", "frame 90");
+            var panel = loader.currentUI[0];
 
-            loader.Clear();
-            scene.Frames(1);
+            scene.Run("call Board/PlayerUILoader.Clear", "frame 1");
             Assert.Null(loader.currentUI);
-            Assert.True(scene.Get<GameObject>("PanelPrefab") == null);
+            Assert.True(panel == null);
         }
 
         // PhaseButtonTooltipSource
@@ -225,26 +211,18 @@ namespace tests
         [Fact]
         public void HirelingSideEventsFireOnceForTheThreatsPromotion()
         {
-            using var scene = new Scene().Run("object Match", "add Match TuberEntitiesProvider", "object Ally", "add Ally solnerex.core.match.EntityComponent",
-                "object Threat", "add Threat solnerex.core.match.EntityComponent", "object Side", "add Side EventsForHirelingSide",
-                "set Side/EventsForHirelingSide.faction Factions.NEMESIS");
-            var side = On<EventsForHirelingSide>(scene, "Side");
-            var heard = new List<string>();
-            side.EventsForPromoted = new UnityEngine.Events.UnityEvent();
-            side.EventsForDemoted = new UnityEngine.Events.UnityEvent();
-            side.EventsForPromoted.AddListener(() => heard.Add("promoted"));
-            scene.Frames(2);
-            On<EntityComponent>(scene, "Ally").entityId = "Player";
-            On<EntityComponent>(scene, "Threat").entityId = "Opponent";
-            On<TuberEntitiesProvider>(scene, "Match").Entities.AddRange(new[] { On<EntityComponent>(scene, "Ally"), On<EntityComponent>(scene, "Threat") });
-            scene.Frames(2);
+            using var scene = new Scene().Run("object Match", "add Match TuberEntitiesProvider", "object Side", "add Side EventsForHirelingSide",
+                "set Side/EventsForHirelingSide.faction Factions.NEMESIS", "new Promoted UnityEngine.Events.UnityEvent", "set Side/EventsForHirelingSide.EventsForPromoted Promoted",
+                "new Demoted UnityEngine.Events.UnityEvent", "set Side/EventsForHirelingSide.EventsForDemoted Demoted",
+                "new Heard System.Collections.Generic.List<string>", "call Promoted.AddListener Heard.Add(\"promoted\")", "frame 2");
+            foreach (var (name, id) in new[] { ("Ally", "Player"), ("Threat", "Opponent") })
+                scene.Run($"object {name}", $"add {name} solnerex.core.match.EntityComponent", $"new {name}ID Canis.utils.ids.EntityID \"{id}\"",
+                    $"set {name}/EntityComponent.entityId {name}ID", $"call Match/TuberEntitiesProvider.Entities.Add {name}", $"call {name}Player = {name}/EntityComponent.canisPlayer");
+            scene.Run("frame 2", "call AllyPlayer.reward.onPromoted.Invoke");
+            Assert.Empty(scene.Get<List<string>>("Heard"));
 
-            On<EntityComponent>(scene, "Ally").canisPlayer().reward.onPromoted.Invoke();
-            Assert.Empty(heard);
-            var threat = On<EntityComponent>(scene, "Threat").canisPlayer().reward.onPromoted;
-            threat.Invoke();
-            threat.Invoke();
-            Assert.Equal(new[] { "promoted" }, heard);
+            scene.Run("call ThreatPlayer.reward.onPromoted.Invoke", "call ThreatPlayer.reward.onPromoted.Invoke");
+            Assert.Equal(new[] { "promoted" }, scene.Get<List<string>>("Heard"));
         }
     }
 }

@@ -70,8 +70,8 @@ namespace solnerex.core.prefabs.implementations.byflavor
         public PrefabStyle Style = new PrefabStyle();
         public UnityEngine.GameObject prefab;
 
-        // Loading answers the prefab object the metadata holds.
-        public UnityEngine.GameObject Load() => prefab;
+        // Loading answers a new instance of the prefab object the metadata holds, for the caller to place.
+        public UnityEngine.GameObject Load() => UnityEngine.Object.Instantiate(prefab);
     }
 
     public class User : Il2CppSystem.Object

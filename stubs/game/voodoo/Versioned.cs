@@ -142,8 +142,11 @@ namespace voodoo
         public VersionedDataComponentObserver() : base() { }
         public VersionedDataComponentObserver(IntPtr pointer) : base(pointer) { }
 
-        // The observed component, whose most recent data is the data the observer was given.
+        // The observed component (to a subclass, what it is observing), whose most recent data is the data the observer was given.
         public VersionedDataComponentObserver<T> component => this;
+        protected VersionedDataComponentObserver<T> _observing => this;
+        // What the observed data belongs to: the data the observer was given.
+        public T owner => data;
         public T MostRecentData => data;
 
         public virtual void versionChanged() => isDirty = true;

@@ -37,7 +37,7 @@ namespace tuber.client.match.dataRenderers
         void Update()
         {
             // update the attribute reference
-            activeOrderSuitAttribute = data.get<Suits>(Attributes.HAND_ORDER_SUIT_ACTIVE);
+            activeOrderSuitAttribute = _observing.data.get<Suits>(Attributes.HAND_ORDER_SUIT_ACTIVE);
             var orderSuitVersion = activeOrderSuitAttribute.version;
             // if the suit version hasn't changed, don't dirty 
             if (isDirty || cachedSuitVersion != orderSuitVersion)
