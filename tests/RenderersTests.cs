@@ -241,20 +241,14 @@ namespace tests
                 "object Sword",
                 "add Sword solnerex.core.match.EntityComponent",
                 "object Tea",
-                "add Tea solnerex.core.match.EntityComponent");
-            var renderer = On<HoardValueRenderer>(scene, "Hoard");
-            var items = On<EntityComponent>(scene, "Hoard").childer.children;
-            items.Add(On<EntityComponent>(scene, "Sword"));
-            items.Add(On<EntityComponent>(scene, "Tea"));
-
-            renderer.isDirty = true;
-            scene.Frames(1);
+                "add Tea solnerex.core.match.EntityComponent",
+                "call Hoard/EntityComponent.childer.children.Add Sword",
+                "call Hoard/EntityComponent.childer.children.Add Tea",
+                "set Hoard/HoardValueRenderer.isDirty true",
+                "frame 1");
             Assert.Equal("2", On<TMP_Text>(scene, "Hoard").text);
 
-            UnityEngine.Object.Destroy(scene.Get<GameObject>("Tea"));
-            scene.Frames(1);
-            renderer.isDirty = true;
-            scene.Frames(1);
+            scene.Run("call UnityEngine.Object.Destroy Tea", "frame 1", "set Hoard/HoardValueRenderer.isDirty true", "frame 1");
             Assert.Equal("1", On<TMP_Text>(scene, "Hoard").text);
         }
 
