@@ -43,13 +43,12 @@ namespace tests
 
         private static void ShowTrack(Scene scene, TrackCurrentVPRenderer renderer, int? vp)
         {
-            // One piece in the pile: the track stands at its second position.
+            // The track stands at its current position, the first here.
             var track = Native(p => new TrackInfoData(p));
             track.trackInfoAttribute = new IAttribute<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<TrackPositionInfo>>
             {
-                value = new[] { new TrackPositionInfo { victoryPoints = 9 }, new TrackPositionInfo { victoryPoints = vp } },
+                value = new[] { new TrackPositionInfo { victoryPoints = vp }, new TrackPositionInfo { victoryPoints = 9 } },
             };
-            track.childList = new ReadOnlyVersionedList<EntityComponent>(new[] { scene.Run("object Piece", "add Piece solnerex.core.match.EntityComponent").Get<EntityComponent>("Piece/EntityComponent") }, 1);
             renderer.data = track;
             scene.Frames(1);
         }

@@ -120,15 +120,14 @@ namespace tuber.client.match.data
         
 
         /// <summary>
-        /// The victory points the track's current position is worth, or none. The position is the
-        /// count of pieces the pile's child list holds.
+        /// The victory points the track's current position is worth, or none.
         /// </summary>
         public int? VpValue
         {
             get
             {
                 Il2CppReferenceArray<global::tuber_canis.data.TrackPositionInfo> positions = this.trackInfoAttribute?.value;
-                int position = this.childList?.Count ?? 0;
+                int position = this.CurrentCount;
                 return positions != null && position >= 0 && position < positions.Length ? positions[position]?.victoryPoints : null;
             }
         }
