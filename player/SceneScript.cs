@@ -363,8 +363,8 @@ namespace player
             var methods = type.GetMethods(BindingFlags.Public | BindingFlags.NonPublic | (isStatic ? BindingFlags.Static | BindingFlags.FlattenHierarchy : BindingFlags.Instance))
                 .Where(m => m.Name == member && m.GetParameters().Length >= args.Length
                     && m.GetParameters().Skip(args.Length).All(p => p.HasDefaultValue));
-            foreach (var method in methods.Select(m => !m.IsGenericMethodDefinition ? (typeArgs == null ? m : null)
-                : typeArgs?.Length == m.GetGenericArguments().Length ? m.MakeGenericMethod(typeArgs) : null).Where(m => m != null))
+            foreach (var method in methods.Select(m => !m.IsGenericMethodDefinition ? (typeArgs == null ? m : null) : typeArgs == null ? Close(m, args)
+                : typeArgs.Length == m.GetGenericArguments().Length ? m.MakeGenericMethod(typeArgs) : null).Where(m => m != null))
             {
                 var parameters = method.GetParameters();
                 if (!TryConvertAll(args, parameters.Take(args.Length).Select(p => p.ParameterType).ToArray(), out object[] values))
@@ -374,6 +374,17 @@ namespace player
                 return method.Invoke(owner, all);
             }
             throw new ArgumentException($"{type.Name} has no method {member} taking ({string.Join(", ", args)})");
+        }
+
+        /// <summary>A generic method called without type arguments (METHOD&lt;Type,...&gt;) takes each from the type of the
+        /// value given for a parameter of that type.</summary>
+        private MethodInfo Close(MethodInfo method, string[] args)
+        {
+            var parameters = method.GetParameters();
+            var types = method.GetGenericArguments().Select(g => Enumerable.Range(0, Math.Min(args.Length, parameters.Length))
+                .Where(i => parameters[i].ParameterType == g && TryConvertAll(new[] { args[i] }, new[] { typeof(object) }, out _))
+                .Select(i => Convert(args[i], typeof(object))?.GetType()).FirstOrDefault(t => t != null)).ToArray();
+            return types.All(t => t != null) ? method.MakeGenericMethod(types) : null;
         }
 
         private bool TryConvertAll(string[] args, Type[] types, out object[] values)
