@@ -92,6 +92,10 @@ namespace player
                     Need(rest, 1, int.MaxValue);
                     Start(rest);
                     break;
+                case "answer":
+                    Need(rest, 2, 2);
+                    Answer(rest[0], rest[1]);
+                    break;
                 case "frame":
                     Need(rest, 0, 1);
                     int frames = rest.Length == 1 ? int.Parse(rest[0]) : 1;
@@ -523,6 +527,30 @@ namespace player
                 output.WriteLine($"  {IL2CPP.ClassName(call.Class)} {field?.Name.Substring("NativeMethodInfoPtr_".Length) ?? "token"} ({call.Token}) on {holder}");
             }
             callsShown = calls.Count;
+        }
+
+        /// <summary>Gives a native method's answer (a binding's method or property getter, found by its method info
+        /// field) for one object, or for a type's static one; the value is read as the member's type.</summary>
+        private void Answer(string text, string value)
+        {
+            var (target, type, isStatic, _, name) = SplitTarget(text);
+            var flags = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly;
+            for (var t = type; t != null; t = t.BaseType)
+            {
+                var methods = t.GetFields(flags | BindingFlags.Static).Where(f => f.FieldType == typeof(IntPtr)
+                    && new[] { $"NativeMethodInfoPtr_{name}", $"NativeMethodInfoPtr_get_{name}" }.Any(n => f.Name == n
+                        || new[] { "Public", "Private", "Protected", "Internal" }.Any(access => f.Name.StartsWith($"{n}_{access}_"))))
+                    .Select(f => (IntPtr)f.GetValue(null)).ToList();
+                if (methods.Count == 0)
+                    continue;
+                var returned = t.GetProperty(name, flags | BindingFlags.Instance | BindingFlags.Static)?.PropertyType
+                    ?? t.GetMethods(flags | BindingFlags.Instance | BindingFlags.Static).First(m => m.Name == name).ReturnType;
+                object result = Convert(value, returned);
+                foreach (var method in methods)
+                    IL2CPP.Answer(method, isStatic ? IntPtr.Zero : ((Il2CppObjectBase)target).Pointer, result);
+                return;
+            }
+            throw new ArgumentException($"{type.Name} has no native method '{name}'");
         }
 
         /// <summary>Runs a returned enumerator as a coroutine of the behaviour it came from, else of the player's own.</summary>

@@ -43,14 +43,10 @@ namespace tests
 
         private static void ShowTrack(Scene scene, TrackCurrentVPRenderer renderer, int? vp)
         {
-            // The track stands at its current position, the first here.
-            var track = Native(p => new TrackInfoData(p));
-            track.trackInfoAttribute = new IAttribute<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<TrackPositionInfo>>
-            {
-                value = new[] { new TrackPositionInfo { victoryPoints = vp }, new TrackPositionInfo { victoryPoints = 9 } },
-            };
-            renderer.data = track;
-            scene.Frames(1);
+            // The track stands at the current position the host answers, the second here.
+            scene.Run("new First TrackPositionInfo", "set First.victoryPoints 9", "new Current TrackPositionInfo", $"set Current.victoryPoints {(vp?.ToString() ?? "null")}",
+                "new Positions IAttribute<Il2CppReferenceArray<TrackPositionInfo>>", "set Positions.value First Current",
+                "new Track TrackInfoData", "set Track.trackInfoAttribute Positions", "answer Track.CurrentCount 1", "set VP/TrackCurrentVPRenderer.data Track", "frame");
         }
 
         [Fact]

@@ -31,6 +31,7 @@ namespace Il2CppInterop.Runtime
         static readonly Dictionary<(IntPtr, long), IntPtr> methodByToken = new();
         static readonly Dictionary<(IntPtr, string), IntPtr> methodByName = new();
         static readonly Dictionary<IntPtr, IntPtr> reflectionMethods = new();
+        static readonly Dictionary<(IntPtr, IntPtr), IntPtr> answers = new();
         static readonly IntPtr zeroBlock = (IntPtr)NativeMemory.AllocZeroed(4096);
         static int slotCount;
 
@@ -171,9 +172,30 @@ namespace Il2CppInterop.Runtime
                 methods.TryGetValue(method, out var m);
                 if (Invocations.Count >= 100_000) Invocations.RemoveRange(0, 50_000);
                 Invocations.Add(new Il2CppInvocation(method, m?.Class ?? IntPtr.Zero, m?.Token ?? 0, obj));
+                return answers.TryGetValue((method, obj), out var answer) ? answer : IntPtr.Zero;
             }
-            return IntPtr.Zero;
         }
+
+        /// <summary>
+        /// Gives the answer of a native method, which is the host's code, on one object (or with no object, a static
+        /// one's): each later run of it returns the value, boxed as the binding reads it (a value type boxed, a string
+        /// as a native string, an object as its pointer); null takes the answer back.
+        /// </summary>
+        public static void Answer(IntPtr method, IntPtr obj, object value)
+        {
+            IntPtr answer = value switch
+            {
+                null => IntPtr.Zero,
+                string text => ManagedStringToIl2Cpp(text),
+                Il2CppObjectBase wrapper => wrapper.Pointer,
+                _ => (IntPtr)typeof(IL2CPP).GetMethod(nameof(BoxValue), BindingFlags.NonPublic | BindingFlags.Static).MakeGenericMethod(value.GetType()).Invoke(null, new[] { value }),
+            };
+            lock (Sync)
+                if (answer == IntPtr.Zero) answers.Remove((method, obj));
+                else answers[(method, obj)] = answer;
+        }
+
+        static IntPtr BoxValue<T>(T value) where T : unmanaged => il2cpp_value_box(Il2CppClassPointerStore<T>.NativeClassPtr, (IntPtr)(&value));
 
         public static IntPtr il2cpp_runtime_invoke<TException>(IntPtr method, IntPtr obj, void** param, ref TException exc) where TException : unmanaged
         {
