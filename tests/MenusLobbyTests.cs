@@ -99,9 +99,11 @@ namespace tests
         {
             using var scene = Lobby(Me, out var lobby, Seat(Me, Factions.Meat), Seat(Other, Factions.NEMESIS));
             lobby.startEarlyButton.interactable = true;
+            scene.Run("answer Lobby/WaitingForPlayersPromptBehaviour.gameData.MaxPlayerSessionCount 4");
 
             lobby.Event_StartEarly();
 
+            Assert.Equal(4, lobby.gameData.data.getList().Count);
             Assert.True(Global.context.game.isFindingMatch);
             Assert.False(lobby.startEarlyButton.interactable);
             Assert.True(lobby.gameData.data.getList()[0].has<ReadyMetadata>());

@@ -402,9 +402,7 @@ namespace tests
             button.Event_Click();
             Assert.Empty(On<MatchUI>(scene, "Undo").sessionActions);
 
-            scene.Run("call Undo/EntityComponent.Grant Undo");
-            button.modelState = Responder(scene, "Granted", 1);
-            scene.Frames(1);
+            scene.Run("call Undo/EntityComponent.Grant Undo", "answer Responder/TuberSelectionResponder.Version 1", "frame");
             Assert.True(animator.GetBool(UndoButton.UndoOnHash));
             button.Event_Click();
             Assert.Single(On<MatchUI>(scene, "Undo").sessionActions);
