@@ -87,6 +87,7 @@ namespace tests
                 Burn(new object[] { 1, 2 }, new object[] { 3, 4 });
                 Burn(new object[] { 0, 1 });
                 Assert.Equal(8, renderer.scorchedEarthInstance.transform.childCount);
+                Assert.Equal(8, renderer.scorchedEarthInstance.transform.OfType<Transform>().Select(piece => piece.localPosition).Distinct().Count());
             }
             finally
             {
@@ -139,9 +140,11 @@ namespace tests
 
         private static PlayerUILoader Panels(Scene scene)
         {
-            scene.Run("object Prefabs", "add Prefabs PrefabByFlavorLoader", "object PanelPrefab", "add PanelPrefab EntityView",
-                "new Panel PrefabByFlavorMetadata", "set Panel.Name \"panel\"", "set Panel.prefab PanelPrefab",
-                "set Panel.Style.Flavors \"spotlight\" \"darken\" \"Pieces\"", "set Prefabs/PrefabByFlavorLoader.data Panel",
+            scene.Run("object Prefabs", "add Prefabs PrefabByFlavorLoader");
+            foreach (var (name, label) in new[] { ("Panel", "1p (player)"), ("Spotlight", "spotlight (color)"), ("Darken", "darken (color)") })
+                scene.Run($"object {name}Prefab", $"add {name}Prefab EntityView", $"new {name} PrefabByFlavorMetadata", $"set {name}.Name \"{label}\"",
+                    $"set {name}.prefab {name}Prefab", $"set {name}.Style.Flavors \"spotlight\" \"darken\" \"Pieces\"");
+            scene.Run("set Prefabs/PrefabByFlavorLoader.data Panel Spotlight Darken",
                 "object Board", "object PlayerAnchor Board", "add Board PlayerUILoader", "set Board/PlayerUILoader.playerAnchor PlayerAnchor",
                 "object OpponentAnchor Board", "set Board/PlayerUILoader.opponentDrawerAnchor OpponentAnchor",
                 "set Board/PlayerUILoader.prefabLoader Prefabs", "set Board/PlayerUILoader.currentUI", "new PlayerID Canis.utils.ids.EntityID \"Player\"",
@@ -170,7 +173,7 @@ namespace tests
             var before = Object.FindObjectsOfType<EntityView>();
             scene.Run("call Board/PlayerUILoader.RefreshRelationshipIndicators PlayerID");
             var overlays = Object.FindObjectsOfType<EntityView>().Except(before).ToArray();
-            Assert.Equal(2, overlays.Length);
+            Assert.Equal(new[] { "SpotlightPrefab(Clone)", "DarkenPrefab(Clone)" }, overlays.Select(overlay => overlay.gameObject.name));
             Assert.All(overlays, overlay => Assert.Equal("UI", overlay.GetEntity().ToString()));
             Assert.All(overlays, overlay => Assert.Equal("Pieces", ((PlayerUIContext)overlay.context).TitleTextStyle));
         }
@@ -194,16 +197,16 @@ namespace tests
         public void PhaseTooltipNamesTheCurrentPhaseOnlyOnItsOwnButton()
         {
             using var scene = new Scene().Run("new Macro PlayerMacro", "new Match MatchEntity", "set Macro.MyMatch Match", "set PlayerMacro.Instance Macro",
-                "object Phases", "add Phases PhaseStateComponent", "new Birdsong MatchPhase", "set Birdsong.Id \"birdsong\"",
+                "object Phases", "add Phases PhaseStateComponent", "new Birdsong MatchPhase", "set Birdsong.Id \"birdsong\"", "set Birdsong.DisplayName \"Birdsong\"",
                 "set Phases/PhaseStateComponent.CurrentPhase Birdsong", "call Match.components.Add Phases",
-                "object Button", "add Button TuberSelectionResponder", "set Button/TuberSelectionResponder.phaseId \"evening\"",
+                "object Button", "add Button TuberSelectionResponder", "set Button/TuberSelectionResponder.phaseId \"evening\"", "set Button/TuberSelectionResponder.label \"craft\"",
                 "add Button PhaseButtonTooltipSource", "set Button/PhaseButtonTooltipSource.modelState Button", "frame 1");
             var tooltip = On<PhaseButtonTooltipSource>(scene, "Button");
-            Assert.Equal("app-board.tooltip-phase-action", tooltip.GetLocalizedTooltip());
+            Assert.Equal("app-board.tooltip-phase-action(craft)", tooltip.GetLocalizedTooltip());
 
             scene.Run("set Button/TuberSelectionResponder.phaseId \"birdsong\"");
             tooltip.dirtyUpdate();
-            Assert.Equal("app-board.tooltip-phase-action-alt", tooltip.GetLocalizedTooltip());
+            Assert.Equal("app-board.tooltip-phase-action-alt(Birdsong, craft)", tooltip.GetLocalizedTooltip());
         }
 
         // EventsForHirelingSide

@@ -57,12 +57,6 @@ namespace tests
             return scene.Get<GameObject>(name).GetComponent<EntityComponent>();
         }
 
-        private sealed class Buttons : solnerex.core.input.action.handler.ButtonListHandler
-        {
-            public int dismissed;
-            public override void dismissPrompt() => dismissed++;
-        }
-
         /// <summary>An animation command that takes one frame, writing when it starts and ends.</summary>
         private sealed class Step : solnerex.core.commands.Command
         {
@@ -319,24 +313,24 @@ namespace tests
         }
 
         [Fact]
-        public void DirebytesPickOfAnUnownedItemAsksForTheInternetAndDismissGoesToTheButtons()
+        public void DirebytesPickOfAnUnownedItemAsksForTheInternetAndDismissClosesThePrompt()
         {
             using var scene = new Scene().Run(
                 "object Prompt", "add Prompt TuberDirebytesPromptBehaviour", "add Prompt DireBytesProvider",
                 "set Prompt/TuberDirebytesPromptBehaviour.direbytesProvider Prompt",
-                "object Item", "add Item CompositionCanvasView", "object Blank");
+                "object Item", "add Item CompositionCanvasView", "object Blank",
+                "add Prompt ButtonListHandler", "new Modal solnerex.core.ui.prompt.prompts.IPrompt", "set Prompt/ButtonListHandler.prompt Modal");
             var prompt = scene.Get<GameObject>("Prompt").GetComponent<TuberDirebytesPromptBehaviour>();
             scene.Get<GameObject>("Item").GetComponent<solnerex.core.direBytes.CompositionCanvasView>().composition = new DataComposition(new solnerex.core.data.IDComponent<string>("pack-7"));
-            var buttons = prompt.gameObject.AddComponent<Buttons>();
 
             var picked = Logged(() => prompt.Event_SelectDirebyte(scene.Get<GameObject>("Item")));
             var blank = Logged(() => prompt.Event_SelectDirebyte(scene.Get<GameObject>("Blank")));
-            prompt.Event_Dismiss();
+            scene.Run("call Prompt/TuberDirebytesPromptBehaviour.Event_Dismiss");
 
             Assert.Contains("direbyte.internet.pack-7", picked);
             Assert.Contains("PROMPT - COMPLETED: pack-7", picked);
             Assert.Equal("", blank);
-            Assert.Equal(1, buttons.dismissed);
+            Assert.True(scene.Get<solnerex.core.ui.prompt.prompts.IPrompt>("Modal").Closed);
         }
 
         [Fact]
@@ -513,7 +507,8 @@ namespace tests
             source.data = scene.Get<GameObject>("Plain").GetComponent<EntityComponent>();
             Assert.Equal("app-tooltip.personality-title\n", source.GetLocalizedTooltip());
             source.data = scene.Get<GameObject>("Piece").GetComponent<tuber.PersonalityComponent>();
-            Assert.Equal("app-tooltip.personality-title\n• app-penguins.imposter-suspicion-1", source.GetLocalizedTooltip());
+            scene.Run("set Piece/PersonalityComponent.imposterSuspiciousness 4");
+            Assert.Equal("app-tooltip.personality-title\n• app-penguins.imposter-suspicion-5_q", source.GetLocalizedTooltip());
         }
     }
 }

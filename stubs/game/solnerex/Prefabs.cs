@@ -19,15 +19,15 @@ namespace solnerex.core.prefabs.implementations.byflavor
             ID = id;
             this.userFor = userFor;
             this.parent = parent;
-            Style = Choose(flavor);
+            Style = Choose(flavor, label);
         }
 
-        // The prefab system chooses the first prefab its loaders hold that has the context's flavour.
-        private static PrefabStyle Choose(string flavor)
+        // The prefab system chooses the first prefab its loaders hold that is named by the context's label and has its flavour.
+        private static PrefabStyle Choose(string flavor, string label)
         {
             foreach (var loader in UnityEngine.Object.FindObjectsOfType<PrefabByFlavorLoader>())
                 foreach (var prefab in loader.data)
-                    if (prefab != null && prefab.Style.Flavors.Contains(flavor))
+                    if (prefab != null && prefab.Name == label && prefab.Style.Flavors.Contains(flavor))
                         return new PrefabStyle { Prefab = prefab, Flavors = new(prefab.Style.Flavors) };
             return new PrefabStyle();
         }

@@ -386,8 +386,9 @@ namespace solnerex.core.input.action.handler
     {
         public ButtonListHandler() : base() { }
         public ButtonListHandler(IntPtr pointer) : base(pointer) { }
-        // Dismissing goes through the host's input system to the prompt it drives; nothing is driven here.
-        public virtual void dismissPrompt() { }
+        // The prompt the handler drives; dismissing closes it.
+        public solnerex.core.ui.prompt.prompts.IPrompt prompt;
+        public virtual void dismissPrompt() => prompt?.Close();
     }
 }
 

@@ -1,4 +1,4 @@
-// Stand-in for the game's tuber.* match and tutorial types that the client names (personality component, match manager and its logs, stats, icons, tutorial screen, player data, realtime waits, tutorial commands): they keep what their callers give them; what the game computes is the plain default.
+// Stand-in for the game's tuber.* match and tutorial types that the client names (personality component and its suspicion level, match manager and its logs, stats, icons, tutorial screen, player data, realtime waits, tutorial commands): they keep what their callers give them; what the game computes is the plain default.
 using System;
 using UnityEngine;
 
@@ -8,7 +8,8 @@ namespace tuber
     {
         public PersonalityComponent() : base() { }
         public PersonalityComponent(IntPtr pointer) : base(pointer) { }
-        public int GetImposterSuspiciousness() => 0;
+        public int imposterSuspiciousness;
+        public int GetImposterSuspiciousness() => imposterSuspiciousness;
     }
 
     public static class Managers

@@ -14,11 +14,11 @@ namespace tuber
         public string PromptHardCurrency;
     }
 
-    // Localized strings are the host's tables; as solnerex.Locale does, a key answers as itself.
+    // Localized strings are the host's tables; as solnerex.Locale does, a key answers as itself, followed by the parameters it was given.
     public static class Localization
     {
         public static string FindLocalizedString(string key) => key;
-        public static string FormatKeyedStringWithParameters(string key, params string[] parameters) => key;
+        public static string FormatKeyedStringWithParameters(string key, params string[] parameters) => $"{key}({string.Join(", ", parameters)})";
     }
 
     public static class Attributes
