@@ -33,7 +33,7 @@ public class AudioPhaseMapToggle : VersionedView<TurnPhaseData>
     public List<PhaseTrackData> mapTracks;
     public BackgroundAudio backgroundAudio;
 
-    // The generated map's layout and phase the music is picked for.
+    // The generated map's layout and the match's turn phase, which the music is picked for.
     public GeneratedMapData gameData;
 
     //Delay for making sure TuberEntitiesProvider finishes its initialisation.
@@ -50,6 +50,7 @@ public class AudioPhaseMapToggle : VersionedView<TurnPhaseData>
         {
             Debug.Log("On map generated called");
             this.gameData = gameData;
+            this.modelState = gameData.turnPhase;
             Update();
         };
     }

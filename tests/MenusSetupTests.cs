@@ -16,7 +16,7 @@ using Xunit;
 
 namespace tests
 {
-    /// <summary>Signing in then the name label, the clockwork slots' shipped traits, the online match setup.</summary>
+    /// <summary>Signing in then the name label, the clockwork slots' shipped traits, the online and offline match setup.</summary>
     public class MenusSetupTests
     {
         [Fact]
@@ -78,6 +78,15 @@ namespace tests
             var call = IL2CPP.Invocations.Last();
             Assert.Equal(100664921, call.Token);
             Assert.Equal(scene.Get<ConfigureOnlineGamePromptBehaviour>("Setup/ConfigureOnlineGamePromptBehaviour").Pointer, call.Instance);
+        }
+
+        [Fact]
+        public void OfflineSetupPlayerTypeChangeRunsItsNativeMethodOnTheScreen()
+        {
+            using var scene = new Scene().Run("object Setup", "add Setup ConfigureOfflineGamePromptBehaviour", "new Slot DataComposition",
+                "call Setup/ConfigureOfflineGamePromptBehaviour.changePlayerType Slot 1", "show calls");
+
+            Assert.Contains("ConfigureOfflineGamePromptBehaviour changePlayerType (0) on Setup/ConfigureOfflineGamePromptBehaviour", scene.Output.ToString());
         }
 
         [Fact]

@@ -33,24 +33,24 @@ namespace tests
 
         // AudioPhaseMapToggle: the handler it hangs on the entities provider's OnMapGenerated
 
-        private static (AudioPhaseMapToggle toggle, BackgroundAudio audio, TuberEntitiesProvider provider) MapMusic(Scene scene, bool ready)
+        /// <summary>The client's provider holding the match's turn phase data, in turn phase 1, and the music: the BONUS
+        /// map's own tracks for phases 0 and 1, the default tracks for phases 1 and 2.</summary>
+        private static Scene MapMusic(bool ready)
         {
-            var provider = new TuberEntitiesProvider { Ready = ready };
-            scene.Run("object App", "add App tuber.client.client.Client");
-            On<Client>(scene, "App").EntitiesProvider = provider;
-            scene.Run("object Music", "add Music BackgroundAudio", "add Music AudioPhaseMapToggle", "set Music/AudioPhaseMapToggle.backgroundAudio Music");
-            var toggle = On<AudioPhaseMapToggle>(scene, "Music");
-            toggle.audioOverrides = new List<AudioPhaseMapToggle.MapAudioOverride>
-            {
-                new AudioPhaseMapToggle.MapAudioOverride
-                {
-                    map = MapLayout.BONUS,
-                    trackData = new List<AudioPhaseMapToggle.PhaseTrackData> { new AudioPhaseMapToggle.PhaseTrackData { phase = default, Channel = "music", Track = "bonus-day" } },
-                },
-            };
-            toggle.mapTracks = new List<AudioPhaseMapToggle.PhaseTrackData> { new AudioPhaseMapToggle.PhaseTrackData { phase = default, Channel = "music", Track = "day" } };
-            return (toggle, On<BackgroundAudio>(scene, "Music"), provider);
+            static string[] Track(string name, int phase, string track) =>
+                new[] { $"new {name} AudioPhaseMapToggle.PhaseTrackData", $"set {name}.phase {phase}", $"set {name}.Channel \"music\"", $"set {name}.Track \"{track}\"" };
+            var scene = new Scene().Run("new Turn TurnPhaseData null null", "object App", "add App tuber.client.client.Client", "object Board",
+                "add Board TuberEntitiesProvider", "set Board/TuberEntitiesProvider.turnPhase Turn", $"set Board/TuberEntitiesProvider.Ready {(ready ? "true" : "false")}",
+                "set App/Client.EntitiesProvider Board/TuberEntitiesProvider", "object Music", "add Music BackgroundAudio", "add Music AudioPhaseMapToggle",
+                "set Music/AudioPhaseMapToggle.backgroundAudio Music");
+            scene.Run(Track("B0", 0, "bonus-dawn")).Run(Track("B1", 1, "bonus-day")).Run(Track("D1", 1, "day")).Run(Track("D2", 2, "night"));
+            scene.Run("new Bonus AudioPhaseMapToggle.MapAudioOverride", "set Bonus.map MapLayout.BONUS", "set Bonus.trackData B0 B1",
+                "set Music/AudioPhaseMapToggle.audioOverrides Bonus", "set Music/AudioPhaseMapToggle.mapTracks D1 D2", "frame 2");
+            return Phase(scene, 1);
         }
+
+        /// <summary>The host moves the match's turn to the phase and bumps the turn phase data's version.</summary>
+        private static Scene Phase(Scene scene, int phase) => scene.Run($"new P{phase} Il2CppSystem.Nullable<Phases> {phase}", $"answer Turn.Phase P{phase}", $"answer Turn.Version {phase}");
 
         /// <summary>Loads the map's board as the match does; the loader then tells the client's provider the map is generated.</summary>
         private static void MapGenerated(MapLayout map)
@@ -63,34 +63,31 @@ namespace tests
         }
 
         [Fact]
-        public void MapGeneratedPicksTheGeneratedMapsTrackAtOnce()
+        public void MapGeneratedPicksTheCurrentPhasesTrackAtOnceAndEachPhaseChangeItsOwn()
         {
-            using var scene = new Scene();
-            var (toggle, audio, _) = MapMusic(scene, ready: true);
-            scene.Frames(2);
+            using var scene = MapMusic(ready: true);
+            var audio = On<BackgroundAudio>(scene, "Music");
 
-            toggle.modelState = Native(p => new TurnPhaseData(p));
             MapGenerated(MapLayout.BONUS);
             Assert.Equal("music", audio.channel);
             Assert.Equal("bonus-day", audio.track);
-            Assert.Equal(MapLayout.BONUS, toggle.gameData.layout);
+            Phase(scene, 2).Frames(1);
+            Assert.Equal("night", audio.track);
+            Phase(scene, 3).Frames(1);
+            Assert.Equal("night", audio.track);
         }
 
         [Fact]
         public void MapMusicListensOnlyOnceTheProviderIsReady()
         {
-            using var scene = new Scene();
-            var (toggle, audio, provider) = MapMusic(scene, ready: false);
-            scene.Frames(2);
+            using var scene = MapMusic(ready: false);
+            var audio = On<BackgroundAudio>(scene, "Music");
 
-            toggle.modelState = Native(p => new TurnPhaseData(p));
             MapGenerated(MapLayout.BONUS);
-            Assert.Null(toggle.gameData);
+            Assert.Null(On<AudioPhaseMapToggle>(scene, "Music").gameData);
             Assert.Null(audio.track);
 
-            provider.Ready = true;
-            scene.Frames(2);
-            toggle.modelState = Native(p => new TurnPhaseData(p));
+            scene.Run("set Board/TuberEntitiesProvider.Ready true", "frame 2");
             MapGenerated((MapLayout)1);
             Assert.Equal("day", audio.track);
         }

@@ -4,7 +4,6 @@ using Canis.attributes;
 using Canis.gameLogs;
 using Il2CppInterop.Runtime;
 using lib.src.match.dataRenderers;
-using lotus.src.audio.background;
 using matchcore;
 using solnerex.core;
 using solnerex.core.comScenes;
@@ -26,7 +25,7 @@ using Xunit;
 
 namespace tests
 {
-    /// <summary>The hand-written match renderers and match UI: track, relationship, scorched earth, outcast, ruins, music, phase and log views.</summary>
+    /// <summary>The hand-written match renderers and match UI: track, relationship, scorched earth, outcast, ruins, phase and log views.</summary>
     public class RenderersMatchTests
     {
         private static T Native<T>(Func<IntPtr, T> wrap) => wrap(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr));
@@ -293,60 +292,6 @@ namespace tests
             scene.Frames(1);
             Assert.False(onePiece.activeSelf);
             Assert.False(noPieces.activeSelf);
-        }
-
-        // AudioPhaseMapToggle
-
-        private static (AudioPhaseMapToggle toggle, BackgroundAudio audio) Music(Scene scene)
-        {
-            scene.Run("object Music", "add Music BackgroundAudio", "add Music AudioPhaseMapToggle", "set Music/AudioPhaseMapToggle.backgroundAudio Music");
-            var toggle = On<AudioPhaseMapToggle>(scene, "Music");
-            toggle.audioOverrides = new List<AudioPhaseMapToggle.MapAudioOverride>
-            {
-                new AudioPhaseMapToggle.MapAudioOverride
-                {
-                    map = MapLayout.BONUS,
-                    trackData = new List<AudioPhaseMapToggle.PhaseTrackData> { new AudioPhaseMapToggle.PhaseTrackData { phase = (Phases)1, Channel = "music", Track = "bonus-day" } },
-                },
-            };
-            toggle.mapTracks = new List<AudioPhaseMapToggle.PhaseTrackData>
-            {
-                new AudioPhaseMapToggle.PhaseTrackData { phase = (Phases)1, Channel = "music", Track = "day" },
-                new AudioPhaseMapToggle.PhaseTrackData { phase = (Phases)2, Channel = "music", Track = "night" },
-            };
-            return (toggle, On<BackgroundAudio>(scene, "Music"));
-        }
-
-        private static void Play(Scene scene, AudioPhaseMapToggle toggle, MapLayout map, int phase)
-        {
-            toggle.gameData = new GeneratedMapData { layout = map, phase = (Phases)phase };
-            toggle.modelState = Native(p => new TurnPhaseData(p));
-            scene.Frames(1);
-        }
-
-        [Fact]
-        public void MusicPlaysTheMapsOwnTrackForThePhase()
-        {
-            using var scene = new Scene();
-            var (toggle, audio) = Music(scene);
-
-            Play(scene, toggle, MapLayout.BONUS, 1);
-            Assert.Equal("music", audio.channel);
-            Assert.Equal("bonus-day", audio.track);
-        }
-
-        [Fact]
-        public void MusicFallsBackToThePhasesDefaultTrackAndKeepsPlayingWithoutOne()
-        {
-            using var scene = new Scene();
-            var (toggle, audio) = Music(scene);
-
-            Play(scene, toggle, MapLayout.BONUS, 2);
-            Assert.Equal("night", audio.track);
-            Play(scene, toggle, (MapLayout)1, 1);
-            Assert.Equal("day", audio.track);
-            Play(scene, toggle, (MapLayout)1, 3);
-            Assert.Equal("day", audio.track);
         }
 
         // PhaseButtonStateRenderer

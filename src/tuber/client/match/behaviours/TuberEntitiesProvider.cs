@@ -27,7 +27,11 @@ namespace tuber.client.match.behaviours
 		/// The match state the game server sent, that the local player and the turn are read from.
 		/// </summary>
 		public matchcore.MatchState matchState;
-		public readonly string name;
+
+		/// <summary>
+		/// The match's turn phase data, that a generated map's phase is read from.
+		/// </summary>
+		public tuber.client.match.data.TurnPhaseData turnPhase;
 
 		public new TuberEntities TuberEntities
 		{
@@ -43,9 +47,9 @@ namespace tuber.client.match.behaviours
 		public event System.Action<GeneratedMapData> OnMapGenerated;
 
 		/// <summary>
-		/// Tells the subscribers the match's map is generated, in the phase a match starts in.
+		/// Tells the subscribers the match's map is generated, with the match's turn phase data.
 		/// </summary>
-		public void MapGenerated(tuber_canis.data.MapLayout layout) => this.OnMapGenerated?.Invoke(new GeneratedMapData { layout = layout });
+		public void MapGenerated(tuber_canis.data.MapLayout layout) => this.OnMapGenerated?.Invoke(new GeneratedMapData { layout = layout, turnPhase = this.turnPhase });
 
 		/// <summary>
 		/// The local player in the match state, and the player whose turn it is in it; null without one.
@@ -144,11 +148,13 @@ namespace tuber.client.match.behaviours
 	}
 
 	/// <summary>
-	/// The map a match was generated with and the phase it starts in.
+	/// The map a match was generated with, and the match's turn phase data, whose current phase
+	/// the map is in.
 	/// </summary>
 	public class GeneratedMapData
 	{
 		public tuber_canis.data.MapLayout layout;
-		public tuber_canis.data.Phases phase;
+		public tuber.client.match.data.TurnPhaseData turnPhase;
+		public tuber_canis.data.Phases phase => (tuber_canis.data.Phases)this.turnPhase.currentPhaseIndex;
 	}
 }

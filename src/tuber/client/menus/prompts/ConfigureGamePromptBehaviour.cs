@@ -68,7 +68,7 @@ namespace tuber.client.menus.prompts {
 		/// <summary>
 		/// Called per slot index; the index is expected to lie within playerSlots.
 		/// </summary>
-		public virtual void ValidatePreferredPlayerType(Int32 playerIndex) { }
+		public abstract void ValidatePreferredPlayerType(Int32 playerIndex);
 
 		public abstract void ForceRandomFactions();
 		
@@ -78,12 +78,12 @@ namespace tuber.client.menus.prompts {
 		/// <summary>
 		/// Change the player type
 		/// </summary>
-		public virtual void changePlayerType(DataComposition data, Int32 delta) { }
+		public abstract void changePlayerType(DataComposition data, Int32 delta);
 
 		/// <summary>
 		/// Change the Faction
 		/// </summary>
-		public virtual void changeFaction(DataComposition data, Int32 delta) { }
+		public abstract void changeFaction(DataComposition data, Int32 delta);
 
 		/// <summary>
 		/// Does nothing by default, so overrides copy their chosen options into configData.

@@ -29,6 +29,9 @@ namespace tuber.client.menus.prompts
         private static readonly IntPtr NativeMethodInfoPtr_ToggleDoNotShufflePlayers;
         private static readonly IntPtr NativeMethodInfoPtr_ResolveBannedFactions;
         private static readonly IntPtr NativeMethodInfoPtr_ctor;
+        private static readonly IntPtr NativeMethodInfoPtr_ValidatePreferredPlayerType;
+        private static readonly IntPtr NativeMethodInfoPtr_changePlayerType;
+        private static readonly IntPtr NativeMethodInfoPtr_changeFaction;
 
         static ConfigureOfflineGamePromptBehaviour()
         {
@@ -54,6 +57,10 @@ namespace tuber.client.menus.prompts
             NativeMethodInfoPtr_ToggleDoNotShufflePlayers = IL2CPP.GetIl2CppMethodByToken(classPtr, 100664900);
             NativeMethodInfoPtr_ResolveBannedFactions = IL2CPP.GetIl2CppMethodByToken(classPtr, 100664901);
             NativeMethodInfoPtr_ctor = IL2CPP.GetIl2CppMethodByToken(classPtr, 100664902);
+            // These three have no token here, so they are found by name and signature.
+            NativeMethodInfoPtr_ValidatePreferredPlayerType = IL2CPP.GetIl2CppMethod(classPtr, false, "ValidatePreferredPlayerType", "System.Void", "System.Int32");
+            NativeMethodInfoPtr_changePlayerType = IL2CPP.GetIl2CppMethod(classPtr, false, "changePlayerType", "System.Void", "solnerex.core.data.composition.DataComposition", "System.Int32");
+            NativeMethodInfoPtr_changeFaction = IL2CPP.GetIl2CppMethod(classPtr, false, "changeFaction", "System.Void", "solnerex.core.data.composition.DataComposition", "System.Int32");
         }
 
         /// <summary>
@@ -114,6 +121,33 @@ namespace tuber.client.menus.prompts
             IntPtr* args = stackalloc IntPtr[1];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(data);
             InvokeNative(VirtualMethod(NativeMethodInfoPtr_OpenPlayerConfig), (void**)args);
+        }
+
+        [CallerCount(0)]
+        public override unsafe void ValidatePreferredPlayerType(int playerIndex)
+        {
+            // A value argument goes in its slot as the address of the value.
+            IntPtr* args = stackalloc IntPtr[1];
+            args[0] = (IntPtr)(&playerIndex);
+            InvokeNative(VirtualMethod(NativeMethodInfoPtr_ValidatePreferredPlayerType), (void**)args);
+        }
+
+        [CallerCount(0)]
+        public override unsafe void changePlayerType(DataComposition data, int delta)
+        {
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(data);
+            args[1] = (IntPtr)(&delta);
+            InvokeNative(VirtualMethod(NativeMethodInfoPtr_changePlayerType), (void**)args);
+        }
+
+        [CallerCount(0)]
+        public override unsafe void changeFaction(DataComposition data, int delta)
+        {
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(data);
+            args[1] = (IntPtr)(&delta);
+            InvokeNative(VirtualMethod(NativeMethodInfoPtr_changeFaction), (void**)args);
         }
 
         [CallerCount(0)]
