@@ -9,6 +9,7 @@ using SolnerexUI.Views;
 using tuber;
 using tuber.client;
 using tuber.client.action;
+using tuber.client.board;
 using tuber.client.match.selection;
 using tuber.client.view.tutorial;
 using tuber.common.matchlog;
@@ -17,7 +18,7 @@ using tuber.common.util;
 using UnityEngine;
 using Action = tuber.client.action.Action;
 using rand = UnityEngine.Random;
-using Selection = solnerex.core.match.selection.Selection;
+using Selection = tuber.client.match.selection.Selection;
 
 /// <summary>
 /// Holds the idle-turn hint settings and countdown state; the overrides only defer to the base

@@ -5,6 +5,7 @@ namespace lib.canis_canis.structure { }
 namespace lib.solnerex_canis.extension { }
 namespace lib.src.data.config { }
 namespace lib.src.data.settings { }
+namespace lib.src.match.Card { }
 namespace lib.src.match.behaviours { }
 namespace lib.src.match.managers { }
 namespace lib.src.match.selection { }
@@ -23,12 +24,14 @@ namespace tuber.client.analytics { }
 namespace tuber.client.animations { }
 namespace tuber.client.audio.library { }
 namespace tuber.client.battle { }
+namespace tuber.client.board { }
 namespace tuber.client.boards.ability { }
 namespace tuber.client.canisdata { }
 namespace tuber.client.config { }
 namespace tuber.client.constants { }
 namespace tuber.client.controller.pvp { }
 namespace tuber.client.cosmetic { }
+namespace tuber.client.data.AppState { }
 namespace tuber.client.data.extensions { }
 namespace tuber.client.data.settings { }
 namespace tuber.client.entities { }
@@ -65,6 +68,7 @@ namespace tuber.client.match.components { }
 namespace tuber.client.match.controller { }
 namespace tuber.client.match.controller.commandPipeline { }
 namespace tuber.client.match.controllers { }
+namespace tuber.client.match.data.content { }
 namespace tuber.client.match.deckBuilder { }
 namespace tuber.client.match.defaultpaths { }
 namespace tuber.client.match.dispatch { }
@@ -86,6 +90,7 @@ namespace tuber.client.match.plyrDecks { }
 namespace tuber.client.match.presenter { }
 namespace tuber.client.match.requests { }
 namespace tuber.client.match.runtime { }
+namespace tuber.client.match.selection.Selection { }
 namespace tuber.client.match.selection.extras { }
 namespace tuber.client.match.selection.node { }
 namespace tuber.client.match.selection.submitability { }

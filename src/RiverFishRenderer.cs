@@ -65,6 +65,7 @@ using tubeutils;
 using UnityEngine;
 using UnityEngine.UI;
 using View;
+using AppState = tuber.client.data.AppState;
 using Log = tuber.Log;
 using PathSegment = tuber.canis.entities.PathSegment;
 using UIImageResource = tuber.render.UIImageResource;

@@ -39,6 +39,7 @@ using tuber.render;
 using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.UI;
+using AppState = tuber.client.data.AppState;
 using Log = tuber.Log;
 using UIImageResource = tuber.render.UIImageResource;
 using UITextResource = tuber.render.UITextResource;

@@ -19,12 +19,15 @@ namespace tests
     {
         private const int Me = 1, Other = 2, Third = 3, Fourth = 4;
 
-        /// <summary>A seated player's composition: the account and its faction on the seat.</summary>
+        /// <summary>A seated player's composition: the account, and its faction on the seat and in the seat's config.</summary>
         private static DataComposition Seat(int account, Factions faction)
         {
             var seat = new DataComposition();
             seat.add(new AccountIDUsernameMetadata { accountID = new AccountID(account) });
             seat.add(faction);
+            var config = new DataComposition();
+            config.add(faction);
+            seat.add(config);
             return seat;
         }
 

@@ -16,6 +16,20 @@ namespace Il2CppSystem.Linq
             foreach (var item in source) list.Add(item);
             return list;
         }
+
+        public static Il2CppSystem.Collections.Generic.List<T> ToIL2CPPList<T>(this SCG.IEnumerable<T> source) => ToIl2CppList(source);
+
+        public static T FirstOrDefault<T>(this SCG.IEnumerable<T> source, Il2CppSystem.Func<T, bool> predicate)
+        {
+            foreach (var item in source) if (predicate.Invoke(item)) return item;
+            return default;
+        }
+
+        public static bool Any<T>(this SCG.IEnumerable<T> source, Il2CppSystem.Func<T, bool> predicate)
+        {
+            foreach (var item in source) if (predicate.Invoke(item)) return true;
+            return false;
+        }
     }
 }
 

@@ -11,6 +11,7 @@ namespace solnerex.core.data.composition
         private readonly System.Collections.Generic.List<object> components = new();
 
         public bool has<T>() => components.Exists(c => c is T);
+        public bool Contains<T>() => has<T>();
 
         private DataRefs refs;
         public DataRefs Refs => refs ??= new DataRefs();

@@ -1,4 +1,5 @@
 using System;
+using Soldedex.utils.ids;
 using Canis.utils.ids;
 using solnerex.core.match;
 using solnerex.core.match.selection;

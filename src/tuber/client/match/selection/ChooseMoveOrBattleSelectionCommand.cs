@@ -15,6 +15,7 @@ using ArchetypeCustomChoice = solnerex.core.match.selection.ArchetypeCustomChoic
 using solnerex.core.match.intents;
 using lib.src.match.prompt.prompts;
 using tuber.assets;
+using Card = lib.src.match.Card;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 

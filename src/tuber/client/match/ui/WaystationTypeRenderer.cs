@@ -5,6 +5,7 @@ using System.Collections;
 using System.Collections.Generic;
 using core.meta;
 using data;
+using data.content;
 using global::data.content;
 using lotus;
 using Newtonsoft.Json.Linq;

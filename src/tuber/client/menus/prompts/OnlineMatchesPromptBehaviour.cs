@@ -55,7 +55,7 @@ public partial class OnlineMatchesPromptBehaviour : PromptBehaviour<OnlineMatche
                 
                 // A lobby entry is listed when its having LobbyDataComposition differs from
                 // showPasswordGames, so the toggle shows one group and hides the other.
-                var games = lgp.lobbyItems.Where(kvp => showPasswordGames != kvp.Value.data.has<LobbyDataComposition>() ).ToIl2CppList();
+                var games = lgp.lobbyItems.Where(kvp => showPasswordGames != kvp.Value.data.Contains<LobbyDataComposition>() ).ToIL2CPPList();
 
                 noGames.SetActive(games.Count == 0);
                 // Existing rows are refreshed before the new list so that entries no longer in the

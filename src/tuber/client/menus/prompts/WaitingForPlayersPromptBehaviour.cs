@@ -113,15 +113,15 @@ namespace tuber.client.menus.prompts {
                 this.backButton.interactable = false;
             } else if (gameData != null && gameData.getData() != null) {
                 // Null when the local account has no seat. Then the ?. chain gives no faction.
-                var myFaction = gameData.getData().getList().FirstOrDefault(
-                ((s) => s.has<AccountIDUsernameMetadata>() && s.get<AccountIDUsernameMetadata>().get<AccountID>().Equals(localAccountID)))?.get<Factions>();
+                var myFaction = gameData.getData().getList().FirstOrDefault((Il2CppSystem.Func<DataComposition,
+                bool>)((s) => s.has<AccountIDUsernameMetadata>() && s.get<AccountIDUsernameMetadata>().get<AccountID>().Equals(localAccountID)))?.get<DataComposition>().get<Factions>();
 
                 // Join is enabled when the local seat has any faction other than None, or when
                 // that faction is Random.
-                this.joinButton.interactable = gameData.getData().getList().ToArray().Any(((s) => {
-                    return s.has<AccountIDUsernameMetadata>() && s.get<AccountIDUsernameMetadata>().get<AccountID>().Equals(localAccountID) && s.get<Factions>() != Factions.None;
-                })) || (myFaction.Equals(Factions.Random) && gameData.getData().getList().ToArray().Any(((s) => {
-                    return s.has<AccountIDUsernameMetadata>() && s.get<AccountIDUsernameMetadata>().get<AccountID>().Equals(localAccountID) && s.get<Factions>() == Factions.Random;
+                this.joinButton.interactable = gameData.getData().getList().ToArray().Any((Il2CppSystem.Func<DataComposition, bool>)((s) => {
+                    return s.has<AccountIDUsernameMetadata>() && s.get<AccountIDUsernameMetadata>().get<AccountID>().Equals(localAccountID) && s.get<DataComposition>().get<Factions>() != Factions.None;
+                })) || (myFaction.Equals(Factions.Random) && gameData.getData().getList().ToArray().Any((Il2CppSystem.Func<DataComposition, bool>)((s) => {
+                    return s.has<AccountIDUsernameMetadata>() && s.get<AccountIDUsernameMetadata>().get<AccountID>().Equals(localAccountID) && s.get<DataComposition>().get<Factions>() == Factions.Random;
                 })));
                 // The join button is shown only while it can be pressed.
                 this.joinButton.gameObject.SetActive(this.joinButton.interactable);
@@ -202,8 +202,8 @@ namespace tuber.client.menus.prompts {
             // The data is combined with empty seats before the local seat is looked up.
             this.gameData.CombineWithEmpty();
             DataComposition data = null;
-            data = this.gameData.getData().getList().FirstOrDefault(
-                ((a) => a.get<AccountIDUsernameMetadata>().get<AccountID>().Equals(Global.getLocalAccount().id) && !a.get<Factions>().Equals(Factions.None)));
+            data = this.gameData.getData().getList().FirstOrDefault((Il2CppSystem.Func<DataComposition,
+                bool>)((a) => a.get<AccountIDUsernameMetadata>().get<AccountID>().Equals(Global.getLocalAccount().id) && !a.get<Factions>().Equals(Factions.None)));
             // Ready is marked only when the local seat has a faction other than None. With no
             // match, matchmaking starts anyway.
             data?.add(new ReadyMetadata());
@@ -222,9 +222,9 @@ namespace tuber.client.menus.prompts {
             
 
             // This branch covers a local account that already has a seat.
-            if (gameData.getData().getList().ToArray().Any(((s) => s.get<AccountIDUsernameMetadata>().get<AccountID>().Equals(localAccountID)))) {
+            if (gameData.getData().getList().ToArray().Any((Il2CppSystem.Func<DataComposition, bool>)((s) => s.get<AccountIDUsernameMetadata>().get<AccountID>().Equals(localAccountID)))) {
                 // Falls back to Meat when no faction can be read for the seat.
-                var myFaction = gameData.getData().getList().FirstOrDefault(((s) => s.has<AccountIDUsernameMetadata>() && s.get<AccountIDUsernameMetadata>().get<AccountID>().Equals(localAccountID)))?.get<Factions>() ?? Factions.Meat;
+                var myFaction = gameData.getData().getList().FirstOrDefault((Il2CppSystem.Func<DataComposition, bool>)((s) => s.has<AccountIDUsernameMetadata>() && s.get<AccountIDUsernameMetadata>().get<AccountID>().Equals(localAccountID)))?.get<DataComposition>().get<Factions>() ?? Factions.Meat;
                 // Seats without an account are reported as None. If the solver returns true, its
                 // callback has already sent the packet and re-enabled join, so nothing more is
                 // sent here.
@@ -255,8 +255,8 @@ namespace tuber.client.menus.prompts {
                 // This branch covers no existing seat. The faction defaults to Meat unless a seat
                 // with a non-None faction is found for this account.
                 var myFaction = Factions.Meat;
-                if (gameData.getData().getList().ToArray().Any(((s) => { return s.has<AccountIDUsernameMetadata>() && s.get<AccountIDUsernameMetadata>().get<AccountID>().Equals(localAccountID) && s.get<Factions>() != Factions.None; })))
-                    myFaction = gameData.getData().getList().FirstOrDefault(((s) => { return s.has<AccountIDUsernameMetadata>() && s.get<AccountIDUsernameMetadata>().get<AccountID>().Equals(localAccountID) && s.get<Factions>() != Factions.None; }))?.get<Factions>() ?? Factions.Meat;
+                if (gameData.getData().getList().ToArray().Any((Il2CppSystem.Func<DataComposition, bool>)((s) => { return s.has<AccountIDUsernameMetadata>() && s.get<AccountIDUsernameMetadata>().get<AccountID>().Equals(localAccountID) && s.get<DataComposition>().get<Factions>() != Factions.None; })))
+                    myFaction = gameData.getData().getList().FirstOrDefault((Il2CppSystem.Func<DataComposition, bool>)((s) => { return s.has<AccountIDUsernameMetadata>() && s.get<AccountIDUsernameMetadata>().get<AccountID>().Equals(localAccountID) && s.get<DataComposition>().get<Factions>() != Factions.None; }))?.get<DataComposition>().get<Factions>() ?? Factions.Meat;
                 if (validateRandomSolver(gameData.getData().getList().ToArray().Select((Func<DataComposition, Factions>)((s) => {
 
                     if (!s.has<AccountIDUsernameMetadata>())
