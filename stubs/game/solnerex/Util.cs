@@ -341,6 +341,7 @@ namespace solnerex.core.crypto
     {
         public Int32(IntPtr pointer) : base(pointer) { }
         public Int32(int value) : base() => this.value = value;
+        public Int32(tuber_canis.data.Factions value) : this((int)value) { }
         public readonly int value;
     }
 }

@@ -155,7 +155,7 @@ namespace tuber.client.menus.prompts {
             // A click on your own seat sends ChangeFaction right away, with no options prompt.
             if (data.get<AccountIDUsernameMetadata>().get<AccountID>().Equals(localAccountID))
                 Global.context.session.SendPacket(new PacketDTO("ChangeFaction", new Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppSystem.Object>() {
-                    {"to", new solnerex.core.crypto.Int32((int)data.get<Factions>()) },
+                    {"to", new solnerex.core.crypto.Int32(data.get<Factions>()) },
                     {"for", new solnerex.core.crypto.Int32(data.get<AccountIDUsernameMetadata>().get<AccountID>().id) }
                 }));
             else {
@@ -182,7 +182,7 @@ namespace tuber.client.menus.prompts {
                     // Any other choice, or a Random that the check did not stop, goes to the
                     // server for that seat's account id. Then the prompt closes.
                     Global.context.session.SendPacket(new PacketDTO("ChangeFaction", new Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppSystem.Object>() {
-                            {"to", new solnerex.core.crypto.Int32((int)f) },
+                            {"to", new solnerex.core.crypto.Int32(f) },
                             {"for", new solnerex.core.crypto.Int32(data.get<AccountIDUsernameMetadata>().get<AccountID>().id) }
                         }));
 
@@ -236,7 +236,7 @@ namespace tuber.client.menus.prompts {
                     return s.get<Factions>();
 
                 })), (Func<Factions, bool>)((f) => { myFaction = f; Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppSystem.Object> packet = new Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppSystem.Object>();
-                    packet.Add("to", new solnerex.core.crypto.Int32((int)myFaction));
+                    packet.Add("to", new solnerex.core.crypto.Int32(myFaction));
                     packet.Add("for", new solnerex.core.crypto.Int32(localAccountID.id));
                     Global.context.session.SendPacket(new PacketDTO("ChangeFaction", packet));
                     this.joinButton.interactable = true;
@@ -245,7 +245,7 @@ namespace tuber.client.menus.prompts {
 
 
                 Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppSystem.Object> data = new Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppSystem.Object>();
-                data.Add("to", new solnerex.core.crypto.Int32((int)myFaction));
+                data.Add("to", new solnerex.core.crypto.Int32(myFaction));
                 data.Add("for", new solnerex.core.crypto.Int32(localAccountID.id));
                 Global.context.session.SendPacket(new PacketDTO("ChangeFaction", data));
             } else {
@@ -266,7 +266,7 @@ namespace tuber.client.menus.prompts {
 
                 })), (Func<Factions, bool>)((f) => { myFaction = f; Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppSystem.Object> packet = new Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppSystem.Object>();
                     // This packet carries the faction the solver chose, not the starting one.
-                    packet.Add("to", new solnerex.core.crypto.Int32((int)myFaction));
+                    packet.Add("to", new solnerex.core.crypto.Int32(myFaction));
                     packet.Add("for", new solnerex.core.crypto.Int32(localAccountID.id));
                     Global.context.session.SendPacket(new PacketDTO("ChangeFaction", packet));
                     this.joinButton.interactable = true; 
@@ -278,7 +278,7 @@ namespace tuber.client.menus.prompts {
                 
 
                 Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppSystem.Object> data = new Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppSystem.Object>();
-                data.Add("to", new solnerex.core.crypto.Int32((int)myFaction));
+                data.Add("to", new solnerex.core.crypto.Int32(myFaction));
                 data.Add("for", new solnerex.core.crypto.Int32(localAccountID.id));
 
                 Global.context.session.SendPacket(new PacketDTO("ChangeFaction", data));
@@ -328,7 +328,7 @@ namespace tuber.client.menus.prompts {
             var factions = System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Where((Factions[])Enum.GetValues(typeof(Factions)), f => f != Factions.None));
             var next = factions[(Array.IndexOf(factions, data.get<Factions>()) + step + factions.Length) % factions.Length];
             Global.context.session.SendPacket(new PacketDTO("ChangeFaction", new Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppSystem.Object>() {
-                {"to", new solnerex.core.crypto.Int32((int)next) },
+                {"to", new solnerex.core.crypto.Int32(next) },
                 {"for", new solnerex.core.crypto.Int32(data.get<AccountIDUsernameMetadata>().get<AccountID>().id) }
             }));
         }
