@@ -48,6 +48,9 @@ namespace board
         public static List<EntityComponent> selectByComponent<T>(this List<EntityComponent> entities, System.Func<T, bool> predicate) =>
             filter(entities, e => e.GetComponent<T>() is T component && component != null && predicate(component));
 
+        public static List<EntityComponent> selectByComponent<T>(this List<EntityComponent> entities, Il2CppSystem.Func<T, bool> predicate) =>
+            selectByComponent<T>(entities, (System.Func<T, bool>)predicate.Invoke);
+
         public static List<EntityComponent> filter(this List<EntityComponent> entities, Il2CppSystem.Func<EntityComponent, bool> predicate) =>
             filter(entities, (System.Func<EntityComponent, bool>)predicate.Invoke);
 

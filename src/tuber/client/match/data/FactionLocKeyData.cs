@@ -17,7 +17,7 @@ public class FactionLocKeyData : ScriptableObject
     /// Serializable so Unity stores these entries inside the asset.
     /// </summary>
     [System.Serializable]
-    public class FactionLocKey : Il2CppSystem.Object
+    public class FactionLocKey
     {
         public Factions faction;
         public string locKey;

@@ -57,10 +57,10 @@ namespace tuber.client.match.selection{
             // Finds the uncommitted piece of the current controller whose speed component belongs
             // to the start entity; firstOrDefault yields null when none matches.
             EntityComponent currentPlayer = DataManager.Instance.board.selectByComponent<PieceData>(pd => pd.committed == false)
-                .filter((Il2CppSystem.Func<EntityComponent, bool>)(System.Func<EntityComponent, bool>)((e) => e.uniqueID.controllerID ==
+                .filter((Il2CppSystem.Func<EntityComponent, bool>)((e) => e.uniqueID.controllerID ==
                     DataManager.Instance.currentMatch.currentController.componentID))
                 .recoverByComponent<VariableData, AnimatedPieceSpeedComponent>(SecondaryComponentOf.PRIMARY_COMPONENT)
-                .selectByComponent<AnimatedPieceSpeedComponent>((System.Func<AnimatedPieceSpeedComponent, bool>)(apsc => apsc.uniqueID.entityID == start))
+                .selectByComponent<AnimatedPieceSpeedComponent>((Il2CppSystem.Func<AnimatedPieceSpeedComponent, bool>)(apsc => apsc.uniqueID.entityID == start))
                 .recoverByComponent<AnimatedPieceSpeedComponent, PieceData>(SecondaryComponentOf.PRIMARY_COMPONENT)
                 .firstOrDefault();
             #pragma warning restore CS8634

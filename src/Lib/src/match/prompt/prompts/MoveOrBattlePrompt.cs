@@ -3,7 +3,7 @@ using solnerex.core.match;
 
 namespace lib.src.match.prompt.prompts;
 
-public class MoveOrBattlePrompt : Il2CppSystem.Object
+public class MoveOrBattlePrompt
 {
     public IEnumerable<EntityComponent> ValidChoices { get; }
 
