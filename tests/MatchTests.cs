@@ -313,13 +313,13 @@ namespace tests
         }
 
         [Fact]
-        public void DirebytesPickOfAnUnownedItemAsksForTheInternetAndDismissClosesThePrompt()
+        public void DirebytesPickOfAnUnownedItemAsksForTheInternetAndDismissRunsThePromptsOwnDismiss()
         {
             using var scene = new Scene().Run(
                 "object Prompt", "add Prompt TuberDirebytesPromptBehaviour", "add Prompt DireBytesProvider",
                 "set Prompt/TuberDirebytesPromptBehaviour.direbytesProvider Prompt",
                 "object Item", "add Item CompositionCanvasView", "object Blank",
-                "add Prompt ButtonListHandler", "new Modal solnerex.core.ui.prompt.prompts.IPrompt", "set Prompt/ButtonListHandler.prompt Modal");
+                "add Prompt ButtonListHandler", "new Direbytes TuberDirebytesPrompt", "set Prompt/ButtonListHandler.prompt Direbytes");
             var prompt = scene.Get<GameObject>("Prompt").GetComponent<TuberDirebytesPromptBehaviour>();
             scene.Get<GameObject>("Item").GetComponent<solnerex.core.direBytes.CompositionCanvasView>().composition = new DataComposition(new solnerex.core.data.IDComponent<string>("pack-7"));
 
@@ -330,7 +330,8 @@ namespace tests
             Assert.Contains("direbyte.internet.pack-7", picked);
             Assert.Contains("PROMPT - COMPLETED: pack-7", picked);
             Assert.Equal("", blank);
-            Assert.True(scene.Get<solnerex.core.ui.prompt.prompts.IPrompt>("Modal").Closed);
+            var direbytesClass = Il2CppClassPointerStore<tuber.client.menus.prompts.TuberDirebytesPrompt>.NativeClassPtr;
+            Assert.Contains(IL2CPP.Invocations, c => c.Class == direbytesClass && c.Token == 100665342 && c.Instance == scene.Get<tuber.client.menus.prompts.TuberDirebytesPrompt>("Direbytes").Pointer);
         }
 
         [Fact]

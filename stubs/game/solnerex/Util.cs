@@ -387,9 +387,15 @@ namespace solnerex.core.input.action.handler
     {
         public ButtonListHandler() : base() { }
         public ButtonListHandler(IntPtr pointer) : base(pointer) { }
-        // The prompt the handler drives; dismissing closes it.
-        public solnerex.core.ui.prompt.prompts.IPrompt prompt;
-        public virtual void dismissPrompt() => prompt?.Close();
+        // The prompt the handler drives, whichever kind the host's prompter hands over: dismissing closes a framework
+        // prompt and runs a game prompt's own Dismiss (the bindings share no type, so it is found by name).
+        public Il2CppSystem.Object prompt;
+
+        public virtual void dismissPrompt()
+        {
+            if (prompt is solnerex.core.ui.prompt.prompts.IPrompt framework) framework.Close();
+            else prompt?.GetType().GetMethod("Dismiss", Type.EmptyTypes)?.Invoke(prompt, null);
+        }
     }
 }
 
