@@ -165,7 +165,7 @@ namespace tests
         }
 
         [Fact]
-        public void RefreshRelationshipIndicatorsInitialisesTheOverlaysWithTheirTitleStyle()
+        public void RefreshRelationshipIndicatorsInitialisesTheOverlaysWithTheirTitleStyleAgainstTheOtherSide()
         {
             using var scene = new Scene();
             var loader = Panels(scene);
@@ -176,6 +176,12 @@ namespace tests
             Assert.Equal(new[] { "SpotlightPrefab(Clone)", "DarkenPrefab(Clone)" }, overlays.Select(overlay => overlay.gameObject.name));
             Assert.All(overlays, overlay => Assert.Equal("UI", overlay.GetEntity().ToString()));
             Assert.All(overlays, overlay => Assert.Equal("Pieces", ((PlayerUIContext)overlay.context).TitleTextStyle));
+
+            // A side with no other side gets no overlays.
+            scene.Run("call Board/PlayerUILoader.RefreshRelationshipIndicators OpponentID", "new PiecesID Canis.utils.ids.EntityID \"Pieces\"",
+                "call Board/PlayerUILoader.RefreshRelationshipIndicators PiecesID");
+            Assert.Equal(new[] { "Opponent", "Opponent", "Player", "Player" }, loader.contexts.Select(context => context.ID));
+            Assert.Equal(4, Object.FindObjectsOfType<EntityView>().Except(before).Count());
         }
 
         [Fact]

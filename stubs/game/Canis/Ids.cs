@@ -84,7 +84,7 @@ namespace Canis.utils.ids.map
 
     public static class CanisUtils
     {
-        // Which side stands against a player is worked out by the rules; here none is known.
-        public static string CalculatePlayerRelationships(string player) => null;
+        // Player and Opponent each stand against the other; a side with no other side stands against itself.
+        public static string CalculatePlayerRelationships(string player) => player == EntityIDMap.Player ? EntityIDMap.Opponent : player == EntityIDMap.Opponent ? EntityIDMap.Player : player;
     }
 }

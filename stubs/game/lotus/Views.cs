@@ -74,8 +74,15 @@ namespace lotus
 
         public virtual void InitFromContext(EntityInitializationContext context) => this.context = context;
 
-        // The user a player's id stands for is the host's account data; here none is known.
-        public solnerex.core.prefabs.implementations.byflavor.User ConvertPlayerStringToUser(string player, string name, solnerex.core.prefabs.implementations.byflavor.Context context) => null;
+        // The contexts handed to ConvertPlayerStringToUser, in order.
+        public List<solnerex.core.prefabs.implementations.byflavor.Context> contexts = new List<solnerex.core.prefabs.implementations.byflavor.Context>();
+
+        // Keeps the context it is handed and answers the user it carries; none without one.
+        public solnerex.core.prefabs.implementations.byflavor.User ConvertPlayerStringToUser(string player, string name, solnerex.core.prefabs.implementations.byflavor.Context context)
+        {
+            contexts.Add(context);
+            return context?.User;
+        }
     }
 
     public class EntityView : VoodooView
