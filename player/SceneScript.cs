@@ -545,7 +545,7 @@ namespace player
                     continue;
                 var returned = t.GetProperty(name, flags | BindingFlags.Instance | BindingFlags.Static)?.PropertyType
                     ?? t.GetMethods(flags | BindingFlags.Instance | BindingFlags.Static).First(m => m.Name == name).ReturnType;
-                object result = Convert(value, returned);
+                object result = value == "null" ? null : Convert(value, returned);
                 foreach (var method in methods)
                     IL2CPP.Answer(method, isStatic ? IntPtr.Zero : ((Il2CppObjectBase)target).Pointer, result);
                 return;

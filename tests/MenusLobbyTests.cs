@@ -111,6 +111,11 @@ namespace tests
             Assert.False(lobby.startEarlyButton.interactable);
             Assert.True(lobby.gameData.data.getList()[0].has<ReadyMetadata>());
             Assert.False(lobby.gameData.data.getList()[1].has<ReadyMetadata>());
+
+            scene.Run("answer Lobby/WaitingForPlayersPromptBehaviour.gameData.MaxPlayerSessionCount null", "new Seats DataComposition",
+                "set Lobby/WaitingForPlayersPromptBehaviour.gameData.data Seats", "call Lobby/WaitingForPlayersPromptBehaviour.gameData.CombineWithEmpty");
+
+            Assert.Empty(lobby.gameData.data.getList());
         }
 
         [Fact]

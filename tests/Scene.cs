@@ -46,6 +46,7 @@ namespace tests
             foreach (var root in roots)
                 UnityEngine.Object.Destroy(root);
             EnginePlayerLoop.RunFrame();
+            Il2CppInterop.Runtime.IL2CPP.ForgetAnswers();
         }
     }
 }

@@ -195,6 +195,13 @@ namespace Il2CppInterop.Runtime
                 else answers[(method, obj)] = answer;
         }
 
+        /// <summary>Takes back every answer given.</summary>
+        public static void ForgetAnswers()
+        {
+            lock (Sync)
+                answers.Clear();
+        }
+
         static IntPtr BoxValue<T>(T value) where T : unmanaged => il2cpp_value_box(Il2CppClassPointerStore<T>.NativeClassPtr, (IntPtr)(&value));
 
         public static IntPtr il2cpp_runtime_invoke<TException>(IntPtr method, IntPtr obj, void** param, ref TException exc) where TException : unmanaged
