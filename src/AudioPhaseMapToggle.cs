@@ -42,9 +42,9 @@ public class AudioPhaseMapToggle : VersionedView<TurnPhaseData>
 
         //Wait for the provider and append mapGenerated
         TuberEntitiesProvider entitiesProvider = tuber.client.client.Client.Instance.EntitiesProvider as TuberEntitiesProvider;
-        // The provider is read once before waiting, so if it is null here this wait never ends and
-        // OnMapGenerated is never subscribed.
-        yield return new WaitUntil(() => entitiesProvider != null && entitiesProvider.Ready);
+        // The provider is read again on each check, so the wait ends once the client has assigned it
+        // and it is ready.
+        yield return new WaitUntil(() => (entitiesProvider = tuber.client.client.Client.Instance.EntitiesProvider as TuberEntitiesProvider) != null && entitiesProvider.Ready);
 
         entitiesProvider.OnMapGenerated += (gameData) =>
         {

@@ -35,13 +35,13 @@ namespace tests
 
         /// <summary>The client's provider holding the match's turn phase data, in turn phase 1, and the music: the BONUS
         /// map's own tracks for phases 0 and 1, the default tracks for phases 1 and 2.</summary>
-        private static Scene MapMusic(bool ready)
+        private static Scene MapMusic(bool ready, bool assigned = true)
         {
             static string[] Track(string name, int phase, string track) =>
                 new[] { $"new {name} AudioPhaseMapToggle.PhaseTrackData", $"set {name}.phase {phase}", $"set {name}.Channel \"music\"", $"set {name}.Track \"{track}\"" };
             var scene = new Scene().Run("new Turn TurnPhaseData null null", "object App", "add App tuber.client.client.Client", "object Board",
                 "add Board TuberEntitiesProvider", "set Board/TuberEntitiesProvider.turnPhase Turn", $"set Board/TuberEntitiesProvider.Ready {(ready ? "true" : "false")}",
-                "set App/Client.EntitiesProvider Board/TuberEntitiesProvider", "object Music", "add Music BackgroundAudio", "add Music AudioPhaseMapToggle",
+                assigned ? "set App/Client.EntitiesProvider Board/TuberEntitiesProvider" : "frame", "object Music", "add Music BackgroundAudio", "add Music AudioPhaseMapToggle",
                 "set Music/AudioPhaseMapToggle.backgroundAudio Music");
             scene.Run(Track("B0", 0, "bonus-dawn")).Run(Track("B1", 1, "bonus-day")).Run(Track("D1", 1, "day")).Run(Track("D2", 2, "night"));
             scene.Run("new Bonus AudioPhaseMapToggle.MapAudioOverride", "set Bonus.map MapLayout.BONUS", "set Bonus.trackData B0 B1",
@@ -90,6 +90,16 @@ namespace tests
             scene.Run("set Board/TuberEntitiesProvider.Ready true", "frame 2");
             MapGenerated((MapLayout)1);
             Assert.Equal("day", audio.track);
+        }
+
+        [Fact]
+        public void MapMusicListensOnceTheClientAssignsItsProvider()
+        {
+            using var scene = MapMusic(ready: true, assigned: false);
+
+            scene.Run("set App/Client.EntitiesProvider Board/TuberEntitiesProvider", "frame 2");
+            MapGenerated(MapLayout.BONUS);
+            Assert.Equal("bonus-day", On<BackgroundAudio>(scene, "Music").track);
         }
 
         // VagabondCompletableQuestsRenderer
