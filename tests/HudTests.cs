@@ -133,7 +133,13 @@ namespace tests
                 "set Quests/VagabondCompletableQuestsRenderer.entitiesProvider Provider", "new Active ActivePlayerData Match",
                 "set Quests/VagabondCompletableQuestsRenderer.modelState Active", "frame 1");
 
-            Assert.Equal(new[] { On<EntityComponent>(scene, "Glade") }, On<VagabondCompletableQuestsRenderer>(scene, "Quests").improvisableQuests.ToArray());
+            var quests = On<VagabondCompletableQuestsRenderer>(scene, "Quests");
+            Assert.Equal(new[] { On<EntityComponent>(scene, "Glade") }, quests.improvisableQuests.ToArray());
+
+            // A later update lists the clearing once; with the turn player's token gone it adds nothing.
+            scene.Run("call Quests/VagabondCompletableQuestsRenderer.dirtyUpdate", "new Eight AccountID 8",
+                "set Home/PlayerControlledComponent.controllingPlayerID Eight", "call Quests/VagabondCompletableQuestsRenderer.dirtyUpdate");
+            Assert.Equal(new[] { On<EntityComponent>(scene, "Glade") }, quests.improvisableQuests.ToArray());
         }
 
         // PlayerUILoader: panels and overlays loaded from the prefab the loader holds

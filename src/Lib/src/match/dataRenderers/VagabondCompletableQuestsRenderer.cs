@@ -105,11 +105,13 @@ namespace lib.src.match.dataRenderers
                         }
                     }
                     if (foundClearing == true && foundMatch == true) {
-                        // Keeps the last clearing in the list, which need not be the one whose
-                        // home faction matched.
+                        // Keeps the first clearing whose home faction matches, else the last
+                        // clearing in the list.
                         for (int i = 0; i < jsonListOfEntities.Count; i++) {
                             if (jsonListOfEntities[i].HasComponent<ClearingComponent>()) {
                                 atHome = jsonListOfEntities[i];
+                                if (jsonListOfEntities[i].HasComponent<HomeClearingComponent>() && jsonListOfEntities[i].GetComponent<HomeClearingComponent>().faction == vagabondPlayerFaction)
+                                    break;
                             }
                         }
                         improvisableQuests.Add(atHome);
@@ -147,7 +149,7 @@ namespace lib.src.match.dataRenderers
                             clearingComp = ruinsClearing.GetComponent<EntityComponent>();
                         // A null segment means the ruins' clearing does not border home, so the
                         // ruins are skipped.
-                        config.boardComponent.search.TryGetNeighbour(new UniversalIdentity(clearingComp), new UniversalIdentity(getVagabondClearing()), out TrailSegmentComponent segment);
+                        config.boardComponent.search.TryGetNeighbour(new UniversalIdentity(clearingComp), new UniversalIdentity(atHome), out TrailSegmentComponent segment);
                         if(segment != null) {
                             improvisableQuests.Add(tokens.GetComponent<EntityComponent>());
                             pathsFound++;
@@ -159,8 +161,8 @@ namespace lib.src.match.dataRenderers
         }
 
         /// <summary>
-        /// Adds to improvisableQuests on every dirty update without clearing it, so repeated calls
-        /// keep appending the same clearings.
+        /// Adds to improvisableQuests on every dirty update without clearing it; clearings already
+        /// in the list are not appended again.
         /// </summary>
         public void UpdateQuestsCountText() {
             DebugManager.LogInfo("Updating improvised Quest count.");
@@ -175,8 +177,10 @@ namespace lib.src.match.dataRenderers
                             warriorRenderer.currentEntityData.faction == vagabondPlayerFaction) {
                             ClearingComponent clearingComponent = warriorRenderer.warrior.GetComponent<ClearingComponent>();
 
-                            if (clearingComponent != null &&
-                                clearingComponent.IsNeighbourOf(getVagabondClearing().GetComponent<ClearingComponent>())) {
+                            EntityComponent vagabondClearing = getVagabondClearing();
+                            if (clearingComponent != null && vagabondClearing != null &&
+                                clearingComponent.IsNeighbourOf(vagabondClearing.GetComponent<ClearingComponent>()) &&
+                                !improvisableQuests.Contains(clearingComponent.GetComponent<EntityComponent>())) {
                                 improvisableQuests.Add(clearingComponent.GetComponent<EntityComponent>());
                             }
                         }
