@@ -362,11 +362,12 @@ namespace tests
             Assert.Null(foxling.transform.parent);
             Assert.Null(layout.GetSlotFor(foxling, 0));
             Assert.True(foxPile.Flavor.Matches("foxling", exact: false));
-            var split = layout.OnPrepareToReceiveEntities(new lotus.MoveContext(new SCG.List<lotus.UnitView>(), new SCG.List<lotus.UnitView> { fox, stray, kit }));
+            var split = layout.OnPrepareToReceiveEntities(new lotus.MoveContext(new SCG.List<lotus.UnitView> { foxling }, new SCG.List<lotus.UnitView> { fox, stray, kit }));
             var contexts = new SCG.List<lotus.MoveContext>();
             while (split.MoveNext())
                 contexts.Add((lotus.MoveContext)split.Current);
             Assert.Equal(new[] { new[] { fox, kit }, new[] { stray } }, contexts.Select(c => c.Destination.ToArray()));
+            Assert.All(contexts, c => Assert.Equal(new[] { foxling }, c.Origins));
             layout.OnViewsRemoved(new SCG.List<lotus.UnitView> { fox, stray });
             Assert.Equal(new[] { kit }, foxPile.views);
             Assert.Empty(strayPile.views);

@@ -135,7 +135,10 @@ public class FlavoredLayout : MonoBehaviour
                     dictionary[layout].Destination.Add(view2);
                     foreach (UnitView origin in context.Origins)
                     {
-                        dictionary[layout].Origins.Add(origin);
+                        if (!dictionary[layout].Origins.Contains(origin))
+                        {
+                            dictionary[layout].Origins.Add(origin);
+                        }
                     }
                 }
                 else
