@@ -42,7 +42,7 @@ namespace tuber.client.data {
 		}
 
 		public PlayerType type;
-        public PlayerType Type { get; }
+        public PlayerType Type { get { return type; } }
 
 		/// <summary>
 		/// Wraps an existing native object given by its pointer; the base class handles the
