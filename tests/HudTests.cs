@@ -183,11 +183,11 @@ namespace tests
             Assert.All(overlays, overlay => Assert.Equal("UI", overlay.GetEntity().ToString()));
             Assert.All(overlays, overlay => Assert.Equal("Pieces", ((PlayerUIContext)overlay.context).TitleTextStyle));
 
-            // A side with no other side gets no overlays.
-            scene.Run("call Board/PlayerUILoader.RefreshRelationshipIndicators OpponentID", "new PiecesID Canis.utils.ids.EntityID \"Pieces\"",
-                "call Board/PlayerUILoader.RefreshRelationshipIndicators PiecesID");
+            // The other side's refresh replaces the overlays; a side with no other side gets none.
+            scene.Run("call Board/PlayerUILoader.RefreshRelationshipIndicators OpponentID", "frame 1");
+            Assert.Equal(2, Object.FindObjectsOfType<EntityView>().Except(before).Count());
+            scene.Run("new PiecesID Canis.utils.ids.EntityID \"Pieces\"", "call Board/PlayerUILoader.RefreshRelationshipIndicators PiecesID");
             Assert.Equal(new[] { "Opponent", "Opponent", "Player", "Player" }, loader.contexts.Select(context => context.ID));
-            Assert.Equal(4, Object.FindObjectsOfType<EntityView>().Except(before).Count());
         }
 
         [Fact]
@@ -199,8 +199,12 @@ namespace tests
             var panel = loader.currentUI[0];
 
             scene.Run("call Board/PlayerUILoader.Clear", "frame 1");
-            Assert.Null(loader.currentUI);
+            Assert.Empty(loader.currentUI);
             Assert.True(panel == null);
+
+            // The next round loads its panels again.
+            scene.Run("start Board/PlayerUILoader.InitPlayerUI PlayerID", "frame 90");
+            Assert.Single(loader.currentUI);
         }
 
         // PhaseButtonTooltipSource

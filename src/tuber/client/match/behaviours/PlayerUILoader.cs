@@ -21,6 +21,7 @@ public class PlayerUILoader : VoodooView
     public PrefabByFlavorLoader prefabLoader;
     public List<EntityView> currentUI;
     public Queue<int> respawnPlayerIndices;
+    private readonly List<GameObject> relationshipIndicators = new List<GameObject>();
 
     public virtual void Clear()
     {
@@ -39,7 +40,7 @@ public class PlayerUILoader : VoodooView
 
         RefreshRelationshipIndicators(EntityIDMap.UI);
         
-        currentUI = null;
+        currentUI.Clear();
     }
     
     
@@ -135,6 +136,12 @@ public class PlayerUILoader : VoodooView
     
     public void RefreshRelationshipIndicators(EntityID playerID)
     {
+        foreach (var indicator in relationshipIndicators)
+        {
+            if (indicator != null)
+                Destroy(indicator);
+        }
+        relationshipIndicators.Clear();
         var player = playerID.ToString(); 
         
         // UI maps to Player and Canceler maps to Opponent before the relationship lookup. Any
@@ -225,6 +232,7 @@ public class PlayerUILoader : VoodooView
             });
              
             var obj = pois[i].Load();
+            relationshipIndicators.Add(obj);
             var context = obj.GetComponent<EntityView>();
             context.Initialize(new PlayerUIContext
             {
