@@ -93,6 +93,9 @@ namespace tests
             Assert.Equal(Factions.HIRELING, data.Faction.Value);
             Assert.Equal(before + 1, data.Version);
             Assert.Equal(data.Version, clone.Version);
+
+            clone.Faction = new Il2CppSystem.Nullable<Factions>(System.IntPtr.Zero);
+            Assert.Equal("None", data.ToString());
         }
 
         [Fact]

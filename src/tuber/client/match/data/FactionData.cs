@@ -30,6 +30,6 @@ public class FactionData : DataComponent
 	public ulong Version => this.factionAttribute.version;
 	public override string ToString()
 	{
-		return this.Faction.Value.GetFriendlySystemName();
+		return this.Faction.HasValue ? this.Faction.Value.GetFriendlySystemName() : "None";
 	}
 }
