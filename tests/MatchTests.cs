@@ -69,9 +69,9 @@ namespace tests
 
         private sealed class AimedStep : solnerex.core.commands.EntityCommand
         {
-            private readonly Step step;
-            public AimedStep(SCG.List<string> log, string entity) : base(new EntityID(entity)) => step = new Step(log, entity);
-            public override Il2CppSystem.Collections.IEnumerator execute() => step.execute();
+            private readonly SCG.List<string> log;
+            public AimedStep(SCG.List<string> log, string entity) : base(new EntityID(entity)) => this.log = log;
+            public override Il2CppSystem.Collections.IEnumerator execute() { log.Add(entity().id); return null; }
         }
 
         /// <summary>What the action writes to the log (the engine stand-in's console).</summary>
@@ -445,7 +445,7 @@ namespace tests
         }
 
         [Fact]
-        public void LumberSequenceRunsACommandOfAnEntityCommandKindInTurnAndRacesNothingWithoutTargets()
+        public void LumberSequenceGroupsACommandOfAnEntityCommandKindByItsPiece()
         {
             using var scene = new Scene();
             var runner = Runner(scene);
@@ -461,8 +461,8 @@ namespace tests
                 scene.Frames(5);
             });
 
-            Assert.Equal(new[] { "fox>", "<fox", "B>", "<B" }, log.ToArray());
-            Assert.DoesNotContain("in parallel", logged);
+            Assert.Equal(new[] { "B>", "<B", "fox" }, log.ToArray());
+            Assert.Contains("Running 1 sequences in parallel!", logged);
             Assert.False(sequence.runningOtherAnimation);
         }
 

@@ -51,9 +51,9 @@ public class BirdsongLumberSequence : TuberGenericSequence
         var otherSequences = new Il2CppSystem.Collections.Generic.List<Command>();
         foreach (var command in animationCommands)
         {
-            // Exact type match, so a subclass of EntityCommand counts as untargeted and runs one
+            // Any EntityCommand, subclasses included, is grouped by piece; everything else runs one
             // at a time below.
-            if (command.GetType() != typeof(EntityCommand)) 
+            if (!(command is EntityCommand)) 
             {
                 otherSequences.Add(command);
                 continue;
