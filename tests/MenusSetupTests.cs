@@ -105,6 +105,13 @@ namespace tests
             var runtimeValue = (System.Func<IConfigureGameOptions.Option, Il2CppSystem.Nullable<bool>>)attributes[BoolGameOption.RuntimeValue];
             Assert.True(runtimeValue(scene.Get<IConfigureGameOptions.Option>("Opt")).Value);
             Assert.False(runtimeValue(null).Value);
+
+            // Its one listener leaves again.
+            var provider = scene.Get<BoolGameOptionAttributeProvider>("Rules/BoolGameOptionAttributeProvider");
+            var changed = Il2CppInterop.Runtime.DelegateSupport.ConvertDelegate<Il2CppSystem.Action>((System.Action)(() => { }));
+            provider.add_OnAttributesChanged(changed);
+            provider.remove_OnAttributesChanged(changed);
+            Assert.Null(provider.OnAttributesChanged);
         }
     }
 }

@@ -27,7 +27,7 @@ public class BoolGameOptionAttributeProvider : MonoBehaviour, IHasAttributes, IP
 
     public void remove_OnAttributesChanged(Il2CppSystem.Action value)
     {
-        this.OnAttributesChanged = Il2CppSystem.Delegate.Remove(this.OnAttributesChanged, value).Cast<Il2CppSystem.Action>();
+        this.OnAttributesChanged = Il2CppSystem.Delegate.Remove(this.OnAttributesChanged, value)?.Cast<Il2CppSystem.Action>();
     }
 
     void Start()
