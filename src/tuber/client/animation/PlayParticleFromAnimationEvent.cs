@@ -58,9 +58,9 @@ public class PlayParticleFromAnimationEvent : MonoBehaviour
 	public unsafe void PlayParticle()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr val;
-		IntPtr exc = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PlayParticle_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out val);
-		Il2CppException.RaiseExceptionIfNecessary(val);
+		IntPtr exception;
+		IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PlayParticle_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(233)]
@@ -69,9 +69,9 @@ public class PlayParticleFromAnimationEvent : MonoBehaviour
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PlayParticleFromAnimationEvent>.NativeClassPtr))
 	{
 		// The object is already allocated natively; this runs its native constructor.
-		IntPtr val;
-		IntPtr exc = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out val);
-		Il2CppException.RaiseExceptionIfNecessary(val);
+		IntPtr exception;
+		IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>

@@ -38,9 +38,9 @@ namespace tuber.client.animation
 				{
 					this.Animator = this.gameObject.GetComponent<Animator>();
 				}
-				catch (Exception arg)
+				catch (Exception exception)
 				{
-					Debug.LogError(string.Format("Failed to get animator component. {0}", arg));
+					Debug.LogError(string.Format("Failed to get animator component. {0}", exception));
 				}
 				try
 				{
@@ -51,9 +51,9 @@ namespace tuber.client.animation
 						this.Animator = this.gameObject.GetComponentInChildren<Animator>();
 					}
 				}
-				catch (Exception arg2)
+				catch (Exception exception)
 				{
-					Debug.LogError(string.Format("Failed to get animator component in children. {0}", arg2));
+					Debug.LogError(string.Format("Failed to get animator component in children. {0}", exception));
 				}
 			}
 			// The hash is taken once, after the lookup, so a later change to triggerName leaves

@@ -47,9 +47,9 @@ public class DescriptionWithVars : BasicDescription
 		void** arg = null;
 		// Resolves the override for the runtime type of this object, so a native subclass's
 		// description is returned rather than only this class's own body.
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_description_Protected_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, out intPtr);
+		IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_description_Protected_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
-		return IL2CPP.Il2CppStringToManaged(obj);
+		return IL2CPP.Il2CppStringToManaged(resultPointer);
 	}
 
 	[CallerCount(49)]
@@ -59,9 +59,9 @@ public class DescriptionWithVars : BasicDescription
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		void** arg = null;
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_descriptionKey_Protected_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, out intPtr);
+		IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_descriptionKey_Protected_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
-		return IL2CPP.Il2CppStringToManaged(obj);
+		return IL2CPP.Il2CppStringToManaged(resultPointer);
 	}
 
 	/// <summary>

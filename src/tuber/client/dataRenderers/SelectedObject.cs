@@ -94,16 +94,16 @@ namespace tuber.client.dataRenderers
             get
             {
                 IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SelectedObject.NativeFieldInfoPtr_parentProvider));
-                IntPtr num = *(IntPtr*)intPtr;
+                IntPtr objectPtr = *(IntPtr*)intPtr;
                 SubscriptionProvider result;
                 // A zero native field maps to null rather than to a wrapper.
-                if (num == IntPtr.Zero)
+                if (objectPtr == IntPtr.Zero)
                 {
                     result = null;
                 }
                 else
                 {
-                    result = Il2CppObjectPool.Get<SubscriptionProvider>(num);
+                    result = Il2CppObjectPool.Get<SubscriptionProvider>(objectPtr);
                 }
                 return result;
             }
@@ -120,15 +120,15 @@ namespace tuber.client.dataRenderers
             get
             {
                 IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SelectedObject.NativeFieldInfoPtr_animator));
-                IntPtr num = *(IntPtr*)intPtr;
+                IntPtr objectPtr = *(IntPtr*)intPtr;
                 UnityEngine.Animator result;
-                if (num == IntPtr.Zero)
+                if (objectPtr == IntPtr.Zero)
                 {
                     result = null;
                 }
                 else
                 {
-                    result = Il2CppObjectPool.Get<UnityEngine.Animator>(num);
+                    result = Il2CppObjectPool.Get<UnityEngine.Animator>(objectPtr);
                 }
                 return result;
             }

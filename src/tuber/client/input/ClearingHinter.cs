@@ -42,8 +42,8 @@ namespace tuber.client.input
             {
                 // The field address is the object pointer plus the runtime-reported offset, so the
                 // layout is never fixed in this file.
-                IntPtr val = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ClearingHinter.NativeFieldInfoPtr_buildingHintAnimator));
-                IntPtr intPtr = *(IntPtr*)val;
+                IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ClearingHinter.NativeFieldInfoPtr_buildingHintAnimator));
+                IntPtr intPtr = *(IntPtr*)fieldAddress;
                 Animator result;
                 // A zero pointer means the native field holds no reference, and the getter returns
                 // null instead of a wrapper.
@@ -75,8 +75,8 @@ namespace tuber.client.input
         {
             get
             {
-                IntPtr val = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ClearingHinter.NativeFieldInfoPtr_buildingSlots));
-                IntPtr intPtr = *(IntPtr*)val;
+                IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ClearingHinter.NativeFieldInfoPtr_buildingSlots));
+                IntPtr intPtr = *(IntPtr*)fieldAddress;
                 Il2CppReferenceArray<Transform> result;
                 if (intPtr == (IntPtr)0)
                 {
@@ -102,8 +102,8 @@ namespace tuber.client.input
         {
             get
             {
-                IntPtr val = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ClearingHinter.NativeFieldInfoPtr_buildingSlotCantAffordIcons));
-                IntPtr intPtr = *(IntPtr*)val;
+                IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ClearingHinter.NativeFieldInfoPtr_buildingSlotCantAffordIcons));
+                IntPtr intPtr = *(IntPtr*)fieldAddress;
                 Il2CppReferenceArray<GameObject> result;
                 if (intPtr == (IntPtr)0)
                 {
@@ -129,8 +129,8 @@ namespace tuber.client.input
         {
             get
             {
-                IntPtr val = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ClearingHinter.NativeFieldInfoPtr_buildingSlotBlockedBySnareIcons));
-                IntPtr intPtr = *(IntPtr*)val;
+                IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ClearingHinter.NativeFieldInfoPtr_buildingSlotBlockedBySnareIcons));
+                IntPtr intPtr = *(IntPtr*)fieldAddress;
                 Il2CppReferenceArray<GameObject> result;
                 if (intPtr == (IntPtr)0)
                 {

@@ -78,8 +78,8 @@ namespace tuber.client.input
         {
             get
             {
-                IntPtr val = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_draggable));
-                IntPtr intPtr = *(IntPtr*)val;
+                IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_draggable));
+                IntPtr intPtr = *(IntPtr*)fieldAddress;
                 DraggableCard result;
                 // A zero field means no card is assigned, and the getter returns null.
                 if (intPtr == IntPtr.Zero)

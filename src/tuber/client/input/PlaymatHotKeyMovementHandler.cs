@@ -85,11 +85,11 @@ public class PlaymatHotKeyMovementHandler : MonoBehaviour
     {
         get
         {
-            nint num = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cameraControlProvider));
+            nint providerPtr = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cameraControlProvider));
             CameraControlProvider result;
             // A zero native pointer means the field is unset, so the getter returns null instead
             // of wrapping address zero.
-            if (num == 0)
+            if (providerPtr == 0)
             {
                 result = null;
             }
@@ -97,7 +97,7 @@ public class PlaymatHotKeyMovementHandler : MonoBehaviour
             {
                 // Goes through the object pool so the same native object maps to a managed wrapper
                 // rather than a fresh one on every read.
-                result = Il2CppObjectPool.Get<CameraControlProvider>(num);
+                result = Il2CppObjectPool.Get<CameraControlProvider>(providerPtr);
             }
             return result;
         }
@@ -273,7 +273,7 @@ public class PlaymatHotKeyMovementHandler : MonoBehaviour
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
         // The result of a void method is always ignored. Any native exception is passed out
         // through exc and rethrown on the next line.
-        nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out var exc);
+        nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -284,7 +284,7 @@ public class PlaymatHotKeyMovementHandler : MonoBehaviour
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
         // Calls the native per-frame update. Calling this from managed code makes it run in
         // addition to the engine's own call for that frame.
-        nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out var exc);
+        nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -294,7 +294,7 @@ public class PlaymatHotKeyMovementHandler : MonoBehaviour
         // Validates the wrapper before invoking, matching the other entry points. The left, right,
         // up and down events take no arguments.
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-        nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Event_Left_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out var exc);
+        nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Event_Left_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -302,7 +302,7 @@ public class PlaymatHotKeyMovementHandler : MonoBehaviour
     public unsafe void Event_Right()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-        nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Event_Right_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out var exc);
+        nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Event_Right_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -310,7 +310,7 @@ public class PlaymatHotKeyMovementHandler : MonoBehaviour
     public unsafe void Event_Up()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-        nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Event_Up_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out var exc);
+        nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Event_Up_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -318,7 +318,7 @@ public class PlaymatHotKeyMovementHandler : MonoBehaviour
     public unsafe void Event_Down()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-        nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Event_Down_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out var exc);
+        nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Event_Down_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -328,7 +328,7 @@ public class PlaymatHotKeyMovementHandler : MonoBehaviour
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
         // Delegates to the native routine that applies the capped speed and the easing to a stop.
-        nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateCameraMovement_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out var exc);
+        nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateCameraMovement_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

@@ -82,9 +82,9 @@ public class CorvidPassiveLocalizationSubstitutor : AbstractLocalizationSubstitu
         *intPtrs = IL2CPP.ManagedStringToIl2Cpp(key);
         // The method is resolved against the runtime object, so a native subclass override runs
         // instead of this class's body.
-        IntPtr o = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Substitute_Public_Virtual_String_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, out var exc);
+        IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Substitute_Public_Virtual_String_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, out var exc);
         // A native exception is rethrown as Il2CppException, and no result is converted.
-        return (exc == IntPtr.Zero) ? IL2CPP.Il2CppStringToManaged(o) : throw new Il2CppException(exc);
+        return (exc == IntPtr.Zero) ? IL2CPP.Il2CppStringToManaged(resultPointer) : throw new Il2CppException(exc);
     }
 
     [CallerCount(167)]

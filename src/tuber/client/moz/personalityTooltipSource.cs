@@ -6,14 +6,14 @@ public class PersonalityTooltipSource : VersionedDataComponentObserver<EntityCom
 {
     public virtual string GetLocalizedTooltip()
     {
-        string text = Localization.FindLocalizedString("app-tooltip.personality-title");
-        string text2 = string.Empty;
+        string title = Localization.FindLocalizedString("app-tooltip.personality-title");
+        string suspicion = string.Empty;
         PersonalityComponent personalityComponent = component.MostRecentData as PersonalityComponent;
         if (personalityComponent != null)
         {
             int imposterSuspiciousness = personalityComponent.GetImposterSuspiciousness();
             // Suspicion levels 0 to 6 map to seven keys; any other value gives an empty key.
-            text2 = imposterSuspiciousness switch
+            suspicion = imposterSuspiciousness switch
             {
                 0 => "app-penguins.imposter-suspicion-1", 
                 1 => "app-penguins.imposter-suspicion-2", 
@@ -25,10 +25,10 @@ public class PersonalityTooltipSource : VersionedDataComponentObserver<EntityCom
                 _ => string.Empty, 
             };
             // The bullet is added even when the level fell outside 0 to 6.
-            text2 = "• " + Localization.FindLocalizedString(text2);
+            suspicion = "• " + Localization.FindLocalizedString(suspicion);
         }
         // Without a personality component, this is the title followed by an empty second line.
-        return $"{text}\n{text2}";
+        return $"{title}\n{suspicion}";
     }
 
     /// <summary>

@@ -26,10 +26,10 @@ public class PhaseButtonTooltipSource : VersionedView<TuberSelectionResponder>
         if (subscribedTo != null)
         {
             PhaseStateComponent phaseStateComponent = PlayerMacro.Instance.MyMatch.FindComponent<PhaseStateComponent>();
-            string text = Localization.FindLocalizedString(subscribedTo.label);
+            string localizedLabel = Localization.FindLocalizedString(subscribedTo.label);
             // When the match is in this button's phase, the alternate text names the current phase
             // as well as the label. Otherwise only the label is passed.
-            phaseButtonTooltip = ((!(phaseStateComponent.CurrentPhase.Id == subscribedTo.phaseId)) ? Localization.FormatKeyedStringWithParameters("app-board.tooltip-phase-action", text) : Localization.FormatKeyedStringWithParameters("app-board.tooltip-phase-action-alt", phaseStateComponent.CurrentPhase.DisplayName, text));
+            phaseButtonTooltip = ((!(phaseStateComponent.CurrentPhase.Id == subscribedTo.phaseId)) ? Localization.FormatKeyedStringWithParameters("app-board.tooltip-phase-action", localizedLabel) : Localization.FormatKeyedStringWithParameters("app-board.tooltip-phase-action-alt", phaseStateComponent.CurrentPhase.DisplayName, localizedLabel));
         }
     }
 
@@ -43,8 +43,8 @@ public class PhaseButtonTooltipSource : VersionedView<TuberSelectionResponder>
         if (subscribedTo != null)
         {
             PhaseStateComponent phaseStateComponent = PlayerMacro.Instance.MyMatch.FindComponent<PhaseStateComponent>();
-            string text = Localization.FindLocalizedString(subscribedTo.label);
-            phaseButtonTooltip = ((!(phaseStateComponent.CurrentPhase.Id == subscribedTo.phaseId)) ? Localization.FormatKeyedStringWithParameters("app-board.tooltip-phase-action", text) : Localization.FormatKeyedStringWithParameters("app-board.tooltip-phase-action-alt", phaseStateComponent.CurrentPhase.DisplayName, text));
+            string localizedLabel = Localization.FindLocalizedString(subscribedTo.label);
+            phaseButtonTooltip = ((!(phaseStateComponent.CurrentPhase.Id == subscribedTo.phaseId)) ? Localization.FormatKeyedStringWithParameters("app-board.tooltip-phase-action", localizedLabel) : Localization.FormatKeyedStringWithParameters("app-board.tooltip-phase-action-alt", phaseStateComponent.CurrentPhase.DisplayName, localizedLabel));
         }
     }
 }

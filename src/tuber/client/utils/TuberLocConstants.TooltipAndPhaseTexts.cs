@@ -18,14 +18,14 @@ public abstract partial class TuberLocConstants : Il2CppSystem.Object
             // The local starts at zero and receives the native string pointer. It must be
             // pointer-sized because the field holds a reference, and the runtime copies exactly
             // that many bytes into it.
-            IntPtr val = default(IntPtr);
+            IntPtr nativeString = default(IntPtr);
             // The getter passes the address of the local so the runtime can write the field's
             // current pointer into it.
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_VictoryPointTooltipAltWinChallenges, (void*) (&val));
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_VictoryPointTooltipAltWinChallenges, (void*) (&nativeString));
             // Each read converts the native string into a new managed string, so every access
             // allocates. Callers that read often in a loop or per frame should keep the result
             // rather than call the property again.
-            return IL2CPP.Il2CppStringToManaged(val);
+            return IL2CPP.Il2CppStringToManaged(nativeString);
         }
         set
         {
@@ -44,10 +44,10 @@ public abstract partial class TuberLocConstants : Il2CppSystem.Object
     {
         get
         {
-            IntPtr val = default(IntPtr);
+            IntPtr nativeString = default(IntPtr);
             // The getter again receives the pointer through the address of its local.
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_SuitDominanceTooltip, (void*) (&val));
-            return IL2CPP.Il2CppStringToManaged(val);
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_SuitDominanceTooltip, (void*) (&nativeString));
+            return IL2CPP.Il2CppStringToManaged(nativeString);
         }
         set
         {
@@ -60,9 +60,9 @@ public abstract partial class TuberLocConstants : Il2CppSystem.Object
     {
         get
         {
-            IntPtr val = default(IntPtr);
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_BirdDominanceTooltip, (void*) (&val));
-            return IL2CPP.Il2CppStringToManaged(val);
+            IntPtr nativeString = default(IntPtr);
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_BirdDominanceTooltip, (void*) (&nativeString));
+            return IL2CPP.Il2CppStringToManaged(nativeString);
         }
         set
         {
@@ -74,9 +74,9 @@ public abstract partial class TuberLocConstants : Il2CppSystem.Object
     {
         get
         {
-            IntPtr val = default(IntPtr);
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_CoalitionActiveTooltip, (void*) (&val));
-            return IL2CPP.Il2CppStringToManaged(val);
+            IntPtr nativeString = default(IntPtr);
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_CoalitionActiveTooltip, (void*) (&nativeString));
+            return IL2CPP.Il2CppStringToManaged(nativeString);
         }
         set
         {
@@ -93,9 +93,9 @@ public abstract partial class TuberLocConstants : Il2CppSystem.Object
     {
         get
         {
-            IntPtr val = default(IntPtr);
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_EyrieLeaderTooltipFormat, (void*) (&val));
-            return IL2CPP.Il2CppStringToManaged(val);
+            IntPtr nativeString = default(IntPtr);
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_EyrieLeaderTooltipFormat, (void*) (&nativeString));
+            return IL2CPP.Il2CppStringToManaged(nativeString);
         }
         set
         {
@@ -111,9 +111,9 @@ public abstract partial class TuberLocConstants : Il2CppSystem.Object
     {
         get
         {
-            IntPtr val = default(IntPtr);
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_VagabondRelationshipFormat, (void*) (&val));
-            return IL2CPP.Il2CppStringToManaged(val);
+            IntPtr nativeString = default(IntPtr);
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_VagabondRelationshipFormat, (void*) (&nativeString));
+            return IL2CPP.Il2CppStringToManaged(nativeString);
         }
         set
         {
@@ -128,9 +128,9 @@ public abstract partial class TuberLocConstants : Il2CppSystem.Object
     {
         get
         {
-            IntPtr val = default(IntPtr);
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ItemNameTooltipFormat, (void*) (&val));
-            return IL2CPP.Il2CppStringToManaged(val);
+            IntPtr nativeString = default(IntPtr);
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ItemNameTooltipFormat, (void*) (&nativeString));
+            return IL2CPP.Il2CppStringToManaged(nativeString);
         }
         set
         {
@@ -145,9 +145,9 @@ public abstract partial class TuberLocConstants : Il2CppSystem.Object
     {
         get
         {
-            IntPtr val = default(IntPtr);
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ItemStatusTooltipFormat, (void*) (&val));
-            return IL2CPP.Il2CppStringToManaged(val);
+            IntPtr nativeString = default(IntPtr);
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ItemStatusTooltipFormat, (void*) (&nativeString));
+            return IL2CPP.Il2CppStringToManaged(nativeString);
         }
         set
         {
@@ -163,9 +163,9 @@ public abstract partial class TuberLocConstants : Il2CppSystem.Object
     {
         get
         {
-            IntPtr val = default(IntPtr);
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_NonVagabondItemStatusTooltipFormat, (void*) (&val));
-            return IL2CPP.Il2CppStringToManaged(val);
+            IntPtr nativeString = default(IntPtr);
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_NonVagabondItemStatusTooltipFormat, (void*) (&nativeString));
+            return IL2CPP.Il2CppStringToManaged(nativeString);
         }
         set
         {
@@ -177,9 +177,9 @@ public abstract partial class TuberLocConstants : Il2CppSystem.Object
     {
         get
         {
-            IntPtr val = default(IntPtr);
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_VagabondSatchelOverburdened, (void*) (&val));
-            return IL2CPP.Il2CppStringToManaged(val);
+            IntPtr nativeString = default(IntPtr);
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_VagabondSatchelOverburdened, (void*) (&nativeString));
+            return IL2CPP.Il2CppStringToManaged(nativeString);
         }
         set
         {
@@ -195,9 +195,9 @@ public abstract partial class TuberLocConstants : Il2CppSystem.Object
     {
         get
         {
-            IntPtr val = default(IntPtr);
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_OpponentNameAlliance, (void*) (&val));
-            return IL2CPP.Il2CppStringToManaged(val);
+            IntPtr nativeString = default(IntPtr);
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_OpponentNameAlliance, (void*) (&nativeString));
+            return IL2CPP.Il2CppStringToManaged(nativeString);
         }
         set
         {
@@ -209,9 +209,9 @@ public abstract partial class TuberLocConstants : Il2CppSystem.Object
     {
         get
         {
-            IntPtr val = default(IntPtr);
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_OpponentNameVagabond, (void*) (&val));
-            return IL2CPP.Il2CppStringToManaged(val);
+            IntPtr nativeString = default(IntPtr);
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_OpponentNameVagabond, (void*) (&nativeString));
+            return IL2CPP.Il2CppStringToManaged(nativeString);
         }
         set
         {
@@ -227,9 +227,9 @@ public abstract partial class TuberLocConstants : Il2CppSystem.Object
     {
         get
         {
-            IntPtr val = default(IntPtr);
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_OpponentNameSecondVagabond, (void*) (&val));
-            return IL2CPP.Il2CppStringToManaged(val);
+            IntPtr nativeString = default(IntPtr);
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_OpponentNameSecondVagabond, (void*) (&nativeString));
+            return IL2CPP.Il2CppStringToManaged(nativeString);
         }
         set
         {
@@ -241,9 +241,9 @@ public abstract partial class TuberLocConstants : Il2CppSystem.Object
     {
         get
         {
-            IntPtr val = default(IntPtr);
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_OpponentNameRiverfolk, (void*) (&val));
-            return IL2CPP.Il2CppStringToManaged(val);
+            IntPtr nativeString = default(IntPtr);
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_OpponentNameRiverfolk, (void*) (&nativeString));
+            return IL2CPP.Il2CppStringToManaged(nativeString);
         }
         set
         {
@@ -255,9 +255,9 @@ public abstract partial class TuberLocConstants : Il2CppSystem.Object
     {
         get
         {
-            IntPtr val = default(IntPtr);
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_OpponentNameLizards, (void*) (&val));
-            return IL2CPP.Il2CppStringToManaged(val);
+            IntPtr nativeString = default(IntPtr);
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_OpponentNameLizards, (void*) (&nativeString));
+            return IL2CPP.Il2CppStringToManaged(nativeString);
         }
         set
         {
@@ -269,9 +269,9 @@ public abstract partial class TuberLocConstants : Il2CppSystem.Object
     {
         get
         {
-            IntPtr val = default(IntPtr);
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_OpponentNameCorvid, (void*) (&val));
-            return IL2CPP.Il2CppStringToManaged(val);
+            IntPtr nativeString = default(IntPtr);
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_OpponentNameCorvid, (void*) (&nativeString));
+            return IL2CPP.Il2CppStringToManaged(nativeString);
         }
         set
         {
@@ -287,9 +287,9 @@ public abstract partial class TuberLocConstants : Il2CppSystem.Object
     {
         get
         {
-            IntPtr val = default(IntPtr);
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_OpponentNameInvalid, (void*) (&val));
-            return IL2CPP.Il2CppStringToManaged(val);
+            IntPtr nativeString = default(IntPtr);
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_OpponentNameInvalid, (void*) (&nativeString));
+            return IL2CPP.Il2CppStringToManaged(nativeString);
         }
         set
         {
@@ -301,9 +301,9 @@ public abstract partial class TuberLocConstants : Il2CppSystem.Object
     {
         get
         {
-            IntPtr val = default(IntPtr);
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_OpponentNameDuchy, (void*) (&val));
-            return IL2CPP.Il2CppStringToManaged(val);
+            IntPtr nativeString = default(IntPtr);
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_OpponentNameDuchy, (void*) (&nativeString));
+            return IL2CPP.Il2CppStringToManaged(nativeString);
         }
         set
         {
@@ -315,9 +315,9 @@ public abstract partial class TuberLocConstants : Il2CppSystem.Object
     {
         get
         {
-            IntPtr val = default(IntPtr);
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_OpponentNameEyrie, (void*) (&val));
-            return IL2CPP.Il2CppStringToManaged(val);
+            IntPtr nativeString = default(IntPtr);
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_OpponentNameEyrie, (void*) (&nativeString));
+            return IL2CPP.Il2CppStringToManaged(nativeString);
         }
         set
         {
@@ -329,9 +329,9 @@ public abstract partial class TuberLocConstants : Il2CppSystem.Object
     {
         get
         {
-            IntPtr val = default(IntPtr);
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_OpponentNameMarquis, (void*) (&val));
-            return IL2CPP.Il2CppStringToManaged(val);
+            IntPtr nativeString = default(IntPtr);
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_OpponentNameMarquis, (void*) (&nativeString));
+            return IL2CPP.Il2CppStringToManaged(nativeString);
         }
         set
         {
@@ -343,9 +343,9 @@ public abstract partial class TuberLocConstants : Il2CppSystem.Object
     {
         get
         {
-            IntPtr val = default(IntPtr);
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_OpponentNameKeepers, (void*) (&val));
-            return IL2CPP.Il2CppStringToManaged(val);
+            IntPtr nativeString = default(IntPtr);
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_OpponentNameKeepers, (void*) (&nativeString));
+            return IL2CPP.Il2CppStringToManaged(nativeString);
         }
         set
         {
@@ -357,9 +357,9 @@ public abstract partial class TuberLocConstants : Il2CppSystem.Object
     {
         get
         {
-            IntPtr val = default(IntPtr);
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_OpponentNameHundreds, (void*) (&val));
-            return IL2CPP.Il2CppStringToManaged(val);
+            IntPtr nativeString = default(IntPtr);
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_OpponentNameHundreds, (void*) (&nativeString));
+            return IL2CPP.Il2CppStringToManaged(nativeString);
         }
         set
         {
@@ -375,9 +375,9 @@ public abstract partial class TuberLocConstants : Il2CppSystem.Object
     {
         get
         {
-            IntPtr val = default(IntPtr);
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_OpponentNameClockworkMarquis, (void*) (&val));
-            return IL2CPP.Il2CppStringToManaged(val);
+            IntPtr nativeString = default(IntPtr);
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_OpponentNameClockworkMarquis, (void*) (&nativeString));
+            return IL2CPP.Il2CppStringToManaged(nativeString);
         }
         set
         {
@@ -389,9 +389,9 @@ public abstract partial class TuberLocConstants : Il2CppSystem.Object
     {
         get
         {
-            IntPtr val = default(IntPtr);
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_OpponentNameClockworkEyrie, (void*) (&val));
-            return IL2CPP.Il2CppStringToManaged(val);
+            IntPtr nativeString = default(IntPtr);
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_OpponentNameClockworkEyrie, (void*) (&nativeString));
+            return IL2CPP.Il2CppStringToManaged(nativeString);
         }
         set
         {
@@ -403,9 +403,9 @@ public abstract partial class TuberLocConstants : Il2CppSystem.Object
     {
         get
         {
-            IntPtr val = default(IntPtr);
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_OpponentNameClockworkAlliance, (void*) (&val));
-            return IL2CPP.Il2CppStringToManaged(val);
+            IntPtr nativeString = default(IntPtr);
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_OpponentNameClockworkAlliance, (void*) (&nativeString));
+            return IL2CPP.Il2CppStringToManaged(nativeString);
         }
         set
         {
@@ -417,9 +417,9 @@ public abstract partial class TuberLocConstants : Il2CppSystem.Object
     {
         get
         {
-            IntPtr val = default(IntPtr);
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_OpponentNameClockworkVagabond, (void*) (&val));
-            return IL2CPP.Il2CppStringToManaged(val);
+            IntPtr nativeString = default(IntPtr);
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_OpponentNameClockworkVagabond, (void*) (&nativeString));
+            return IL2CPP.Il2CppStringToManaged(nativeString);
         }
         set
         {
@@ -435,9 +435,9 @@ public abstract partial class TuberLocConstants : Il2CppSystem.Object
     {
         get
         {
-            IntPtr val = default(IntPtr);
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_PhaseButtonContinue, (void*) (&val));
-            return IL2CPP.Il2CppStringToManaged(val);
+            IntPtr nativeString = default(IntPtr);
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_PhaseButtonContinue, (void*) (&nativeString));
+            return IL2CPP.Il2CppStringToManaged(nativeString);
         }
         set
         {
@@ -449,9 +449,9 @@ public abstract partial class TuberLocConstants : Il2CppSystem.Object
     {
         get
         {
-            IntPtr val = default(IntPtr);
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_PhaseButtonMoveToDaylight, (void*) (&val));
-            return IL2CPP.Il2CppStringToManaged(val);
+            IntPtr nativeString = default(IntPtr);
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_PhaseButtonMoveToDaylight, (void*) (&nativeString));
+            return IL2CPP.Il2CppStringToManaged(nativeString);
         }
         set
         {
@@ -463,9 +463,9 @@ public abstract partial class TuberLocConstants : Il2CppSystem.Object
     {
         get
         {
-            IntPtr val = default(IntPtr);
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_PhaseButtonMoveToEvening, (void*) (&val));
-            return IL2CPP.Il2CppStringToManaged(val);
+            IntPtr nativeString = default(IntPtr);
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_PhaseButtonMoveToEvening, (void*) (&nativeString));
+            return IL2CPP.Il2CppStringToManaged(nativeString);
         }
         set
         {
@@ -477,9 +477,9 @@ public abstract partial class TuberLocConstants : Il2CppSystem.Object
     {
         get
         {
-            IntPtr val = default(IntPtr);
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_PhaseButtonSkip, (void*) (&val));
-            return IL2CPP.Il2CppStringToManaged(val);
+            IntPtr nativeString = default(IntPtr);
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_PhaseButtonSkip, (void*) (&nativeString));
+            return IL2CPP.Il2CppStringToManaged(nativeString);
         }
         set
         {
@@ -491,9 +491,9 @@ public abstract partial class TuberLocConstants : Il2CppSystem.Object
     {
         get
         {
-            IntPtr val = default(IntPtr);
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_PhaseButtonEndTurn, (void*) (&val));
-            return IL2CPP.Il2CppStringToManaged(val);
+            IntPtr nativeString = default(IntPtr);
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_PhaseButtonEndTurn, (void*) (&nativeString));
+            return IL2CPP.Il2CppStringToManaged(nativeString);
         }
         set
         {
@@ -505,9 +505,9 @@ public abstract partial class TuberLocConstants : Il2CppSystem.Object
     {
         get
         {
-            IntPtr val = default(IntPtr);
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_PhaseButtonCancel, (void*) (&val));
-            return IL2CPP.Il2CppStringToManaged(val);
+            IntPtr nativeString = default(IntPtr);
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_PhaseButtonCancel, (void*) (&nativeString));
+            return IL2CPP.Il2CppStringToManaged(nativeString);
         }
         set
         {
@@ -523,9 +523,9 @@ public abstract partial class TuberLocConstants : Il2CppSystem.Object
     {
         get
         {
-            IntPtr val = default(IntPtr);
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_HandRevealCat, (void*) (&val));
-            return IL2CPP.Il2CppStringToManaged(val);
+            IntPtr nativeString = default(IntPtr);
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_HandRevealCat, (void*) (&nativeString));
+            return IL2CPP.Il2CppStringToManaged(nativeString);
         }
         set
         {
@@ -537,9 +537,9 @@ public abstract partial class TuberLocConstants : Il2CppSystem.Object
     {
         get
         {
-            IntPtr val = default(IntPtr);
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_HandRevealEyrie, (void*) (&val));
-            return IL2CPP.Il2CppStringToManaged(val);
+            IntPtr nativeString = default(IntPtr);
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_HandRevealEyrie, (void*) (&nativeString));
+            return IL2CPP.Il2CppStringToManaged(nativeString);
         }
         set
         {
@@ -551,9 +551,9 @@ public abstract partial class TuberLocConstants : Il2CppSystem.Object
     {
         get
         {
-            IntPtr val = default(IntPtr);
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_HandRevealVagabond, (void*) (&val));
-            return IL2CPP.Il2CppStringToManaged(val);
+            IntPtr nativeString = default(IntPtr);
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_HandRevealVagabond, (void*) (&nativeString));
+            return IL2CPP.Il2CppStringToManaged(nativeString);
         }
         set
         {
@@ -565,9 +565,9 @@ public abstract partial class TuberLocConstants : Il2CppSystem.Object
     {
         get
         {
-            IntPtr val = default(IntPtr);
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_HandRevealLizard, (void*) (&val));
-            return IL2CPP.Il2CppStringToManaged(val);
+            IntPtr nativeString = default(IntPtr);
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_HandRevealLizard, (void*) (&nativeString));
+            return IL2CPP.Il2CppStringToManaged(nativeString);
         }
         set
         {
@@ -579,9 +579,9 @@ public abstract partial class TuberLocConstants : Il2CppSystem.Object
     {
         get
         {
-            IntPtr val = default(IntPtr);
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_HandRevealDuchy, (void*) (&val));
-            return IL2CPP.Il2CppStringToManaged(val);
+            IntPtr nativeString = default(IntPtr);
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_HandRevealDuchy, (void*) (&nativeString));
+            return IL2CPP.Il2CppStringToManaged(nativeString);
         }
         set
         {
@@ -593,9 +593,9 @@ public abstract partial class TuberLocConstants : Il2CppSystem.Object
     {
         get
         {
-            IntPtr val = default(IntPtr);
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_HandRevealCorvid, (void*) (&val));
-            return IL2CPP.Il2CppStringToManaged(val);
+            IntPtr nativeString = default(IntPtr);
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_HandRevealCorvid, (void*) (&nativeString));
+            return IL2CPP.Il2CppStringToManaged(nativeString);
         }
         set
         {
@@ -607,9 +607,9 @@ public abstract partial class TuberLocConstants : Il2CppSystem.Object
     {
         get
         {
-            IntPtr val = default(IntPtr);
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_VagabondMercenariesUnavailable, (void*) (&val));
-            return IL2CPP.Il2CppStringToManaged(val);
+            IntPtr nativeString = default(IntPtr);
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_VagabondMercenariesUnavailable, (void*) (&nativeString));
+            return IL2CPP.Il2CppStringToManaged(nativeString);
         }
         set
         {
@@ -624,9 +624,9 @@ public abstract partial class TuberLocConstants : Il2CppSystem.Object
     {
         get
         {
-            IntPtr val = default(IntPtr);
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_HatedOutcast, (void*) (&val));
-            return IL2CPP.Il2CppStringToManaged(val);
+            IntPtr nativeString = default(IntPtr);
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_HatedOutcast, (void*) (&nativeString));
+            return IL2CPP.Il2CppStringToManaged(nativeString);
         }
         set
         {
@@ -641,9 +641,9 @@ public abstract partial class TuberLocConstants : Il2CppSystem.Object
     {
         get
         {
-            IntPtr val = default(IntPtr);
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Outcast, (void*) (&val));
-            return IL2CPP.Il2CppStringToManaged(val);
+            IntPtr nativeString = default(IntPtr);
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Outcast, (void*) (&nativeString));
+            return IL2CPP.Il2CppStringToManaged(nativeString);
         }
         set
         {

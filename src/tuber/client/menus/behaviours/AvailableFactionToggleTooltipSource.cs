@@ -208,17 +208,17 @@ namespace tuber.client.menus.behaviours {
         public unsafe tuber.client.moz.TuberTooltip tooltip {
             get {
                 System.IntPtr ptr = ((System.IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(tuber.client.menus.behaviours.AvailableFactionToggleTooltipSource.NativeFieldInfoPtr_tooltip)));
-                System.IntPtr obj = *((System.IntPtr*)(void*)ptr);
+                System.IntPtr tooltipPointer = *((System.IntPtr*)(void*)ptr);
                 tuber.client.moz.TuberTooltip returnval;
                 // A null native reference maps to a null wrapper rather than a wrapper around a
                 // zero pointer.
-                if (obj == System.IntPtr.Zero) {
+                if (tooltipPointer == System.IntPtr.Zero) {
                     returnval = default(tuber.client.moz.TuberTooltip);
                 }
                 else {
                     // The object pool hands back a wrapper for the native pointer, so repeated
                     // reads need not allocate a new one each time.
-                    returnval = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<tuber.client.moz.TuberTooltip>(obj);
+                    returnval = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<tuber.client.moz.TuberTooltip>(tooltipPointer);
                 }
                 return returnval;
             }

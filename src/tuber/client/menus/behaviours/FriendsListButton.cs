@@ -50,31 +50,31 @@ namespace tuber.client.menus.behaviours
             // Called for its check alone: it throws if this wrapper has no native object, before
             // any invoke is attempted.
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-            IntPtr obj;
+            IntPtr exception;
             // Runs the native Start with no arguments; the return pointer is unused because the
             // method returns void.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(FriendsListButton.NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out obj);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(FriendsListButton.NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out exception);
             // A native exception comes back through the out pointer rather than unwinding, so this
             // call is what turns it into a managed throw; dropping it would let failures pass
             // silently.
-            Il2CppException.RaiseExceptionIfNecessary(obj);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 386624, XrefRangeEnd = 386635, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe void Event_Show()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-            IntPtr obj;
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(FriendsListButton.NativeMethodInfoPtr_Event_Show_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out obj);
-            Il2CppException.RaiseExceptionIfNecessary(obj);
+            IntPtr exception;
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(FriendsListButton.NativeMethodInfoPtr_Event_Show_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(233), CachedScanResults(RefRangeStart = 357467, RefRangeEnd = 357700, XrefRangeStart = 357467, XrefRangeEnd = 357700, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe FriendsListButton() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FriendsListButton>.NativeClassPtr))
         {
-            IntPtr obj;
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(FriendsListButton.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out obj);
-            Il2CppException.RaiseExceptionIfNecessary(obj);
+            IntPtr exception;
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(FriendsListButton.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -145,9 +145,9 @@ namespace tuber.client.menus.behaviours
             [CallerCount(3212), CachedScanResults(RefRangeStart = 517, RefRangeEnd = 3729, XrefRangeStart = 517, XrefRangeEnd = 3729, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe __c() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FriendsListButton.__c>.NativeClassPtr))
             {
-                IntPtr obj;
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(FriendsListButton.__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out obj);
-                Il2CppException.RaiseExceptionIfNecessary(obj);
+                IntPtr exception;
+                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(FriendsListButton.__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
             public __c(IntPtr pointer) : base(pointer) { }
@@ -256,9 +256,9 @@ namespace tuber.client.menus.behaviours
             [CallerCount(3212), CachedScanResults(RefRangeStart = 517, RefRangeEnd = 3729, XrefRangeStart = 517, XrefRangeEnd = 3729, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe __c__DisplayClass1_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FriendsListButton.__c__DisplayClass1_0>.NativeClassPtr))
             {
-                IntPtr obj;
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(FriendsListButton.__c__DisplayClass1_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out obj);
-                Il2CppException.RaiseExceptionIfNecessary(obj);
+                IntPtr exception;
+                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(FriendsListButton.__c__DisplayClass1_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
             public __c__DisplayClass1_0(IntPtr pointer) : base(pointer) { }

@@ -247,8 +247,8 @@ public class MinChildTogglesOn : MonoBehaviour
             }
             set
             {
-                IntPtr obj = IL2CPP.Il2CppObjectBaseToPtr(value);
-                IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9, (void*) obj);
+                IntPtr valuePointer = IL2CPP.Il2CppObjectBaseToPtr(value);
+                IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9, (void*) valuePointer);
             }
         }
         
@@ -267,8 +267,8 @@ public class MinChildTogglesOn : MonoBehaviour
             }
             set
             {
-                IntPtr obj = IL2CPP.Il2CppObjectBaseToPtr(value);
-                IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__1_0, (void*) obj);
+                IntPtr valuePointer = IL2CPP.Il2CppObjectBaseToPtr(value);
+                IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__1_0, (void*) valuePointer);
             }
         }
         
@@ -287,8 +287,8 @@ public class MinChildTogglesOn : MonoBehaviour
             }
             set
             {
-                IntPtr obj = IL2CPP.Il2CppObjectBaseToPtr(value);
-                IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__1_2, (void*) obj);
+                IntPtr valuePointer = IL2CPP.Il2CppObjectBaseToPtr(value);
+                IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__1_2, (void*) valuePointer);
             }
         }
         
@@ -307,8 +307,8 @@ public class MinChildTogglesOn : MonoBehaviour
             }
             set
             {
-                IntPtr obj = IL2CPP.Il2CppObjectBaseToPtr(value);
-                IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__2_0, (void*) obj);
+                IntPtr valuePointer = IL2CPP.Il2CppObjectBaseToPtr(value);
+                IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__2_0, (void*) valuePointer);
             }
         }
     }

@@ -25,9 +25,9 @@ namespace tuber.client.menus.behaviours
             {
                 get
                 {
-                    nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)
+                    nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)
                         + IL2CPP.il2cpp_field_get_offset(_LoginOpenDirebytesPromptCoroutine_d__13.NativeFieldInfoPtr___1__state));
-                    return *(int*)num;
+                    return *(int*)fieldAddress;
                 }
                 set
                 {
@@ -44,14 +44,14 @@ namespace tuber.client.menus.behaviours
             {
                 get
                 {
-                    nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)
+                    nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)
                         + IL2CPP.il2cpp_field_get_offset(_LoginOpenDirebytesPromptCoroutine_d__13.NativeFieldInfoPtr___2__current));
-                    nint num2 = *(nint*)num;
+                    nint objectPtr = *(nint*)fieldAddress;
                     Il2CppSystem.Object result;
-                    if (num2 == (nint)0)
+                    if (objectPtr == (nint)0)
                         result = (Il2CppSystem.Object)null;
                     else
-                        result = Il2CppObjectPool.Get<Il2CppSystem.Object>(num2);
+                        result = Il2CppObjectPool.Get<Il2CppSystem.Object>(objectPtr);
                     return result;
                 }
                 set
@@ -71,14 +71,14 @@ namespace tuber.client.menus.behaviours
             {
                 get
                 {
-                    nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + 
+                    nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + 
                         IL2CPP.il2cpp_field_get_offset(_LoginOpenDirebytesPromptCoroutine_d__13.NativeFieldInfoPtr___4__this));
-                    nint num2 = *(nint*)num;
+                    nint objectPtr = *(nint*)fieldAddress;
                     TuberDirebytesButton result;
-                    if (num2 == (nint)0)
+                    if (objectPtr == (nint)0)
                         result = (TuberDirebytesButton)null;
                     else
-                        result = Il2CppObjectPool.Get<TuberDirebytesButton>(num2);
+                        result = Il2CppObjectPool.Get<TuberDirebytesButton>(objectPtr);
                     return result;
                 }
                 set

@@ -106,9 +106,9 @@ namespace tuber.client.menus.behaviours
             {
                 // Throws when this wrapper has no native object behind it, instead of reading from
                 // a null base address.
-                nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)
+                nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)
                     + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Delimiter));
-                return *(char*)num;
+                return *(char*)fieldAddress;
             }
             set
             {
@@ -125,14 +125,14 @@ namespace tuber.client.menus.behaviours
         {
             get
             {
-                nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)
+                nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)
                     + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_newPip));
-                nint num2 = *(nint*)num;
+                nint objectPtr = *(nint*)fieldAddress;
                 GameObject result;
-                if (num2 == (nint)0)
+                if (objectPtr == (nint)0)
                     result = null;
                 else
-                    result = Il2CppObjectPool.Get<GameObject>(num2);
+                    result = Il2CppObjectPool.Get<GameObject>(objectPtr);
                 return result;
             }
             set
@@ -151,14 +151,14 @@ namespace tuber.client.menus.behaviours
         {
             get
             {
-                nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)
+                nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)
                     + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_direbytesProvider));
-                nint num2 = *(nint*)num;
+                nint objectPtr = *(nint*)fieldAddress;
                 DireBytesProvider result;
-                if (num2 == (nint)0)
+                if (objectPtr == (nint)0)
                     result = null;
                 else
-                    result = Il2CppObjectPool.Get<DireBytesProvider>(num2);
+                    result = Il2CppObjectPool.Get<DireBytesProvider>(objectPtr);
                 return result;
             }
             set
@@ -175,14 +175,14 @@ namespace tuber.client.menus.behaviours
         {
             get
             {
-                nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)
+                nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)
                     + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_prompt));
-                nint num2 = *(nint*)num;
+                nint objectPtr = *(nint*)fieldAddress;
                 TuberDirebytesPrompt result;
-                if (num2 == (nint)0)
+                if (objectPtr == (nint)0)
                     result = null;
                 else
-                    result = Il2CppObjectPool.Get<TuberDirebytesPrompt>(num2);
+                    result = Il2CppObjectPool.Get<TuberDirebytesPrompt>(objectPtr);
                 return result;
             }
             set
@@ -200,14 +200,14 @@ namespace tuber.client.menus.behaviours
         {
             get
             {
-                nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)
+                nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)
                     + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_seenAlertHashes));
-                nint num2 = *(nint*)num;
+                nint objectPtr = *(nint*)fieldAddress;
                 Il2CppSystem.Collections.Generic.List<int> result;
-                if (num2 == (nint)0)
+                if (objectPtr == (nint)0)
                     result = null;
                 else
-                    result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<int>>(num2);
+                    result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<int>>(objectPtr);
                 return result;
             }
             set
@@ -225,14 +225,14 @@ namespace tuber.client.menus.behaviours
         {
             get
             {
-                nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)
+                nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)
                     + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SeenTileHashes));
-                nint num2 = *(nint*)num;
+                nint objectPtr = *(nint*)fieldAddress;
                 Il2CppSystem.Collections.Generic.List<int> result;
-                if (num2 == (nint)0)
+                if (objectPtr == (nint)0)
                     result = null;
                 else
-                    result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<int>>(num2);
+                    result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<int>>(objectPtr);
                 return result;
             }
             set
@@ -475,13 +475,13 @@ namespace tuber.client.menus.behaviours
             {
                 get
                 {
-                    IntPtr num;
-                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9, &num);
+                    IntPtr objectPtr;
+                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9, &objectPtr);
                     __c result;
-                    if (num == (nint)0)
+                    if (objectPtr == (nint)0)
                         result = null;
                     else
-                        result = Il2CppObjectPool.Get<__c>(num);
+                        result = Il2CppObjectPool.Get<__c>(objectPtr);
                     return result;
                 }
                 set
@@ -498,13 +498,13 @@ namespace tuber.client.menus.behaviours
             {
                 get
                 {
-                    IntPtr num;
-                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__9_0, &num);
+                    IntPtr objectPtr;
+                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__9_0, &objectPtr);
                     Il2CppSystem.Func<DataComposition, bool> result;
-                    if (num == (nint)0)
+                    if (objectPtr == (nint)0)
                         result = null;
                     else
-                        result = Il2CppObjectPool.Get<Il2CppSystem.Func<DataComposition, bool>>(num);
+                        result = Il2CppObjectPool.Get<Il2CppSystem.Func<DataComposition, bool>>(objectPtr);
                     return result;
                 }
                 set
@@ -517,13 +517,13 @@ namespace tuber.client.menus.behaviours
             {
                 get
                 {
-                    IntPtr num;
-                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__10_0, &num);
+                    IntPtr objectPtr;
+                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__10_0, &objectPtr);
                     Il2CppSystem.Func<DataComposition, bool> result;
-                    if (num == (nint)0)
+                    if (objectPtr == (nint)0)
                         result = null;
                     else
-                        result = Il2CppObjectPool.Get<Il2CppSystem.Func<DataComposition, bool>>(num);
+                        result = Il2CppObjectPool.Get<Il2CppSystem.Func<DataComposition, bool>>(objectPtr);
                     return result;
                 }
                 set
@@ -536,13 +536,13 @@ namespace tuber.client.menus.behaviours
             {
                 get
                 {
-                    IntPtr num;
-                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__11_0, &num);
+                    IntPtr objectPtr;
+                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__11_0, &objectPtr);
                     Il2CppSystem.Func<DataComposition, bool> result;
-                    if (num == (nint)0)
+                    if (objectPtr == (nint)0)
                         result = null;
                     else
-                        result = Il2CppObjectPool.Get<Il2CppSystem.Func<DataComposition, bool>>(num);
+                        result = Il2CppObjectPool.Get<Il2CppSystem.Func<DataComposition, bool>>(objectPtr);
                     return result;
                 }
                 set
@@ -555,13 +555,13 @@ namespace tuber.client.menus.behaviours
             {
                 get
                 {
-                    IntPtr num;
-                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__12_0, &num);
+                    IntPtr objectPtr;
+                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__12_0, &objectPtr);
                     Il2CppSystem.Func<DataComposition, bool> result;
-                    if (num == (nint)0)
+                    if (objectPtr == (nint)0)
                         result = null;
                     else
-                        result = Il2CppObjectPool.Get<Il2CppSystem.Func<DataComposition, bool>>(num);
+                        result = Il2CppObjectPool.Get<Il2CppSystem.Func<DataComposition, bool>>(objectPtr);
                     return result;
                 }
                 set

@@ -68,11 +68,11 @@ namespace tuber.client.menus.prompts
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr ex;
 				void* ptr = null;
-				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(FeedbackPrompt.NativeMethodInfoPtr_get_Resolved_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
+				IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(FeedbackPrompt.NativeMethodInfoPtr_get_Resolved_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
 				Il2CppException.RaiseExceptionIfNecessary(ex);
 				// The runtime returns value-type results boxed, so the bool is read from the
 				// unboxed data of the returned object.
-				return *(bool*)(IL2CPP.il2cpp_object_unbox(obj));
+				return *(bool*)(IL2CPP.il2cpp_object_unbox(resultPointer));
 			}
 		}
 
@@ -88,11 +88,11 @@ namespace tuber.client.menus.prompts
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr ex;
 				void* ptr = null;
-				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(FeedbackPrompt.NativeMethodInfoPtr_get_Result_Public_Virtual_Final_New_get_ResultType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
+				IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(FeedbackPrompt.NativeMethodInfoPtr_get_Result_Public_Virtual_Final_New_get_ResultType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
 				Il2CppException.RaiseExceptionIfNecessary(ex);
 				// The returned pointer is wrapped as it comes back from the runtime, without
 				// unboxing or copying on this side.
-				return new FeedbackPrompt.ResultType(obj);
+				return new FeedbackPrompt.ResultType(resultPointer);
 			}
 			[CallerCount(0)]
 			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

@@ -44,11 +44,11 @@ namespace tuber.client.menus.prompts
         {
         }
 
-        public void setNavigationButtonInteraction(Boolean b)
+        public void setNavigationButtonInteraction(Boolean interactable)
         {
             foreach (Button button in navigationButtons)
             {
-                button.interactable = b;
+                button.interactable = interactable;
             }
         }
     }

@@ -31,16 +31,16 @@ namespace tuber.client.menus.prompts
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr num;
+                IntPtr exception;
                 void** ptr = null;
                 // Looks up the override on the object's runtime class, so the implementing
                 // prompt's getter runs; it takes no arguments.
-                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_PlayerSlots_Public_Abstract_Virtual_New_get_ReadOnlyList_1_DataComposition_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
-                Il2CppException.RaiseExceptionIfNecessary(num);
-                IntPtr intPtr = obj;
+                IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_PlayerSlots_Public_Abstract_Virtual_New_get_ReadOnlyList_1_DataComposition_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
+                IntPtr intPtr = resultPointer;
                 // A zero native result becomes null; otherwise the pooled managed wrapper for that
                 // pointer is returned.
-                ReadOnlyList<DataComposition> readOnlyList = ((!(obj == IntPtr.Zero)) ? Il2CppObjectPool.Get<ReadOnlyList<DataComposition>>(intPtr) : null);
+                ReadOnlyList<DataComposition> readOnlyList = ((!(resultPointer == IntPtr.Zero)) ? Il2CppObjectPool.Get<ReadOnlyList<DataComposition>>(intPtr) : null);
                 return readOnlyList;
             }
         }

@@ -23,12 +23,12 @@ namespace tuber.client.prompt.behaviours
         public unsafe TuberTriggeredBlockingAnimation openAnimation
         {
             get { var ptr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_openAnimation)); return ptr == IntPtr.Zero ? null : Il2CppObjectPool.Get<TuberTriggeredBlockingAnimation>(ptr); }
-            set { var o = IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IL2CPP.il2cpp_gc_wbarrier_set_field(o, (IntPtr)((byte*)o + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_openAnimation)), IL2CPP.Il2CppObjectBaseToPtr(value)); }
+            set { var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_openAnimation)), IL2CPP.Il2CppObjectBaseToPtr(value)); }
         }
         public unsafe TuberTriggeredBlockingAnimation closeAnimation
         {
             get { var ptr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_closeAnimation)); return ptr == IntPtr.Zero ? null : Il2CppObjectPool.Get<TuberTriggeredBlockingAnimation>(ptr); }
-            set { var o = IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IL2CPP.il2cpp_gc_wbarrier_set_field(o, (IntPtr)((byte*)o + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_closeAnimation)), IL2CPP.Il2CppObjectBaseToPtr(value)); }
+            set { var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_closeAnimation)), IL2CPP.Il2CppObjectBaseToPtr(value)); }
         }
 
         // ---- IL2CPP constructor ----
@@ -172,12 +172,12 @@ namespace tuber.client.prompt.behaviours
             public unsafe Il2CppObject __2__current
             {
                 get { var ptr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current)); return ptr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppObject>(ptr); }
-                set { var o = IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IL2CPP.il2cpp_gc_wbarrier_set_field(o, (IntPtr)((byte*)o + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current)), IL2CPP.Il2CppObjectBaseToPtr(value)); }
+                set { var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current)), IL2CPP.Il2CppObjectBaseToPtr(value)); }
             }
             public unsafe TuberPromptAnims __4__this
             {
                 get { var ptr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)); return ptr == IntPtr.Zero ? null : Il2CppObjectPool.Get<TuberPromptAnims>(ptr); }
-                set { var o = IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IL2CPP.il2cpp_gc_wbarrier_set_field(o, (IntPtr)((byte*)o + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value)); }
+                set { var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value)); }
             }
             private static readonly IntPtr NativeFieldInfoPtr___1__state;
             private static readonly IntPtr NativeFieldInfoPtr___2__current;
@@ -265,12 +265,12 @@ namespace tuber.client.prompt.behaviours
             public unsafe Il2CppObject __2__current
             {
                 get { var ptr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current)); return ptr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppObject>(ptr); }
-                set { var o = IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IL2CPP.il2cpp_gc_wbarrier_set_field(o, (IntPtr)((byte*)o + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current)), IL2CPP.Il2CppObjectBaseToPtr(value)); }
+                set { var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current)), IL2CPP.Il2CppObjectBaseToPtr(value)); }
             }
             public unsafe TuberPromptAnims __4__this
             {
                 get { var ptr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)); return ptr == IntPtr.Zero ? null : Il2CppObjectPool.Get<TuberPromptAnims>(ptr); }
-                set { var o = IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IL2CPP.il2cpp_gc_wbarrier_set_field(o, (IntPtr)((byte*)o + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value)); }
+                set { var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value)); }
             }
             private static readonly IntPtr NativeFieldInfoPtr___1__state;
             private static readonly IntPtr NativeFieldInfoPtr___2__current;

@@ -93,10 +93,10 @@ public class KeepersWintersChillLocalizationSubstitutor : AbstractLocalizationSu
         *intPtrs = IL2CPP.ManagedStringToIl2Cpp(key);
         // Dispatch is virtual through the native object, so a native override of Substitute is the
         // one that runs.
-        IntPtr o = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Substitute_Public_Virtual_String_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, out var exc);
+        IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Substitute_Public_Virtual_String_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, out var exc);
         // Any native exception surfaces here as Il2CppException, and the result is then not
         // converted.
-        return (exc == IntPtr.Zero) ? IL2CPP.Il2CppStringToManaged(o) : throw new Il2CppException(exc);
+        return (exc == IntPtr.Zero) ? IL2CPP.Il2CppStringToManaged(resultPointer) : throw new Il2CppException(exc);
     }
 
     [CallerCount(167)]
