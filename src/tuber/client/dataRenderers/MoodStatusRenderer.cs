@@ -42,9 +42,8 @@ namespace tuber.client.dataRenderers
 		{
 			// Only the first mood component counts. Without one, or without its item, imageData
 			// becomes null and itemType None, while image keeps its last value.
-			var ec = modelState.Find(IsMoodComponent);
-			var e = ec;
-			var item = e?.item;
+			var moodComponent = modelState.Find(IsMoodComponent);
+			var item = moodComponent?.item;
 			if (item != null) image = item.image;
 			if (item == null) imageData = null;
 			else imageData = GetImage(item);
