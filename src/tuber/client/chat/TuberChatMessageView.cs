@@ -18,7 +18,7 @@ namespace tuber.client.chat
             {
                 // Field offsets come from the native class layout at run time, so a field read
                 // stays valid only while the field keeps its name in the loaded assembly.
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(TuberChatMessageView.NativeFieldInfoPtr_message);
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TuberChatMessageView.NativeFieldInfoPtr_message);
                 IntPtr intPtr2 = *(IntPtr*)intPtr.ToPointer();
                 ClientChatMessage result;
                 // A null native reference maps to a managed null rather than a wrapper around a
@@ -37,11 +37,11 @@ namespace tuber.client.chat
             }
             set
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // The store goes through the GC write barrier; writing the pointer directly would
                 // hide the new reference from the native collector, which could then free or move
                 // the object.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(TuberChatMessageView.NativeFieldInfoPtr_message), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(TuberChatMessageView.NativeFieldInfoPtr_message), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -49,7 +49,7 @@ namespace tuber.client.chat
         {
             get
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(TuberChatMessageView.NativeFieldInfoPtr_nameField);
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TuberChatMessageView.NativeFieldInfoPtr_nameField);
                 IntPtr intPtr2 = *(IntPtr*)intPtr.ToPointer();
                 TMP_Text result;
                 if (intPtr2 == IntPtr.Zero)
@@ -64,8 +64,8 @@ namespace tuber.client.chat
             }
             set
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(TuberChatMessageView.NativeFieldInfoPtr_nameField), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(TuberChatMessageView.NativeFieldInfoPtr_nameField), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -73,7 +73,7 @@ namespace tuber.client.chat
         {
             get
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(TuberChatMessageView.NativeFieldInfoPtr_timestamp);
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TuberChatMessageView.NativeFieldInfoPtr_timestamp);
                 IntPtr intPtr2 = *(IntPtr*)intPtr.ToPointer();
                 TMP_Text result;
                 if (intPtr2 == IntPtr.Zero)
@@ -88,8 +88,8 @@ namespace tuber.client.chat
             }
             set
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(TuberChatMessageView.NativeFieldInfoPtr_timestamp), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(TuberChatMessageView.NativeFieldInfoPtr_timestamp), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -97,7 +97,7 @@ namespace tuber.client.chat
         {
             get
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(TuberChatMessageView.NativeFieldInfoPtr_playerChatSocialButton);
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TuberChatMessageView.NativeFieldInfoPtr_playerChatSocialButton);
                 IntPtr intPtr2 = *(IntPtr*)intPtr.ToPointer();
                 Button result;
                 if (intPtr2 == IntPtr.Zero)
@@ -112,8 +112,8 @@ namespace tuber.client.chat
             }
             set
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(TuberChatMessageView.NativeFieldInfoPtr_playerChatSocialButton), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(TuberChatMessageView.NativeFieldInfoPtr_playerChatSocialButton), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -122,12 +122,12 @@ namespace tuber.client.chat
             get
             {
                 // This bool is read in place with no barrier because it holds no object reference.
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(TuberChatMessageView.NativeFieldInfoPtr_disableChatSocialButton);
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TuberChatMessageView.NativeFieldInfoPtr_disableChatSocialButton);
                 return *(bool*)intPtr.ToPointer();
             }
             set
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(TuberChatMessageView.NativeFieldInfoPtr_disableChatSocialButton);
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TuberChatMessageView.NativeFieldInfoPtr_disableChatSocialButton);
                 *(bool*)intPtr.ToPointer() = value;
             }
         }

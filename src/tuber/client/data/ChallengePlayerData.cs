@@ -43,7 +43,7 @@ namespace tuber.client.data
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(tuberPlayers);
             // A null list is passed as a zero pointer rather than rejected, so the native
             // constructor decides what an empty player list means.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_List_1_TuberPlayerMatchInitData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_List_1_TuberPlayerMatchInitData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 

@@ -54,7 +54,7 @@ public class VagabotCharacterDescriptionRenderer : VersionedSubscriber<Clockwork
             {
                 // Reads the raw native reference at the field's offset inside the object; the
                 // offset comes from the runtime, so it follows the native layout.
-                IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_characterDescription));
+                IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_characterDescription));
                 IntPtr intPtr = *(IntPtr*)num;
                 TMP_Text result;
                 // A zero reference maps to null instead of a wrapper around a null pointer.
@@ -73,10 +73,10 @@ public class VagabotCharacterDescriptionRenderer : VersionedSubscriber<Clockwork
         {
             unsafe
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Stores go through the GC write barrier so the collector sees the new reference.
                 // Il2CppObjectBaseToPtr accepts null here, which clears the field.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(void*)((byte*)intPtr.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_characterDescription)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(void*)((byte*)intPtr.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_characterDescription)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
     }
@@ -87,7 +87,7 @@ public class VagabotCharacterDescriptionRenderer : VersionedSubscriber<Clockwork
         {
             unsafe
             {
-                IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentSelectedCharacterLocString));
+                IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentSelectedCharacterLocString));
                 // Each read copies the native string into a new managed string, so comparing by
                 // reference between reads does not work.
                 return IL2CPP.Il2CppStringToManaged(*(IntPtr*)num);
@@ -97,7 +97,7 @@ public class VagabotCharacterDescriptionRenderer : VersionedSubscriber<Clockwork
         {
             unsafe
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Each write allocates a new native string from the managed value.
                 IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(void*)((byte*)intPtr.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentSelectedCharacterLocString)), IL2CPP.ManagedStringToIl2Cpp(value));
             }
@@ -110,7 +110,7 @@ public class VagabotCharacterDescriptionRenderer : VersionedSubscriber<Clockwork
         {
             unsafe
             {
-                IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_skipFirstDirtyUpdate));
+                IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_skipFirstDirtyUpdate));
                 // The native bool is one byte; any nonzero value reads as true, and writes store
                 // only 1 or 0.
                 return *(byte*)num != 0;
@@ -120,7 +120,7 @@ public class VagabotCharacterDescriptionRenderer : VersionedSubscriber<Clockwork
         {
             unsafe
             {
-                *(byte*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_skipFirstDirtyUpdate)) = (byte)(value ? 1 : 0);
+                *(byte*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_skipFirstDirtyUpdate)) = (byte)(value ? 1 : 0);
             }
         }
     }
@@ -138,12 +138,12 @@ public class VagabotCharacterDescriptionRenderer : VersionedSubscriber<Clockwork
     public unsafe void SetDescriptionText(string locKey)
     {
         // Throws early if this wrapper no longer points at a native object.
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default(IntPtr);
         // The single argument slot holds the native copy of locKey.
         void** ptr = stackalloc void*[1];
         *ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(locKey);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetDescriptionText_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), ptr, out intPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetDescriptionText_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
         // A native exception comes back through intPtr and is rethrown here as a managed
         // exception.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -153,12 +153,12 @@ public class VagabotCharacterDescriptionRenderer : VersionedSubscriber<Clockwork
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 393796, XrefRangeEnd = 393832, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public override unsafe void dirtyUpdate()
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default(IntPtr);
         void** args = null;
         // The target is looked up on the object's runtime class, so a native override of
         // dirtyUpdate runs instead of this class's body.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), NativeMethodInfoPtr_dirtyUpdate_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), args, out intPtr);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_dirtyUpdate_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -166,11 +166,11 @@ public class VagabotCharacterDescriptionRenderer : VersionedSubscriber<Clockwork
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 393834, XrefRangeEnd = 393835, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void Event_OnHoverExit()
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default(IntPtr);
         void** args = null;
         // Called directly with no virtual lookup, so only this class's native body runs.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Event_OnHoverExit_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), args, out intPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Event_OnHoverExit_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -181,7 +181,7 @@ public class VagabotCharacterDescriptionRenderer : VersionedSubscriber<Clockwork
     {
         IntPtr intPtr = default(IntPtr);
         void** args = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), args, out intPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 }

@@ -69,11 +69,11 @@ public class PlaymatHotKeyMovementHandler : MonoBehaviour
             // Each access looks up the field offset and reads directly from the native object's
             // memory. The property type must match the native field's type and size exactly, or it
             // reads the wrong bytes.
-            return *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_maxMoveSpeed));
+            return *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_maxMoveSpeed));
         }
         set
         {
-            *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_maxMoveSpeed)) = value;
+            *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_maxMoveSpeed)) = value;
         }
     }
 
@@ -85,7 +85,7 @@ public class PlaymatHotKeyMovementHandler : MonoBehaviour
     {
         get
         {
-            nint providerPtr = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cameraControlProvider));
+            nint providerPtr = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cameraControlProvider));
             CameraControlProvider result;
             // A zero native pointer means the field is unset, so the getter returns null instead
             // of wrapping address zero.
@@ -103,11 +103,11 @@ public class PlaymatHotKeyMovementHandler : MonoBehaviour
         }
         set
         {
-            nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Reference fields are written through the garbage-collector write barrier rather than
             // a raw pointer store, so the native collector sees the new reference. A null value
             // stores a null pointer.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (nint)((byte*)objectPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cameraControlProvider)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (nint)((byte*)objectPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cameraControlProvider)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -118,11 +118,11 @@ public class PlaymatHotKeyMovementHandler : MonoBehaviour
     {
         get
         {
-            return *(Vector3*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_endMoveVelocity));
+            return *(Vector3*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_endMoveVelocity));
         }
         set
         {
-            *(Vector3*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_endMoveVelocity)) = value;
+            *(Vector3*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_endMoveVelocity)) = value;
         }
     }
 
@@ -130,11 +130,11 @@ public class PlaymatHotKeyMovementHandler : MonoBehaviour
     {
         get
         {
-            return *(Vector2*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_endMoveDamp));
+            return *(Vector2*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_endMoveDamp));
         }
         set
         {
-            *(Vector2*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_endMoveDamp)) = value;
+            *(Vector2*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_endMoveDamp)) = value;
         }
     }
 
@@ -162,11 +162,11 @@ public class PlaymatHotKeyMovementHandler : MonoBehaviour
     {
         get
         {
-            return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_keyLeft));
+            return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_keyLeft));
         }
         set
         {
-            *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_keyLeft)) = value;
+            *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_keyLeft)) = value;
         }
     }
 
@@ -174,11 +174,11 @@ public class PlaymatHotKeyMovementHandler : MonoBehaviour
     {
         get
         {
-            return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_keyRight));
+            return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_keyRight));
         }
         set
         {
-            *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_keyRight)) = value;
+            *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_keyRight)) = value;
         }
     }
 
@@ -186,11 +186,11 @@ public class PlaymatHotKeyMovementHandler : MonoBehaviour
     {
         get
         {
-            return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_keyUp));
+            return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_keyUp));
         }
         set
         {
-            *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_keyUp)) = value;
+            *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_keyUp)) = value;
         }
     }
 
@@ -198,11 +198,11 @@ public class PlaymatHotKeyMovementHandler : MonoBehaviour
     {
         get
         {
-            return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_keyDown));
+            return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_keyDown));
         }
         set
         {
-            *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_keyDown)) = value;
+            *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_keyDown)) = value;
         }
     }
 
@@ -213,11 +213,11 @@ public class PlaymatHotKeyMovementHandler : MonoBehaviour
     {
         get
         {
-            return *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_verticalAxisValue));
+            return *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_verticalAxisValue));
         }
         set
         {
-            *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_verticalAxisValue)) = value;
+            *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_verticalAxisValue)) = value;
         }
     }
 
@@ -225,11 +225,11 @@ public class PlaymatHotKeyMovementHandler : MonoBehaviour
     {
         get
         {
-            return *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_horizontalAxisValue));
+            return *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_horizontalAxisValue));
         }
         set
         {
-            *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_horizontalAxisValue)) = value;
+            *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_horizontalAxisValue)) = value;
         }
     }
 
@@ -240,11 +240,11 @@ public class PlaymatHotKeyMovementHandler : MonoBehaviour
     {
         get
         {
-            return *(Vector2*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_moveVector));
+            return *(Vector2*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_moveVector));
         }
         set
         {
-            *(Vector2*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_moveVector)) = value;
+            *(Vector2*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_moveVector)) = value;
         }
     }
 
@@ -256,11 +256,11 @@ public class PlaymatHotKeyMovementHandler : MonoBehaviour
     {
         get
         {
-            return *(Plane*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dragPlane));
+            return *(Plane*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dragPlane));
         }
         set
         {
-            *(Plane*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dragPlane)) = value;
+            *(Plane*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dragPlane)) = value;
         }
     }
 
@@ -270,10 +270,10 @@ public class PlaymatHotKeyMovementHandler : MonoBehaviour
     {
         // Fails early with a managed exception if this wrapper no longer points at a native
         // object, before the invoke is attempted.
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // The result of a void method is always ignored. Any native exception is passed out
         // through exc and rethrown on the next line.
-        nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out var exc);
+        nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -281,10 +281,10 @@ public class PlaymatHotKeyMovementHandler : MonoBehaviour
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 391246, XrefRangeEnd = 391256, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void Update()
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // Calls the native per-frame update. Calling this from managed code makes it run in
         // addition to the engine's own call for that frame.
-        nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out var exc);
+        nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -293,32 +293,32 @@ public class PlaymatHotKeyMovementHandler : MonoBehaviour
     {
         // Validates the wrapper before invoking, matching the other entry points. The left, right,
         // up and down events take no arguments.
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-        nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Event_Left_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out var exc);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Event_Left_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     [CallerCount(0)]
     public unsafe void Event_Right()
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-        nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Event_Right_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out var exc);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Event_Right_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     [CallerCount(0)]
     public unsafe void Event_Up()
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-        nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Event_Up_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out var exc);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Event_Up_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     [CallerCount(0)]
     public unsafe void Event_Down()
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-        nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Event_Down_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out var exc);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Event_Down_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -326,9 +326,9 @@ public class PlaymatHotKeyMovementHandler : MonoBehaviour
     [CachedScanResults(RefRangeStart = 391267, RefRangeEnd = 391269, XrefRangeStart = 391260, XrefRangeEnd = 391267, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void UpdateCameraMovement()
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // Delegates to the native routine that applies the capped speed and the easing to a stop.
-        nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateCameraMovement_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out var exc);
+        nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateCameraMovement_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -339,7 +339,7 @@ public class PlaymatHotKeyMovementHandler : MonoBehaviour
     {
         // Runs the native constructor on the object just allocated by the chained constructor, so
         // native field defaults are applied before managed code touches them.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
         // Turns a native exception into a managed throw after the call returns, so a failing
         // native constructor surfaces here.
         Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -26,11 +26,11 @@ public class ConfigureGameDetailsPromptButton : MonoBehaviour
 	{
 		// The first call's result is discarded. It only throws early when the managed wrapper has
 		// no native object behind it.
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint error;
 		// Event_Open takes no arguments, so the argument array is null. Native exceptions come
 		// back through error rather than being thrown straight into managed code.
-		IL2CPP.il2cpp_runtime_invoke(ConfigureGameDetailsPromptButton.NativeMethodInfoPtr_Event_Open_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out error);
+		IL2CPP.il2cpp_runtime_invoke(ConfigureGameDetailsPromptButton.NativeMethodInfoPtr_Event_Open_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out error);
 		// Turns a non-zero error into a managed exception and returns normally when error is zero.
 		Il2CppException.RaiseExceptionIfNecessary(error);
 	}
@@ -39,11 +39,11 @@ public class ConfigureGameDetailsPromptButton : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 385333, XrefRangeEnd = 385338)]
 	public unsafe Il2CppSystem.Collections.IEnumerator Open()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint error;
 		// Open only builds the native coroutine object. Nothing inside it runs until MoveNext is
 		// called on the returned enumerator.
-		nint val = IL2CPP.il2cpp_runtime_invoke(ConfigureGameDetailsPromptButton.NativeMethodInfoPtr_Open_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out error);
+		nint val = IL2CPP.il2cpp_runtime_invoke(ConfigureGameDetailsPromptButton.NativeMethodInfoPtr_Open_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out error);
 		Il2CppException.RaiseExceptionIfNecessary(error);
 		// A zero pointer means the native method returned null, and it maps to a managed null. Any
 		// other pointer is wrapped or reused through the object pool.
@@ -73,7 +73,7 @@ public class ConfigureGameDetailsPromptButton : MonoBehaviour
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ConfigureGameDetailsPromptButton>.NativeClassPtr))
 	{
 		nint error;
-		IL2CPP.il2cpp_runtime_invoke(ConfigureGameDetailsPromptButton.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out error);
+		IL2CPP.il2cpp_runtime_invoke(ConfigureGameDetailsPromptButton.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out error);
 		Il2CppException.RaiseExceptionIfNecessary(error);
 	}
 
@@ -92,11 +92,11 @@ public class ConfigureGameDetailsPromptButton : MonoBehaviour
 				// Reads the int at the native object's address plus the field's runtime-reported
 				// offset. The offset is asked for on every access rather than stored, so the
 				// layout always comes from the loaded class.
-				return *(int*)(void*)(checked((nint)unchecked((ulong)(nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (ulong)(nuint)IL2CPP.il2cpp_field_get_offset(ConfigureGameDetailsPromptButton._Open_d__1.NativeFieldInfoPtr___1__state))));
+				return *(int*)(void*)(checked((nint)unchecked((ulong)(nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)(nuint)IL2CPP.il2cpp_field_get_offset(ConfigureGameDetailsPromptButton._Open_d__1.NativeFieldInfoPtr___1__state))));
 			}
 			set
 			{
-				*(int*)(void*)(checked((nint)unchecked((ulong)(nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (ulong)(nuint)IL2CPP.il2cpp_field_get_offset(ConfigureGameDetailsPromptButton._Open_d__1.NativeFieldInfoPtr___1__state)))) = value;
+				*(int*)(void*)(checked((nint)unchecked((ulong)(nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)(nuint)IL2CPP.il2cpp_field_get_offset(ConfigureGameDetailsPromptButton._Open_d__1.NativeFieldInfoPtr___1__state)))) = value;
 			}
 		}
 
@@ -104,18 +104,18 @@ public class ConfigureGameDetailsPromptButton : MonoBehaviour
 		{
 			get
 			{
-				nint val = *(nint*)(void*)checked((nint)unchecked((ulong)(nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (ulong)(nuint)IL2CPP.il2cpp_field_get_offset(ConfigureGameDetailsPromptButton._Open_d__1.NativeFieldInfoPtr___2__current)));
+				nint val = *(nint*)(void*)checked((nint)unchecked((ulong)(nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)(nuint)IL2CPP.il2cpp_field_get_offset(ConfigureGameDetailsPromptButton._Open_d__1.NativeFieldInfoPtr___2__current)));
 				// Zero maps to null, and a non-zero pointer is wrapped through the pool, the same
 				// as the other reference fields.
 				return (val != 0) ? Il2CppObjectPool.Get<Il2CppSystem.Object>(val) : null;
 			}
 			set
 			{
-				nint val = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+				nint val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Object fields are stored through the GC write barrier rather than by a raw
 				// pointer write, so the native collector sees the new reference. A null value is
 				// allowed here and clears the field, while the instance itself must not be null.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(val, checked((nint)unchecked((ulong)val + (ulong)(nuint)IL2CPP.il2cpp_field_get_offset(ConfigureGameDetailsPromptButton._Open_d__1.NativeFieldInfoPtr___2__current))), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(val, checked((nint)unchecked((ulong)val + (ulong)(nuint)IL2CPP.il2cpp_field_get_offset(ConfigureGameDetailsPromptButton._Open_d__1.NativeFieldInfoPtr___2__current))), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -123,13 +123,13 @@ public class ConfigureGameDetailsPromptButton : MonoBehaviour
 		{
 			get
 			{
-				nint val = *(nint*)(void*)checked((nint)unchecked((ulong)(nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (ulong)(nuint)IL2CPP.il2cpp_field_get_offset(ConfigureGameDetailsPromptButton._Open_d__1.NativeFieldInfoPtr___4__this)));
+				nint val = *(nint*)(void*)checked((nint)unchecked((ulong)(nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)(nuint)IL2CPP.il2cpp_field_get_offset(ConfigureGameDetailsPromptButton._Open_d__1.NativeFieldInfoPtr___4__this)));
 				return (val != 0) ? Il2CppObjectPool.Get<ConfigureGameDetailsPromptButton>(val) : null;
 			}
 			set
 			{
-				nint val = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(val, checked((nint)unchecked((ulong)val + (ulong)(nuint)IL2CPP.il2cpp_field_get_offset(ConfigureGameDetailsPromptButton._Open_d__1.NativeFieldInfoPtr___4__this))), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+				nint val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(val, checked((nint)unchecked((ulong)val + (ulong)(nuint)IL2CPP.il2cpp_field_get_offset(ConfigureGameDetailsPromptButton._Open_d__1.NativeFieldInfoPtr___4__this))), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -141,13 +141,13 @@ public class ConfigureGameDetailsPromptButton : MonoBehaviour
 		{
 			get
 			{
-				nint val = *(nint*)(void*)checked((nint)unchecked((ulong)(nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (ulong)(nuint)IL2CPP.il2cpp_field_get_offset(ConfigureGameDetailsPromptButton._Open_d__1.NativeFieldInfoPtr__options_5__2)));
+				nint val = *(nint*)(void*)checked((nint)unchecked((ulong)(nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)(nuint)IL2CPP.il2cpp_field_get_offset(ConfigureGameDetailsPromptButton._Open_d__1.NativeFieldInfoPtr__options_5__2)));
 				return (val != 0) ? Il2CppObjectPool.Get<IConfigureGamePromptBehaviour>(val) : null;
 			}
 			set
 			{
-				nint val = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(val, checked((nint)unchecked((ulong)val + (ulong)(nuint)IL2CPP.il2cpp_field_get_offset(ConfigureGameDetailsPromptButton._Open_d__1.NativeFieldInfoPtr__options_5__2))), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+				nint val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(val, checked((nint)unchecked((ulong)val + (ulong)(nuint)IL2CPP.il2cpp_field_get_offset(ConfigureGameDetailsPromptButton._Open_d__1.NativeFieldInfoPtr__options_5__2))), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -155,13 +155,13 @@ public class ConfigureGameDetailsPromptButton : MonoBehaviour
 		{
 			get
 			{
-				nint val = *(nint*)(void*)checked((nint)unchecked((ulong)(nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (ulong)(nuint)IL2CPP.il2cpp_field_get_offset(ConfigureGameDetailsPromptButton._Open_d__1.NativeFieldInfoPtr__detailsPrompt_5__3)));
+				nint val = *(nint*)(void*)checked((nint)unchecked((ulong)(nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)(nuint)IL2CPP.il2cpp_field_get_offset(ConfigureGameDetailsPromptButton._Open_d__1.NativeFieldInfoPtr__detailsPrompt_5__3)));
 				return (val != 0) ? Il2CppObjectPool.Get<ConfigureGameDetailsPrompt>(val) : null;
 			}
 			set
 			{
-				nint val = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(val, checked((nint)unchecked((ulong)val + (ulong)(nuint)IL2CPP.il2cpp_field_get_offset(ConfigureGameDetailsPromptButton._Open_d__1.NativeFieldInfoPtr__detailsPrompt_5__3))), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+				nint val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(val, checked((nint)unchecked((ulong)val + (ulong)(nuint)IL2CPP.il2cpp_field_get_offset(ConfigureGameDetailsPromptButton._Open_d__1.NativeFieldInfoPtr__detailsPrompt_5__3))), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -169,9 +169,9 @@ public class ConfigureGameDetailsPromptButton : MonoBehaviour
 		[CachedScanResults(RefRangeStart = 5426, RefRangeEnd = 25182, XrefRangeStart = 5426, XrefRangeEnd = 25182)]
 		public unsafe void System_IDisposable_Dispose()
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint error;
-			IL2CPP.il2cpp_runtime_invoke(ConfigureGameDetailsPromptButton._Open_d__1.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out error);
+			IL2CPP.il2cpp_runtime_invoke(ConfigureGameDetailsPromptButton._Open_d__1.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out error);
 			Il2CppException.RaiseExceptionIfNecessary(error);
 		}
 
@@ -179,9 +179,9 @@ public class ConfigureGameDetailsPromptButton : MonoBehaviour
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 385291, XrefRangeEnd = 385322)]
 		public unsafe bool MoveNext()
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint error;
-			nint val = IL2CPP.il2cpp_runtime_invoke(ConfigureGameDetailsPromptButton._Open_d__1.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out error);
+			nint val = IL2CPP.il2cpp_runtime_invoke(ConfigureGameDetailsPromptButton._Open_d__1.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out error);
 			Il2CppException.RaiseExceptionIfNecessary(error);
 			// The boolean comes back boxed from the runtime call and must be unboxed. The error
 			// check comes first, so this line is never reached after a native exception.
@@ -194,9 +194,9 @@ public class ConfigureGameDetailsPromptButton : MonoBehaviour
 			[CachedScanResults(RefRangeStart = 25243, RefRangeEnd = 25256, XrefRangeStart = 25243, XrefRangeEnd = 25256)]
 			get
 			{
-				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint error;
-				nint val = IL2CPP.il2cpp_runtime_invoke(ConfigureGameDetailsPromptButton._Open_d__1.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out error);
+				nint val = IL2CPP.il2cpp_runtime_invoke(ConfigureGameDetailsPromptButton._Open_d__1.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out error);
 				Il2CppException.RaiseExceptionIfNecessary(error);
 				return val != 0 ? Il2CppObjectPool.Get<Il2CppSystem.Object>(val) : null;
 			}
@@ -210,9 +210,9 @@ public class ConfigureGameDetailsPromptButton : MonoBehaviour
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 385322, XrefRangeEnd = 385327)]
 		public unsafe void System_Collections_IEnumerator_Reset()
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint error;
-			IL2CPP.il2cpp_runtime_invoke(ConfigureGameDetailsPromptButton._Open_d__1.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out error);
+			IL2CPP.il2cpp_runtime_invoke(ConfigureGameDetailsPromptButton._Open_d__1.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out error);
 			Il2CppException.RaiseExceptionIfNecessary(error);
 		}
 
@@ -226,9 +226,9 @@ public class ConfigureGameDetailsPromptButton : MonoBehaviour
 			[CachedScanResults(RefRangeStart = 25243, RefRangeEnd = 25256, XrefRangeStart = 25243, XrefRangeEnd = 25256)]
 			get
 			{
-				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint error;
-				nint val = IL2CPP.il2cpp_runtime_invoke(ConfigureGameDetailsPromptButton._Open_d__1.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out error);
+				nint val = IL2CPP.il2cpp_runtime_invoke(ConfigureGameDetailsPromptButton._Open_d__1.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out error);
 				Il2CppException.RaiseExceptionIfNecessary(error);
 				return val != 0 ? Il2CppObjectPool.Get<Il2CppSystem.Object>(val) : null;
 			}

@@ -40,7 +40,7 @@ public class ConfigureMenuMap : MonoBehaviour
 			// so the native garbage collector sees the new reference. A plain store could let the
 			// collector free or move the array while this field still points at it. Assigning null
 			// stores a zero pointer.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((long)pointer + (long)IL2CPP.il2cpp_field_get_offset((nint)ConfigureMenuMap.NativeFieldInfoPtr_maps)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((long)pointer + (long)IL2CPP.il2cpp_field_get_offset((nint)ConfigureMenuMap.NativeFieldInfoPtr_maps)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -165,7 +165,7 @@ public class ConfigureMenuMap : MonoBehaviour
 				IntPtr pointer = this.Pointer;
 				// This is a reference field, so like maps it must go through the write barrier to
 				// stay visible to the native collector.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((long)pointer + (long)IL2CPP.il2cpp_field_get_offset((nint)MapType.NativeFieldInfoPtr_mapAssets)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((long)pointer + (long)IL2CPP.il2cpp_field_get_offset((nint)MapType.NativeFieldInfoPtr_mapAssets)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -236,7 +236,7 @@ public class ConfigureMenuMap : MonoBehaviour
 			set
 			{
 				IntPtr pointer = this.Pointer;
-				IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((long)pointer + (long)IL2CPP.il2cpp_field_get_offset((nint)_Start_d__3.NativeFieldInfoPtr___2__current)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((long)pointer + (long)IL2CPP.il2cpp_field_get_offset((nint)_Start_d__3.NativeFieldInfoPtr___2__current)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -254,7 +254,7 @@ public class ConfigureMenuMap : MonoBehaviour
 			set
 			{
 				IntPtr pointer = this.Pointer;
-				IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((long)pointer + (long)IL2CPP.il2cpp_field_get_offset((nint)_Start_d__3.NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((long)pointer + (long)IL2CPP.il2cpp_field_get_offset((nint)_Start_d__3.NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -272,7 +272,7 @@ public class ConfigureMenuMap : MonoBehaviour
 			set
 			{
 				IntPtr pointer = this.Pointer;
-				IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((long)pointer + (long)IL2CPP.il2cpp_field_get_offset((nint)_Start_d__3.NativeFieldInfoPtr__grsp_5__2)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((long)pointer + (long)IL2CPP.il2cpp_field_get_offset((nint)_Start_d__3.NativeFieldInfoPtr__grsp_5__2)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 

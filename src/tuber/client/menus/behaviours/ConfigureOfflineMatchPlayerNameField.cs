@@ -17,7 +17,7 @@ public class ConfigureOfflineMatchPlayerNameField : VersionedSubscriber<tuber.cl
         {
             // The field address is the object address plus the field offset. For example, an
             // object at 0x1000 with offset 0x18 reads 0x1018.
-            System.IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(this))+(int) IL2CPP.il2cpp_field_get_offset(ConfigureOfflineMatchPlayerNameField.NativeFieldInfoPtr_inputField);
+            System.IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this)+(int) IL2CPP.il2cpp_field_get_offset(ConfigureOfflineMatchPlayerNameField.NativeFieldInfoPtr_inputField);
             nint value = *(nint*)(void*)pointer;
             // A zero native reference comes back as null. Otherwise the pool returns a wrapper for
             // the same native object.
@@ -26,7 +26,7 @@ public class ConfigureOfflineMatchPlayerNameField : VersionedSubscriber<tuber.cl
         
         set
         {
-            System.IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(this));
+            System.IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The store goes through the GC write barrier so the native collector sees the new
             // reference. A plain pointer write could let the referenced object be collected.
             IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (System.IntPtr)((byte*) pointer + (int) IL2CPP.il2cpp_field_get_offset(ConfigureOfflineMatchPlayerNameField.NativeFieldInfoPtr_inputField)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(value)));
@@ -37,14 +37,14 @@ public class ConfigureOfflineMatchPlayerNameField : VersionedSubscriber<tuber.cl
     {
         get
         {
-            System.IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(this))+(int) IL2CPP.il2cpp_field_get_offset(ConfigureOfflineMatchPlayerNameField.NativeFieldInfoPtr_playerTypeText);
+            System.IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this)+(int) IL2CPP.il2cpp_field_get_offset(ConfigureOfflineMatchPlayerNameField.NativeFieldInfoPtr_playerTypeText);
             nint value = *(nint*)(void*)pointer;
             return  value == 0? null : Il2CppObjectPool.Get<TMPro.TMP_Text>(value);
         }
         
         set
         {
-            System.IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(this));
+            System.IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (System.IntPtr)((byte*) pointer + (int) IL2CPP.il2cpp_field_get_offset(ConfigureOfflineMatchPlayerNameField.NativeFieldInfoPtr_playerTypeText)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(value)));
         }
     }
@@ -53,14 +53,14 @@ public class ConfigureOfflineMatchPlayerNameField : VersionedSubscriber<tuber.cl
     {
         get
         {
-            System.IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(this))+(int) IL2CPP.il2cpp_field_get_offset(ConfigureOfflineMatchPlayerNameField.NativeFieldInfoPtr_inputModuleButton);
+            System.IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this)+(int) IL2CPP.il2cpp_field_get_offset(ConfigureOfflineMatchPlayerNameField.NativeFieldInfoPtr_inputModuleButton);
             nint value = *(nint*)(void*)pointer;
             return  value == 0? null : Il2CppObjectPool.Get<lib.src.input.context.InputModuleButton>(value);
         }
         
         set
         {
-            System.IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(this));
+            System.IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (System.IntPtr)((byte*) pointer + (int) IL2CPP.il2cpp_field_get_offset(ConfigureOfflineMatchPlayerNameField.NativeFieldInfoPtr_inputModuleButton)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(value)));
         }
     }
@@ -83,14 +83,14 @@ public class ConfigureOfflineMatchPlayerNameField : VersionedSubscriber<tuber.cl
     {
         // This throws if the wrapper no longer points at a native object, before any native call
         // is attempted.
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(this));
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         
         // Native method invocation
         System.IntPtr il2cpp_method_invoke_exception;
         System.IntPtr* il2cpp_method_invoke_args = null;
         // The call resolves through the runtime class of this object, so a native override of
         // modelChanged runs instead of the base slot.
-        System.IntPtr il2cpp_method_invoke_call_res = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(this)), ConfigureOfflineMatchPlayerNameField.NativeMethodInfoPtr_modelChanged_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(this)), (void**)il2cpp_method_invoke_args, out il2cpp_method_invoke_exception);
+        System.IntPtr il2cpp_method_invoke_call_res = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ConfigureOfflineMatchPlayerNameField.NativeMethodInfoPtr_modelChanged_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)il2cpp_method_invoke_args, out il2cpp_method_invoke_exception);
         // A native exception is rethrown here as a managed exception. Any result after a throw is
         // never used.
         Il2CppException.RaiseExceptionIfNecessary(il2cpp_method_invoke_exception);
@@ -100,14 +100,14 @@ public class ConfigureOfflineMatchPlayerNameField : VersionedSubscriber<tuber.cl
     [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 386107, XrefRangeEnd = 386109, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe void Event_UpdateDescription(string newText)
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(this));
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         
         // Native method invocation
         System.IntPtr il2cpp_method_invoke_exception;
         System.IntPtr* il2cpp_method_invoke_args = stackalloc System.IntPtr[1];
         *il2cpp_method_invoke_args = IL2CPP.ManagedStringToIl2Cpp(newText);
         // This call is not virtual. The stored method info is invoked directly on this object.
-        System.IntPtr il2cpp_method_invoke_call_res = IL2CPP.il2cpp_runtime_invoke(ConfigureOfflineMatchPlayerNameField.NativeMethodInfoPtr_Event_UpdateDescription_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(this)), (void**)il2cpp_method_invoke_args, out il2cpp_method_invoke_exception);
+        System.IntPtr il2cpp_method_invoke_call_res = IL2CPP.il2cpp_runtime_invoke(ConfigureOfflineMatchPlayerNameField.NativeMethodInfoPtr_Event_UpdateDescription_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)il2cpp_method_invoke_args, out il2cpp_method_invoke_exception);
         Il2CppException.RaiseExceptionIfNecessary(il2cpp_method_invoke_exception);
     }
     
@@ -115,14 +115,14 @@ public class ConfigureOfflineMatchPlayerNameField : VersionedSubscriber<tuber.cl
     [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 386109, XrefRangeEnd = 386154, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public override unsafe void dirtyUpdate()
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(this));
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         
         // Native method invocation
         System.IntPtr il2cpp_method_invoke_exception;
         System.IntPtr* il2cpp_method_invoke_args = null;
         // This uses the same virtual dispatch as modelChanged, so a native subclass override of
         // dirtyUpdate is the one that executes.
-        System.IntPtr il2cpp_method_invoke_call_res = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(this)), ConfigureOfflineMatchPlayerNameField.NativeMethodInfoPtr_dirtyUpdate_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(this)), (void**)il2cpp_method_invoke_args, out il2cpp_method_invoke_exception);
+        System.IntPtr il2cpp_method_invoke_call_res = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ConfigureOfflineMatchPlayerNameField.NativeMethodInfoPtr_dirtyUpdate_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)il2cpp_method_invoke_args, out il2cpp_method_invoke_exception);
         Il2CppException.RaiseExceptionIfNecessary(il2cpp_method_invoke_exception);
     }
     
@@ -137,7 +137,7 @@ public class ConfigureOfflineMatchPlayerNameField : VersionedSubscriber<tuber.cl
         System.IntPtr il2cpp_method_invoke_exception;
         System.IntPtr* il2cpp_method_invoke_args = null;
         // If the native constructor throws, the native object has already been allocated.
-        System.IntPtr il2cpp_method_invoke_call_res = IL2CPP.il2cpp_runtime_invoke(ConfigureOfflineMatchPlayerNameField.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(this)), (void**)il2cpp_method_invoke_args, out il2cpp_method_invoke_exception);
+        System.IntPtr il2cpp_method_invoke_call_res = IL2CPP.il2cpp_runtime_invoke(ConfigureOfflineMatchPlayerNameField.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)il2cpp_method_invoke_args, out il2cpp_method_invoke_exception);
         Il2CppException.RaiseExceptionIfNecessary(il2cpp_method_invoke_exception);
     }
     

@@ -17,7 +17,7 @@ public class DisabledSwitchTooltipSource : UnityEngine.MonoBehaviour
         {
             // The address of the field is the object address plus its runtime offset, and the
             // offset is looked up on every access.
-            System.IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(this))+(int) IL2CPP.il2cpp_field_get_offset(DisabledSwitchTooltipSource.NativeFieldInfoPtr_disabledFormat);
+            System.IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this)+(int) IL2CPP.il2cpp_field_get_offset(DisabledSwitchTooltipSource.NativeFieldInfoPtr_disabledFormat);
             // The string stored in the native field is read and converted to a new managed string
             // on each get.
             return IL2CPP.Il2CppStringToManaged(*(System.IntPtr*) (void*) pointer);
@@ -25,7 +25,7 @@ public class DisabledSwitchTooltipSource : UnityEngine.MonoBehaviour
         
         set
         {
-            System.IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(this));
+            System.IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The managed value is converted to a native string and stored through the write
             // barrier, so the collector keeps the new string alive.
             IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (System.IntPtr)((byte*) pointer + (int) IL2CPP.il2cpp_field_get_offset(DisabledSwitchTooltipSource.NativeFieldInfoPtr_disabledFormat)), (System.IntPtr) IL2CPP.ManagedStringToIl2Cpp(value));
@@ -36,13 +36,13 @@ public class DisabledSwitchTooltipSource : UnityEngine.MonoBehaviour
     {
         get
         {
-            System.IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(this))+(int) IL2CPP.il2cpp_field_get_offset(DisabledSwitchTooltipSource.NativeFieldInfoPtr_disabledLoc);
+            System.IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this)+(int) IL2CPP.il2cpp_field_get_offset(DisabledSwitchTooltipSource.NativeFieldInfoPtr_disabledLoc);
             return IL2CPP.Il2CppStringToManaged(*(System.IntPtr*) (void*) pointer);
         }
         
         set
         {
-            System.IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(this));
+            System.IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (System.IntPtr)((byte*) pointer + (int) IL2CPP.il2cpp_field_get_offset(DisabledSwitchTooltipSource.NativeFieldInfoPtr_disabledLoc)), (System.IntPtr) IL2CPP.ManagedStringToIl2Cpp(value));
         }
     }
@@ -51,7 +51,7 @@ public class DisabledSwitchTooltipSource : UnityEngine.MonoBehaviour
     {
         get
         {
-            System.IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(this))+(int) IL2CPP.il2cpp_field_get_offset(DisabledSwitchTooltipSource.NativeFieldInfoPtr_tooltip);
+            System.IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this)+(int) IL2CPP.il2cpp_field_get_offset(DisabledSwitchTooltipSource.NativeFieldInfoPtr_tooltip);
             nint value = *(nint*)(void*)pointer;
             // A zero reference maps to null. Otherwise the pool returns the wrapper for the
             // existing native tooltip.
@@ -60,7 +60,7 @@ public class DisabledSwitchTooltipSource : UnityEngine.MonoBehaviour
         
         set
         {
-            System.IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(this));
+            System.IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The reference is stored through the GC write barrier so the native collector tracks
             // the new tooltip reference.
             IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (System.IntPtr)((byte*) pointer + (int) IL2CPP.il2cpp_field_get_offset(DisabledSwitchTooltipSource.NativeFieldInfoPtr_tooltip)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(value)));
@@ -71,13 +71,13 @@ public class DisabledSwitchTooltipSource : UnityEngine.MonoBehaviour
     {
         get
         {
-            System.IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(this))+(int) IL2CPP.il2cpp_field_get_offset(DisabledSwitchTooltipSource.NativeFieldInfoPtr_loc);
+            System.IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this)+(int) IL2CPP.il2cpp_field_get_offset(DisabledSwitchTooltipSource.NativeFieldInfoPtr_loc);
             return IL2CPP.Il2CppStringToManaged(*(System.IntPtr*) (void*) pointer);
         }
         
         set
         {
-            System.IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(this));
+            System.IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (System.IntPtr)((byte*) pointer + (int) IL2CPP.il2cpp_field_get_offset(DisabledSwitchTooltipSource.NativeFieldInfoPtr_loc)), (System.IntPtr) IL2CPP.ManagedStringToIl2Cpp(value));
         }
     }
@@ -97,13 +97,13 @@ public class DisabledSwitchTooltipSource : UnityEngine.MonoBehaviour
     public unsafe void OnEnable()
     {
         // This fails early if this wrapper has no live native object.
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(this));
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         
         // Native method invocation
         System.IntPtr il2cpp_method_invoke_exception;
         System.IntPtr* il2cpp_method_invoke_args = null;
         // This invokes the private native OnEnable directly, with no arguments.
-        System.IntPtr il2cpp_method_invoke_call_res = IL2CPP.il2cpp_runtime_invoke(DisabledSwitchTooltipSource.NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(this)), (void**)il2cpp_method_invoke_args, out il2cpp_method_invoke_exception);
+        System.IntPtr il2cpp_method_invoke_call_res = IL2CPP.il2cpp_runtime_invoke(DisabledSwitchTooltipSource.NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)il2cpp_method_invoke_args, out il2cpp_method_invoke_exception);
         Il2CppException.RaiseExceptionIfNecessary(il2cpp_method_invoke_exception);
     }
     
@@ -113,14 +113,14 @@ public class DisabledSwitchTooltipSource : UnityEngine.MonoBehaviour
     [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 386158, XrefRangeEnd = 386170, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe void OnDisable()
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(this));
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         
         // Native method invocation
         System.IntPtr il2cpp_method_invoke_exception;
         System.IntPtr* il2cpp_method_invoke_args = null;
         // This invokes the private native OnDisable directly. A native exception is rethrown on
         // the next line.
-        System.IntPtr il2cpp_method_invoke_call_res = IL2CPP.il2cpp_runtime_invoke(DisabledSwitchTooltipSource.NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(this)), (void**)il2cpp_method_invoke_args, out il2cpp_method_invoke_exception);
+        System.IntPtr il2cpp_method_invoke_call_res = IL2CPP.il2cpp_runtime_invoke(DisabledSwitchTooltipSource.NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)il2cpp_method_invoke_args, out il2cpp_method_invoke_exception);
         Il2CppException.RaiseExceptionIfNecessary(il2cpp_method_invoke_exception);
     }
     
@@ -130,7 +130,7 @@ public class DisabledSwitchTooltipSource : UnityEngine.MonoBehaviour
     [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 252683, RefRangeEnd = 252689, XrefRangeStart = 252683, XrefRangeEnd = 252689, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public virtual unsafe string GetLocalizedTooltip()
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(this));
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         
         // Native method invocation
         System.IntPtr il2cpp_method_invoke_exception;
@@ -138,7 +138,7 @@ public class DisabledSwitchTooltipSource : UnityEngine.MonoBehaviour
         // The method info is invoked directly and not resolved through the object, even though the
         // managed member is declared virtual. A managed override therefore does not change what
         // runs natively.
-        System.IntPtr il2cpp_method_invoke_call_res = IL2CPP.il2cpp_runtime_invoke(DisabledSwitchTooltipSource.NativeMethodInfoPtr_GetLocalizedTooltip_Public_Virtual_Final_New_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(this)), (void**)il2cpp_method_invoke_args, out il2cpp_method_invoke_exception);
+        System.IntPtr il2cpp_method_invoke_call_res = IL2CPP.il2cpp_runtime_invoke(DisabledSwitchTooltipSource.NativeMethodInfoPtr_GetLocalizedTooltip_Public_Virtual_Final_New_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)il2cpp_method_invoke_args, out il2cpp_method_invoke_exception);
         Il2CppException.RaiseExceptionIfNecessary(il2cpp_method_invoke_exception);
         // The native string result is converted only after any native exception has been rethrown.
         return IL2CPP.Il2CppStringToManaged(il2cpp_method_invoke_call_res);
@@ -154,7 +154,7 @@ public class DisabledSwitchTooltipSource : UnityEngine.MonoBehaviour
         // Native method invocation
         System.IntPtr il2cpp_method_invoke_exception;
         System.IntPtr* il2cpp_method_invoke_args = null;
-        System.IntPtr il2cpp_method_invoke_call_res = IL2CPP.il2cpp_runtime_invoke(DisabledSwitchTooltipSource.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(this)), (void**)il2cpp_method_invoke_args, out il2cpp_method_invoke_exception);
+        System.IntPtr il2cpp_method_invoke_call_res = IL2CPP.il2cpp_runtime_invoke(DisabledSwitchTooltipSource.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)il2cpp_method_invoke_args, out il2cpp_method_invoke_exception);
         Il2CppException.RaiseExceptionIfNecessary(il2cpp_method_invoke_exception);
     }
     

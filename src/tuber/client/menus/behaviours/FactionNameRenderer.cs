@@ -23,11 +23,11 @@ public class FactionNameRenderer : VersionedSubscriber<tuber.client.match.data.F
     [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 386203, XrefRangeEnd = 386207, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe override void modelChanged()
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default(IntPtr);
         // The method is looked up on the object's own runtime class rather than called directly,
         // so a native subclass override runs instead of this base version.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_modelChanged_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_modelChanged_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
         // Turns a native exception reported through intPtr into a managed throw; without this a
         // failure inside modelChanged would pass unnoticed.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -37,11 +37,11 @@ public class FactionNameRenderer : VersionedSubscriber<tuber.client.match.data.F
     [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 386207, XrefRangeEnd = 386219, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe override void dirtyUpdate()
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default(IntPtr);
         // Same virtual lookup as modelChanged, so the most derived native dirtyUpdate is the one
         // that runs.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_dirtyUpdate_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_dirtyUpdate_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -50,7 +50,7 @@ public class FactionNameRenderer : VersionedSubscriber<tuber.client.match.data.F
     public unsafe FactionNameRenderer() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FactionNameRenderer>.NativeClassPtr))
     {
         IntPtr intPtr = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
     public unsafe FactionNameRenderer(IntPtr pointer) : base(pointer)
@@ -79,7 +79,7 @@ public class FactionNameRenderer : VersionedSubscriber<tuber.client.match.data.F
         {
             // The field is found by adding its native offset to the object's address; the offset
             // comes from the handle resolved in the static constructor.
-            IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_text));
+            IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_text));
             IntPtr objectPtr = *(IntPtr*)fieldAddress;
             // A zero pointer means the native field is unset and is returned as null; otherwise
             // the pooled managed wrapper for that pointer is returned.
@@ -87,7 +87,7 @@ public class FactionNameRenderer : VersionedSubscriber<tuber.client.match.data.F
         }
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Writing through the GC write barrier, not a raw store, keeps the native collector
             // aware of the new reference; a null value stores a zero pointer.
             IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_text)), IL2CPP.Il2CppObjectBaseToPtr(value));
@@ -98,13 +98,13 @@ public class FactionNameRenderer : VersionedSubscriber<tuber.client.match.data.F
     {
         get
         {
-            IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_playerTypeData));
+            IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_playerTypeData));
             IntPtr objectPtr = *(IntPtr*)fieldAddress;
             return objectPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<PlayerTypeData>(objectPtr);
         }
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Same write-barrier store as text; a raw pointer write here could let the collector
             // free the referenced data.
             IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_playerTypeData)), IL2CPP.Il2CppObjectBaseToPtr(value));

@@ -25,7 +25,7 @@ public class FactionToggle : MonoBehaviour
         IntPtr intPtr = default(IntPtr);
         // Runs the native constructor on the freshly allocated object; a native failure is
         // rethrown by the next line.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
     public FactionToggle(IntPtr pointer) : base(pointer)
@@ -49,11 +49,11 @@ public class FactionToggle : MonoBehaviour
         {
             // faction is a value field, so it is read and written in place at its offset with no
             // null check and no write barrier.
-            return *(Factions*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_faction));
+            return *(Factions*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_faction));
         }
         set
         {
-            *(Factions*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_faction)) = value;
+            *(Factions*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_faction)) = value;
         }
     }
 
@@ -61,7 +61,7 @@ public class FactionToggle : MonoBehaviour
     {
         get
         {
-            IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_onClick));
+            IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_onClick));
             IntPtr objectPtr = *(IntPtr*)fieldAddress;
             // A zero pointer means no event object is attached and yields null, so callers must
             // check before adding listeners.
@@ -69,7 +69,7 @@ public class FactionToggle : MonoBehaviour
         }
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The event is a reference field, so it is stored through the GC write barrier unlike
             // faction.
             IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_onClick)), IL2CPP.Il2CppObjectBaseToPtr(value));
@@ -89,7 +89,7 @@ public class FactionToggle : MonoBehaviour
         public unsafe UnityEventFaction() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UnityEventFaction>.NativeClassPtr))
         {
             IntPtr intPtr = default(IntPtr);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
         public UnityEventFaction(IntPtr pointer) : base(pointer)

@@ -17,7 +17,7 @@ namespace tuber.client.menus.behaviours
                 // The field's offset is looked up at run time from the native field handle rather
                 // than fixed, so the read follows the layout the runtime reports; this object must
                 // already be bound to a native pointer or the NotNull conversion throws.
-                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(FriendsListButton.NativeFieldInfoPtr_running));
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FriendsListButton.NativeFieldInfoPtr_running));
                 // Reads the raw reference stored in the native field; a zero pointer means the
                 // field holds no command.
                 IntPtr intPtr2 = *(IntPtr*)intPtr;
@@ -36,11 +36,11 @@ namespace tuber.client.menus.behaviours
             }
             set
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Stores through the runtime's write barrier instead of a plain pointer write so
                 // the native garbage collector sees the new reference; assigning null stores a
                 // zero pointer.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(FriendsListButton.NativeFieldInfoPtr_running)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(FriendsListButton.NativeFieldInfoPtr_running)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -49,11 +49,11 @@ namespace tuber.client.menus.behaviours
         {
             // Called for its check alone: it throws if this wrapper has no native object, before
             // any invoke is attempted.
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception;
             // Runs the native Start with no arguments; the return pointer is unused because the
             // method returns void.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(FriendsListButton.NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out exception);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(FriendsListButton.NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
             // A native exception comes back through the out pointer rather than unwinding, so this
             // call is what turns it into a managed throw; dropping it would let failures pass
             // silently.
@@ -63,9 +63,9 @@ namespace tuber.client.menus.behaviours
         [CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 386624, XrefRangeEnd = 386635, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe void Event_Show()
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception;
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(FriendsListButton.NativeMethodInfoPtr_Event_Show_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out exception);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(FriendsListButton.NativeMethodInfoPtr_Event_Show_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -73,7 +73,7 @@ namespace tuber.client.menus.behaviours
         public unsafe FriendsListButton() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FriendsListButton>.NativeClassPtr))
         {
             IntPtr exception;
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(FriendsListButton.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out exception);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(FriendsListButton.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -110,7 +110,7 @@ namespace tuber.client.menus.behaviours
                 }
                 set
                 {
-                    IL2CPP.il2cpp_field_static_set_value(FriendsListButton.__c.NativeFieldInfoPtr___9, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                    IL2CPP.il2cpp_field_static_set_value(FriendsListButton.__c.NativeFieldInfoPtr___9, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -138,7 +138,7 @@ namespace tuber.client.menus.behaviours
                 }
                 set
                 {
-                    IL2CPP.il2cpp_field_static_set_value(FriendsListButton.__c.NativeFieldInfoPtr___9__1_0, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                    IL2CPP.il2cpp_field_static_set_value(FriendsListButton.__c.NativeFieldInfoPtr___9__1_0, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -146,7 +146,7 @@ namespace tuber.client.menus.behaviours
             public unsafe __c() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FriendsListButton.__c>.NativeClassPtr))
             {
                 IntPtr exception;
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(FriendsListButton.__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out exception);
+                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(FriendsListButton.__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
@@ -155,12 +155,12 @@ namespace tuber.client.menus.behaviours
             [CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 386565, XrefRangeEnd = 386568, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe bool _Start_b__1_0(Command a)
             {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // One argument slot for the command; a null command is passed as a zero pointer.
                 IntPtr* args = stackalloc IntPtr[1];
-                args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)a);
+                args[0] = IL2CPP.Il2CppObjectBaseToPtr(a);
                 IntPtr exc;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FriendsListButton.__c.NativeMethodInfoPtr__Start_b__1_0_Internal_Boolean_Command_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, out exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FriendsListButton.__c.NativeMethodInfoPtr__Start_b__1_0_Internal_Boolean_Command_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The native call returns a boxed bool, so the result must be unboxed before
                 // reading; the call returns a null pointer only on an exception, which the line
@@ -203,7 +203,7 @@ namespace tuber.client.menus.behaviours
                 {
                     // Same offset lookup as the outer running field, against the closure's own
                     // field handle.
-                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(FriendsListButton.__c__DisplayClass1_0.NativeFieldInfoPtr_runningLogin));
+                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FriendsListButton.__c__DisplayClass1_0.NativeFieldInfoPtr_runningLogin));
                     IntPtr intPtr2 = *(IntPtr*)intPtr;
                     Command command;
                     if (intPtr2 == IntPtr.Zero)
@@ -218,10 +218,10 @@ namespace tuber.client.menus.behaviours
                 }
                 set
                 {
-                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     // Write barrier again, since the closure is a native heap object tracked by
                     // the native collector.
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(FriendsListButton.__c__DisplayClass1_0.NativeFieldInfoPtr_runningLogin)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(FriendsListButton.__c__DisplayClass1_0.NativeFieldInfoPtr_runningLogin)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -233,7 +233,7 @@ namespace tuber.client.menus.behaviours
             {
                 get
                 {
-                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(FriendsListButton.__c__DisplayClass1_0.NativeFieldInfoPtr___4__this));
+                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FriendsListButton.__c__DisplayClass1_0.NativeFieldInfoPtr___4__this));
                     IntPtr intPtr2 = *(IntPtr*)intPtr;
                     FriendsListButton result;
                     if (intPtr2 == IntPtr.Zero)
@@ -248,8 +248,8 @@ namespace tuber.client.menus.behaviours
                 }
                 set
                 {
-                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(FriendsListButton.__c__DisplayClass1_0.NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(FriendsListButton.__c__DisplayClass1_0.NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -257,7 +257,7 @@ namespace tuber.client.menus.behaviours
             public unsafe __c__DisplayClass1_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FriendsListButton.__c__DisplayClass1_0>.NativeClassPtr))
             {
                 IntPtr exception;
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(FriendsListButton.__c__DisplayClass1_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out exception);
+                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(FriendsListButton.__c__DisplayClass1_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
@@ -266,9 +266,9 @@ namespace tuber.client.menus.behaviours
             [CallerCount(0)]
             public unsafe bool _Start_b__1()
             {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FriendsListButton.__c__DisplayClass1_0.NativeMethodInfoPtr__Start_b__1_Internal_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FriendsListButton.__c__DisplayClass1_0.NativeMethodInfoPtr__Start_b__1_Internal_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
@@ -276,9 +276,9 @@ namespace tuber.client.menus.behaviours
             [CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 386568, XrefRangeEnd = 386574, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe void _Start_b__2()
             {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc;
-                IL2CPP.il2cpp_runtime_invoke(FriendsListButton.__c__DisplayClass1_0.NativeMethodInfoPtr__Start_b__2_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out exc);
+                IL2CPP.il2cpp_runtime_invoke(FriendsListButton.__c__DisplayClass1_0.NativeMethodInfoPtr__Start_b__2_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 

@@ -67,7 +67,7 @@ public class MatchOptionsFromDataProvider : UnityEngine.MonoBehaviour {
 			// The write goes through the garbage collector's write barrier so the native collector
 			// sees the new reference; a plain pointer store here could let the array be collected
 			// while still referenced. A null value stores zero.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gameOptions)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gameOptions)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -82,7 +82,7 @@ public class MatchOptionsFromDataProvider : UnityEngine.MonoBehaviour {
 		set
 		{
 			nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_attributes)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_attributes)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 

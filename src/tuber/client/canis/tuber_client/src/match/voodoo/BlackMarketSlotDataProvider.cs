@@ -83,7 +83,7 @@ public class BlackMarketSlotDataProvider : EntityViewDataProvider
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 392300, XrefRangeEnd = 392307, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe bool _ProvideData_b__1_0(EntityComponent x)
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr* intPtr2 = stackalloc IntPtr[1];
 			*intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(x);
 			IntPtr objHandle = default(IntPtr);
@@ -127,12 +127,12 @@ public class BlackMarketSlotDataProvider : EntityViewDataProvider
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_slotIndex));
+			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_slotIndex));
 			return *(int*)(void*)intPtr;
 		}
 		set
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_slotIndex));
+			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_slotIndex));
 			*(int*)(void*)intPtr = value;
 		}
 	}
@@ -146,7 +146,7 @@ public class BlackMarketSlotDataProvider : EntityViewDataProvider
 	public override unsafe EntityComponent ProvideData(EntityInitializationContext context)
 	{
 		// Throws early when the proxy has no native object, before any argument is marshalled.
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = IL2CPP.Il2CppObjectBaseToPtr(context);
 		IntPtr intPtr = default(IntPtr);
