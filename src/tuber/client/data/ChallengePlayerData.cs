@@ -57,12 +57,12 @@ namespace tuber.client.data
             {
                 // The field is read at the offset the runtime reports for "TuberPlayers", so the
                 // layout is never hard-coded here.
-                IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TuberPlayers));
-                IntPtr num2 = *(IntPtr*)(void*)value;
+                IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TuberPlayers));
+                IntPtr listPointer = *(IntPtr*)(void*)fieldAddress;
                 Il2CppSystem.Collections.Generic.List<tuber.canis.data.matchinitdata.TuberPlayerMatchInitData> result;
                 // A zero pointer maps to null, so callers must check for a missing list before
                 // use.
-                if (num2 == IntPtr.Zero)
+                if (listPointer == IntPtr.Zero)
                 {
                     result = null;
                 }
@@ -70,7 +70,7 @@ namespace tuber.client.data
                 {
                     // The object pool returns a wrapper for the existing native list; changes
                     // through it affect the native field.
-                    result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<tuber.canis.data.matchinitdata.TuberPlayerMatchInitData>>(num2);
+                    result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<tuber.canis.data.matchinitdata.TuberPlayerMatchInitData>>(listPointer);
                 }
 
                 return result;
@@ -81,8 +81,8 @@ namespace tuber.client.data
                 // Writing through the GC write barrier keeps the native collector aware of the new
                 // reference; a plain pointer store could let the list be collected while still
                 // referenced.
-                IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((byte*)value2 + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TuberPlayers)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TuberPlayers)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
     }

@@ -133,16 +133,16 @@ namespace tuber.client.data
             get
             {
                 // Reads the attribute reference at its runtime-reported offset; zero maps to null.
-                IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_attribute));
-                IntPtr num2 = *(IntPtr*)(void*)value;
+                IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_attribute));
+                IntPtr attributePointer = *(IntPtr*)(void*)fieldAddress;
                 Canis.attributes.IAttribute<Canis.utils.localization.LocalizableText> result;
-                if (num2 == IntPtr.Zero)
+                if (attributePointer == IntPtr.Zero)
                 {
                     result = null;
                 }
                 else
                 {
-                    result = Il2CppObjectPool.Get<Canis.attributes.IAttribute<Canis.utils.localization.LocalizableText>>(num2);
+                    result = Il2CppObjectPool.Get<Canis.attributes.IAttribute<Canis.utils.localization.LocalizableText>>(attributePointer);
                 }
 
                 return result;
@@ -152,8 +152,8 @@ namespace tuber.client.data
             {
                 // Stores through the write barrier so the native GC tracks the new attribute
                 // reference.
-                IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((byte*)value2 + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_attribute)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_attribute)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
     }

@@ -236,14 +236,14 @@ public class PendingGameData : VersionedDataComponent
 			global::System.IntPtr intPtr;
 			// A null argument array is passed because the getter takes no parameters.
 			IntPtr* intPtr2 = null;
-			IntPtr num = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PendingGameData.NativeMethodInfoPtr_get_Name_Public_get_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
+			IntPtr resultPointer = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PendingGameData.NativeMethodInfoPtr_get_Name_Public_get_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 			// A native exception comes back through the out pointer rather than unwinding; this
 			// turns it into a managed exception, so the return value is read only when the call
 			// succeeded.
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// A zero native string pointer converts to a null managed string, so callers must
 			// allow Name to be null.
-			return global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(num);
+			return global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(resultPointer);
 		}
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -255,7 +255,7 @@ public class PendingGameData : VersionedDataComponent
 			// enough since il2cpp_runtime_invoke copies what it needs before returning.
 			IntPtr* intPtr2 = stackalloc IntPtr[1];
 			*intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value);
-			IntPtr num = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PendingGameData.NativeMethodInfoPtr_set_Name_Private_set_Void_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
+			IntPtr resultPointer = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PendingGameData.NativeMethodInfoPtr_set_Name_Private_set_Void_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 	}
@@ -284,7 +284,7 @@ public class PendingGameData : VersionedDataComponent
 			global::System.IntPtr intPtr;
 			IntPtr* intPtr2 = stackalloc IntPtr[1];
 			*intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
-			IntPtr num = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PendingGameData.NativeMethodInfoPtr_set_GameID_Private_set_Void_GameID_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
+			IntPtr resultPointer = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PendingGameData.NativeMethodInfoPtr_set_GameID_Private_set_Void_GameID_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 	}
@@ -311,7 +311,7 @@ public class PendingGameData : VersionedDataComponent
 			global::System.IntPtr intPtr;
 			IntPtr* intPtr2 = stackalloc IntPtr[1];
 			*intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
-			IntPtr num = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PendingGameData.NativeMethodInfoPtr_set_CreatorID_Private_set_Void_AccountID_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
+			IntPtr resultPointer = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PendingGameData.NativeMethodInfoPtr_set_CreatorID_Private_set_Void_AccountID_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 	}
@@ -328,12 +328,12 @@ public class PendingGameData : VersionedDataComponent
 			global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			global::System.IntPtr intPtr;
 			IntPtr* intPtr2 = null;
-			IntPtr num = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PendingGameData.NativeMethodInfoPtr_get_MaxPlayerSessionCount_Public_get_Int32_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
+			IntPtr resultPointer = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PendingGameData.NativeMethodInfoPtr_get_MaxPlayerSessionCount_Public_get_Int32_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// Value-type results arrive boxed; the box is unwrapped and its payload read as a
 			// 32-bit int. No range is enforced on this side, so a negative or over-large count is
 			// returned as stored.
-			return *(int*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(num);
+			return *(int*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(resultPointer);
 		}
 	}
 
@@ -345,9 +345,9 @@ public class PendingGameData : VersionedDataComponent
 			global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			global::System.IntPtr intPtr;
 			IntPtr* intPtr2 = null;
-			IntPtr num = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PendingGameData.NativeMethodInfoPtr_get_CurrentPlayerSessionCount_Public_get_Int32_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
+			IntPtr resultPointer = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PendingGameData.NativeMethodInfoPtr_get_CurrentPlayerSessionCount_Public_get_Int32_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(int*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(num);
+			return *(int*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(resultPointer);
 		}
 	}
 
@@ -359,9 +359,9 @@ public class PendingGameData : VersionedDataComponent
 			global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			global::System.IntPtr intPtr;
 			IntPtr* intPtr2 = null;
-			IntPtr num = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PendingGameData.NativeMethodInfoPtr_get_AIPlayerCount_Public_get_Int32_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
+			IntPtr resultPointer = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PendingGameData.NativeMethodInfoPtr_get_AIPlayerCount_Public_get_Int32_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(int*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(num);
+			return *(int*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(resultPointer);
 		}
 	}
 
@@ -376,11 +376,11 @@ public class PendingGameData : VersionedDataComponent
 			global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			global::System.IntPtr intPtr;
 			IntPtr* intPtr2 = null;
-			IntPtr num = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PendingGameData.NativeMethodInfoPtr_get_AlreadyInGame_Public_get_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
+			IntPtr resultPointer = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PendingGameData.NativeMethodInfoPtr_get_AlreadyInGame_Public_get_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// Boolean results are likewise boxed and read by unboxing; the native byte is
 			// reinterpreted directly as bool.
-			return *(bool*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(num);
+			return *(bool*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(resultPointer);
 		}
 	}
 
@@ -392,9 +392,9 @@ public class PendingGameData : VersionedDataComponent
 			global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			global::System.IntPtr intPtr;
 			IntPtr* intPtr2 = null;
-			IntPtr num = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PendingGameData.NativeMethodInfoPtr_get_HasPassword_Public_get_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
+			IntPtr resultPointer = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PendingGameData.NativeMethodInfoPtr_get_HasPassword_Public_get_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(bool*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(num);
+			return *(bool*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(resultPointer);
 		}
 	}
 
@@ -406,9 +406,9 @@ public class PendingGameData : VersionedDataComponent
 			global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			global::System.IntPtr intPtr;
 			IntPtr* intPtr2 = null;
-			IntPtr num = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PendingGameData.NativeMethodInfoPtr_get_MatchType_Public_get_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
+			IntPtr resultPointer = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PendingGameData.NativeMethodInfoPtr_get_MatchType_Public_get_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(num);
+			return global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(resultPointer);
 		}
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 394543, XrefRangeEnd = 394544, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -418,7 +418,7 @@ public class PendingGameData : VersionedDataComponent
 			global::System.IntPtr intPtr;
 			IntPtr* intPtr2 = stackalloc IntPtr[1];
 			*intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value);
-			IntPtr num = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PendingGameData.NativeMethodInfoPtr_set_MatchType_Private_set_Void_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
+			IntPtr resultPointer = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PendingGameData.NativeMethodInfoPtr_set_MatchType_Private_set_Void_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 	}
@@ -431,9 +431,9 @@ public class PendingGameData : VersionedDataComponent
 			global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			global::System.IntPtr intPtr;
 			IntPtr* intPtr2 = null;
-			IntPtr num = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PendingGameData.NativeMethodInfoPtr_get_MatchIsEmpty_Public_get_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
+			IntPtr resultPointer = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PendingGameData.NativeMethodInfoPtr_get_MatchIsEmpty_Public_get_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(bool*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(num);
+			return *(bool*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(resultPointer);
 		}
 	}
 
@@ -445,9 +445,9 @@ public class PendingGameData : VersionedDataComponent
 			global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			global::System.IntPtr intPtr;
 			IntPtr* intPtr2 = null;
-			IntPtr num = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PendingGameData.NativeMethodInfoPtr_get_CoopMode_Public_get_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
+			IntPtr resultPointer = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PendingGameData.NativeMethodInfoPtr_get_CoopMode_Public_get_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(bool*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(num);
+			return *(bool*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(resultPointer);
 		}
 	}
 
@@ -459,9 +459,9 @@ public class PendingGameData : VersionedDataComponent
 			global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			global::System.IntPtr intPtr;
 			IntPtr* intPtr2 = null;
-			IntPtr num = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PendingGameData.NativeMethodInfoPtr_get_RandomFactions_Public_get_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
+			IntPtr resultPointer = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PendingGameData.NativeMethodInfoPtr_get_RandomFactions_Public_get_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(bool*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(num);
+			return *(bool*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(resultPointer);
 		}
 	}
 
@@ -473,9 +473,9 @@ public class PendingGameData : VersionedDataComponent
 			global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			global::System.IntPtr intPtr;
 			IntPtr* intPtr2 = null;
-			IntPtr num = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PendingGameData.NativeMethodInfoPtr_get_RandomSuits_Public_get_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
+			IntPtr resultPointer = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PendingGameData.NativeMethodInfoPtr_get_RandomSuits_Public_get_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(bool*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(num);
+			return *(bool*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(resultPointer);
 		}
 	}
 
@@ -487,9 +487,9 @@ public class PendingGameData : VersionedDataComponent
 			global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			global::System.IntPtr intPtr;
 			IntPtr* intPtr2 = null;
-			IntPtr num = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PendingGameData.NativeMethodInfoPtr_get_AdvancedSetup_Public_get_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
+			IntPtr resultPointer = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PendingGameData.NativeMethodInfoPtr_get_AdvancedSetup_Public_get_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(bool*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(num);
+			return *(bool*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(resultPointer);
 		}
 	}
 
@@ -501,9 +501,9 @@ public class PendingGameData : VersionedDataComponent
 			global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			global::System.IntPtr intPtr;
 			IntPtr* intPtr2 = null;
-			IntPtr num = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PendingGameData.NativeMethodInfoPtr_get_DisableFactionDraft_Public_get_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
+			IntPtr resultPointer = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PendingGameData.NativeMethodInfoPtr_get_DisableFactionDraft_Public_get_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(bool*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(num);
+			return *(bool*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(resultPointer);
 		}
 	}
 
@@ -515,9 +515,9 @@ public class PendingGameData : VersionedDataComponent
 			global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			global::System.IntPtr intPtr;
 			IntPtr* intPtr2 = null;
-			IntPtr num = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PendingGameData.NativeMethodInfoPtr_get_EnableHirelings_Public_get_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
+			IntPtr resultPointer = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PendingGameData.NativeMethodInfoPtr_get_EnableHirelings_Public_get_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(bool*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(num);
+			return *(bool*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(resultPointer);
 		}
 	}
 
@@ -533,9 +533,9 @@ public class PendingGameData : VersionedDataComponent
 			global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			global::System.IntPtr intPtr;
 			IntPtr* intPtr2 = null;
-			IntPtr num = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PendingGameData.NativeMethodInfoPtr_get_MatchClosed_Public_get_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
+			IntPtr resultPointer = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PendingGameData.NativeMethodInfoPtr_get_MatchClosed_Public_get_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(bool*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(num);
+			return *(bool*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(resultPointer);
 		}
 	}
 
@@ -551,9 +551,9 @@ public class PendingGameData : VersionedDataComponent
 			global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			global::System.IntPtr intPtr;
 			IntPtr* intPtr2 = null;
-			IntPtr num = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PendingGameData.NativeMethodInfoPtr_get_MatchStarted_Public_get_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
+			IntPtr resultPointer = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PendingGameData.NativeMethodInfoPtr_get_MatchStarted_Public_get_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(bool*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(num);
+			return *(bool*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(resultPointer);
 		}
 	}
 
@@ -582,7 +582,7 @@ public class PendingGameData : VersionedDataComponent
 			global::System.IntPtr intPtr;
 			IntPtr* intPtr2 = stackalloc IntPtr[1];
 			*intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
-			IntPtr num = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PendingGameData.NativeMethodInfoPtr_set_PlayersInGame_Private_set_Void_List_1_AccountIDUsernameMetadata_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
+			IntPtr resultPointer = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PendingGameData.NativeMethodInfoPtr_set_PlayersInGame_Private_set_Void_List_1_AccountIDUsernameMetadata_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 	}
@@ -598,7 +598,7 @@ public class PendingGameData : VersionedDataComponent
 		global::System.IntPtr intPtr;
 		IntPtr* intPtr2 = stackalloc IntPtr[1];
 		*intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(gameMetadata);
-		IntPtr num = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PendingGameData.NativeMethodInfoPtr__ctor_Public_Void_SOLNEREXPendingGameMetadata_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
+		IntPtr resultPointer = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PendingGameData.NativeMethodInfoPtr__ctor_Public_Void_SOLNEREXPendingGameMetadata_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -613,7 +613,7 @@ public class PendingGameData : VersionedDataComponent
 		global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		global::System.IntPtr intPtr;
 		IntPtr* intPtr2 = null;
-		IntPtr num = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PendingGameData.NativeMethodInfoPtr_CloseMatch_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
+		IntPtr resultPointer = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PendingGameData.NativeMethodInfoPtr_CloseMatch_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -628,7 +628,7 @@ public class PendingGameData : VersionedDataComponent
 		global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		global::System.IntPtr intPtr;
 		IntPtr* intPtr2 = null;
-		IntPtr num = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PendingGameData.NativeMethodInfoPtr_StartMatch_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
+		IntPtr resultPointer = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PendingGameData.NativeMethodInfoPtr_StartMatch_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -644,7 +644,7 @@ public class PendingGameData : VersionedDataComponent
 		global::System.IntPtr intPtr;
 		IntPtr* intPtr2 = stackalloc IntPtr[1];
 		*intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(gameMetadata);
-		IntPtr num = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PendingGameData.NativeMethodInfoPtr_UpdateWith_Public_Void_SOLNEREXPendingGameMetadata_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
+		IntPtr resultPointer = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PendingGameData.NativeMethodInfoPtr_UpdateWith_Public_Void_SOLNEREXPendingGameMetadata_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

@@ -72,8 +72,8 @@ public class CardSuitDescriptionRenderer : VersionedDataComponentObserver<SuitDa
 			{
 				// The suit is a value stored inline, so it is written directly, with no write
 				// barrier.
-				IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				*(global::tuber_canis.data.Suits*)((byte*)value2 + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_suit)) = value;
+				IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				*(global::tuber_canis.data.Suits*)((byte*)thisPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_suit)) = value;
 			}
 		}
 
@@ -86,11 +86,11 @@ public class CardSuitDescriptionRenderer : VersionedDataComponentObserver<SuitDa
 			}
 			set
 			{
-				IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Reference stores go through the write barrier so the native garbage collector
 				// sees the new string; a plain pointer write could let it be collected while still
 				// referenced.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((byte*)value2 + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_locKey)), IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_locKey)), IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 	}

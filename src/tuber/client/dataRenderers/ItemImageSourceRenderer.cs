@@ -28,25 +28,25 @@ namespace tuber.client.dataRenderers {
             // The result is discarded. The call is kept so that a wrapper with no native object
             // throws here, before any native call is made.
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr num;
+            IntPtr exception;
             // versionChanged takes no arguments, so a null argument array is passed to the invoke.
             IntPtr* intPtr = null;
             // The method is resolved against the object's own native class, so a native subclass
             // override of versionChanged runs instead of this class's body.
-            IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), tuber.client.dataRenderers.ItemImageSourceRenderer.NativeMethodInfoPtr_versionChanged_Protected_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
-            // A native exception comes back through num rather than being thrown. This turns it
+            IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), tuber.client.dataRenderers.ItemImageSourceRenderer.NativeMethodInfoPtr_versionChanged_Protected_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+            // A native exception comes back through exception rather than being thrown. This turns it
             // into a managed exception; without it, a failure in the native method would be
             // silently ignored.
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
         [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 393348, XrefRangeEnd = 393351, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe ItemImageSourceRenderer() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<tuber.client.dataRenderers.ItemImageSourceRenderer>.NativeClassPtr)) {
-            IntPtr num;
+            IntPtr exception;
             IntPtr* intPtr = null;
-            IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(tuber.client.dataRenderers.ItemImageSourceRenderer.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
+            IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(tuber.client.dataRenderers.ItemImageSourceRenderer.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -124,10 +124,10 @@ namespace tuber.client.dataRenderers {
             [Il2CppInterop.Common.Attributes.CallerCountAttribute(3212)]
             [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 517, RefRangeEnd = 3729, XrefRangeStart = 517, XrefRangeEnd = 3729, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             public unsafe ItemSourceSprite() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<tuber.client.dataRenderers.ItemImageSourceRenderer.ItemSourceSprite>.NativeClassPtr)) {
-                IntPtr num;
+                IntPtr exception;
                 IntPtr* intPtr = null;
-                IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(tuber.client.dataRenderers.ItemImageSourceRenderer.ItemSourceSprite.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
-                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
+                IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(tuber.client.dataRenderers.ItemImageSourceRenderer.ItemSourceSprite.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
             public ItemSourceSprite(IntPtr pointer) : base(pointer) {

@@ -54,8 +54,8 @@ public class VagabotCharacterDescriptionRenderer : VersionedSubscriber<Clockwork
             {
                 // Reads the raw native reference at the field's offset inside the object; the
                 // offset comes from the runtime, so it follows the native layout.
-                IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_characterDescription));
-                IntPtr intPtr = *(IntPtr*)num;
+                IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_characterDescription));
+                IntPtr intPtr = *(IntPtr*)fieldAddress;
                 TMP_Text result;
                 // A zero reference maps to null instead of a wrapper around a null pointer.
                 if (intPtr == IntPtr.Zero)
@@ -87,10 +87,10 @@ public class VagabotCharacterDescriptionRenderer : VersionedSubscriber<Clockwork
         {
             unsafe
             {
-                IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentSelectedCharacterLocString));
+                IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentSelectedCharacterLocString));
                 // Each read copies the native string into a new managed string, so comparing by
                 // reference between reads does not work.
-                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)num);
+                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)fieldAddress);
             }
         }
         set
@@ -110,10 +110,10 @@ public class VagabotCharacterDescriptionRenderer : VersionedSubscriber<Clockwork
         {
             unsafe
             {
-                IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_skipFirstDirtyUpdate));
+                IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_skipFirstDirtyUpdate));
                 // The native bool is one byte; any nonzero value reads as true, and writes store
                 // only 1 or 0.
-                return *(byte*)num != 0;
+                return *(byte*)fieldAddress != 0;
             }
         }
         set

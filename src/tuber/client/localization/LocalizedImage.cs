@@ -65,22 +65,22 @@ namespace tuber.client.localization
 		{
 			get
 			{
-				nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				nint num2 = *(nint*)(num + (int)IL2CPP.il2cpp_field_get_offset(LocalizedImage.NativeFieldInfoPtr_image));
+				nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				nint objectPtr = *(nint*)(thisPtr + (int)IL2CPP.il2cpp_field_get_offset(LocalizedImage.NativeFieldInfoPtr_image));
 				// A zero field means no object is assigned, so null is returned instead of a
 				// wrapper.
-				if (num2 == 0)
+				if (objectPtr == 0)
 				{
 					return null;
 				}
-				return Il2CppObjectPool.Get<Image>(num2);
+				return Il2CppObjectPool.Get<Image>(objectPtr);
 			}
 			set
 			{
-				nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// The store goes through the GC write barrier so the collector sees the new
 				// reference.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(LocalizedImage.NativeFieldInfoPtr_image)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (nint)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(LocalizedImage.NativeFieldInfoPtr_image)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -88,18 +88,18 @@ namespace tuber.client.localization
 		{
 			get
 			{
-				nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				nint num2 = *(nint*)(num + (int)IL2CPP.il2cpp_field_get_offset(LocalizedImage.NativeFieldInfoPtr_localeSprites));
-				if (num2 == 0)
+				nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				nint objectPtr = *(nint*)(thisPtr + (int)IL2CPP.il2cpp_field_get_offset(LocalizedImage.NativeFieldInfoPtr_localeSprites));
+				if (objectPtr == 0)
 				{
 					return null;
 				}
-				return Il2CppObjectPool.Get<Il2CppReferenceArray<LocaleSprite>>(num2);
+				return Il2CppObjectPool.Get<Il2CppReferenceArray<LocaleSprite>>(objectPtr);
 			}
 			set
 			{
-				nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(LocalizedImage.NativeFieldInfoPtr_localeSprites)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (nint)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(LocalizedImage.NativeFieldInfoPtr_localeSprites)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -134,15 +134,15 @@ namespace tuber.client.localization
 			{
 				get
 				{
-					nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+					nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					// locale is held inline in the struct, so it is read and written directly with
 					// no write barrier.
-					return *(global::localization.TextLocalization.Locale*)(num + (int)IL2CPP.il2cpp_field_get_offset(LocalizedImage.LocaleSprite.NativeFieldInfoPtr_locale));
+					return *(global::localization.TextLocalization.Locale*)(thisPtr + (int)IL2CPP.il2cpp_field_get_offset(LocalizedImage.LocaleSprite.NativeFieldInfoPtr_locale));
 				}
 				set
 				{
-					nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					*(global::localization.TextLocalization.Locale*)(num + (int)IL2CPP.il2cpp_field_get_offset(LocalizedImage.LocaleSprite.NativeFieldInfoPtr_locale)) = value;
+					nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+					*(global::localization.TextLocalization.Locale*)(thisPtr + (int)IL2CPP.il2cpp_field_get_offset(LocalizedImage.LocaleSprite.NativeFieldInfoPtr_locale)) = value;
 				}
 			}
 
@@ -150,20 +150,20 @@ namespace tuber.client.localization
 			{
 				get
 				{
-					nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					nint num2 = *(nint*)(num + (int)IL2CPP.il2cpp_field_get_offset(LocalizedImage.LocaleSprite.NativeFieldInfoPtr_sprite));
-					if (num2 == 0)
+					nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+					nint objectPtr = *(nint*)(thisPtr + (int)IL2CPP.il2cpp_field_get_offset(LocalizedImage.LocaleSprite.NativeFieldInfoPtr_sprite));
+					if (objectPtr == 0)
 					{
 						return null;
 					}
-					return Il2CppObjectPool.Get<Sprite>(num2);
+					return Il2CppObjectPool.Get<Sprite>(objectPtr);
 				}
 				set
 				{
-					nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+					nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					// sprite is a reference, so unlike locale it is stored through the write
 					// barrier.
-					IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(LocalizedImage.LocaleSprite.NativeFieldInfoPtr_sprite)), IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (nint)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(LocalizedImage.LocaleSprite.NativeFieldInfoPtr_sprite)), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 		}

@@ -42,16 +42,16 @@ namespace tuber.client.moz
                 // than cached. The address is the object base plus that offset, read as a raw
                 // pointer.
                 IntPtr intPtr = (IntPtr)((byte*)((void*)base.Pointer) + (int)IL2CPP.il2cpp_field_get_offset(TuberTooltip.NativeFieldInfoPtr_tooltipInstance));
-                IntPtr num = *(IntPtr*)((void*)intPtr);
+                IntPtr objectPtr = *(IntPtr*)((void*)intPtr);
                 // A zero native pointer maps to a managed null instead of a wrapper around address
                 // zero.
-                if (num == IntPtr.Zero)
+                if (objectPtr == IntPtr.Zero)
                 {
                     return null;
                 }
                 // The pool hands back a managed wrapper for the native pointer, so callers never
                 // touch the raw address.
-                return Il2CppObjectPool.Get<GameObject>(num);
+                return Il2CppObjectPool.Get<GameObject>(objectPtr);
             }
             set
             {
@@ -68,12 +68,12 @@ namespace tuber.client.moz
             get
             {
                 IntPtr intPtr = (IntPtr)((byte*)((void*)base.Pointer) + (int)IL2CPP.il2cpp_field_get_offset(TuberTooltip.NativeFieldInfoPtr_tooltipPrefab));
-                IntPtr num = *(IntPtr*)((void*)intPtr);
-                if (num == IntPtr.Zero)
+                IntPtr objectPtr = *(IntPtr*)((void*)intPtr);
+                if (objectPtr == IntPtr.Zero)
                 {
                     return null;
                 }
-                return Il2CppObjectPool.Get<GameObject>(num);
+                return Il2CppObjectPool.Get<GameObject>(objectPtr);
             }
             set
             {
@@ -122,12 +122,12 @@ namespace tuber.client.moz
             get
             {
                 IntPtr intPtr = (IntPtr)((byte*)((void*)base.Pointer) + (int)IL2CPP.il2cpp_field_get_offset(TuberTooltip.NativeFieldInfoPtr_mainCamera));
-                IntPtr num = *(IntPtr*)((void*)intPtr);
-                if (num == IntPtr.Zero)
+                IntPtr objectPtr = *(IntPtr*)((void*)intPtr);
+                if (objectPtr == IntPtr.Zero)
                 {
                     return null;
                 }
-                return Il2CppObjectPool.Get<Camera>(num);
+                return Il2CppObjectPool.Get<Camera>(objectPtr);
             }
             set
             {
@@ -141,12 +141,12 @@ namespace tuber.client.moz
             get
             {
                 IntPtr intPtr = (IntPtr)((byte*)((void*)base.Pointer) + (int)IL2CPP.il2cpp_field_get_offset(TuberTooltip.NativeFieldInfoPtr_overlayCanvasRectT));
-                IntPtr num = *(IntPtr*)((void*)intPtr);
-                if (num == IntPtr.Zero)
+                IntPtr objectPtr = *(IntPtr*)((void*)intPtr);
+                if (objectPtr == IntPtr.Zero)
                 {
                     return null;
                 }
-                return Il2CppObjectPool.Get<RectTransform>(num);
+                return Il2CppObjectPool.Get<RectTransform>(objectPtr);
             }
             set
             {
@@ -164,12 +164,12 @@ namespace tuber.client.moz
             get
             {
                 IntPtr intPtr = (IntPtr)((byte*)((void*)base.Pointer) + (int)IL2CPP.il2cpp_field_get_offset(TuberTooltip.NativeFieldInfoPtr_tooltipSource));
-                IntPtr num = *(IntPtr*)((void*)intPtr);
-                if (num == IntPtr.Zero)
+                IntPtr objectPtr = *(IntPtr*)((void*)intPtr);
+                if (objectPtr == IntPtr.Zero)
                 {
                     return null;
                 }
-                return Il2CppObjectPool.Get<ITuberTooltipSource>(num);
+                return Il2CppObjectPool.Get<ITuberTooltipSource>(objectPtr);
             }
             set
             {
@@ -183,12 +183,12 @@ namespace tuber.client.moz
             get
             {
                 IntPtr intPtr = (IntPtr)((byte*)((void*)base.Pointer) + (int)IL2CPP.il2cpp_field_get_offset(TuberTooltip.NativeFieldInfoPtr_entitiesProvider));
-                IntPtr num = *(IntPtr*)((void*)intPtr);
-                if (num == IntPtr.Zero)
+                IntPtr objectPtr = *(IntPtr*)((void*)intPtr);
+                if (objectPtr == IntPtr.Zero)
                 {
                     return null;
                 }
-                return Il2CppObjectPool.Get<tuber.client.match.behaviours.TuberEntitiesProvider>(num);
+                return Il2CppObjectPool.Get<tuber.client.match.behaviours.TuberEntitiesProvider>(objectPtr);
             }
             set
             {
@@ -412,12 +412,12 @@ namespace tuber.client.moz
                 get
                 {
                     IntPtr intPtr = (IntPtr)((byte*)((void*)base.Pointer) + (int)IL2CPP.il2cpp_field_get_offset(TuberTooltip._MoveFromOffScreen_d__14.NativeFieldInfoPtr___2__current));
-                    IntPtr num = *(IntPtr*)((void*)intPtr);
-                    if (num == IntPtr.Zero)
+                    IntPtr objectPtr = *(IntPtr*)((void*)intPtr);
+                    if (objectPtr == IntPtr.Zero)
                     {
                         return null;
                     }
-                    return Il2CppObjectPool.Get<Il2CppSystem.Object>(num);
+                    return Il2CppObjectPool.Get<Il2CppSystem.Object>(objectPtr);
                 }
                 set
                 {
@@ -435,12 +435,12 @@ namespace tuber.client.moz
                 get
                 {
                     IntPtr intPtr = (IntPtr)((byte*)((void*)base.Pointer) + (int)IL2CPP.il2cpp_field_get_offset(TuberTooltip._MoveFromOffScreen_d__14.NativeFieldInfoPtr___4__this));
-                    IntPtr num = *(IntPtr*)((void*)intPtr);
-                    if (num == IntPtr.Zero)
+                    IntPtr objectPtr = *(IntPtr*)((void*)intPtr);
+                    if (objectPtr == IntPtr.Zero)
                     {
                         return null;
                     }
-                    return Il2CppObjectPool.Get<TuberTooltip>(num);
+                    return Il2CppObjectPool.Get<TuberTooltip>(objectPtr);
                 }
                 set
                 {

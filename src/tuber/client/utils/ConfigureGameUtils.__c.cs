@@ -273,13 +273,13 @@ public abstract partial class ConfigureGameUtils
 			// the pointer it passes.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc;
-			IntPtr* array = stackalloc IntPtr[1]
+			IntPtr* args = stackalloc IntPtr[1]
 			{
 				IL2CPP.Il2CppObjectBaseToPtr(s)
 			};
 			// Instance call: this is passed as the receiver and the slot as the only argument. A
 			// null slot is passed on as a zero pointer.
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__DetermineReplacementFactionIfNeeded_b__5_2_Internal_Boolean_DataComposition_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out exc);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__DetermineReplacementFactionIfNeeded_b__5_2_Internal_Boolean_DataComposition_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(value);
 		}
@@ -290,11 +290,11 @@ public abstract partial class ConfigureGameUtils
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc;
-			IntPtr* array = stackalloc IntPtr[1]
+			IntPtr* args = stackalloc IntPtr[1]
 			{
 				IL2CPP.Il2CppObjectBaseToPtr(s)
 			};
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__DetermineReplacementFactionIfNeeded_b__5_3_Internal_Boolean_DataComposition_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out exc);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__DetermineReplacementFactionIfNeeded_b__5_3_Internal_Boolean_DataComposition_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(value);
 		}
@@ -305,11 +305,11 @@ public abstract partial class ConfigureGameUtils
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc;
-			IntPtr* array = stackalloc IntPtr[1]
+			IntPtr* args = stackalloc IntPtr[1]
 			{
 				IL2CPP.Il2CppObjectBaseToPtr(x)
 			};
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetFactionsInUse_b__6_0_Internal_ValueTuple_3_Nullable_1_Factions_PlayerTypeData_PlayerSlotLockData_DataComposition_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetFactionsInUse_b__6_0_Internal_ValueTuple_3_Nullable_1_Factions_PlayerTypeData_PlayerSlotLockData_DataComposition_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The returned boxed tuple is wrapped as is, with no null check, so the native lambda
 			// must always return a value.
@@ -322,11 +322,11 @@ public abstract partial class ConfigureGameUtils
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc;
-			IntPtr* array = stackalloc IntPtr[1]
+			IntPtr* args = stackalloc IntPtr[1]
 			{
 				IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(transparentIdentifier))
 			};
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetFactionsInUse_b__6_1_Internal_Boolean_ValueTuple_3_Nullable_1_Factions_PlayerTypeData_PlayerSlotLockData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out exc);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetFactionsInUse_b__6_1_Internal_Boolean_ValueTuple_3_Nullable_1_Factions_PlayerTypeData_PlayerSlotLockData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(value);
 		}
@@ -337,11 +337,11 @@ public abstract partial class ConfigureGameUtils
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc;
-			IntPtr* array = stackalloc IntPtr[1]
+			IntPtr* args = stackalloc IntPtr[1]
 			{
 				IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(transparentIdentifier))
 			};
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetFactionsInUse_b__6_2_Internal_Factions_ValueTuple_3_Nullable_1_Factions_PlayerTypeData_PlayerSlotLockData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out exc);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetFactionsInUse_b__6_2_Internal_Factions_ValueTuple_3_Nullable_1_Factions_PlayerTypeData_PlayerSlotLockData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(tuber_canis.data.Factions*)(void*)IL2CPP.il2cpp_object_unbox(value);
 		}
@@ -351,11 +351,11 @@ public abstract partial class ConfigureGameUtils
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc;
-			IntPtr* array = stackalloc IntPtr[1]
+			IntPtr* args = stackalloc IntPtr[1]
 			{
 				IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(transparentIdentifier))
 			};
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetFactionsInUse_b__6_3_Internal_FactionSlotInfo_ValueTuple_3_Nullable_1_Factions_PlayerTypeData_PlayerSlotLockData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out exc);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetFactionsInUse_b__6_3_Internal_FactionSlotInfo_ValueTuple_3_Nullable_1_Factions_PlayerTypeData_PlayerSlotLockData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// FactionSlotInfo is read straight from the unboxed result, which treats it as a value
 			// type.
@@ -368,11 +368,11 @@ public abstract partial class ConfigureGameUtils
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc;
-			IntPtr* array = stackalloc IntPtr[1]
+			IntPtr* args = stackalloc IntPtr[1]
 			{
 				IL2CPP.Il2CppObjectBaseToPtr(s)
 			};
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__CouldPlayCoop_b__10_0_Internal_Boolean_DataComposition_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out exc);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__CouldPlayCoop_b__10_0_Internal_Boolean_DataComposition_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(value);
 		}
@@ -383,11 +383,11 @@ public abstract partial class ConfigureGameUtils
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc;
-			IntPtr* array = stackalloc IntPtr[1]
+			IntPtr* args = stackalloc IntPtr[1]
 			{
 				IL2CPP.Il2CppObjectBaseToPtr(s)
 			};
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__CouldPlayCoop_b__10_1_Internal_Boolean_DataComposition_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out exc);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__CouldPlayCoop_b__10_1_Internal_Boolean_DataComposition_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(value);
 		}
@@ -398,11 +398,11 @@ public abstract partial class ConfigureGameUtils
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc;
-			IntPtr* array = stackalloc IntPtr[1]
+			IntPtr* args = stackalloc IntPtr[1]
 			{
 				IL2CPP.Il2CppObjectBaseToPtr(s)
 			};
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__CouldPlayCoop_b__10_2_Internal_Boolean_DataComposition_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out exc);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__CouldPlayCoop_b__10_2_Internal_Boolean_DataComposition_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(value);
 		}
@@ -464,13 +464,13 @@ public abstract partial class ConfigureGameUtils
 			get
 			{
 				// The enum field is read and written in place. Value types need no write barrier.
-				IntPtr num = (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_stolenFaction);
-				return *(tuber_canis.data.Factions*)(void*)num;
+				IntPtr fieldAddress = (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_stolenFaction);
+				return *(tuber_canis.data.Factions*)(void*)fieldAddress;
 			}
 			set
 			{
-				IntPtr num = (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_stolenFaction);
-				*(tuber_canis.data.Factions*)(void*)num = value;
+				IntPtr fieldAddress = (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_stolenFaction);
+				*(tuber_canis.data.Factions*)(void*)fieldAddress = value;
 			}
 		}
 
@@ -490,11 +490,11 @@ public abstract partial class ConfigureGameUtils
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc;
-			IntPtr* array = stackalloc IntPtr[1]
+			IntPtr* args = stackalloc IntPtr[1]
 			{
 				IL2CPP.Il2CppObjectBaseToPtr(reservedSlot)
 			};
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__DetermineReplacementFactionIfNeeded_b__0_Internal_Boolean_DataComposition_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out exc);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__DetermineReplacementFactionIfNeeded_b__0_Internal_Boolean_DataComposition_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(value);
 		}
@@ -537,13 +537,13 @@ public abstract partial class ConfigureGameUtils
 		{
 			get
 			{
-				IntPtr num = (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_faction);
-				return *(tuber_canis.data.Factions*)(void*)num;
+				IntPtr fieldAddress = (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_faction);
+				return *(tuber_canis.data.Factions*)(void*)fieldAddress;
 			}
 			set
 			{
-				IntPtr num = (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_faction);
-				*(tuber_canis.data.Factions*)(void*)num = value;
+				IntPtr fieldAddress = (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_faction);
+				*(tuber_canis.data.Factions*)(void*)fieldAddress = value;
 			}
 		}
 
@@ -593,11 +593,11 @@ public abstract partial class ConfigureGameUtils
 			IntPtr exc;
 			// The key-value pair is a struct, so it is unboxed before it is passed, as with the
 			// tuples above.
-			IntPtr* array = stackalloc IntPtr[1]
+			IntPtr* args = stackalloc IntPtr[1]
 			{
 				IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(kv))
 			};
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__FactionOrEquivalentInUse_b__0_Internal_Boolean_KeyValuePair_2_Factions_FactionSlotInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out exc);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__FactionOrEquivalentInUse_b__0_Internal_Boolean_KeyValuePair_2_Factions_FactionSlotInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(value);
 		}
@@ -812,13 +812,13 @@ public abstract partial class ConfigureGameUtils
 		{
 			get
 			{
-				IntPtr num = (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_stolenFaction);
-				return *(tuber_canis.data.Factions*)(void*)num;
+				IntPtr fieldAddress = (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_stolenFaction);
+				return *(tuber_canis.data.Factions*)(void*)fieldAddress;
 			}
 			set
 			{
-				IntPtr num = (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_stolenFaction);
-				*(tuber_canis.data.Factions*)(void*)num = value;
+				IntPtr fieldAddress = (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_stolenFaction);
+				*(tuber_canis.data.Factions*)(void*)fieldAddress = value;
 			}
 		}
 
@@ -826,13 +826,13 @@ public abstract partial class ConfigureGameUtils
 		{
 			get
 			{
-				IntPtr num = (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___3__stolenFaction);
-				return *(tuber_canis.data.Factions*)(void*)num;
+				IntPtr fieldAddress = (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___3__stolenFaction);
+				return *(tuber_canis.data.Factions*)(void*)fieldAddress;
 			}
 			set
 			{
-				IntPtr num = (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___3__stolenFaction);
-				*(tuber_canis.data.Factions*)(void*)num = value;
+				IntPtr fieldAddress = (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___3__stolenFaction);
+				*(tuber_canis.data.Factions*)(void*)fieldAddress = value;
 			}
 		}
 
@@ -840,13 +840,13 @@ public abstract partial class ConfigureGameUtils
 		{
 			get
 			{
-				IntPtr num = (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_thiefsOriginalFaction);
-				return *(tuber_canis.data.Factions*)(void*)num;
+				IntPtr fieldAddress = (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_thiefsOriginalFaction);
+				return *(tuber_canis.data.Factions*)(void*)fieldAddress;
 			}
 			set
 			{
-				IntPtr num = (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_thiefsOriginalFaction);
-				*(tuber_canis.data.Factions*)(void*)num = value;
+				IntPtr fieldAddress = (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_thiefsOriginalFaction);
+				*(tuber_canis.data.Factions*)(void*)fieldAddress = value;
 			}
 		}
 
@@ -854,13 +854,13 @@ public abstract partial class ConfigureGameUtils
 		{
 			get
 			{
-				IntPtr num = (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___3__thiefsOriginalFaction);
-				return *(tuber_canis.data.Factions*)(void*)num;
+				IntPtr fieldAddress = (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___3__thiefsOriginalFaction);
+				return *(tuber_canis.data.Factions*)(void*)fieldAddress;
 			}
 			set
 			{
-				IntPtr num = (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___3__thiefsOriginalFaction);
-				*(tuber_canis.data.Factions*)(void*)num = value;
+				IntPtr fieldAddress = (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___3__thiefsOriginalFaction);
+				*(tuber_canis.data.Factions*)(void*)fieldAddress = value;
 			}
 		}
 
@@ -973,13 +973,13 @@ public abstract partial class ConfigureGameUtils
 		{
 			get
 			{
-				IntPtr num = (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__replacementFaction_5__2);
-				return *(tuber_canis.data.Factions*)(void*)num;
+				IntPtr fieldAddress = (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__replacementFaction_5__2);
+				return *(tuber_canis.data.Factions*)(void*)fieldAddress;
 			}
 			set
 			{
-				IntPtr num = (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__replacementFaction_5__2);
-				*(tuber_canis.data.Factions*)(void*)num = value;
+				IntPtr fieldAddress = (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__replacementFaction_5__2);
+				*(tuber_canis.data.Factions*)(void*)fieldAddress = value;
 			}
 		}
 

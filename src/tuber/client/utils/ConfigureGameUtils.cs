@@ -120,13 +120,13 @@ public abstract partial class ConfigureGameUtils : Il2CppSystem.Object
 		IntPtr exc;
 		// The nullable faction is passed unboxed to the native call. The NotNull conversion means
 		// the wrapper itself must not be null, even when it holds no value.
-		IntPtr* array = stackalloc IntPtr[3]
+		IntPtr* args = stackalloc IntPtr[3]
 		{
 			IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(faction)),
 			IL2CPP.Il2CppObjectBaseToPtr(availableFactionsData),
 			IL2CPP.Il2CppObjectBaseToPtr(factionsInUse)
 		};
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SwapToClockworkFaction_Public_Static_Factions_Nullable_1_Factions_AvailableFactionsData_Dictionary_2_Factions_FactionSlotInfo_0, IntPtr.Zero, (void**)array, out exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SwapToClockworkFaction_Public_Static_Factions_Nullable_1_Factions_AvailableFactionsData_Dictionary_2_Factions_FactionSlotInfo_0, IntPtr.Zero, (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The native call returns a boxed enum, which is unboxed and read here. A null return
 		// would make this read fail.
@@ -142,11 +142,11 @@ public abstract partial class ConfigureGameUtils : Il2CppSystem.Object
 	public unsafe static Il2CppSystem.Nullable<tuber_canis.data.Factions> ToClockworkFaction(Il2CppSystem.Nullable<tuber_canis.data.Factions> faction)
 	{
 		IntPtr exc;
-		IntPtr* array = stackalloc IntPtr[1]
+		IntPtr* args = stackalloc IntPtr[1]
 		{
 			IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(faction))
 		};
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToClockworkFaction_Public_Static_Nullable_1_Factions_Nullable_1_Factions_0, IntPtr.Zero, (void**)array, out exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToClockworkFaction_Public_Static_Nullable_1_Factions_Nullable_1_Factions_0, IntPtr.Zero, (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new Il2CppSystem.Nullable<tuber_canis.data.Factions>(intPtr);
 	}
@@ -159,11 +159,11 @@ public abstract partial class ConfigureGameUtils : Il2CppSystem.Object
 	public unsafe static Il2CppSystem.Nullable<tuber_canis.data.Factions> FromClockworkFaction(Il2CppSystem.Nullable<tuber_canis.data.Factions> faction)
 	{
 		IntPtr exc;
-		IntPtr* array = stackalloc IntPtr[1]
+		IntPtr* args = stackalloc IntPtr[1]
 		{
 			IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(faction))
 		};
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FromClockworkFaction_Public_Static_Nullable_1_Factions_Nullable_1_Factions_0, IntPtr.Zero, (void**)array, out exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FromClockworkFaction_Public_Static_Nullable_1_Factions_Nullable_1_Factions_0, IntPtr.Zero, (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new Il2CppSystem.Nullable<tuber_canis.data.Factions>(intPtr);
 	}
@@ -177,11 +177,11 @@ public abstract partial class ConfigureGameUtils : Il2CppSystem.Object
 	public unsafe static Il2CppSystem.Collections.Generic.Dictionary<tuber_canis.data.Factions, tuber.client.data.AvailableFactionsData.FactionSlotInfo> GetFactionsInUse(Il2CppSystem.Collections.Generic.IEnumerable<solnerex.core.data.composition.DataComposition> slots)
 	{
 		IntPtr exc;
-		IntPtr* array = stackalloc IntPtr[1]
+		IntPtr* args = stackalloc IntPtr[1]
 		{
 			IL2CPP.Il2CppObjectBaseToPtr(slots)
 		};
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetFactionsInUse_Public_Static_Dictionary_2_Factions_FactionSlotInfo_IEnumerable_1_DataComposition_0, IntPtr.Zero, (void**)array, out exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetFactionsInUse_Public_Static_Dictionary_2_Factions_FactionSlotInfo_IEnumerable_1_DataComposition_0, IntPtr.Zero, (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<tuber_canis.data.Factions, tuber.client.data.AvailableFactionsData.FactionSlotInfo>>(intPtr) : null;
 	}
@@ -196,12 +196,12 @@ public abstract partial class ConfigureGameUtils : Il2CppSystem.Object
 	public unsafe static Il2CppSystem.Collections.Generic.IComparer<tuber_canis.data.Factions> FactionPreferenceForNewPlayerType(Il2CppSystem.Nullable<tuber_canis.data.Factions> previousFaction, Il2CppSystem.Collections.Generic.Dictionary<tuber_canis.data.Factions, tuber.client.data.AvailableFactionsData.FactionSlotInfo> allOtherFactionsInUse)
 	{
 		IntPtr exc;
-		IntPtr* array = stackalloc IntPtr[2]
+		IntPtr* args = stackalloc IntPtr[2]
 		{
 			IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(previousFaction)),
 			IL2CPP.Il2CppObjectBaseToPtr(allOtherFactionsInUse)
 		};
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FactionPreferenceForNewPlayerType_Public_Static_IComparer_1_Factions_Nullable_1_Factions_Dictionary_2_Factions_FactionSlotInfo_0, IntPtr.Zero, (void**)array, out exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FactionPreferenceForNewPlayerType_Public_Static_IComparer_1_Factions_Nullable_1_Factions_Dictionary_2_Factions_FactionSlotInfo_0, IntPtr.Zero, (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IComparer<tuber_canis.data.Factions>>(intPtr) : null;
 	}
@@ -228,11 +228,11 @@ public abstract partial class ConfigureGameUtils : Il2CppSystem.Object
 	public unsafe static bool CouldPlayCoop(Il2CppSystem.Collections.Generic.List<solnerex.core.data.composition.DataComposition> playerSlots)
 	{
 		IntPtr exc;
-		IntPtr* array = stackalloc IntPtr[1]
+		IntPtr* args = stackalloc IntPtr[1]
 		{
 			IL2CPP.Il2CppObjectBaseToPtr(playerSlots)
 		};
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CouldPlayCoop_Public_Static_Boolean_List_1_DataComposition_0, IntPtr.Zero, (void**)array, out exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CouldPlayCoop_Public_Static_Boolean_List_1_DataComposition_0, IntPtr.Zero, (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}

@@ -24,12 +24,12 @@ public class ConfigureMenuMap : MonoBehaviour
 			// The field offset is looked up from the runtime on every access instead of being
 			// cached, so the read follows the native layout. A zero pointer means the native field
 			// holds no array, and null is returned rather than a wrapper around address zero.
-			nint num = *(nint*)((long)this.Pointer + (long)IL2CPP.il2cpp_field_get_offset((nint)ConfigureMenuMap.NativeFieldInfoPtr_maps));
-			if (num != 0)
+			nint objectPtr = *(nint*)((long)this.Pointer + (long)IL2CPP.il2cpp_field_get_offset((nint)ConfigureMenuMap.NativeFieldInfoPtr_maps));
+			if (objectPtr != 0)
 			{
 				// The object pool hands back a managed wrapper for the native array, so repeated
 				// reads can yield wrappers for the same native object.
-				return Il2CppObjectPool.Get<Il2CppReferenceArray<MapType>>(num);
+				return Il2CppObjectPool.Get<Il2CppReferenceArray<MapType>>(objectPtr);
 			}
 			return null;
 		}
@@ -153,10 +153,10 @@ public class ConfigureMenuMap : MonoBehaviour
 		{
 			get
 			{
-				nint num = *(nint*)((long)this.Pointer + (long)IL2CPP.il2cpp_field_get_offset((nint)MapType.NativeFieldInfoPtr_mapAssets));
-				if (num != 0)
+				nint objectPtr = *(nint*)((long)this.Pointer + (long)IL2CPP.il2cpp_field_get_offset((nint)MapType.NativeFieldInfoPtr_mapAssets));
+				if (objectPtr != 0)
 				{
-					return Il2CppObjectPool.Get<GameObject>(num);
+					return Il2CppObjectPool.Get<GameObject>(objectPtr);
 				}
 				return null;
 			}
@@ -226,10 +226,10 @@ public class ConfigureMenuMap : MonoBehaviour
 		{
 			get
 			{
-				nint num = *(nint*)((long)this.Pointer + (long)IL2CPP.il2cpp_field_get_offset((nint)_Start_d__3.NativeFieldInfoPtr___2__current));
-				if (num != 0)
+				nint objectPtr = *(nint*)((long)this.Pointer + (long)IL2CPP.il2cpp_field_get_offset((nint)_Start_d__3.NativeFieldInfoPtr___2__current));
+				if (objectPtr != 0)
 				{
-					return Il2CppObjectPool.Get<Il2CppSystem.Object>(num);
+					return Il2CppObjectPool.Get<Il2CppSystem.Object>(objectPtr);
 				}
 				return null;
 			}
@@ -244,10 +244,10 @@ public class ConfigureMenuMap : MonoBehaviour
 		{
 			get
 			{
-				nint num = *(nint*)((long)this.Pointer + (long)IL2CPP.il2cpp_field_get_offset((nint)_Start_d__3.NativeFieldInfoPtr___4__this));
-				if (num != 0)
+				nint objectPtr = *(nint*)((long)this.Pointer + (long)IL2CPP.il2cpp_field_get_offset((nint)_Start_d__3.NativeFieldInfoPtr___4__this));
+				if (objectPtr != 0)
 				{
-					return Il2CppObjectPool.Get<ConfigureMenuMap>(num);
+					return Il2CppObjectPool.Get<ConfigureMenuMap>(objectPtr);
 				}
 				return null;
 			}
@@ -262,10 +262,10 @@ public class ConfigureMenuMap : MonoBehaviour
 		{
 			get
 			{
-				nint num = *(nint*)((long)this.Pointer + (long)IL2CPP.il2cpp_field_get_offset((nint)_Start_d__3.NativeFieldInfoPtr__grsp_5__2));
-				if (num != 0)
+				nint objectPtr = *(nint*)((long)this.Pointer + (long)IL2CPP.il2cpp_field_get_offset((nint)_Start_d__3.NativeFieldInfoPtr__grsp_5__2));
+				if (objectPtr != 0)
 				{
-					return Il2CppObjectPool.Get<GameResultsScenePromptBehaviour>(num);
+					return Il2CppObjectPool.Get<GameResultsScenePromptBehaviour>(objectPtr);
 				}
 				return null;
 			}

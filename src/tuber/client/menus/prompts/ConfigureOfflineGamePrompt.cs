@@ -125,7 +125,7 @@ public class ConfigureOfflineGamePrompt : TuberTopLevelMenuPrompt
 		// pointer to the native constructor.
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(matchData);
-		IntPtr num = IL2CPP.il2cpp_runtime_invoke(ConfigureOfflineGamePrompt.NativeMethodInfoPtr__ctor_Public_Void_SerializedMatchComponent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var ex);
+		IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(ConfigureOfflineGamePrompt.NativeMethodInfoPtr__ctor_Public_Void_SerializedMatchComponent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var ex);
 		// Any exception thrown inside the native call is rethrown here as a managed exception, so
 		// callers see native failures at the call site.
 		Il2CppException.RaiseExceptionIfNecessary(ex);
@@ -140,11 +140,11 @@ public class ConfigureOfflineGamePrompt : TuberTopLevelMenuPrompt
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The method is looked up on the object's runtime class, so an override in a native
             // subclass is the one that runs, matching normal virtual dispatch.
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ConfigureOfflineGamePrompt.NativeMethodInfoPtr_get_SceneName_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ex);
+            IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ConfigureOfflineGamePrompt.NativeMethodInfoPtr_get_SceneName_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
             // The returned native string is converted to a managed string; a zero pointer is
             // passed straight to the conversion.
-            return IL2CPP.Il2CppStringToManaged(num);
+            return IL2CPP.Il2CppStringToManaged(resultPointer);
         }
     }
 
@@ -155,11 +155,11 @@ public class ConfigureOfflineGamePrompt : TuberTopLevelMenuPrompt
         get
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ConfigureOfflineGamePrompt.NativeMethodInfoPtr_get_UnloadOnResolve_Public_Virtual_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ex);
+            IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ConfigureOfflineGamePrompt.NativeMethodInfoPtr_get_UnloadOnResolve_Public_Virtual_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
             // Value-type results come back boxed from the runtime invoke and are unboxed to read
             // the bool.
-            return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(num);
+            return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(resultPointer);
         }
     }
 
@@ -170,9 +170,9 @@ public class ConfigureOfflineGamePrompt : TuberTopLevelMenuPrompt
         get
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ConfigureOfflineGamePrompt.NativeMethodInfoPtr_get_CameraAnimName_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ex);
+            IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ConfigureOfflineGamePrompt.NativeMethodInfoPtr_get_CameraAnimName_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
-            return IL2CPP.Il2CppStringToManaged(num);
+            return IL2CPP.Il2CppStringToManaged(resultPointer);
         }
     }
 
@@ -185,9 +185,9 @@ public class ConfigureOfflineGamePrompt : TuberTopLevelMenuPrompt
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // This getter calls the stored method directly without virtual lookup, since the
             // native method is final and cannot be overridden.
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ConfigureOfflineGamePrompt.NativeMethodInfoPtr_get_Result_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ex);
+            IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(ConfigureOfflineGamePrompt.NativeMethodInfoPtr_get_Result_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
-            return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(num);
+            return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(resultPointer);
         }
     }
 
@@ -196,7 +196,7 @@ public class ConfigureOfflineGamePrompt : TuberTopLevelMenuPrompt
     public override unsafe void Dismiss()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ConfigureOfflineGamePrompt.NativeMethodInfoPtr_Dismiss_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ex);
+        IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ConfigureOfflineGamePrompt.NativeMethodInfoPtr_Dismiss_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -271,7 +271,7 @@ public class ConfigureOfflineGamePrompt : TuberTopLevelMenuPrompt
 		[CachedScanResults(RefRangeStart = 517, RefRangeEnd = 3729, XrefRangeStart = 517, XrefRangeEnd = 3729)]
 		public unsafe __c() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ConfigureOfflineGamePrompt.__c>.NativeClassPtr))
 		{
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(ConfigureOfflineGamePrompt.__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ex);
+			IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(ConfigureOfflineGamePrompt.__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 		}
 
@@ -284,9 +284,9 @@ public class ConfigureOfflineGamePrompt : TuberTopLevelMenuPrompt
 			// result is unboxed as with the other getters.
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(t);
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(ConfigureOfflineGamePrompt.__c.NativeMethodInfoPtr__Resolve_b__12_0_Internal_Boolean_ArchetypeID_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var ex);
+			IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(ConfigureOfflineGamePrompt.__c.NativeMethodInfoPtr__Resolve_b__12_0_Internal_Boolean_ArchetypeID_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(num);
+			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(resultPointer);
 		}
 
 		public __c(IntPtr pointer) : base(pointer)

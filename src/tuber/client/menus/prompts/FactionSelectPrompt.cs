@@ -43,13 +43,13 @@ public class FactionSelectPrompt : solnerex.core.ui.prompt.prompts.ChoicePrompt<
 	public unsafe FactionSelectPrompt(SerializedMatchComponent matchData)
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FactionSelectPrompt>.NativeClassPtr))
 	{
-		IntPtr num = default(IntPtr);
+		IntPtr exception = default(IntPtr);
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(matchData);
-		IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_SerializedMatchComponent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
-		// Native exceptions come back only through num and are rethrown here as managed
+		IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_SerializedMatchComponent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+		// Native exceptions come back only through exception and are rethrown here as managed
 		// exceptions.
-		Il2CppException.RaiseExceptionIfNecessary(num);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(0)]
@@ -57,9 +57,9 @@ public class FactionSelectPrompt : solnerex.core.ui.prompt.prompts.ChoicePrompt<
 	public virtual unsafe void Dismiss()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr num = default(IntPtr);
-		IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dismiss_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
-		Il2CppException.RaiseExceptionIfNecessary(num);
+		IntPtr exception = default(IntPtr);
+		IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dismiss_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>

@@ -56,10 +56,10 @@ public class MatchOptionsFromDataProvider : UnityEngine.MonoBehaviour {
 		get
 		{
 			nint* ptr = (nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gameOptions));
-			nint num = *ptr;
+			nint objectPtr = *ptr;
 			// A zero pointer means the native field holds null; anything else is wrapped through
 			// the object pool rather than with a new wrapper each read.
-			return num == 0 ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<IConfigureGameOptions.Option>>(num);
+			return objectPtr == 0 ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<IConfigureGameOptions.Option>>(objectPtr);
 		}
 		set
 		{
@@ -76,8 +76,8 @@ public class MatchOptionsFromDataProvider : UnityEngine.MonoBehaviour {
 		get
 		{
 			nint* ptr = (nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_attributes));
-			nint num = *ptr;
-			return num == 0 ? null : Il2CppObjectPool.Get<MetaAttributes>(num);
+			nint objectPtr = *ptr;
+			return objectPtr == 0 ? null : Il2CppObjectPool.Get<MetaAttributes>(objectPtr);
 		}
 		set
 		{

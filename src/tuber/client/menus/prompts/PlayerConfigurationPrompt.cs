@@ -31,14 +31,14 @@ public class PlayerConfigurationPrompt : solnerex.core.ui.prompt.prompts.Resolva
 			// call is attempted.
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr;
-			IntPtr num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PromptData_Public_Virtual_Final_New_get_DataComposition_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+			IntPtr resultPointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PromptData_Public_Virtual_Final_New_get_DataComposition_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 			// Any managed exception raised inside the native call is rethrown here before the
 			// result is used, so a failing getter never returns a half-valid pointer.
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			intPtr = num;
+			intPtr = resultPointer;
 			// A zero pointer means the native property holds no object; it maps to null rather
 			// than to a proxy around address zero.
-			if (num == (nint)0)
+			if (resultPointer == (nint)0)
 			{
 				return null;
 			}
@@ -59,10 +59,10 @@ public class PlayerConfigurationPrompt : solnerex.core.ui.prompt.prompts.Resolva
 		{
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr;
-			IntPtr num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OtherPlayerSlots_Public_get_IEnumerable_1_DataComposition_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+			IntPtr resultPointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OtherPlayerSlots_Public_get_IEnumerable_1_DataComposition_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			intPtr = num;
-			if (num == (nint)0)
+			intPtr = resultPointer;
+			if (resultPointer == (nint)0)
 			{
 				return null;
 			}
@@ -78,10 +78,10 @@ public class PlayerConfigurationPrompt : solnerex.core.ui.prompt.prompts.Resolva
 		{
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr;
-			IntPtr num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AvailableFactionsData_Public_get_AvailableFactionsData_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+			IntPtr resultPointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AvailableFactionsData_Public_get_AvailableFactionsData_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			intPtr = num;
-			if (num == (nint)0)
+			intPtr = resultPointer;
+			if (resultPointer == (nint)0)
 			{
 				return null;
 			}
@@ -97,10 +97,10 @@ public class PlayerConfigurationPrompt : solnerex.core.ui.prompt.prompts.Resolva
 		{
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr;
-			IntPtr num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MatchConfigData_Public_get_TuberMatchConfigData_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+			IntPtr resultPointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MatchConfigData_Public_get_TuberMatchConfigData_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			intPtr = num;
-			if (num == (nint)0)
+			intPtr = resultPointer;
+			if (resultPointer == (nint)0)
 			{
 				return null;
 			}

@@ -70,14 +70,14 @@ public class TuberTopLevelMenuPrompt : global::Il2CppSystem.Object
 		*ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(otherPrompt);
 		// The one argument is passed through a one-slot pointer array; a null otherPrompt becomes
 		// a zero pointer and is handed on as null rather than rejected here.
-		nint num = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::tuber.client.menus.prompts.TuberTopLevelMenuPrompt.NativeMethodInfoPtr_YieldsTo_Public_Virtual_Final_New_Boolean_IPrompt_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
+		nint resultPointer = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::tuber.client.menus.prompts.TuberTopLevelMenuPrompt.NativeMethodInfoPtr_YieldsTo_Public_Virtual_Final_New_Boolean_IPrompt_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
 		// Any exception thrown on the native side comes back through ex and is rethrown here as a
 		// managed exception, before the result is read, so a failed call never unboxes a garbage
 		// return value.
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary((global::System.IntPtr)ex);
 		// The native call returns a boxed boolean, so the result must be unboxed and dereferenced;
 		// reading the returned pointer directly as a bool would be wrong.
-		return *(bool*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(num);
+		return *(bool*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(resultPointer);
 	}
 
 	public virtual unsafe bool DismissOnYield
@@ -91,9 +91,9 @@ public class TuberTopLevelMenuPrompt : global::Il2CppSystem.Object
 			nint* ptr = null;
 			// This getter and the other Final members call their stored method pointer directly,
 			// because a final native method cannot be overridden and needs no virtual lookup.
-			nint num = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::tuber.client.menus.prompts.TuberTopLevelMenuPrompt.NativeMethodInfoPtr_get_DismissOnYield_Public_Virtual_Final_New_get_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
+			nint resultPointer = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::tuber.client.menus.prompts.TuberTopLevelMenuPrompt.NativeMethodInfoPtr_get_DismissOnYield_Public_Virtual_Final_New_get_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary((global::System.IntPtr)ex);
-			return *(bool*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(num);
+			return *(bool*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(resultPointer);
 		}
 	}
 
@@ -105,9 +105,9 @@ public class TuberTopLevelMenuPrompt : global::Il2CppSystem.Object
 			global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint ex = default(nint);
 			nint* ptr = null;
-			nint num = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::tuber.client.menus.prompts.TuberTopLevelMenuPrompt.NativeMethodInfoPtr_get_Resolved_Public_Virtual_Final_New_get_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
+			nint resultPointer = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::tuber.client.menus.prompts.TuberTopLevelMenuPrompt.NativeMethodInfoPtr_get_Resolved_Public_Virtual_Final_New_get_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary((global::System.IntPtr)ex);
-			return *(bool*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(num);
+			return *(bool*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(resultPointer);
 		}
 	}
 
@@ -121,7 +121,7 @@ public class TuberTopLevelMenuPrompt : global::Il2CppSystem.Object
 		// Dismiss is virtual but not final natively, so the method is resolved against the runtime
 		// type of this object first; a native subclass override then runs instead of the base
 		// body.
-		nint num = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::tuber.client.menus.prompts.TuberTopLevelMenuPrompt.NativeMethodInfoPtr_Dismiss_Public_Virtual_New_Void_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
+		nint resultPointer = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::tuber.client.menus.prompts.TuberTopLevelMenuPrompt.NativeMethodInfoPtr_Dismiss_Public_Virtual_New_Void_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary((global::System.IntPtr)ex);
 	}
 
@@ -135,11 +135,11 @@ public class TuberTopLevelMenuPrompt : global::Il2CppSystem.Object
 			nint* ptr = null;
 			// SceneName is abstract natively, so the virtual lookup is required; calling the
 			// stored base pointer directly would reach a method with no body.
-			nint ptr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::tuber.client.menus.prompts.TuberTopLevelMenuPrompt.NativeMethodInfoPtr_get_SceneName_Public_Abstract_Virtual_New_get_String_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
+			nint resultPointer = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::tuber.client.menus.prompts.TuberTopLevelMenuPrompt.NativeMethodInfoPtr_get_SceneName_Public_Abstract_Virtual_New_get_String_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary((global::System.IntPtr)ex);
 			// The native string is copied into a managed string; a null native string comes back
 			// as null, so callers should not assume a scene name is always present.
-			return global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(ptr2);
+			return global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(resultPointer);
 		}
 	}
 
@@ -153,9 +153,9 @@ public class TuberTopLevelMenuPrompt : global::Il2CppSystem.Object
 			nint* ptr = null;
 			// UnloadOnResolve is abstract natively as well and is resolved per runtime type for
 			// the same reason as SceneName.
-			nint num = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::tuber.client.menus.prompts.TuberTopLevelMenuPrompt.NativeMethodInfoPtr_get_UnloadOnResolve_Public_Abstract_Virtual_New_get_Boolean_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
+			nint resultPointer = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::tuber.client.menus.prompts.TuberTopLevelMenuPrompt.NativeMethodInfoPtr_get_UnloadOnResolve_Public_Abstract_Virtual_New_get_Boolean_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary((global::System.IntPtr)ex);
-			return *(bool*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(num);
+			return *(bool*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(resultPointer);
 		}
 	}
 
@@ -169,9 +169,9 @@ public class TuberTopLevelMenuPrompt : global::Il2CppSystem.Object
 			nint* ptr = null;
 			// CameraAnimName follows the same abstract-method path: a virtual lookup on this
 			// object, then conversion of the native string to a managed one.
-			nint ptr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::tuber.client.menus.prompts.TuberTopLevelMenuPrompt.NativeMethodInfoPtr_get_CameraAnimName_Public_Abstract_Virtual_New_get_String_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
+			nint resultPointer = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::tuber.client.menus.prompts.TuberTopLevelMenuPrompt.NativeMethodInfoPtr_get_CameraAnimName_Public_Abstract_Virtual_New_get_String_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary((global::System.IntPtr)ex);
-			return global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(ptr2);
+			return global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(resultPointer);
 		}
 	}
 
@@ -183,9 +183,9 @@ public class TuberTopLevelMenuPrompt : global::Il2CppSystem.Object
 			global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint ex = default(nint);
 			nint* ptr = null;
-			nint num = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::tuber.client.menus.prompts.TuberTopLevelMenuPrompt.NativeMethodInfoPtr_get_SceneLoaded_Public_Virtual_Final_New_get_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
+			nint resultPointer = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::tuber.client.menus.prompts.TuberTopLevelMenuPrompt.NativeMethodInfoPtr_get_SceneLoaded_Public_Virtual_Final_New_get_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary((global::System.IntPtr)ex);
-			return *(bool*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(num);
+			return *(bool*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(resultPointer);
 		}
 	}
 
@@ -196,7 +196,7 @@ public class TuberTopLevelMenuPrompt : global::Il2CppSystem.Object
 	{
 		nint ex = default(nint);
 		nint* ptr = null;
-		nint num = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::tuber.client.menus.prompts.TuberTopLevelMenuPrompt.NativeMethodInfoPtr__ctor_Protected_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
+		nint resultPointer = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::tuber.client.menus.prompts.TuberTopLevelMenuPrompt.NativeMethodInfoPtr__ctor_Protected_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary((global::System.IntPtr)ex);
 	}
 

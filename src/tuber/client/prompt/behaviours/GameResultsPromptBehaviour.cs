@@ -79,20 +79,20 @@ public class GameResultsPromptBehaviour : PromptBehaviour<prompts.GameResultsPro
 		{
 			// Throws if this wrapper has no native object behind it, before any memory at an
 			// offset is read.
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The field is read straight from native memory at the offset the runtime reports, so
 			// this only holds while the offset matches the loaded native layout.
-			nint value = *(IntPtr*)((byte*)num + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_winnerEntry));
+			nint value = *(IntPtr*)((byte*)thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_winnerEntry));
 			// A zero pointer maps to null; otherwise the pool returns a wrapper for that native
 			// object.
 			return (value != 0) ? Il2CppObjectPool.Get<SubscriptionProvider>(value) : null;
 		}
 		set
 		{
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Writes go through the garbage collector's write barrier so the native collector sees
 			// the new reference; a plain store could let it free or miss the referenced object.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_winnerEntry)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (nint)((byte*)thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_winnerEntry)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -100,14 +100,14 @@ public class GameResultsPromptBehaviour : PromptBehaviour<prompts.GameResultsPro
 	{
 		get
 		{
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint value = *(IntPtr*)((byte*)num + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_loserEntry));
+			nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint value = *(IntPtr*)((byte*)thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_loserEntry));
 			return (value != 0) ? Il2CppObjectPool.Get<SubscriptionProvider>(value) : null;
 		}
 		set
 		{
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_loserEntry)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (nint)((byte*)thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_loserEntry)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -115,14 +115,14 @@ public class GameResultsPromptBehaviour : PromptBehaviour<prompts.GameResultsPro
 	{
 		get
 		{
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint value = *(IntPtr*)((byte*)num + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_coopWinnerEntry));
+			nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint value = *(IntPtr*)((byte*)thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_coopWinnerEntry));
 			return (value != 0) ? Il2CppObjectPool.Get<SubscriptionProvider>(value) : null;
 		}
 		set
 		{
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_coopWinnerEntry)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (nint)((byte*)thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_coopWinnerEntry)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -130,14 +130,14 @@ public class GameResultsPromptBehaviour : PromptBehaviour<prompts.GameResultsPro
 	{
 		get
 		{
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint value = *(IntPtr*)((byte*)num + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_coopClockworkLoserEntry));
+			nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint value = *(IntPtr*)((byte*)thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_coopClockworkLoserEntry));
 			return (value != 0) ? Il2CppObjectPool.Get<SubscriptionProvider>(value) : null;
 		}
 		set
 		{
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_coopClockworkLoserEntry)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (nint)((byte*)thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_coopClockworkLoserEntry)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -145,14 +145,14 @@ public class GameResultsPromptBehaviour : PromptBehaviour<prompts.GameResultsPro
 	{
 		get
 		{
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint value = *(IntPtr*)((byte*)num + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_winnersAnchor));
+			nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint value = *(IntPtr*)((byte*)thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_winnersAnchor));
 			return (value != 0) ? Il2CppObjectPool.Get<Transform>(value) : null;
 		}
 		set
 		{
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_winnersAnchor)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (nint)((byte*)thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_winnersAnchor)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -160,14 +160,14 @@ public class GameResultsPromptBehaviour : PromptBehaviour<prompts.GameResultsPro
 	{
 		get
 		{
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint value = *(IntPtr*)((byte*)num + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_losersAnchor));
+			nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint value = *(IntPtr*)((byte*)thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_losersAnchor));
 			return (value != 0) ? Il2CppObjectPool.Get<Transform>(value) : null;
 		}
 		set
 		{
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_losersAnchor)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (nint)((byte*)thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_losersAnchor)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -175,14 +175,14 @@ public class GameResultsPromptBehaviour : PromptBehaviour<prompts.GameResultsPro
 	{
 		get
 		{
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint value = *(IntPtr*)((byte*)num + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sharedVictoryAnchor));
+			nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint value = *(IntPtr*)((byte*)thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sharedVictoryAnchor));
 			return (value != 0) ? Il2CppObjectPool.Get<Transform>(value) : null;
 		}
 		set
 		{
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sharedVictoryAnchor)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (nint)((byte*)thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sharedVictoryAnchor)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -190,14 +190,14 @@ public class GameResultsPromptBehaviour : PromptBehaviour<prompts.GameResultsPro
 	{
 		get
 		{
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint value = *(IntPtr*)((byte*)num + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_coopClockworkLoserAnchor));
+			nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint value = *(IntPtr*)((byte*)thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_coopClockworkLoserAnchor));
 			return (value != 0) ? Il2CppObjectPool.Get<Transform>(value) : null;
 		}
 		set
 		{
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_coopClockworkLoserAnchor)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (nint)((byte*)thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_coopClockworkLoserAnchor)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -209,14 +209,14 @@ public class GameResultsPromptBehaviour : PromptBehaviour<prompts.GameResultsPro
 	{
 		get
 		{
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint value = *(IntPtr*)((byte*)num + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_instantiatedMarkers));
+			nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint value = *(IntPtr*)((byte*)thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_instantiatedMarkers));
 			return (value != 0) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<GameObject>>(value) : null;
 		}
 		set
 		{
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_instantiatedMarkers)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (nint)((byte*)thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_instantiatedMarkers)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -224,14 +224,14 @@ public class GameResultsPromptBehaviour : PromptBehaviour<prompts.GameResultsPro
 	{
 		get
 		{
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint value = *(IntPtr*)((byte*)num + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_actionLog));
+			nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint value = *(IntPtr*)((byte*)thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_actionLog));
 			return (value != 0) ? Il2CppObjectPool.Get<tuber.client.match.ui.TuberActionLog>(value) : null;
 		}
 		set
 		{
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_actionLog)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (nint)((byte*)thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_actionLog)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -239,14 +239,14 @@ public class GameResultsPromptBehaviour : PromptBehaviour<prompts.GameResultsPro
 	{
 		get
 		{
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint value = *(IntPtr*)((byte*)num + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_chatPanel));
+			nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint value = *(IntPtr*)((byte*)thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_chatPanel));
 			return (value != 0) ? Il2CppObjectPool.Get<GameObject>(value) : null;
 		}
 		set
 		{
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_chatPanel)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (nint)((byte*)thisPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_chatPanel)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
