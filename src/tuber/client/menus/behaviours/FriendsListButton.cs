@@ -96,15 +96,14 @@ namespace tuber.client.menus.behaviours
                     // Static fields are read through the runtime rather than by offset, since they
                     // do not live in the instance's memory.
                     IL2CPP.il2cpp_field_static_get_value(FriendsListButton.__c.NativeFieldInfoPtr___9, &value);
-                    IntPtr value2 = value;
                     __c result;
-                    if (value2 == IntPtr.Zero)
+                    if (value == IntPtr.Zero)
                     {
                         result = null;
                     }
                     else
                     {
-                        result = Il2CppObjectPool.Get<__c>(value2);
+                        result = Il2CppObjectPool.Get<__c>(value);
                     }
                     return result;
                 }
@@ -124,15 +123,14 @@ namespace tuber.client.menus.behaviours
                 {
                     IntPtr value;
                     IL2CPP.il2cpp_field_static_get_value(FriendsListButton.__c.NativeFieldInfoPtr___9__1_0, &value);
-                    IntPtr value2 = value;
                     Il2CppSystem.Func<Command, bool> result;
-                    if (value2 == IntPtr.Zero)
+                    if (value == IntPtr.Zero)
                     {
                         result = null;
                     }
                     else
                     {
-                        result = Il2CppObjectPool.Get<Il2CppSystem.Func<Command, bool>>(value2);
+                        result = Il2CppObjectPool.Get<Il2CppSystem.Func<Command, bool>>(value);
                     }
                     return result;
                 }
