@@ -43,11 +43,11 @@ public class ConfigureGameDetailsPromptButton : MonoBehaviour
 		nint error;
 		// Open only builds the native coroutine object. Nothing inside it runs until MoveNext is
 		// called on the returned enumerator.
-		nint val = IL2CPP.il2cpp_runtime_invoke(ConfigureGameDetailsPromptButton.NativeMethodInfoPtr_Open_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out error);
+		nint resultPointer = IL2CPP.il2cpp_runtime_invoke(ConfigureGameDetailsPromptButton.NativeMethodInfoPtr_Open_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out error);
 		Il2CppException.RaiseExceptionIfNecessary(error);
 		// A zero pointer means the native method returned null, and it maps to a managed null. Any
 		// other pointer is wrapped or reused through the object pool.
-		return val != 0 ? Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(val) : null;
+		return resultPointer != 0 ? Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(resultPointer) : null;
 	}
 
 	static ConfigureGameDetailsPromptButton()
@@ -104,18 +104,18 @@ public class ConfigureGameDetailsPromptButton : MonoBehaviour
 		{
 			get
 			{
-				nint val = *(nint*)(void*)checked((nint)unchecked((ulong)(nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)(nuint)IL2CPP.il2cpp_field_get_offset(ConfigureGameDetailsPromptButton._Open_d__1.NativeFieldInfoPtr___2__current)));
+				nint objectPtr = *(nint*)(void*)checked((nint)unchecked((ulong)(nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)(nuint)IL2CPP.il2cpp_field_get_offset(ConfigureGameDetailsPromptButton._Open_d__1.NativeFieldInfoPtr___2__current)));
 				// Zero maps to null, and a non-zero pointer is wrapped through the pool, the same
 				// as the other reference fields.
-				return (val != 0) ? Il2CppObjectPool.Get<Il2CppSystem.Object>(val) : null;
+				return (objectPtr != 0) ? Il2CppObjectPool.Get<Il2CppSystem.Object>(objectPtr) : null;
 			}
 			set
 			{
-				nint val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Object fields are stored through the GC write barrier rather than by a raw
 				// pointer write, so the native collector sees the new reference. A null value is
 				// allowed here and clears the field, while the instance itself must not be null.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(val, checked((nint)unchecked((ulong)val + (ulong)(nuint)IL2CPP.il2cpp_field_get_offset(ConfigureGameDetailsPromptButton._Open_d__1.NativeFieldInfoPtr___2__current))), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, checked((nint)unchecked((ulong)thisPtr + (ulong)(nuint)IL2CPP.il2cpp_field_get_offset(ConfigureGameDetailsPromptButton._Open_d__1.NativeFieldInfoPtr___2__current))), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -123,13 +123,13 @@ public class ConfigureGameDetailsPromptButton : MonoBehaviour
 		{
 			get
 			{
-				nint val = *(nint*)(void*)checked((nint)unchecked((ulong)(nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)(nuint)IL2CPP.il2cpp_field_get_offset(ConfigureGameDetailsPromptButton._Open_d__1.NativeFieldInfoPtr___4__this)));
-				return (val != 0) ? Il2CppObjectPool.Get<ConfigureGameDetailsPromptButton>(val) : null;
+				nint objectPtr = *(nint*)(void*)checked((nint)unchecked((ulong)(nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)(nuint)IL2CPP.il2cpp_field_get_offset(ConfigureGameDetailsPromptButton._Open_d__1.NativeFieldInfoPtr___4__this)));
+				return (objectPtr != 0) ? Il2CppObjectPool.Get<ConfigureGameDetailsPromptButton>(objectPtr) : null;
 			}
 			set
 			{
-				nint val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(val, checked((nint)unchecked((ulong)val + (ulong)(nuint)IL2CPP.il2cpp_field_get_offset(ConfigureGameDetailsPromptButton._Open_d__1.NativeFieldInfoPtr___4__this))), IL2CPP.Il2CppObjectBaseToPtr(value));
+				nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, checked((nint)unchecked((ulong)thisPtr + (ulong)(nuint)IL2CPP.il2cpp_field_get_offset(ConfigureGameDetailsPromptButton._Open_d__1.NativeFieldInfoPtr___4__this))), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -141,13 +141,13 @@ public class ConfigureGameDetailsPromptButton : MonoBehaviour
 		{
 			get
 			{
-				nint val = *(nint*)(void*)checked((nint)unchecked((ulong)(nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)(nuint)IL2CPP.il2cpp_field_get_offset(ConfigureGameDetailsPromptButton._Open_d__1.NativeFieldInfoPtr__options_5__2)));
-				return (val != 0) ? Il2CppObjectPool.Get<IConfigureGamePromptBehaviour>(val) : null;
+				nint objectPtr = *(nint*)(void*)checked((nint)unchecked((ulong)(nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)(nuint)IL2CPP.il2cpp_field_get_offset(ConfigureGameDetailsPromptButton._Open_d__1.NativeFieldInfoPtr__options_5__2)));
+				return (objectPtr != 0) ? Il2CppObjectPool.Get<IConfigureGamePromptBehaviour>(objectPtr) : null;
 			}
 			set
 			{
-				nint val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(val, checked((nint)unchecked((ulong)val + (ulong)(nuint)IL2CPP.il2cpp_field_get_offset(ConfigureGameDetailsPromptButton._Open_d__1.NativeFieldInfoPtr__options_5__2))), IL2CPP.Il2CppObjectBaseToPtr(value));
+				nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, checked((nint)unchecked((ulong)thisPtr + (ulong)(nuint)IL2CPP.il2cpp_field_get_offset(ConfigureGameDetailsPromptButton._Open_d__1.NativeFieldInfoPtr__options_5__2))), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -155,13 +155,13 @@ public class ConfigureGameDetailsPromptButton : MonoBehaviour
 		{
 			get
 			{
-				nint val = *(nint*)(void*)checked((nint)unchecked((ulong)(nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)(nuint)IL2CPP.il2cpp_field_get_offset(ConfigureGameDetailsPromptButton._Open_d__1.NativeFieldInfoPtr__detailsPrompt_5__3)));
-				return (val != 0) ? Il2CppObjectPool.Get<ConfigureGameDetailsPrompt>(val) : null;
+				nint objectPtr = *(nint*)(void*)checked((nint)unchecked((ulong)(nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)(nuint)IL2CPP.il2cpp_field_get_offset(ConfigureGameDetailsPromptButton._Open_d__1.NativeFieldInfoPtr__detailsPrompt_5__3)));
+				return (objectPtr != 0) ? Il2CppObjectPool.Get<ConfigureGameDetailsPrompt>(objectPtr) : null;
 			}
 			set
 			{
-				nint val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(val, checked((nint)unchecked((ulong)val + (ulong)(nuint)IL2CPP.il2cpp_field_get_offset(ConfigureGameDetailsPromptButton._Open_d__1.NativeFieldInfoPtr__detailsPrompt_5__3))), IL2CPP.Il2CppObjectBaseToPtr(value));
+				nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, checked((nint)unchecked((ulong)thisPtr + (ulong)(nuint)IL2CPP.il2cpp_field_get_offset(ConfigureGameDetailsPromptButton._Open_d__1.NativeFieldInfoPtr__detailsPrompt_5__3))), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -181,11 +181,11 @@ public class ConfigureGameDetailsPromptButton : MonoBehaviour
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint error;
-			nint val = IL2CPP.il2cpp_runtime_invoke(ConfigureGameDetailsPromptButton._Open_d__1.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out error);
+			nint resultPointer = IL2CPP.il2cpp_runtime_invoke(ConfigureGameDetailsPromptButton._Open_d__1.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out error);
 			Il2CppException.RaiseExceptionIfNecessary(error);
 			// The boolean comes back boxed from the runtime call and must be unboxed. The error
 			// check comes first, so this line is never reached after a native exception.
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(val);
+			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(resultPointer);
 		}
 
 		public unsafe Il2CppSystem.Object System_Collections_Generic_IEnumerator_System_Object__Current
@@ -196,9 +196,9 @@ public class ConfigureGameDetailsPromptButton : MonoBehaviour
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint error;
-				nint val = IL2CPP.il2cpp_runtime_invoke(ConfigureGameDetailsPromptButton._Open_d__1.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out error);
+				nint resultPointer = IL2CPP.il2cpp_runtime_invoke(ConfigureGameDetailsPromptButton._Open_d__1.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out error);
 				Il2CppException.RaiseExceptionIfNecessary(error);
-				return val != 0 ? Il2CppObjectPool.Get<Il2CppSystem.Object>(val) : null;
+				return resultPointer != 0 ? Il2CppObjectPool.Get<Il2CppSystem.Object>(resultPointer) : null;
 			}
 		}
 
@@ -228,9 +228,9 @@ public class ConfigureGameDetailsPromptButton : MonoBehaviour
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint error;
-				nint val = IL2CPP.il2cpp_runtime_invoke(ConfigureGameDetailsPromptButton._Open_d__1.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out error);
+				nint resultPointer = IL2CPP.il2cpp_runtime_invoke(ConfigureGameDetailsPromptButton._Open_d__1.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out error);
 				Il2CppException.RaiseExceptionIfNecessary(error);
-				return val != 0 ? Il2CppObjectPool.Get<Il2CppSystem.Object>(val) : null;
+				return resultPointer != 0 ? Il2CppObjectPool.Get<Il2CppSystem.Object>(resultPointer) : null;
 			}
 		}
 
