@@ -105,11 +105,10 @@ namespace tuber.client.Quality
 			}
 			set
 			{
-				bool flag = value;
 				IntPtr destination = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
 				                              (int)IL2CPP.il2cpp_field_get_offset(
 					                              NativeFieldInfoPtr_ignoreFailure));
-				*(bool*) destination = flag;
+				*(bool*) destination = value;
 			}
 		}
 
@@ -123,10 +122,9 @@ namespace tuber.client.Quality
 			}
 			set
 			{
-				bool flag = value;
 				IntPtr destination = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
 				                              (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mobileOnly));
-				*(bool*) destination = flag;
+				*(bool*) destination = value;
 			}
 		}
 
@@ -140,10 +138,9 @@ namespace tuber.client.Quality
 			}
 			set
 			{
-				bool flag = value;
 				IntPtr destination = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
 				                              (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nonMobileOnly));
-				*(bool*) destination = flag;
+				*(bool*) destination = value;
 			}
 		}
 

@@ -73,8 +73,7 @@ public class ConfigureOnlineGamePromptBehaviour : ConfigureGamePromptBehaviour<C
 			IntPtr intPtr = *(IntPtr*)((long)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lobbyGameProvider));
 			// A zero pointer maps to null. A non-zero pointer is wrapped through the object pool,
 			// so the same native object can come back as the same wrapper.
-			TuberLobbyGameProvider val = (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<TuberLobbyGameProvider>(intPtr);
-			return val;
+			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<TuberLobbyGameProvider>(intPtr);
 		}
 		set
 		{
@@ -299,8 +298,7 @@ public class ConfigureOnlineGamePromptBehaviour : ConfigureGamePromptBehaviour<C
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// A zero return maps to null. Otherwise the pointer is wrapped as an enumerable of
 		// Factions through the object pool.
-		Il2CppSystem.Collections.Generic.IEnumerable<Factions> val = (ptr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<Factions>>(ptr);
-		return val;
+		return (ptr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<Factions>>(ptr);
 	}
 
 	[CallerCount(0)]
@@ -383,8 +381,7 @@ public class ConfigureOnlineGamePromptBehaviour : ConfigureGamePromptBehaviour<C
 				// runtime into a local pointer.
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__0___IsClockworkFaction, &intPtr);
 				IntPtr pointer = intPtr;
-				Il2CppSystem.Func<Factions, bool> val = (pointer == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<Factions, bool>>(pointer);
-				return val;
+				return (pointer == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<Factions, bool>>(pointer);
 			}
 			set
 			{
@@ -429,8 +426,7 @@ public class ConfigureOnlineGamePromptBehaviour : ConfigureGamePromptBehaviour<C
 			get
 			{
 				IntPtr intPtr = *(IntPtr*)((long)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nonHumanTypes));
-				Il2CppStructArray<PlayerTypeData.PlayerType> val = (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppStructArray<PlayerTypeData.PlayerType>>(intPtr);
-				return val;
+				return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppStructArray<PlayerTypeData.PlayerType>>(intPtr);
 			}
 			set
 			{
@@ -502,8 +498,7 @@ public class ConfigureOnlineGamePromptBehaviour : ConfigureGamePromptBehaviour<C
 			get
 			{
 				IntPtr intPtr = *(IntPtr*)((long)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_data));
-				DataComposition val = (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<DataComposition>(intPtr);
-				return val;
+				return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<DataComposition>(intPtr);
 			}
 			set
 			{
@@ -567,8 +562,7 @@ public class ConfigureOnlineGamePromptBehaviour : ConfigureGamePromptBehaviour<C
 			get
 			{
 				IntPtr intPtr = *(IntPtr*)((long)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_data));
-				DataComposition val = (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<DataComposition>(intPtr);
-				return val;
+				return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<DataComposition>(intPtr);
 			}
 			set
 			{
@@ -638,8 +632,7 @@ public class ConfigureOnlineGamePromptBehaviour : ConfigureGamePromptBehaviour<C
 			get
 			{
 				IntPtr intPtr = *(IntPtr*)((long)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_data));
-				DataComposition val = (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<DataComposition>(intPtr);
-				return val;
+				return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<DataComposition>(intPtr);
 			}
 			set
 			{
@@ -652,8 +645,7 @@ public class ConfigureOnlineGamePromptBehaviour : ConfigureGamePromptBehaviour<C
 			get
 			{
 				IntPtr intPtr = *(IntPtr*)((long)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_availableFactionsData));
-				AvailableFactionsData val = (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<AvailableFactionsData>(intPtr);
-				return val;
+				return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<AvailableFactionsData>(intPtr);
 			}
 			set
 			{
@@ -670,8 +662,7 @@ public class ConfigureOnlineGamePromptBehaviour : ConfigureGamePromptBehaviour<C
 			get
 			{
 				IntPtr intPtr = *(IntPtr*)((long)base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_otherFactionsInUse));
-				Il2CppSystem.Collections.Generic.Dictionary<Factions, AvailableFactionsData.FactionSlotInfo> val = (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<Factions, AvailableFactionsData.FactionSlotInfo>>(intPtr);
-				return val;
+				return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<Factions, AvailableFactionsData.FactionSlotInfo>>(intPtr);
 			}
 			set
 			{
@@ -752,8 +743,7 @@ public class ConfigureOnlineGamePromptBehaviour : ConfigureGamePromptBehaviour<C
 				IntPtr intPtr = default(IntPtr);
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9, &intPtr);
 				IntPtr pointer = intPtr;
-				ConfigureOnlineGamePromptBehaviour.__c val = (pointer == IntPtr.Zero) ? null : Il2CppObjectPool.Get<ConfigureOnlineGamePromptBehaviour.__c>(pointer);
-				return val;
+				return (pointer == IntPtr.Zero) ? null : Il2CppObjectPool.Get<ConfigureOnlineGamePromptBehaviour.__c>(pointer);
 			}
 			set
 			{
@@ -772,8 +762,7 @@ public class ConfigureOnlineGamePromptBehaviour : ConfigureGamePromptBehaviour<C
 				IntPtr intPtr = default(IntPtr);
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__16_0, &intPtr);
 				IntPtr pointer = intPtr;
-				Il2CppSystem.Func<DataComposition, bool> val = (pointer == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<DataComposition, bool>>(pointer);
-				return val;
+				return (pointer == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<DataComposition, bool>>(pointer);
 			}
 			set
 			{
@@ -792,8 +781,7 @@ public class ConfigureOnlineGamePromptBehaviour : ConfigureGamePromptBehaviour<C
 				IntPtr intPtr = default(IntPtr);
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__16_2, &intPtr);
 				IntPtr pointer = intPtr;
-				Il2CppSystem.Func<DataComposition, bool> val = (pointer == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<DataComposition, bool>>(pointer);
-				return val;
+				return (pointer == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<DataComposition, bool>>(pointer);
 			}
 			set
 			{
