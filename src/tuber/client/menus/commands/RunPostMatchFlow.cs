@@ -52,9 +52,9 @@ public class RunPostMatchFlow : solnerex.core.commands.Command
 		{
 			get
 			{
-				nint num = *(nint*)((nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current)));
+				nint objectPtr = *(nint*)((nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current)));
 				Il2CppSystem.Object result;
-				if (num == 0)
+				if (objectPtr == 0)
 				{
 					result = null;
 				}
@@ -62,16 +62,16 @@ public class RunPostMatchFlow : solnerex.core.commands.Command
 				{
 					// Goes through the object pool so the same native object returns a shared
 					// wrapper instead of a new one on every read.
-					result = Il2CppObjectPool.Get<Il2CppSystem.Object>(num);
+					result = Il2CppObjectPool.Get<Il2CppSystem.Object>(objectPtr);
 				}
 				return result;
 			}
 			set
 			{
-				nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Reference fields are stored through the GC write barrier so the native collector
 				// tracks the new reference; a plain pointer write would skip that.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (nint)((byte*)thisPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -79,22 +79,22 @@ public class RunPostMatchFlow : solnerex.core.commands.Command
 		{
 			get
 			{
-				nint num = *(nint*)((nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)));
+				nint objectPtr = *(nint*)((nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)));
 				RunPostMatchFlow result;
-				if (num == 0)
+				if (objectPtr == 0)
 				{
 					result = null;
 				}
 				else
 				{
-					result = Il2CppObjectPool.Get<RunPostMatchFlow>(num);
+					result = Il2CppObjectPool.Get<RunPostMatchFlow>(objectPtr);
 				}
 				return result;
 			}
 			set
 			{
-				nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (nint)((byte*)thisPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -230,24 +230,24 @@ public class RunPostMatchFlow : solnerex.core.commands.Command
 	{
 		get
 		{
-			nint num = *(nint*)((nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gameOptionsData)));
+			nint objectPtr = *(nint*)((nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gameOptionsData)));
 			GameOptionsData result;
-			if (num == 0)
+			if (objectPtr == 0)
 			{
 				result = null;
 			}
 			else
 			{
-				result = Il2CppObjectPool.Get<GameOptionsData>(num);
+				result = Il2CppObjectPool.Get<GameOptionsData>(objectPtr);
 			}
 			return result;
 		}
 		set
 		{
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// A null value clears the field, since the conversion used here accepts null and
 			// yields a zero pointer.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gameOptionsData)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (nint)((byte*)thisPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gameOptionsData)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
