@@ -80,7 +80,7 @@ public class FactionSpriteData : ScriptableObject
 public static class FactionSpriteDataExtensions
 {
     [HideFromIl2Cpp]
-    public static bool TryGetSprite(this FactionSpriteData data, DataComposition composition, party.VagabondCharacterSpriteData vagabondCharacterSpriteData, landmark.create.VagabondCharacterSpriteData? vccsd, bool isOnCooldown, out Sprite sprite)
+    public static bool TryGetSprite(this FactionSpriteData data, DataComposition composition, party.VagabondCharacterSpriteData vagabondCharacterSpriteData, landmark.create.VagabondCharacterSpriteData? cosmeticSpriteData, bool isOnCooldown, out Sprite sprite)
     {
         try
         {
@@ -88,10 +88,10 @@ public static class FactionSpriteDataExtensions
             Sprite? spriteReference;
 
             // Cosmetic sprite data, when given, takes priority over both arrays on this asset.
-            if (vccsd is not null)
+            if (cosmeticSpriteData is not null)
             {
-                array = vccsd.vagabondCharacterSpriteData.factionCosmeticSprites!;
-                spriteReference =  vccsd.vagabondCharacterSpriteData.characterSprite;
+                array = cosmeticSpriteData.vagabondCharacterSpriteData.factionCosmeticSprites!;
+                spriteReference =  cosmeticSpriteData.vagabondCharacterSpriteData.characterSprite;
             }
             else if (data.factionCosmeticSprites!.Any(f => f.sprite == vagabondCharacterSpriteData.characterSprite))
             {

@@ -23,9 +23,9 @@ namespace tuber.client.match.data
             var self = string.Empty;
             // Dictionary keys are never null, so the null fallback never applies; output lists
             // names only, e.g. "NamedPilesData  | hand | deck".
-            var components = stringsToPiles.Select((a)=>a.Key??string.Empty);
-            foreach (var ent in components)
-                self += " | " + ent;
+            var names = stringsToPiles.Select((a)=>a.Key??string.Empty);
+            foreach (var name in names)
+                self += " | " + name;
             return "NamedPilesData " + self;
         }
     }

@@ -54,22 +54,22 @@ namespace tuber.client.match.tutorial
                 return base.GetPersistentTutorialEffect();
             }
 
-            var determinedEvidenceTutorialSequence = new ChainCommand();
+            var highlightSequence = new ChainCommand();
             // Steps run in order: block, light the element, hold 5000 ms, close the dialog, then
             // hide the highlight.
-            determinedEvidenceTutorialSequence.AddBodyCmd(new BlockCommand());
-            determinedEvidenceTutorialSequence.AddBodyCmd(new SetAnimatorBoolCommand(this.highlightAnimator, Animator.StringToHash("Lit"), true));
-            determinedEvidenceTutorialSequence.AddBodyCmd(new DelayCommand { Millis = 5000 });
-            determinedEvidenceTutorialSequence.AddBodyCmd(new DismissDialogCommand());
-            determinedEvidenceTutorialSequence.AddBodyCmd(new SetActiveCommand(this.highlightAnimator.gameObject, false));
+            highlightSequence.AddBodyCmd(new BlockCommand());
+            highlightSequence.AddBodyCmd(new SetAnimatorBoolCommand(this.highlightAnimator, Animator.StringToHash("Lit"), true));
+            highlightSequence.AddBodyCmd(new DelayCommand { Millis = 5000 });
+            highlightSequence.AddBodyCmd(new DismissDialogCommand());
+            highlightSequence.AddBodyCmd(new SetActiveCommand(this.highlightAnimator.gameObject, false));
 
             // The picture dialog is closed only when an image name is set.
             if (this.imageName != null)
             {
-                determinedEvidenceTutorialSequence.AddBodyCmd(new DismissDialogCommand { DialogId = UIDialogs.PictureId });
+                highlightSequence.AddBodyCmd(new DismissDialogCommand { DialogId = UIDialogs.PictureId });
             }
 
-            return determinedEvidenceTutorialSequence;
+            return highlightSequence;
         }
 
         public void PlayTutorialEffects()

@@ -113,8 +113,8 @@ namespace tuber.client.match.ui
 				{
 					break;
 				}
-				bool flag = items.Any((EntityComponent l) => (l as LandmarkTypeEntityComponent).type == LandmarkType.Forge);
-				if (flag)
+				bool isForge = items.Any((EntityComponent l) => (l as LandmarkTypeEntityComponent).type == LandmarkType.Forge);
+				if (isForge)
 				{
 					// Only the last inventory in the list is used, even when several are returned.
 					this.forgeItems = this.entitiesProvider.GetConnectedItems(items.Last<EntityComponent>());

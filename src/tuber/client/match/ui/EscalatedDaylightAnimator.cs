@@ -37,16 +37,16 @@ public class EscalatedDaylightAnimator : VersionedView<TurnPhaseData>
 			}
 			// int.Parse throws if phaseNum is missing or non-numeric, ending the coroutine before
 			// any later entity is checked.
-			int num = int.Parse(e.currentValues["phaseNum"]);
-			Debug.LogError("ESCALATED uuid = " + e.uuid + ", phaseNum = " + num.ToString());
+			int phaseNum = int.Parse(e.currentValues["phaseNum"]);
+			Debug.LogError("ESCALATED uuid = " + e.uuid + ", phaseNum = " + phaseNum.ToString());
 			// Only two pairings animate: phase index 1 with effect phase 3, and index 2 with phase
 			// 2; the first match stops the loop.
-			if (vData.currentPhaseIndex == 1 && num == 3)
+			if (vData.currentPhaseIndex == 1 && phaseNum == 3)
 			{
 				animator.SetBool("TryAnimate", value: true);
 				break;
 			}
-			if (vData.currentPhaseIndex == 2 && num == 2)
+			if (vData.currentPhaseIndex == 2 && phaseNum == 2)
 			{
 				animator.SetBool("TryAnimate", value: true);
 				break;
