@@ -17,7 +17,7 @@ namespace tuber.client.match.challenges {
                 // The getter reads the raw native reference stored at this field's offset inside
                 // the native object. The offset is fetched from the runtime on every call, so a
                 // change to the native field layout is picked up here.
-                IntPtr intPtr = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_challengeNormal)));
+                IntPtr intPtr = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_challengeNormal)));
                 IntPtr intPtr2 = *(IntPtr*)intPtr;
                 SubscriptionProvider result;
                 // A zero slot means the native field is unset, and it is reported as null rather
@@ -32,11 +32,11 @@ namespace tuber.client.match.challenges {
                 return result;
             }
             set {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // The write goes through the runtime's write barrier so the native garbage
                 // collector records the new reference. A plain pointer store could let the
                 // collector miss or free the referenced object.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_challengeNormal))), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_challengeNormal))), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -46,7 +46,7 @@ namespace tuber.client.match.challenges {
         /// </summary>
         public unsafe SubscriptionProvider challengeHeroic {
             get {
-                IntPtr intPtr = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_challengeHeroic)));
+                IntPtr intPtr = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_challengeHeroic)));
                 IntPtr intPtr2 = *(IntPtr*)intPtr;
                 SubscriptionProvider result;
                 if (intPtr2 == IntPtr.Zero) {
@@ -57,8 +57,8 @@ namespace tuber.client.match.challenges {
                 return result;
             }
             set {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_challengeHeroic))), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_challengeHeroic))), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -68,7 +68,7 @@ namespace tuber.client.match.challenges {
         /// </summary>
         public unsafe SubscriptionProvider challengeLegendary {
             get {
-                IntPtr intPtr = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_challengeLegendary)));
+                IntPtr intPtr = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_challengeLegendary)));
                 IntPtr intPtr2 = *(IntPtr*)intPtr;
                 SubscriptionProvider result;
                 if (intPtr2 == IntPtr.Zero) {
@@ -79,8 +79,8 @@ namespace tuber.client.match.challenges {
                 return result;
             }
             set {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_challengeLegendary))), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_challengeLegendary))), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -91,7 +91,7 @@ namespace tuber.client.match.challenges {
         /// </summary>
         public unsafe UnityEngine.UI.Image headerImage {
             get {
-                IntPtr intPtr = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_headerImage)));
+                IntPtr intPtr = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_headerImage)));
                 IntPtr intPtr2 = *(IntPtr*)intPtr;
                 UnityEngine.UI.Image result;
                 if (intPtr2 == IntPtr.Zero) {
@@ -102,8 +102,8 @@ namespace tuber.client.match.challenges {
                 return result;
             }
             set {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_headerImage))), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_headerImage))), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -114,7 +114,7 @@ namespace tuber.client.match.challenges {
         /// </summary>
         public unsafe Il2CppReferenceArray<FactionColorOverride> factionColorOverrides {
             get {
-                IntPtr intPtr = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_factionColorOverrides)));
+                IntPtr intPtr = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_factionColorOverrides)));
                 IntPtr intPtr2 = *(IntPtr*)intPtr;
                 Il2CppReferenceArray<FactionColorOverride> result;
                 if (intPtr2 == IntPtr.Zero) {
@@ -125,8 +125,8 @@ namespace tuber.client.match.challenges {
                 return result;
             }
             set {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_factionColorOverrides))), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_factionColorOverrides))), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -137,7 +137,7 @@ namespace tuber.client.match.challenges {
         /// </summary>
         public unsafe solnerex.core.data.SelectedData<TuberMatchInitData> selectedChallengeData {
             get {
-                IntPtr intPtr = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_selectedChallengeData)));
+                IntPtr intPtr = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_selectedChallengeData)));
                 IntPtr intPtr2 = *(IntPtr*)intPtr;
                 solnerex.core.data.SelectedData<TuberMatchInitData> result;
                 if (intPtr2 == IntPtr.Zero) {
@@ -148,8 +148,8 @@ namespace tuber.client.match.challenges {
                 return result;
             }
             set {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_selectedChallengeData))), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_selectedChallengeData))), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -192,11 +192,11 @@ namespace tuber.client.match.challenges {
             get {
                 // This discarded call fails early when the wrapper has no native object behind it,
                 // before any native invoke is attempted.
-                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr;
                 // The getter takes no arguments, so a null argument array is passed to the invoke.
                 IntPtr* ptr = default(IntPtr*);
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HasSelectedChallenge_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HasSelectedChallenge_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
                 // Any native exception is raised here, before the return value is touched. On
                 // failure the returned pointer is not a valid boxed bool, so unboxing it first
                 // would read garbage.
@@ -214,10 +214,10 @@ namespace tuber.client.match.challenges {
         /// </summary>
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 398394, XrefRangeEnd = 398408, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L), CallerCount(0)]
         public override unsafe void start() {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr;
             IntPtr* ptr = default(IntPtr*);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_start_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_start_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -227,10 +227,10 @@ namespace tuber.client.match.challenges {
         /// </summary>
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 398408, XrefRangeEnd = 398464, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L), CallerCount(0)]
         public override unsafe void modelChanged() {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr;
             IntPtr* ptr = default(IntPtr*);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_modelChanged_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_modelChanged_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -241,13 +241,13 @@ namespace tuber.client.match.challenges {
         /// </summary>
         [CachedScanResults(RefRangeStart = 398555, RefRangeEnd = 398556, XrefRangeStart = 398540, XrefRangeEnd = 398555, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L), CallerCount(1)]
         public unsafe bool MeetOwnershipRequirements(TuberMatchInitData challenge) {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr;
             IntPtr* obj = stackalloc IntPtr[1]
             {
-                IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)challenge)
+                IL2CPP.Il2CppObjectBaseToPtr(challenge)
             };
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MeetOwnershipRequirements_Private_Boolean_TuberMatchInitData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)obj, out intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MeetOwnershipRequirements_Private_Boolean_TuberMatchInitData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out intPtr);
             // A native exception is raised before the boxed result is unboxed.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -263,7 +263,7 @@ namespace tuber.client.match.challenges {
             : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ChallengeBranchRenderer>.NativeClassPtr)) {
             IntPtr intPtr;
             IntPtr* ptr = default(IntPtr*);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -273,13 +273,13 @@ namespace tuber.client.match.challenges {
         /// </summary>
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 398559, XrefRangeEnd = 398560, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L), CallerCount(0)]
         public unsafe bool _get_HasSelectedChallenge_b__8_0(TuberMatchInitData c) {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr;
             IntPtr* obj = stackalloc IntPtr[1]
             {
-                IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)c)
+                IL2CPP.Il2CppObjectBaseToPtr(c)
             };
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__get_HasSelectedChallenge_b__8_0_Private_Boolean_TuberMatchInitData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)obj, out intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__get_HasSelectedChallenge_b__8_0_Private_Boolean_TuberMatchInitData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
         }
@@ -328,11 +328,11 @@ namespace tuber.client.match.challenges {
             /// </summary>
             public unsafe Factions faction {
                 get {
-                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_faction));
+                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_faction));
                     return *(Factions*)(void*)intPtr;
                 }
                 set {
-                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_faction));
+                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_faction));
                     *(Factions*)(void*)intPtr = value;
                 }
             }
@@ -343,11 +343,11 @@ namespace tuber.client.match.challenges {
             /// </summary>
             public unsafe Color color {
                 get {
-                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_color));
+                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_color));
                     return *(Color*)(void*)intPtr;
                 }
                 set {
-                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_color));
+                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_color));
                     *(Color*)(void*)intPtr = value;
                 }
             }
@@ -363,7 +363,7 @@ namespace tuber.client.match.challenges {
                 : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FactionColorOverride>.NativeClassPtr)) {
                 IntPtr intPtr;
                 IntPtr* ptr = default(IntPtr*);
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
 
@@ -409,7 +409,7 @@ namespace tuber.client.match.challenges {
                 set {
                     // A static value is written through the runtime call, which keeps the native
                     // static storage in step with the new reference.
-                    IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+                    IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -431,7 +431,7 @@ namespace tuber.client.match.challenges {
                     return result;
                 }
                 set {
-                    IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__13_0, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+                    IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__13_0, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -448,13 +448,13 @@ namespace tuber.client.match.challenges {
                 : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c>.NativeClassPtr)) {
                 IntPtr intPtr;
                 IntPtr* ptr = default(IntPtr*);
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
 
             [CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 398378, XrefRangeEnd = 398379, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe bool _setupChallengeData_b__13_0(string a) {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr;
                 // The managed string is converted to a native string before the call, because the
                 // native method cannot take a managed string.
@@ -462,7 +462,7 @@ namespace tuber.client.match.challenges {
                 {
                     IL2CPP.ManagedStringToIl2Cpp(a)
                 };
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__setupChallengeData_b__13_0_Internal_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)obj, out intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__setupChallengeData_b__13_0_Internal_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out intPtr);
                 // A native exception is raised before the boxed bool is unboxed.
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);

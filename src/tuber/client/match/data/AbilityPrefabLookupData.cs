@@ -32,7 +32,7 @@ namespace tuber.client.match.data
 				// Writes to reference fields go through the GC write barrier so the native
 				// collector sees the new reference; a plain pointer store could let the referenced
 				// object be collected or moved under it.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(AbilityPrefabLookupData.NativeFieldInfoPtr_abilityID)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(AbilityPrefabLookupData.NativeFieldInfoPtr_abilityID)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -47,7 +47,7 @@ namespace tuber.client.match.data
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(AbilityPrefabLookupData.NativeFieldInfoPtr_parentArchID)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(AbilityPrefabLookupData.NativeFieldInfoPtr_parentArchID)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -62,7 +62,7 @@ namespace tuber.client.match.data
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(AbilityPrefabLookupData.NativeFieldInfoPtr_phase)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(AbilityPrefabLookupData.NativeFieldInfoPtr_phase)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -77,7 +77,7 @@ namespace tuber.client.match.data
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(AbilityPrefabLookupData.NativeFieldInfoPtr_abilityType)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(AbilityPrefabLookupData.NativeFieldInfoPtr_abilityType)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 

@@ -75,7 +75,7 @@ public class DrawRateData : VersionedDataComponent {
 	/// </summary>
 	public unsafe DrawRateData(Canis.attributes.IAttribute<Il2CppSystem.Nullable<int>> drawRateAttribute) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DrawRateData>.NativeClassPtr)) {
 		IntPtr* arguments = stackalloc IntPtr[1];
-		arguments[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)drawRateAttribute);
+		arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(drawRateAttribute);
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_IAttribute_1_Nullable_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out IntPtr exception);
 		// A native exception is rethrown here as a managed one.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -93,7 +93,7 @@ public class DrawRateData : VersionedDataComponent {
 			IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The write barrier tells the native garbage collector about the new reference. A
 			// plain pointer store could leave it untracked.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_drawRateAttribute), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_drawRateAttribute), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 

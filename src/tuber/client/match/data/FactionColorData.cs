@@ -111,7 +111,7 @@ public class FactionColorData : ScriptableObject {
 		set {
 			IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The write barrier keeps the native garbage collector aware of the stored array.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_factionColors), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_factionColors), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 

@@ -28,7 +28,7 @@ public class FerryPrefabLookupData : PrefabLookupData
     {
         get
         {
-            nint nativeClassPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+            nint nativeClassPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Reads the raw object reference stored at the field's offset inside the native
             // instance; zero means the field holds no set, which maps to null instead of a
             // wrapper.
@@ -39,11 +39,11 @@ public class FerryPrefabLookupData : PrefabLookupData
         }
         set
         {
-            nint nativeClassPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+            nint nativeClassPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The write goes through the GC write barrier so the native collector sees the new
             // reference; a plain pointer store could let the set be collected while still
             // referenced. A null value stores zero.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(nativeClassPtr, nativeClassPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_flavors), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(nativeClassPtr, nativeClassPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_flavors), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -51,14 +51,14 @@ public class FerryPrefabLookupData : PrefabLookupData
     {
         get
         {
-            nint nativeClassPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+            nint nativeClassPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The field is read as a signed 64-bit slot and reinterpreted, so values above
             // long.MaxValue come back unchanged as large ulongs.
             return (ulong)(*(long*)(void*)(nativeClassPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cachedVersion)));
         }
         set
         {
-            nint nativeClassPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+            nint nativeClassPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             *(ulong*)(nint)(nativeClassPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cachedVersion)) = value;
         }
     }
@@ -86,12 +86,12 @@ public class FerryPrefabLookupData : PrefabLookupData
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 440365, XrefRangeEnd = 440366, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         get
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint intPtr = default(nint);
             void* ptr = null;
             // Flavors is virtual, so the override for the runtime type of this object is looked up
             // before invoking; the getter takes no arguments, hence the null argument array.
-            nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_get_Flavors_Public_Virtual_get_HashSet_1_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out intPtr);
+            nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Flavors_Public_Virtual_get_HashSet_1_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             // Turns a native exception reported through the out pointer into a managed throw
             // before the result is used.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -104,11 +104,11 @@ public class FerryPrefabLookupData : PrefabLookupData
     [CachedScanResults(RefRangeStart = 5426, RefRangeEnd = 25182, XrefRangeStart = 5426, XrefRangeEnd = 25182, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public override unsafe void IntroduceAbilities(AbilityData abilityData)
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         void** ptr = stackalloc void*[1];
-        *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)abilityData);
+        *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(abilityData);
         nint exc2 = default(nint);
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_IntroduceAbilities_Public_Virtual_Void_AbilityData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out exc2);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_IntroduceAbilities_Public_Virtual_Void_AbilityData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc2);
         Il2CppException.RaiseExceptionIfNecessary(exc2);
     }
 
@@ -116,12 +116,12 @@ public class FerryPrefabLookupData : PrefabLookupData
     [CachedScanResults(RefRangeStart = 440383, RefRangeEnd = 440385, XrefRangeStart = 440375, XrefRangeEnd = 440383, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void rebuildFlavors()
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint intPtr = default(nint);
         void* ptr = null;
         // rebuildFlavors is private and not virtual, so its method pointer is invoked directly
         // without a virtual lookup.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_rebuildFlavors_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out intPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_rebuildFlavors_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -131,10 +131,10 @@ public class FerryPrefabLookupData : PrefabLookupData
         [CachedScanResults(RefRangeStart = 40859, RefRangeEnd = 40861, XrefRangeStart = 40859, XrefRangeEnd = 40861, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         get
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint intPtr = default(nint);
             void* ptr = null;
-            nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_get_Version_Public_Virtual_get_UInt64_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out intPtr);
+            nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Version_Public_Virtual_get_UInt64_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // The native getter returns the ulong boxed, so the result is unboxed and read as
             // eight bytes; a null box would fault here rather than yield zero.
@@ -158,7 +158,7 @@ public class FerryPrefabLookupData : PrefabLookupData
     {
         nint intPtr = default(nint);
         void* ptr = null;
-        nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out intPtr);
+        nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 }

@@ -56,7 +56,7 @@ namespace tuber.client.match.data
 		{
 			IntPtr exception;
 			void** ptr = stackalloc void*[1];
-			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)itemAttribute);
+			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(itemAttribute);
 			IL2CPP.il2cpp_runtime_invoke(ItemTypeData.NativeMethodInfoPtr__ctor_Public_Void_IAttribute_1_Nullable_1_ItemTypes_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
@@ -122,7 +122,7 @@ namespace tuber.client.match.data
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// The store goes through the GC write barrier so the native collector tracks the
 				// new reference; a plain pointer write could let it be freed.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ItemTypeData.NativeFieldInfoPtr_itemAttribute)), (value != null) ? IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value) : IntPtr.Zero);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ItemTypeData.NativeFieldInfoPtr_itemAttribute)), (value != null) ? IL2CPP.Il2CppObjectBaseToPtr(value) : IntPtr.Zero);
 			}
 		}
 

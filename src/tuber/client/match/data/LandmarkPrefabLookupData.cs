@@ -69,7 +69,7 @@ namespace tuber.client.match.data
 		{
 			IntPtr exception;
 			void** ptr = stackalloc void*[1];
-			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)attribute);
+			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(attribute);
 			IL2CPP.il2cpp_runtime_invoke(LandmarkPrefabLookupData.NativeMethodInfoPtr__ctor_Public_Void_IAttribute_1_Nullable_1_Landmarks_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
@@ -144,7 +144,7 @@ namespace tuber.client.match.data
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Writes through the GC write barrier so the native collector sees the new
 				// reference.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(LandmarkPrefabLookupData.NativeFieldInfoPtr_landmarkTypeAttribute)), (value != null) ? IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value) : IntPtr.Zero);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(LandmarkPrefabLookupData.NativeFieldInfoPtr_landmarkTypeAttribute)), (value != null) ? IL2CPP.Il2CppObjectBaseToPtr(value) : IntPtr.Zero);
 			}
 		}
 

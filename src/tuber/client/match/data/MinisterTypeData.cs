@@ -129,7 +129,7 @@ namespace tuber.client.match.data {
                 // Reference stores into native objects go through the GC write barrier so the
                 // collector sees the new reference; a plain pointer write could let it be
                 // collected.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(self, fieldAddress, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(self, fieldAddress, IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
     }

@@ -135,7 +135,7 @@ public class PlayerActionData : solnerex.core.data.composition.DataComponent
 			nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Stores the reference through the GC write barrier; a null value stores a zero
 			// pointer.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_remainingActionsAttribute), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_remainingActionsAttribute), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 }

@@ -21,7 +21,7 @@ namespace tuber.client.match.data
             {
                 // The getter is invoked by method pointer with no arguments; the native result
                 // comes back boxed.
-                IntPtr __0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EntityTypes_Public_get_TuberEntityFlags_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(this))), (void**) null, out var __exception);
+                IntPtr __0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EntityTypes_Public_get_TuberEntityFlags_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var __exception);
                 Il2CppException.RaiseExceptionIfNecessary(__exception);
                 // Unboxing reads the flags value in place, which assumes the native call never
                 // returns a null box.
@@ -39,7 +39,7 @@ namespace tuber.client.match.data
             // A null entity is passed as a zero pointer rather than rejected here, so any null
             // check is left to the native method.
             __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(entity);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Public_Void_EntityComponent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(this))), __args, out var __exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Public_Void_EntityComponent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out var __exception);
             // A native exception is rethrown here as a managed one, so the caller sees the failure
             // after the call has already run.
             Il2CppException.RaiseExceptionIfNecessary(__exception);
@@ -49,10 +49,10 @@ namespace tuber.client.match.data
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 443075, XrefRangeEnd = 443110, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public override unsafe string ToString()
         {
-            IntPtr __0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(this)));
+            IntPtr __0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The method is resolved virtually against this object's native class, so a native
             // override of ToString is the one that runs.
-            IntPtr __1 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(this)), NativeMethodInfoPtr_ToString_Public_Virtual_String_0), __0, (void**) null, out var __exception);
+            IntPtr __1 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ToString_Public_Virtual_String_0), __0, (void**) null, out var __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             return IL2CPP.Il2CppStringToManaged(__1);
         }
@@ -61,7 +61,7 @@ namespace tuber.client.match.data
         [CachedScanResults(RefRangeStart = 394403, RefRangeEnd = 394416, XrefRangeStart = 394403, XrefRangeEnd = 394416, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe TuberEntityData() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<global::tuber.client.match.data.TuberEntityData>.NativeClassPtr))
         {
-            IntPtr __0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(this)));
+            IntPtr __0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, __0, (void**) null, out var __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
@@ -78,11 +78,11 @@ namespace tuber.client.match.data
         {
             // Reads the backing field directly at its native offset, bypassing the getter; the
             // offset is looked up on every access.
-            get => *(global::tuber.client.match.data.TuberEntityFlags*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(this))) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__EntityTypes_k__BackingField));
+            get => *(global::tuber.client.match.data.TuberEntityFlags*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__EntityTypes_k__BackingField));
 
             // Writes the flags straight into native memory; no write barrier is used because the
             // value is not an object reference.
-            set => *(global::tuber.client.match.data.TuberEntityFlags*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(this))) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__EntityTypes_k__BackingField)) = value;
+            set => *(global::tuber.client.match.data.TuberEntityFlags*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__EntityTypes_k__BackingField)) = value;
         }
         
         [ObfuscatedName("tuber.client.match.data.TuberEntityData+<>O")]
@@ -108,7 +108,7 @@ namespace tuber.client.match.data
                     // A zero field value maps to null; otherwise the pooled wrapper for that
                     // native delegate is returned.
                     return __0 == default ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<global::tuber.client.match.data.TuberEntityFlags, string>>(__0);
-                } set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__0___GetName, (void*)IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(value)));
+                } set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__0___GetName, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
         

@@ -20,7 +20,7 @@ namespace tuber.client.match.data
             [CachedScanResults(RefRangeStart = 443114, RefRangeEnd = 443120, XrefRangeStart = 443110, XrefRangeEnd = 443114, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             get
             {
-                IntPtr __0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Phase_Public_get_Nullable_1_Phases_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(this))), (void**) null, out var __exception);
+                IntPtr __0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Phase_Public_get_Nullable_1_Phases_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var __exception);
                 Il2CppException.RaiseExceptionIfNecessary(__exception);
                 // The native result pointer is wrapped directly as a nullable phase, so the
                 // no-phase case reaches the caller as a nullable without a value rather than as
@@ -48,7 +48,7 @@ namespace tuber.client.match.data
             [CachedScanResults(RefRangeStart = 443124, RefRangeEnd = 443126, XrefRangeStart = 443120, XrefRangeEnd = 443124, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             get
             {
-                IntPtr __0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsEscalatedDaylight_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(this))), (void**) null, out var __exception);
+                IntPtr __0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsEscalatedDaylight_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var __exception);
                 Il2CppException.RaiseExceptionIfNecessary(__exception);
                 // The boolean is unboxed from the native result, which assumes the getter always
                 // returns a value and never a null box.
@@ -60,7 +60,7 @@ namespace tuber.client.match.data
         [CachedScanResults(RefRangeStart = 443129, RefRangeEnd = 443133, XrefRangeStart = 443126, XrefRangeEnd = 443129, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe TurnPhaseData(Canis.attributes.IAttribute<Il2CppSystem.Nullable<global::tuber_canis.data.Phases>> phaseAttribute, Canis.attributes.IAttribute<Il2CppSystem.Nullable<bool>> escalatedDaylightAttribute) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<global::tuber.client.match.data.TurnPhaseData>.NativeClassPtr))
         {
-            IntPtr __0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(this)));
+            IntPtr __0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             void** __args = stackalloc void*[2];
             // Argument order must match the native signature: phase attribute first, then
             // escalated daylight.
@@ -82,7 +82,7 @@ namespace tuber.client.match.data
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 443133, XrefRangeEnd = 443138, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             get
             {
-                IntPtr __0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Version_Public_Virtual_Final_New_get_UInt64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(this))), (void**) null, out var __exception);
+                IntPtr __0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Version_Public_Virtual_Final_New_get_UInt64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var __exception);
                 Il2CppException.RaiseExceptionIfNecessary(__exception);
                 return *(ulong*)IL2CPP.il2cpp_object_unbox(__0);
             }
@@ -92,10 +92,10 @@ namespace tuber.client.match.data
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 443138, XrefRangeEnd = 443156, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public override unsafe string ToString()
         {
-            IntPtr __0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(this)));
+            IntPtr __0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Looked up through the object's native virtual table, so any native override is the
             // one that runs.
-            IntPtr __1 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(this)), NativeMethodInfoPtr_ToString_Public_Virtual_String_0), __0, (void**) null, out var __exception);
+            IntPtr __1 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ToString_Public_Virtual_String_0), __0, (void**) null, out var __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             return IL2CPP.Il2CppStringToManaged(__1);
         }
@@ -112,7 +112,7 @@ namespace tuber.client.match.data
         {
             get
             {
-                var __4 = (void**)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(this))) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_phaseAttribute));
+                var __4 = (void**)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_phaseAttribute));
                 var __3 = *__4;
                 // An empty reference reads as null; otherwise the object pool supplies the wrapper
                 // for that native attribute.
@@ -121,10 +121,10 @@ namespace tuber.client.match.data
 
             set
             {
-                var __0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(this)));
+                var __0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Object references are stored through the GC write barrier so the native
                 // collector tracks the new reference.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(__0, (IntPtr) ((long) __0 + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_phaseAttribute)), IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(value)));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(__0, (IntPtr) ((long) __0 + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_phaseAttribute)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
         
@@ -134,17 +134,17 @@ namespace tuber.client.match.data
         {
             get
             {
-                var __4 = (void**)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(this))) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_escalatedDaylightAttribute));
+                var __4 = (void**)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_escalatedDaylightAttribute));
                 var __3 = *__4;
                 return __3 == default ? null : Il2CppObjectPool.Get<Canis.attributes.IAttribute<Il2CppSystem.Nullable<bool>>>((IntPtr)__3);
             }
 
             set
             {
-                var __0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(this)));
+                var __0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Same barrier as for the phase attribute; a plain write here could let the
                 // collector miss the stored attribute.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(__0, (IntPtr) ((long) __0 + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_escalatedDaylightAttribute)), IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(value)));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(__0, (IntPtr) ((long) __0 + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_escalatedDaylightAttribute)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
         

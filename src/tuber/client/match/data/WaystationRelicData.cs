@@ -74,7 +74,7 @@ namespace tuber.client.match.data
             }
             set
             {
-                SetReferenceField(RelicListField, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                SetReferenceField(RelicListField, IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -87,7 +87,7 @@ namespace tuber.client.match.data
             }
             set
             {
-                SetReferenceField(RelicTypeField, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                SetReferenceField(RelicTypeField, IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -103,7 +103,7 @@ namespace tuber.client.match.data
             }
             set
             {
-                SetReferenceField(WaystationField, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                SetReferenceField(WaystationField, IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 

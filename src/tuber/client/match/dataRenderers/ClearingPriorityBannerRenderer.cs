@@ -27,13 +27,13 @@ public class ClearingPriorityBannerRenderer : global::voodoo.VersionedDataCompon
     {
         // Throws before any native call when this wrapper has no native object, so a dead wrapper
         // never reaches il2cpp_runtime_invoke.
-        global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(this));
+        global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         global::System.IntPtr intPtr;
         // A null argument array is passed because the native Start takes no parameters.
         byte* ptr1 = (byte*) null;
         // Invokes the native method directly from its method info, not through virtual lookup, so
         // only the native Start body runs.
-        IntPtr obj = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ClearingPriorityBannerRenderer.NativeMethodInfoPtr_Start_Protected_IEnumerator_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) ptr1, out intPtr);
+        IntPtr obj = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ClearingPriorityBannerRenderer.NativeMethodInfoPtr_Start_Protected_IEnumerator_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr1, out intPtr);
         // A managed exception thrown by native code comes back in intPtr. It is rethrown here so
         // the return value below is never read after a failure.
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -46,13 +46,13 @@ public class ClearingPriorityBannerRenderer : global::voodoo.VersionedDataCompon
     [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 426868, XrefRangeEnd = 426886, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public override unsafe void versionChanged()
     {
-        global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+        global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         global::System.IntPtr intPtr;
         byte* ptr1 = (byte*) null;
         // The method is resolved against the object's runtime class before the call. A native
         // subclass that overrides versionChanged therefore has its override run, which calling the
         // stored method info directly would skip.
-        global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), ClearingPriorityBannerRenderer.NativeMethodInfoPtr_versionChanged_Protected_Virtual_Void_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) ptr1, out intPtr);
+        global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), ClearingPriorityBannerRenderer.NativeMethodInfoPtr_versionChanged_Protected_Virtual_Void_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr1, out intPtr);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
     
@@ -63,19 +63,19 @@ public class ClearingPriorityBannerRenderer : global::voodoo.VersionedDataCompon
     {
       global::System.IntPtr exc;
       byte* ptr1 = (byte*) null;
-      global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ClearingPriorityBannerRenderer.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) ptr1, out exc);
+      global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ClearingPriorityBannerRenderer.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr1, out exc);
       global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     [global::Il2CppInterop.Common.Attributes.CallerCount((int) 0)]
     [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 426889, XrefRangeEnd = 426890, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void __n__0()
     {
-      global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
+      global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       global::System.IntPtr exc;
       byte* ptr1 = (byte*) null;
       // Forwards to the native method of the same name with no arguments. Any exception it raises
       // is rethrown on the next line.
-      global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ClearingPriorityBannerRenderer.NativeMethodInfoPtr___n__0_Private_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) ptr1, out exc);
+      global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ClearingPriorityBannerRenderer.NativeMethodInfoPtr___n__0_Private_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr1, out exc);
       global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     /// <summary>
@@ -125,7 +125,7 @@ public class ClearingPriorityBannerRenderer : global::voodoo.VersionedDataCompon
       {
         global::System.IntPtr exc;
         byte* ptr1 = (byte*) null;
-        global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ClearingPriorityBannerRenderer.__c.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) ptr1, out exc);
+        global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ClearingPriorityBannerRenderer.__c.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr1, out exc);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
       }
 
@@ -133,12 +133,12 @@ public class ClearingPriorityBannerRenderer : global::voodoo.VersionedDataCompon
       [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 426828, XrefRangeEnd = 426851, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
       public unsafe bool _Start_b__3_0(solnerex.core.match.EntityComponent player)
       {
-        global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
+        global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         global::System.IntPtr exc;
         // One slot is allocated because the native method takes exactly one argument.
         IntPtr* args = stackalloc IntPtr[1];
-        *args = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) player);
-        IntPtr obj = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ClearingPriorityBannerRenderer.__c.NativeMethodInfoPtr__Start_b__3_0_Internal_Boolean_EntityComponent_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) args, out exc);
+        *args = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(player);
+        IntPtr obj = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ClearingPriorityBannerRenderer.__c.NativeMethodInfoPtr__Start_b__3_0_Internal_Boolean_EntityComponent_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exc);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         // The bool comes back boxed. It is unboxed only after any native exception has been
         // rethrown, so a failed call never reaches the unbox.
@@ -163,7 +163,7 @@ public class ClearingPriorityBannerRenderer : global::voodoo.VersionedDataCompon
         set
         {
           // A null value is stored as a zero pointer, which clears the field.
-          global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(ClearingPriorityBannerRenderer.__c.NativeFieldInfoPtr___9, (void*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) value));
+          global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(ClearingPriorityBannerRenderer.__c.NativeFieldInfoPtr___9, (void*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
       }
       public static unsafe global::Il2CppSystem.Func<solnerex.core.match.EntityComponent, bool> __9__3_0
@@ -178,7 +178,7 @@ public class ClearingPriorityBannerRenderer : global::voodoo.VersionedDataCompon
         set
         {
           // Same rule as above: null clears the stored delegate.
-          global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(ClearingPriorityBannerRenderer.__c.NativeFieldInfoPtr___9__3_0, (void*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) value));
+          global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(ClearingPriorityBannerRenderer.__c.NativeFieldInfoPtr___9__3_0, (void*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
       }
     }
@@ -202,12 +202,12 @@ public class ClearingPriorityBannerRenderer : global::voodoo.VersionedDataCompon
       [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 5426, RefRangeEnd = 25182, XrefRangeStart = 5426, XrefRangeEnd = 25182, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
       public unsafe void System_IDisposable_Dispose()
       {
-        global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
+        global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         global::System.IntPtr exc;
         byte* ptr1 = (byte*) null;
         // Forwards disposal to the native enumerator. Exceptions raised there surface on the next
         // line.
-        global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(_Start_d__3.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) ptr1, out exc);
+        global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(_Start_d__3.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr1, out exc);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
       }
 
@@ -215,12 +215,12 @@ public class ClearingPriorityBannerRenderer : global::voodoo.VersionedDataCompon
       [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 426851, XrefRangeEnd = 426858, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
       public unsafe bool MoveNext()
       {
-        global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
+        global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         global::System.IntPtr exc;
         byte* ptr1 = (byte*) null;
         // Each call advances the native enumerator one step. A false result means iteration has
         // ended.
-        IntPtr obj = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ClearingPriorityBannerRenderer._Start_d__3.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) ptr1, out exc);
+        IntPtr obj = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ClearingPriorityBannerRenderer._Start_d__3.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr1, out exc);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         // Unboxed only after the exception check, so a failed step throws rather than reading a
         // result.
@@ -230,12 +230,12 @@ public class ClearingPriorityBannerRenderer : global::voodoo.VersionedDataCompon
       {
         [global::Il2CppInterop.Common.Attributes.CallerCount((int) 13)] [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 25243, RefRangeEnd = 25256, XrefRangeStart = 25243, XrefRangeEnd = 25256, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)] get
         {
-          global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
+          global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
           global::System.IntPtr exc;
           byte* ptr1 = (byte*) null;
           // Both Current getters return the native current value. A zero pointer comes back as
           // null.
-          IntPtr obj = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(_Start_d__3.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) ptr1, out exc);
+          IntPtr obj = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(_Start_d__3.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr1, out exc);
           global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
           return obj == IntPtr.Zero ? (global::Il2CppSystem.Object) null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Object>(obj);
         }
@@ -245,21 +245,21 @@ public class ClearingPriorityBannerRenderer : global::voodoo.VersionedDataCompon
       [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 426858, XrefRangeEnd = 426863, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
       public unsafe void System_Collections_IEnumerator_Reset()
       {
-        global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
+        global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         global::System.IntPtr exc;
         byte* ptr1 = (byte*) null;
         // Forwards to the native Reset. Any exception it raises is rethrown here.
-        global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(_Start_d__3.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) ptr1, out exc);
+        global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(_Start_d__3.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr1, out exc);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
       }
       public unsafe global::Il2CppSystem.Object System_Collections_IEnumerator_Current
       {
         [global::Il2CppInterop.Common.Attributes.CallerCount((int) 13)] [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 25243, RefRangeEnd = 25256, XrefRangeStart = 25243, XrefRangeEnd = 25256, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)] get
         {
-          global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
+          global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
           global::System.IntPtr exc;
           byte* ptr1 = (byte*) null;
-          IntPtr obj = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(_Start_d__3.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) ptr1, out exc);
+          IntPtr obj = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(_Start_d__3.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr1, out exc);
           global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
           return obj == IntPtr.Zero ? (global::Il2CppSystem.Object) null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Object>(obj);
         }
@@ -273,28 +273,28 @@ public class ClearingPriorityBannerRenderer : global::voodoo.VersionedDataCompon
         {
           // The field offset is looked up from the field handle on every access. The int is read
           // in place with no wrapping, because it is a value, not a reference.
-          IntPtr ptr1 = (IntPtr) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(_Start_d__3.NativeFieldInfoPtr___1__state));
+          IntPtr ptr1 = (IntPtr) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(_Start_d__3.NativeFieldInfoPtr___1__state));
           return *(int*) ptr1;
         }
         set
         {
-          *(int*) ((IntPtr) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(_Start_d__3.NativeFieldInfoPtr___1__state))) = value;
+          *(int*) ((IntPtr) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(_Start_d__3.NativeFieldInfoPtr___1__state))) = value;
         }
       }
       public unsafe global::Il2CppSystem.Object __2__current
       {
         get
         {
-          IntPtr ptr1 = (IntPtr) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(_Start_d__3.NativeFieldInfoPtr___2__current));
+          IntPtr ptr1 = (IntPtr) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(_Start_d__3.NativeFieldInfoPtr___2__current));
           IntPtr obj = *(IntPtr*) ptr1;
           return obj == IntPtr.Zero ? (global::Il2CppSystem.Object) null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Object>(obj);
         }
         set
         {
-          IntPtr ptr1 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
+          IntPtr ptr1 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
           // The address of the field slot is the object's base address plus the field offset.
           IntPtr ptr2 = (IntPtr) ((byte*) ptr1 + (int) global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(_Start_d__3.NativeFieldInfoPtr___2__current));
-          IntPtr ptr3 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) value);
+          IntPtr ptr3 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
           // Reference stores go through the GC write barrier so the native collector sees the new
           // reference. A raw pointer write could let it miss the object.
           global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(ptr1, ptr2, ptr3);
@@ -304,15 +304,15 @@ public class ClearingPriorityBannerRenderer : global::voodoo.VersionedDataCompon
       {
         get
         {
-          IntPtr ptr1 = (IntPtr) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(_Start_d__3.NativeFieldInfoPtr___4__this));
+          IntPtr ptr1 = (IntPtr) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(_Start_d__3.NativeFieldInfoPtr___4__this));
           IntPtr obj = *(IntPtr*) ptr1;
           return obj == IntPtr.Zero ? (ClearingPriorityBannerRenderer) null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<ClearingPriorityBannerRenderer>(obj);
         }
         set
         {
-          IntPtr ptr1 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
+          IntPtr ptr1 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
           IntPtr ptr2 = (IntPtr) ((byte*) ptr1 + (int) global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(_Start_d__3.NativeFieldInfoPtr___4__this));
-          IntPtr ptr3 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) value);
+          IntPtr ptr3 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
           // Same barrier rule applies to the owning-renderer reference.
           global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(ptr1, ptr2, ptr3);
         }
@@ -341,15 +341,15 @@ public class ClearingPriorityBannerRenderer : global::voodoo.VersionedDataCompon
       {
         // The field slot is read at base address plus offset. An unassigned banner returns null,
         // not an empty wrapper.
-        IntPtr ptr1 = (IntPtr) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ClearingPriorityBannerRenderer.NativeFieldInfoPtr_clearingPriorityBanner));
+        IntPtr ptr1 = (IntPtr) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ClearingPriorityBannerRenderer.NativeFieldInfoPtr_clearingPriorityBanner));
         IntPtr obj = *(IntPtr*) ptr1;
         return obj == IntPtr.Zero ? (UnityEngine.GameObject) null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<UnityEngine.GameObject>(obj);
       }
       set
       {
-        IntPtr ptr1 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
+        IntPtr ptr1 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ptr2 = (IntPtr) ((byte*) ptr1 + (int) global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ClearingPriorityBannerRenderer.NativeFieldInfoPtr_clearingPriorityBanner));
-        IntPtr ptr3 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) value);
+        IntPtr ptr3 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
         // The banner reference is written through the GC write barrier. Passing null clears the
         // field.
         global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(ptr1, ptr2, ptr3);
@@ -360,15 +360,15 @@ public class ClearingPriorityBannerRenderer : global::voodoo.VersionedDataCompon
       get
       {
         // A missing text component reads as null, so callers must check before use.
-        IntPtr ptr1 = (IntPtr) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ClearingPriorityBannerRenderer.NativeFieldInfoPtr_clearingPriorityText));
+        IntPtr ptr1 = (IntPtr) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ClearingPriorityBannerRenderer.NativeFieldInfoPtr_clearingPriorityText));
         IntPtr obj = *(IntPtr*) ptr1;
         return obj == IntPtr.Zero ? (global::TMPro.TMP_Text) null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::TMPro.TMP_Text>(obj);
       }
       set
       {
-        IntPtr ptr1 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
+        IntPtr ptr1 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ptr2 = (IntPtr) ((byte*) ptr1 + (int) global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ClearingPriorityBannerRenderer.NativeFieldInfoPtr_clearingPriorityText));
-        IntPtr ptr3 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) value);
+        IntPtr ptr3 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
         // Barrier store; null clears the text reference.
         global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(ptr1, ptr2, ptr3);
       }
@@ -377,7 +377,7 @@ public class ClearingPriorityBannerRenderer : global::voodoo.VersionedDataCompon
     {
       get
       {
-        IntPtr ptr1 = (IntPtr) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ClearingPriorityBannerRenderer.NativeFieldInfoPtr_entitiesProvider));
+        IntPtr ptr1 = (IntPtr) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ClearingPriorityBannerRenderer.NativeFieldInfoPtr_entitiesProvider));
         IntPtr obj = *(IntPtr*) ptr1;
         // A zero pointer returns null, so an unassigned entity source must be handled by the
         // caller.
@@ -385,9 +385,9 @@ public class ClearingPriorityBannerRenderer : global::voodoo.VersionedDataCompon
       }
       set
       {
-        IntPtr ptr1 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
+        IntPtr ptr1 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ptr2 = (IntPtr) ((byte*) ptr1 + (int) global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ClearingPriorityBannerRenderer.NativeFieldInfoPtr_entitiesProvider));
-        IntPtr ptr3 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) value);
+        IntPtr ptr3 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
         // Barrier store; null clears the entity source.
         global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(ptr1, ptr2, ptr3);
       }

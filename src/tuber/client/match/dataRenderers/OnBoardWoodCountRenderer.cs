@@ -65,7 +65,7 @@ namespace tuber.client.match.dataRenderers
             {
                 // The field lives at a fixed offset inside the native object, so its address is
                 // the object pointer plus the offset reported by the runtime.
-                IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_text);
+                IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_text);
                 IntPtr valuePtr = *(IntPtr*)fieldPtr;
                 // A zero native pointer is returned as null rather than wrapped; otherwise the
                 // pool hands back a wrapper for that native object.
@@ -74,11 +74,11 @@ namespace tuber.client.match.dataRenderers
             // Assigning null stores a zero pointer in the native field.
             set
             {
-                IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Reference fields are written through the GC write barrier so the native
                 // collector sees the new reference; a plain pointer store could leave the object
                 // untracked.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_text), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_text), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -90,7 +90,7 @@ namespace tuber.client.match.dataRenderers
         {
             get
             {
-                IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cachedVersion);
+                IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cachedVersion);
                 // A value-type field is read straight from memory; no wrapper or pool lookup is
                 // involved.
                 return *(ulong*)fieldPtr;
@@ -99,7 +99,7 @@ namespace tuber.client.match.dataRenderers
             {
                 // No write barrier here, because a ulong holds no object reference for the
                 // collector to track.
-                IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cachedVersion);
+                IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cachedVersion);
                 *(ulong*)fieldPtr = value;
             }
         }
@@ -112,14 +112,14 @@ namespace tuber.client.match.dataRenderers
         {
             get
             {
-                IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_allClearings);
+                IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_allClearings);
                 IntPtr valuePtr = *(IntPtr*)fieldPtr;
                 return valuePtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::solnerex.core.data.readonlyWrappers.ReadOnlyList<global::solnerex.core.match.EntityComponent>>(valuePtr);
             }
             set
             {
-                IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_allClearings), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_allClearings), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -128,9 +128,9 @@ namespace tuber.client.match.dataRenderers
         public unsafe global::Il2CppSystem.Collections.IEnumerator Start()
         {
             // Throws before the native call if this wrapper no longer points at a native object.
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Any native exception comes back through exc instead of unwinding through this frame.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out var exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
             // Rethrows a native exception on the managed side, so callers see a failure instead of
             // a meaningless result.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -142,8 +142,8 @@ namespace tuber.client.match.dataRenderers
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 427965, XrefRangeEnd = 427968, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe void Update()
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out var exc);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -151,8 +151,8 @@ namespace tuber.client.match.dataRenderers
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 427982, RefRangeEnd = 427983, XrefRangeStart = 427968, XrefRangeEnd = 427982, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe ulong currentVersion()
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_currentVersion_Private_UInt64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out var exc);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_currentVersion_Private_UInt64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // Value-type results come back boxed, so the box is unwrapped and the ulong read from
             // its payload.
@@ -163,8 +163,8 @@ namespace tuber.client.match.dataRenderers
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 428020, RefRangeEnd = 428021, XrefRangeStart = 427983, XrefRangeEnd = 428020, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe int woodCount()
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_woodCount_Private_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out var exc);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_woodCount_Private_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // Same unboxing as currentVersion, read as a 32-bit int.
             return *(int*)IL2CPP.il2cpp_object_unbox(result);
@@ -175,7 +175,7 @@ namespace tuber.client.match.dataRenderers
         public unsafe OnBoardWoodCountRenderer()
             : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<OnBoardWoodCountRenderer>.NativeClassPtr))
         {
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out var exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -234,12 +234,12 @@ namespace tuber.client.match.dataRenderers
             {
                 get
                 {
-                    IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
+                    IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
                     return *(int*)fieldPtr;
                 }
                 set
                 {
-                    IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
+                    IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
                     *(int*)fieldPtr = value;
                 }
             }
@@ -251,14 +251,14 @@ namespace tuber.client.match.dataRenderers
             {
                 get
                 {
-                    IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
+                    IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
                     IntPtr valuePtr = *(IntPtr*)fieldPtr;
                     return valuePtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Object>(valuePtr);
                 }
                 set
                 {
-                    IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                    IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -269,14 +269,14 @@ namespace tuber.client.match.dataRenderers
             {
                 get
                 {
-                    IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
+                    IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
                     IntPtr valuePtr = *(IntPtr*)fieldPtr;
                     return valuePtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::tuber.client.match.dataRenderers.OnBoardWoodCountRenderer>(valuePtr);
                 }
                 set
                 {
-                    IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                    IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -288,14 +288,14 @@ namespace tuber.client.match.dataRenderers
             {
                 get
                 {
-                    IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__entitiesProvider_5__2);
+                    IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__entitiesProvider_5__2);
                     IntPtr valuePtr = *(IntPtr*)fieldPtr;
                     return valuePtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::tuber.client.match.behaviours.TuberEntitiesProvider>(valuePtr);
                 }
                 set
                 {
-                    IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__entitiesProvider_5__2), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                    IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__entitiesProvider_5__2), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -306,8 +306,8 @@ namespace tuber.client.match.dataRenderers
             [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 5426, RefRangeEnd = 25182, XrefRangeStart = 5426, XrefRangeEnd = 25182, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe void System_IDisposable_Dispose()
             {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out var exc);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -315,8 +315,8 @@ namespace tuber.client.match.dataRenderers
             [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 427949, XrefRangeEnd = 427955, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe bool MoveNext()
             {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out var exc);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The bool result comes back boxed and is unwrapped here.
                 return *(bool*)IL2CPP.il2cpp_object_unbox(result);
@@ -332,8 +332,8 @@ namespace tuber.client.match.dataRenderers
                 [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 25243, RefRangeEnd = 25256, XrefRangeStart = 25243, XrefRangeEnd = 25256, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
                 get
                 {
-                    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-                    IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out var exc);
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     // A zero pointer result means nothing has been yielded and is returned as
                     // null.
@@ -345,8 +345,8 @@ namespace tuber.client.match.dataRenderers
             [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 427955, XrefRangeEnd = 427960, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe void System_Collections_IEnumerator_Reset()
             {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out var exc);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -356,8 +356,8 @@ namespace tuber.client.match.dataRenderers
                 [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 25243, RefRangeEnd = 25256, XrefRangeStart = 25243, XrefRangeEnd = 25256, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
                 get
                 {
-                    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-                    IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out var exc);
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Object>(result);
                 }

@@ -25,13 +25,13 @@ namespace tuber.client.match.render
         [CachedScanResults(RefRangeStart = 5426, RefRangeEnd = 25182, XrefRangeStart = 5426, XrefRangeEnd = 25182, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe override void init()
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr num;
             IntPtr* ptr = null;
             // The method is looked up on the object's runtime class so that a native override of
             // init runs rather than this class's own body. A null argument array fits because init
             // takes no parameters.
-            IntPtr fromRVA = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), TuberViewManager.NativeMethodInfoPtr_init_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out num);
+            IntPtr fromRVA = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), TuberViewManager.NativeMethodInfoPtr_init_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
             // A native exception shows up only in num, so without this check a failed setup would
             // return silently.
             Il2CppException.RaiseExceptionIfNecessary(num);
@@ -43,7 +43,7 @@ namespace tuber.client.match.render
         {
             IntPtr num;
             IntPtr* ptr = null;
-            IntPtr fromRVA = IL2CPP.il2cpp_runtime_invoke(TuberViewManager.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out num);
+            IntPtr fromRVA = IL2CPP.il2cpp_runtime_invoke(TuberViewManager.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
         }
 

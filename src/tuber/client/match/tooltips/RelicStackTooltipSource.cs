@@ -45,7 +45,7 @@ namespace tuber.client.match.tooltips
         {
             // Throws if this proxy wraps a null native pointer, instead of passing null into the
             // native call.
-            var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+            var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The native method takes no arguments, so a null argument array is passed.
             void* __args = null;
             var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetLocalizedTooltip_Public_Virtual_Final_New_String_0, __this, (void**)__args, out var __exception);
@@ -66,7 +66,7 @@ namespace tuber.client.match.tooltips
         public unsafe RelicStackTooltipSource() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<RelicStackTooltipSource>.NativeClassPtr))
         {
 
-            var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+            var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             void* __args = null;
             _ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, __this, (void**)__args, out var __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
@@ -84,7 +84,7 @@ namespace tuber.client.match.tooltips
         {
             get
             {
-                var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+                var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Reads the raw reference at the field's native offset; the offset is fetched on
                 // every access, not cached.
                 var __pointer = *(IntPtr*)((long)__this + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_relicsContainer));
@@ -94,10 +94,10 @@ namespace tuber.client.match.tooltips
             }
             set
             {
-                var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+                var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // The write goes through the GC write barrier so the native collector tracks the
                 // new reference; assigning null stores a zero pointer.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(__this, (IntPtr)((long)__this + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_relicsContainer)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(__this, (IntPtr)((long)__this + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_relicsContainer)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
         /// <summary>
@@ -130,7 +130,7 @@ namespace tuber.client.match.tooltips
                 }
                 set
                 {
-                    global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__0___Sort, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+                    global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__0___Sort, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
             
@@ -177,7 +177,7 @@ namespace tuber.client.match.tooltips
             public unsafe __c() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<RelicStackTooltipSource.__c>.NativeClassPtr))
             {
 
-                var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+                var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 void* __args = null;
                 _ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, __this, (void**)__args, out var __exception);
                 Il2CppException.RaiseExceptionIfNecessary(__exception);
@@ -187,9 +187,9 @@ namespace tuber.client.match.tooltips
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 403906, XrefRangeEnd = 403914, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe bool _GetLocalizedTooltip_b__1_0(lotus.UnitView v)
             {
-                var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+                var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 void** __args = stackalloc void*[1];
-                *__args = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)v);
+                *__args = (void*)IL2CPP.Il2CppObjectBaseToPtr(v);
                 var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetLocalizedTooltip_b__1_0_Internal_Boolean_UnitView_0, __this, (void**)__args, out var __exception);
                 Il2CppException.RaiseExceptionIfNecessary(__exception);
                 // The boolean result comes back boxed and has to be unboxed before it is read.
@@ -200,9 +200,9 @@ namespace tuber.client.match.tooltips
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 403914, XrefRangeEnd = 403952, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe string _GetLocalizedTooltip_b__1_1(lotus.UnitView v)
             {
-                var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+                var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 void** __args = stackalloc void*[1];
-                *__args = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)v);
+                *__args = (void*)IL2CPP.Il2CppObjectBaseToPtr(v);
                 var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetLocalizedTooltip_b__1_1_Internal_String_UnitView_0, __this, (void**)__args, out var __exception);
                 Il2CppException.RaiseExceptionIfNecessary(__exception);
                 return IL2CPP.Il2CppStringToManaged(__result);
@@ -225,7 +225,7 @@ namespace tuber.client.match.tooltips
                 }
                 set
                 {
-                    global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+                    global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
             /// <summary>
@@ -241,7 +241,7 @@ namespace tuber.client.match.tooltips
                 }
                 set
                 {
-                    global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__1_0, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+                    global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__1_0, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
             /// <summary>
@@ -257,7 +257,7 @@ namespace tuber.client.match.tooltips
                 }
                 set
                 {
-                    global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__1_1, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+                    global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__1_1, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
         }

@@ -52,7 +52,7 @@ namespace tuber.client.match.tooltips
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 404034, XrefRangeEnd = 404109, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public virtual unsafe string GetLocalizedTooltip()
         {
-            var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+            var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             void* __args = null;
             var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetLocalizedTooltip_Public_Virtual_Final_New_String_0, __this, (void**)__args, out var __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
@@ -65,7 +65,7 @@ namespace tuber.client.match.tooltips
         public unsafe RuinsTooltipSource() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<RuinsTooltipSource>.NativeClassPtr))
         {
 
-            var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+            var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             void* __args = null;
             _ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, __this, (void**)__args, out var __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
@@ -79,7 +79,7 @@ namespace tuber.client.match.tooltips
         {
             get
             {
-                var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+                var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var __pointer = *(IntPtr*)((long)__this + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ruinLocKey));
                 // Unlike the object fields, strings need no zero check here; the conversion itself
                 // gives null for a zero pointer.
@@ -87,7 +87,7 @@ namespace tuber.client.match.tooltips
             }
             set
             {
-                var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+                var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // The managed string is copied into a new native string before the barriered
                 // store, so later edits to the managed value do not reach the native field.
                 IL2CPP.il2cpp_gc_wbarrier_set_field(__this, (IntPtr)((long)__this + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ruinLocKey)), IL2CPP.ManagedStringToIl2Cpp(value));
@@ -98,13 +98,13 @@ namespace tuber.client.match.tooltips
         {
             get
             {
-                var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+                var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var __pointer = *(IntPtr*)((long)__this + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ruinAvailableLocKey));
                 return IL2CPP.Il2CppStringToManaged(__pointer);
             }
             set
             {
-                var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+                var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IL2CPP.il2cpp_gc_wbarrier_set_field(__this, (IntPtr)((long)__this + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ruinAvailableLocKey)), IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
@@ -113,13 +113,13 @@ namespace tuber.client.match.tooltips
         {
             get
             {
-                var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+                var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var __pointer = *(IntPtr*)((long)__this + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ruinItemEntryLocKey));
                 return IL2CPP.Il2CppStringToManaged(__pointer);
             }
             set
             {
-                var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+                var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IL2CPP.il2cpp_gc_wbarrier_set_field(__this, (IntPtr)((long)__this + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ruinItemEntryLocKey)), IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
@@ -132,14 +132,14 @@ namespace tuber.client.match.tooltips
         {
             get
             {
-                var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+                var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var __pointer = *(IntPtr*)((long)__this + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_entities));
                 return __pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::tuber.client.match.TuberEntities>(__pointer);
             }
             set
             {
-                var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(__this, (IntPtr)((long)__this + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_entities)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+                var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(__this, (IntPtr)((long)__this + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_entities)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -151,16 +151,16 @@ namespace tuber.client.match.tooltips
         {
             get
             {
-                var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+                var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var __pointer = *(IntPtr*)((long)__this + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_itemSpriteNames));
                 return __pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppStringArray>(__pointer);
             }
             set
             {
-                var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+                var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Assigning a new array replaces only the reference; storing null clears the
                 // field.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(__this, (IntPtr)((long)__this + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_itemSpriteNames)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(__this, (IntPtr)((long)__this + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_itemSpriteNames)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
     }

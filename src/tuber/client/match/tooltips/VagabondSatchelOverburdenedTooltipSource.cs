@@ -34,9 +34,9 @@ public class VagabondSatchelOverburdenedTooltipSource : lotus.Observer
   public virtual unsafe string GetLocalizedTooltip()
   {
     // Throws early if this wrapper has no native object, before any native call is made.
-    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
     IntPtr exc;
-    IntPtr num = IL2CPP.il2cpp_runtime_invoke(VagabondSatchelOverburdenedTooltipSource.NativeMethodInfoPtr_GetLocalizedTooltip_Public_Virtual_Final_New_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
+    IntPtr num = IL2CPP.il2cpp_runtime_invoke(VagabondSatchelOverburdenedTooltipSource.NativeMethodInfoPtr_GetLocalizedTooltip_Public_Virtual_Final_New_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
     // Turns a native exception raised by the invoked method into a managed throw, so the result is
     // read only when the call succeeded.
     Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -52,7 +52,7 @@ public class VagabondSatchelOverburdenedTooltipSource : lotus.Observer
     : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<VagabondSatchelOverburdenedTooltipSource>.NativeClassPtr))
   {
     IntPtr exc;
-    IL2CPP.il2cpp_runtime_invoke(VagabondSatchelOverburdenedTooltipSource.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
+    IL2CPP.il2cpp_runtime_invoke(VagabondSatchelOverburdenedTooltipSource.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
     Il2CppException.RaiseExceptionIfNecessary(exc);
   }
 
@@ -68,7 +68,7 @@ public class VagabondSatchelOverburdenedTooltipSource : lotus.Observer
   {
     get
     {
-      IntPtr num1 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(VagabondSatchelOverburdenedTooltipSource.NativeFieldInfoPtr_satchelLayout);
+      IntPtr num1 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(VagabondSatchelOverburdenedTooltipSource.NativeFieldInfoPtr_satchelLayout);
       IntPtr num2 = *(IntPtr*) num1;
       // A zero field maps to null; otherwise the object pool supplies the managed wrapper for the
       // native pointer.
@@ -76,11 +76,11 @@ public class VagabondSatchelOverburdenedTooltipSource : lotus.Observer
     }
     set
     {
-      IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       // The write barrier lets the native garbage collector see the new reference; a plain pointer
       // store could leave the layout collected while still referenced. A null value stores a zero
       // pointer.
-      IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + (int) IL2CPP.il2cpp_field_get_offset(VagabondSatchelOverburdenedTooltipSource.NativeFieldInfoPtr_satchelLayout), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+      IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + (int) IL2CPP.il2cpp_field_get_offset(VagabondSatchelOverburdenedTooltipSource.NativeFieldInfoPtr_satchelLayout), IL2CPP.Il2CppObjectBaseToPtr(value));
     }
   }
 }

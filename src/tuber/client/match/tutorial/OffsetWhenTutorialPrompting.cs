@@ -31,7 +31,7 @@ public class OffsetWhenTutorialPrompting : MonoBehaviour
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<OffsetWhenTutorialPrompting>.NativeClassPtr))
     {
         IntPtr* args = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Constructor, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, out IntPtr exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Constructor, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -46,9 +46,9 @@ public class OffsetWhenTutorialPrompting : MonoBehaviour
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 402155, XrefRangeEnd = 402164, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void Start()
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr* args = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, out IntPtr exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -59,12 +59,12 @@ public class OffsetWhenTutorialPrompting : MonoBehaviour
             // The field's byte offset is looked up at runtime and added to the native object's
             // address, so reads and writes go straight to the native instance's memory; the getter
             // returns a copy, so changing the returned Vector2 does not change the field.
-            IntPtr address = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_offset));
+            IntPtr address = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_offset));
             return *(Vector2*)address;
         }
         set
         {
-            *(Vector2*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_offset)) = value;
+            *(Vector2*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_offset)) = value;
         }
     }
 }

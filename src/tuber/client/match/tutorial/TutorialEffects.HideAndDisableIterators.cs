@@ -60,8 +60,8 @@ namespace tuber.client.match.tutorial
             {
                 // This first call only checks that the wrapper still points at a native object and
                 // throws if it does not; the pointer is fetched again for the invoke itself.
-                IL2CPP.Il2CppObjectBaseToPtrNotNull((InteropTypes.Il2CppObjectBase)this);
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((InteropTypes.Il2CppObjectBase)this), (void**)null, out var ret);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ret);
                 // Any exception thrown inside the native Dispose is rethrown here as a managed
                 // exception, so failures are not silently lost.
                 Il2CppException.RaiseExceptionIfNecessary(ret);
@@ -71,8 +71,8 @@ namespace tuber.client.match.tutorial
             [CallerCount(0)]
             public unsafe bool MoveNext()
             {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull((InteropTypes.Il2CppObjectBase)this);
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((InteropTypes.Il2CppObjectBase)this), (void**)null, out var ret);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ret);
                 Il2CppException.RaiseExceptionIfNecessary(ret);
                 // The native call returns a boxed boolean, so the result is unboxed and read in
                 // place; true means the coroutine has another step, false means it has finished.
@@ -85,8 +85,8 @@ namespace tuber.client.match.tutorial
                 [CallerCount(13)]
                 get
                 {
-                    IL2CPP.Il2CppObjectBaseToPtrNotNull((InteropTypes.Il2CppObjectBase)this);
-                    nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((InteropTypes.Il2CppObjectBase)this), (void**)null, out var ret);
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ret);
                     Il2CppException.RaiseExceptionIfNecessary(ret);
                     IntPtr intPtr = (IntPtr)num;
                     // A zero return from the native getter becomes null rather than a wrapper
@@ -99,8 +99,8 @@ namespace tuber.client.match.tutorial
             [CallerCount(0)]
             public unsafe void System_Collections_IEnumerator_Reset()
             {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull((InteropTypes.Il2CppObjectBase)this);
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((InteropTypes.Il2CppObjectBase)this), (void**)null, out var ret);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ret);
                 Il2CppException.RaiseExceptionIfNecessary(ret);
             }
 
@@ -110,8 +110,8 @@ namespace tuber.client.match.tutorial
                 [CallerCount(13)]
                 get
                 {
-                    IL2CPP.Il2CppObjectBaseToPtrNotNull((InteropTypes.Il2CppObjectBase)this);
-                    nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((InteropTypes.Il2CppObjectBase)this), (void**)null, out var ret);
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ret);
                     Il2CppException.RaiseExceptionIfNecessary(ret);
                     IntPtr intPtr = (IntPtr)num;
                     return (Il2CppSystem.Object)((!(num == 0)) ? Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr) : null);
@@ -134,12 +134,12 @@ namespace tuber.client.match.tutorial
                     // The field offset is looked up from the native field handle on every access
                     // rather than cached, so reads and writes always follow the live runtime
                     // layout; the value is read as a raw 32-bit integer at that offset.
-                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((InteropTypes.Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
+                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
                     return *(int*)(void*)intPtr;
                 }
                 set
                 {
-                    *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((InteropTypes.Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state)) = value;
+                    *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state)) = value;
                 }
             }
 
@@ -147,7 +147,7 @@ namespace tuber.client.match.tutorial
             {
                 get
                 {
-                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((InteropTypes.Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
+                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
                     // A zero pointer in the field maps to null; any other pointer is wrapped
                     // through the object pool, so repeated reads of the same native object can
                     // reuse one managed wrapper.
@@ -156,11 +156,11 @@ namespace tuber.client.match.tutorial
                 }
                 set
                 {
-                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((InteropTypes.Il2CppObjectBase)this);
+                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     // Reference fields are written through the GC write barrier instead of a plain
                     // pointer store, so the native collector sees the new reference; a null value
                     // stores a zero pointer.
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current)), IL2CPP.Il2CppObjectBaseToPtr((InteropTypes.Il2CppObjectBase)(object)value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -168,14 +168,14 @@ namespace tuber.client.match.tutorial
             {
                 get
                 {
-                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((InteropTypes.Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
+                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
                     IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
                     return (tuber.client.match.tutorial.TutorialEffects)((!(intPtr2 == 0)) ? Il2CppObjectPool.Get<tuber.client.match.tutorial.TutorialEffects>(intPtr2) : null);
                 }
                 set
                 {
-                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((InteropTypes.Il2CppObjectBase)this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr((InteropTypes.Il2CppObjectBase)(object)value));
+                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -187,12 +187,12 @@ namespace tuber.client.match.tutorial
             {
                 get
                 {
-                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((InteropTypes.Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_tutorialID));
+                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_tutorialID));
                     return *(int*)(void*)intPtr;
                 }
                 set
                 {
-                    *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((InteropTypes.Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_tutorialID)) = value;
+                    *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_tutorialID)) = value;
                 }
             }
 
@@ -204,14 +204,14 @@ namespace tuber.client.match.tutorial
             {
                 get
                 {
-                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((InteropTypes.Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__displayPrompt_5__2));
+                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__displayPrompt_5__2));
                     IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
                     return (tuber.client.prompt.commands.DisplayTuberPrompt)((!(intPtr2 == 0)) ? Il2CppObjectPool.Get<tuber.client.prompt.commands.DisplayTuberPrompt>(intPtr2) : null);
                 }
                 set
                 {
-                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((InteropTypes.Il2CppObjectBase)this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__displayPrompt_5__2)), IL2CPP.Il2CppObjectBaseToPtr((InteropTypes.Il2CppObjectBase)(object)value));
+                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__displayPrompt_5__2)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -223,14 +223,14 @@ namespace tuber.client.match.tutorial
             {
                 get
                 {
-                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((InteropTypes.Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__vfxKabbages_5__3));
+                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__vfxKabbages_5__3));
                     IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
                     return (Il2CppSystem.Collections.Generic.List<tuber.client.match.sequences.IPersistentEffectCommand>)((!(intPtr2 == 0)) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<tuber.client.match.sequences.IPersistentEffectCommand>>(intPtr2) : null);
                 }
                 set
                 {
-                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((InteropTypes.Il2CppObjectBase)this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__vfxKabbages_5__3)), IL2CPP.Il2CppObjectBaseToPtr((InteropTypes.Il2CppObjectBase)(object)value));
+                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__vfxKabbages_5__3)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
         }
@@ -290,8 +290,8 @@ namespace tuber.client.match.tutorial
             [CallerCount(19756)]
             public unsafe void System_IDisposable_Dispose()
             {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull((InteropTypes.Il2CppObjectBase)this);
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((InteropTypes.Il2CppObjectBase)this), (void**)null, out var ret);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ret);
                 Il2CppException.RaiseExceptionIfNecessary(ret);
             }
 
@@ -299,10 +299,10 @@ namespace tuber.client.match.tutorial
             [CallerCount(0)]
             public unsafe bool MoveNext()
             {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull((InteropTypes.Il2CppObjectBase)this);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // The boolean result is boxed by the runtime and unboxed here before it can be
                 // read.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((InteropTypes.Il2CppObjectBase)this), (void**)null, out var ret);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ret);
                 Il2CppException.RaiseExceptionIfNecessary(ret);
                 return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
@@ -313,8 +313,8 @@ namespace tuber.client.match.tutorial
                 [CallerCount(13)]
                 get
                 {
-                    IL2CPP.Il2CppObjectBaseToPtrNotNull((InteropTypes.Il2CppObjectBase)this);
-                    nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((InteropTypes.Il2CppObjectBase)this), (void**)null, out var ret);
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ret);
                     Il2CppException.RaiseExceptionIfNecessary(ret);
                     IntPtr intPtr = (IntPtr)num;
                     return (Il2CppSystem.Object)((!(num == 0)) ? Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr) : null);
@@ -325,10 +325,10 @@ namespace tuber.client.match.tutorial
             [CallerCount(0)]
             public unsafe void System_Collections_IEnumerator_Reset()
             {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull((InteropTypes.Il2CppObjectBase)this);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Reset is forwarded as is; whatever the native coroutine does on reset, including
                 // throwing, is surfaced through the exception check below.
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((InteropTypes.Il2CppObjectBase)this), (void**)null, out var ret);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ret);
                 Il2CppException.RaiseExceptionIfNecessary(ret);
             }
 
@@ -338,8 +338,8 @@ namespace tuber.client.match.tutorial
                 [CallerCount(13)]
                 get
                 {
-                    IL2CPP.Il2CppObjectBaseToPtrNotNull((InteropTypes.Il2CppObjectBase)this);
-                    nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((InteropTypes.Il2CppObjectBase)this), (void**)null, out var ret);
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ret);
                     Il2CppException.RaiseExceptionIfNecessary(ret);
                     IntPtr intPtr = (IntPtr)num;
                     return (Il2CppSystem.Object)((!(num == 0)) ? Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr) : null);
@@ -363,12 +363,12 @@ namespace tuber.client.match.tutorial
             {
                 get
                 {
-                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((InteropTypes.Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
+                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
                     return *(int*)(void*)intPtr;
                 }
                 set
                 {
-                    *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((InteropTypes.Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state)) = value;
+                    *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state)) = value;
                 }
             }
 
@@ -380,14 +380,14 @@ namespace tuber.client.match.tutorial
             {
                 get
                 {
-                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((InteropTypes.Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
+                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
                     IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
                     return (Il2CppSystem.Object)((!(intPtr2 == 0)) ? Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2) : null);
                 }
                 set
                 {
-                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((InteropTypes.Il2CppObjectBase)this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current)), IL2CPP.Il2CppObjectBaseToPtr((InteropTypes.Il2CppObjectBase)(object)value));
+                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -399,14 +399,14 @@ namespace tuber.client.match.tutorial
             {
                 get
                 {
-                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((InteropTypes.Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
+                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
                     IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
                     return (tuber.client.match.tutorial.TutorialEffects)((!(intPtr2 == 0)) ? Il2CppObjectPool.Get<tuber.client.match.tutorial.TutorialEffects>(intPtr2) : null);
                 }
                 set
                 {
-                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((InteropTypes.Il2CppObjectBase)this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr((InteropTypes.Il2CppObjectBase)(object)value));
+                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
         }

@@ -187,11 +187,11 @@ public partial class TutorialEffects : MonoBehaviour
 		{
 			// This call's result is discarded. It throws early if this wrapper has no native
 			// object, before any other work is done.
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint num = default(nint);
 			// The getter takes no arguments, so the argument array is null. The native result is a
 			// boxed UInt64 and must be unboxed before it is read as ulong.
-			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Version_Public_Virtual_Final_New_get_UInt64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)null, ref num);
+			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Version_Public_Virtual_Final_New_get_UInt64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
 			// This must run before the result is unboxed. When the native call throws, num holds
 			// the exception and the return value is not valid to dereference.
 			Il2CppException.RaiseExceptionIfNecessary(num);
@@ -209,13 +209,13 @@ public partial class TutorialEffects : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 402755, RefRangeEnd = 402757, XrefRangeStart = 402740, XrefRangeEnd = 402755, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe bool ShowingPromptOfType(string type)
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint num = default(nint);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(type);
 		// Slot 0 holds the converted type string, which is the only argument. A null type is
 		// converted and passed through as given.
-		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShowingPromptOfType_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, ref num);
+		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShowingPromptOfType_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 		// The result comes back as a boxed Boolean and is read as a bool. Like every call here, it
 		// is only reached if no native exception was raised.
@@ -230,9 +230,9 @@ public partial class TutorialEffects : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 402769, RefRangeEnd = 402775, XrefRangeStart = 402757, XrefRangeEnd = 402769, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe bool ShowingPrompt()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint num = default(nint);
-		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShowingPrompt_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)null, ref num);
+		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShowingPrompt_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(num2);
 	}
@@ -245,9 +245,9 @@ public partial class TutorialEffects : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 402787, RefRangeEnd = 402790, XrefRangeStart = 402775, XrefRangeEnd = 402787, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe bool ShowingStrategicViewPrompt()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint num = default(nint);
-		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShowingStrategicViewPrompt_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)null, ref num);
+		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShowingStrategicViewPrompt_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(num2);
 	}
@@ -261,21 +261,21 @@ public partial class TutorialEffects : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 402942, RefRangeEnd = 402945, XrefRangeStart = 402790, XrefRangeEnd = 402942, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe solnerex.core.commands.Command ShowPrompt(solnerex.core.data.composition.DataComposition promptData, string dialogType, Il2CppSystem.Nullable<int> tutorialID = null, string dialogScope = "")
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint num = default(nint);
 		// The native ShowPrompt takes four arguments in declared order: promptData, dialogType,
 		// tutorialID, dialogScope. Each stack slot must match that order, since the invoke reads
 		// them only by position.
 		IntPtr* ptr = stackalloc IntPtr[4];
-		*(nint*)ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)promptData);
+		*(nint*)ptr = IL2CPP.Il2CppObjectBaseToPtr(promptData);
 		*(ptr + 1) = IL2CPP.ManagedStringToIl2Cpp(dialogType);
 		// tutorialID defaults to null, and Il2CppObjectBaseToPtrNotNull throws on a null wrapper,
 		// so a caller relying on the default fails here before any native call. Pass an explicit
 		// Nullable<int> object, even one with no value, to reach the native method.
-		nint num2 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)tutorialID);
+		nint num2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(tutorialID);
 		*(nint*)(ptr + 2) = IL2CPP.il2cpp_object_unbox(num2);
 		*(ptr + 3) = IL2CPP.ManagedStringToIl2Cpp(dialogScope);
-		nint num3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShowPrompt_Public_Command_DataComposition_String_Nullable_1_Int32_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, ref num);
+		nint num3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShowPrompt_Public_Command_DataComposition_String_Nullable_1_Int32_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 		nint num4 = num3;
 		// A zero return means the native method returned null, and it maps to a managed null. Any
@@ -292,11 +292,11 @@ public partial class TutorialEffects : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 403325, XrefRangeEnd = 403330, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe Il2CppSystem.Collections.IEnumerator deferredFocusAction(string focusId)
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint num = default(nint);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(focusId);
-		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_deferredFocusAction_Private_IEnumerator_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, ref num);
+		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_deferredFocusAction_Private_IEnumerator_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 		nint num3 = num2;
 		// A zero pointer means the native method yielded no enumerator, and it maps to null. A

@@ -80,11 +80,11 @@ public class AbilityButton : lotus.Observer
 		set
 		{
 			// The owning wrapper must still point at a live native object; this throws otherwise.
-			nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_selection);
 			// A null value is allowed here and is stored as a zero pointer, which the getter then
 			// reports as null.
-			nint value2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+			nint value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
 			// Reference stores go through the GC write barrier so the native collector sees the
 			// new reference; a plain pointer write could let the referenced object be collected or
 			// missed.
@@ -112,9 +112,9 @@ public class AbilityButton : lotus.Observer
 		}
 		set
 		{
-			nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_selectionResponder);
-			nint value2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+			nint value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
 			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)intPtr, value2);
 		}
 	}
@@ -139,9 +139,9 @@ public class AbilityButton : lotus.Observer
 		}
 		set
 		{
-			nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_button);
-			nint value2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+			nint value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
 			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)intPtr, value2);
 		}
 	}
@@ -166,9 +166,9 @@ public class AbilityButton : lotus.Observer
 		}
 		set
 		{
-			nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cachedChoice);
-			nint value2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+			nint value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
 			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)intPtr, value2);
 		}
 	}
@@ -193,9 +193,9 @@ public class AbilityButton : lotus.Observer
 		}
 		set
 		{
-			nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_myEntityID);
-			nint value2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+			nint value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
 			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)intPtr, value2);
 		}
 	}
@@ -220,9 +220,9 @@ public class AbilityButton : lotus.Observer
 		}
 		set
 		{
-			nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_activeAbilityAttribute);
-			nint value2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+			nint value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
 			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)intPtr, value2);
 		}
 	}
@@ -247,9 +247,9 @@ public class AbilityButton : lotus.Observer
 		}
 		set
 		{
-			nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hinter);
-			nint value2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+			nint value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
 			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)intPtr, value2);
 		}
 	}
@@ -276,14 +276,14 @@ public class AbilityButton : lotus.Observer
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 429339, XrefRangeEnd = 429356, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe override void Start()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr asyncout;
 		// The native method takes no parameters, so a null argument array is passed.
 		void* intPtr = default(void*);
 		// Start is resolved through the object's virtual table so that an override in a native
 		// subclass runs instead of this base implementation; the other methods call their fixed
 		// method pointer directly.
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_Start_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out asyncout);
+		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Start_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out asyncout);
 		// An exception thrown in native code comes back through asyncout and is rethrown here as a
 		// managed exception.
 		Il2CppException.RaiseExceptionIfNecessary(asyncout);
@@ -293,12 +293,12 @@ public class AbilityButton : lotus.Observer
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 429356, XrefRangeEnd = 429413, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void Update()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr asyncout;
 		void* intPtr = default(void*);
 		// Update is called on the native instance directly; this wrapper does not add any
 		// per-frame work of its own.
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out asyncout);
+		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out asyncout);
 		Il2CppException.RaiseExceptionIfNecessary(asyncout);
 	}
 
@@ -306,12 +306,12 @@ public class AbilityButton : lotus.Observer
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 429413, XrefRangeEnd = 429415, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void Event_SelectAbility()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr asyncout;
 		void* intPtr = default(void*);
 		// Forwards the select action to native code with no arguments; any state change happens on
 		// the native side.
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Event_SelectAbility_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out asyncout);
+		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Event_SelectAbility_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out asyncout);
 		Il2CppException.RaiseExceptionIfNecessary(asyncout);
 	}
 
@@ -319,11 +319,11 @@ public class AbilityButton : lotus.Observer
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 429415, XrefRangeEnd = 429417, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void Event_Cancel()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr asyncout;
 		void* intPtr = default(void*);
 		// Forwards the cancel action to native code; no check of canCancel is made here first.
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Event_Cancel_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out asyncout);
+		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Event_Cancel_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out asyncout);
 		Il2CppException.RaiseExceptionIfNecessary(asyncout);
 	}
 
@@ -331,10 +331,10 @@ public class AbilityButton : lotus.Observer
 	[CachedScanResults(RefRangeStart = 429426, RefRangeEnd = 429430, XrefRangeStart = 429417, XrefRangeEnd = 429426, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe bool CanSubmit()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr asyncout;
 		void* intPtr = default(void*);
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CanSubmit_Protected_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out asyncout);
+		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CanSubmit_Protected_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out asyncout);
 		Il2CppException.RaiseExceptionIfNecessary(asyncout);
 		// The runtime returns the bool boxed; it is unboxed and read as a single byte.
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
@@ -344,10 +344,10 @@ public class AbilityButton : lotus.Observer
 	[CachedScanResults(RefRangeStart = 429444, RefRangeEnd = 429445, XrefRangeStart = 429430, XrefRangeEnd = 429444, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe bool canCancel()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr asyncout;
 		void* intPtr = default(void*);
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_canCancel_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out asyncout);
+		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_canCancel_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out asyncout);
 		Il2CppException.RaiseExceptionIfNecessary(asyncout);
 		// Same unboxing as CanSubmit: the native result arrives as a boxed bool.
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
@@ -362,7 +362,7 @@ public class AbilityButton : lotus.Observer
 		// native constructor run on it, so fields are initialized by native code.
 		IntPtr asyncout;
 		void* intPtr = default(void*);
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out asyncout);
+		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out asyncout);
 		Il2CppException.RaiseExceptionIfNecessary(asyncout);
 	}
 

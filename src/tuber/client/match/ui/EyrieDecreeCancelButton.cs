@@ -35,7 +35,7 @@ namespace tuber.client.match.ui
         {
             get
             {
-                IntPtr intPtr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) +
+                IntPtr intPtr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                           (int) IL2CPP.il2cpp_field_get_offset(EyrieDecreeCancelButton.NativeFieldInfoPtr_selectionResponder));
                 IntPtr structPointer = *(IntPtr*) intPtr;
                 // A null native slot maps to null; otherwise the object pool hands back a proxy
@@ -44,11 +44,11 @@ namespace tuber.client.match.ui
             }
             set
             {
-                IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+                IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // The store goes through the GC write barrier so the native collector sees the new
                 // reference; writing the pointer directly could let it free or move the target.
                 // Assigning null stores a zero pointer.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr) ((byte*) obj + (int) IL2CPP.il2cpp_field_get_offset(EyrieDecreeCancelButton.NativeFieldInfoPtr_selectionResponder)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr) ((byte*) obj + (int) IL2CPP.il2cpp_field_get_offset(EyrieDecreeCancelButton.NativeFieldInfoPtr_selectionResponder)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -56,15 +56,15 @@ namespace tuber.client.match.ui
         {
             get
             {
-                IntPtr intPtr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) +
+                IntPtr intPtr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                           (int) IL2CPP.il2cpp_field_get_offset(EyrieDecreeCancelButton.NativeFieldInfoPtr_selection));
                 IntPtr structPointer = *(IntPtr*) intPtr;
                 return structPointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<solnerex.core.match.selection.Selection>(structPointer);
             }
             set
             {
-                IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr) ((byte*) obj + (int) IL2CPP.il2cpp_field_get_offset(EyrieDecreeCancelButton.NativeFieldInfoPtr_selection)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+                IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr) ((byte*) obj + (int) IL2CPP.il2cpp_field_get_offset(EyrieDecreeCancelButton.NativeFieldInfoPtr_selection)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -72,17 +72,17 @@ namespace tuber.client.match.ui
         {
             get
             {
-                IntPtr intPtr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) +
+                IntPtr intPtr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                           (int) IL2CPP.il2cpp_field_get_offset(EyrieDecreeCancelButton.NativeFieldInfoPtr_entityId));
                 IntPtr structPointer = *(IntPtr*) intPtr;
                 return structPointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<Canis.utils.ids.EntityID>(structPointer);
             }
             set
             {
-                IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+                IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IL2CPP.il2cpp_gc_wbarrier_set_field(obj,
                     (IntPtr) ((byte*) obj + (int) IL2CPP.il2cpp_field_get_offset(EyrieDecreeCancelButton.NativeFieldInfoPtr_entityId)),
-                    IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+                    IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -90,7 +90,7 @@ namespace tuber.client.match.ui
         {
             get
             {
-                IntPtr intPtr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) +
+                IntPtr intPtr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                           (int) IL2CPP.il2cpp_field_get_offset(EyrieDecreeCancelButton.NativeFieldInfoPtr_entitiesProvider));
                 IntPtr structPointer = *(IntPtr*) intPtr;
                 return structPointer == IntPtr.Zero
@@ -99,10 +99,10 @@ namespace tuber.client.match.ui
             }
             set
             {
-                IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+                IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IL2CPP.il2cpp_gc_wbarrier_set_field(obj,
                     (IntPtr) ((byte*) obj + (int) IL2CPP.il2cpp_field_get_offset(EyrieDecreeCancelButton.NativeFieldInfoPtr_entitiesProvider)),
-                    IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+                    IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -110,17 +110,17 @@ namespace tuber.client.match.ui
         {
             get
             {
-                IntPtr intPtr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) +
+                IntPtr intPtr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                           (int) IL2CPP.il2cpp_field_get_offset(EyrieDecreeCancelButton.NativeFieldInfoPtr_cardToSendBack));
                 IntPtr structPointer = *(IntPtr*) intPtr;
                 return structPointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<Canis.utils.ids.EntityID>(structPointer);
             }
             set
             {
-                IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+                IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IL2CPP.il2cpp_gc_wbarrier_set_field(obj,
                     (IntPtr) ((byte*) obj + (int) IL2CPP.il2cpp_field_get_offset(EyrieDecreeCancelButton.NativeFieldInfoPtr_cardToSendBack)),
-                    IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+                    IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -128,17 +128,17 @@ namespace tuber.client.match.ui
         {
             get
             {
-                IntPtr intPtr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) +
+                IntPtr intPtr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                           (int) IL2CPP.il2cpp_field_get_offset(EyrieDecreeCancelButton.NativeFieldInfoPtr_eyriePlayer));
                 IntPtr structPointer = *(IntPtr*) intPtr;
                 return structPointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<solnerex.core.match.EntityComponent>(structPointer);
             }
             set
             {
-                IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+                IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IL2CPP.il2cpp_gc_wbarrier_set_field(obj,
                     (IntPtr) ((byte*) obj + (int) IL2CPP.il2cpp_field_get_offset(EyrieDecreeCancelButton.NativeFieldInfoPtr_eyriePlayer)),
-                    IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+                    IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -146,17 +146,17 @@ namespace tuber.client.match.ui
         {
             get
             {
-                IntPtr intPtr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) +
+                IntPtr intPtr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                           (int) IL2CPP.il2cpp_field_get_offset(EyrieDecreeCancelButton.NativeFieldInfoPtr_unityButton));
                 IntPtr structPointer = *(IntPtr*) intPtr;
                 return structPointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<UnityEngine.GameObject>(structPointer);
             }
             set
             {
-                IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+                IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IL2CPP.il2cpp_gc_wbarrier_set_field(obj,
                     (IntPtr) ((byte*) obj + (int) IL2CPP.il2cpp_field_get_offset(EyrieDecreeCancelButton.NativeFieldInfoPtr_unityButton)),
-                    IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+                    IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -211,16 +211,16 @@ namespace tuber.client.match.ui
         {
             // This call only checks that the proxy still wraps a live native object, and throws
             // before anything is invoked if it does not.
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr ret;
             // Start is virtual, so the override for the instance's actual native type is looked up
             // first; calling the cached pointer directly would skip a subclass override.
             IL2CPP.il2cpp_runtime_invoke(
                 IL2CPP.il2cpp_object_get_virtual_method(
                     IL2CPP.Il2CppObjectBaseToPtr(
-                        (Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this),
+                        this),
                     NativeMethodInfoPtr_Start_Protected_Virtual_Void_0),
-                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this),
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
                 null, out ret);
             // A native exception comes back as a pointer in ret and is rethrown here as a managed
             // exception; without this check a failure inside the game would pass silently.
@@ -232,16 +232,16 @@ namespace tuber.client.match.ui
             MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe override void dirtyUpdate()
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr ret;
             // Like Start, dirtyUpdate goes through virtual dispatch so a native override is the
             // one that runs.
             IL2CPP.il2cpp_runtime_invoke(
                 IL2CPP.il2cpp_object_get_virtual_method(
                     IL2CPP.Il2CppObjectBaseToPtr(
-                        (Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this),
+                        this),
                     NativeMethodInfoPtr_dirtyUpdate_Protected_Virtual_Void_0),
-                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this),
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
                 null, out ret);
             Il2CppException.RaiseExceptionIfNecessary(ret);
         }
@@ -251,12 +251,12 @@ namespace tuber.client.match.ui
             MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe void Event_Cancel()
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Event_Cancel is not virtual, so the cached method pointer is invoked directly with
             // no dispatch lookup.
             IL2CPP.il2cpp_runtime_invoke(
                 EyrieDecreeCancelButton.NativeMethodInfoPtr_Event_Cancel_Public_Void_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this),
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
                 null, out var ret);
             Il2CppException.RaiseExceptionIfNecessary(ret);
         }
@@ -272,7 +272,7 @@ namespace tuber.client.match.ui
             // the native constructor body on it, so field initialisers only take effect after this
             // call.
             IL2CPP.il2cpp_runtime_invoke(EyrieDecreeCancelButton.NativeMethodInfoPtr__ctor_Public_Void_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this),
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
                 null, out ret);
             Il2CppException.RaiseExceptionIfNecessary(ret);
         }

@@ -69,7 +69,7 @@ namespace tuber.client.match.ui
                 // Throws if this wrapper has no native object behind it, before any native call is
                 // made.
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ShowPrompt_Public_get_DisplayTuberPrompt_0, ((Il2CppObjectBase)(object)this).Pointer, null, out var exc);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ShowPrompt_Public_get_DisplayTuberPrompt_0, this.Pointer, null, out var exc);
                 // Turns a native exception raised during the call into a managed exception, so
                 // failures are not silently lost.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -94,7 +94,7 @@ namespace tuber.client.match.ui
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var args = stackalloc IntPtr[1];
                 *args = IL2CPP.Il2CppObjectBaseToPtr(value);
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ShowPrompt_Private_set_Void_DisplayTuberPrompt_0, ((Il2CppObjectBase)(object)this).Pointer, (void**)args, out var exc);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ShowPrompt_Private_set_Void_DisplayTuberPrompt_0, this.Pointer, (void**)args, out var exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
@@ -109,7 +109,7 @@ namespace tuber.client.match.ui
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PromptIndex_Public_get_Int32_0, ((Il2CppObjectBase)(object)this).Pointer, null, out var exc);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PromptIndex_Public_get_Int32_0, this.Pointer, null, out var exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The runtime returns the int boxed; unboxing yields a pointer to the value inside
                 // the box, which is read once and copied out.
@@ -122,7 +122,7 @@ namespace tuber.client.match.ui
         public void Awake()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, ((Il2CppObjectBase)(object)this).Pointer, null, out var exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, this.Pointer, null, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -133,7 +133,7 @@ namespace tuber.client.match.ui
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Resolves the override on the object's actual native class before invoking, so a
             // subclass's Start runs instead of always this class's version.
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Start_Protected_Virtual_Void_0), ((Il2CppObjectBase)(object)this).Pointer, null, out var exc);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Start_Protected_Virtual_Void_0), this.Pointer, null, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -144,7 +144,7 @@ namespace tuber.client.match.ui
             // Returns the native iterator without running it; the caller must step it, usually as
             // a coroutine, for any of its work to happen.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Private_IEnumerator_0, ((Il2CppObjectBase)(object)this).Pointer, null, out var exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Private_IEnumerator_0, this.Pointer, null, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             nint intPtr = result;
             object obj;
@@ -165,7 +165,7 @@ namespace tuber.client.match.ui
         public void Event_ShowInformation()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Event_ShowInformation_Public_Void_0, ((Il2CppObjectBase)(object)this).Pointer, null, out var exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Event_ShowInformation_Public_Void_0, this.Pointer, null, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -173,7 +173,7 @@ namespace tuber.client.match.ui
         [CachedScanResults(RefRangeStart = 358002, RefRangeEnd = 358087, XrefRangeStart = 358002, XrefRangeEnd = 358087, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public PlayerInformationButton() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PlayerInformationButton>.NativeClassPtr))
         {
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)(object)this).Pointer, null, out var exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         /// <summary>
@@ -306,7 +306,7 @@ namespace tuber.client.match.ui
             public void System_IDisposable_Dispose()
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, ((Il2CppObjectBase)(object)this).Pointer, null, out var exc);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, this.Pointer, null, out var exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -315,7 +315,7 @@ namespace tuber.client.match.ui
             public bool MoveNext()
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, ((Il2CppObjectBase)(object)this).Pointer, null, out var exc);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, this.Pointer, null, out var exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The boolean comes back boxed and is unboxed the same way as PromptIndex; false
                 // means the iterator has finished.
@@ -329,7 +329,7 @@ namespace tuber.client.match.ui
                 get
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, ((Il2CppObjectBase)(object)this).Pointer, null, out var exc);
+                    IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, this.Pointer, null, out var exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     nint intPtr = result;
                     object obj;
@@ -350,7 +350,7 @@ namespace tuber.client.match.ui
             public void System_Collections_IEnumerator_Reset()
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, ((Il2CppObjectBase)(object)this).Pointer, null, out var exc);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, this.Pointer, null, out var exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -361,7 +361,7 @@ namespace tuber.client.match.ui
                 get
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, ((Il2CppObjectBase)(object)this).Pointer, null, out var exc);
+                    IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, this.Pointer, null, out var exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     nint intPtr = result;
                     object obj;
