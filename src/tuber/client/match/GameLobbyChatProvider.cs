@@ -122,7 +122,7 @@ namespace tuber.client.match
             // Checks that the native object exists before the arguments are built. The same check
             // repeats when the call is made.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr num;
+            IntPtr exc;
             // One slot per parameter, in declared order. A null socket is passed as a zero
             // pointer.
             IntPtr* args = stackalloc IntPtr[1];
@@ -131,10 +131,10 @@ namespace tuber.client.match
             // subclass is not picked.
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GameLobbyChatProvider.NativeMethodInfoPtr_Init_Public_Void_SOLNEREXWebSocket_1_NetworkMessageEvent_0,
                                                          IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
-                                                         (void**)args, out num);
+                                                         (void**)args, out exc);
             // If the native method threw, its exception is raised here as a managed exception.
             // Nothing is returned in that case.
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         [CallerCount(0)]
@@ -143,11 +143,11 @@ namespace tuber.client.match
         public unsafe void OnDisable()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr num;
+            IntPtr exc;
             // No arguments, so the argument pointer is null.
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GameLobbyChatProvider.NativeMethodInfoPtr_OnDisable_Private_Void_0,
-                                                         IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+                                                         IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         [CallerCount(19756)]
@@ -156,7 +156,7 @@ namespace tuber.client.match
         public override unsafe void getInitialChatMessages()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr num;
+            IntPtr exc;
             // The method is resolved against the object's actual native class first. That way an
             // override further down the native hierarchy runs, just as with a normal virtual call.
             IntPtr intPtr =
@@ -165,8 +165,8 @@ namespace tuber.client.match
                                                             GameLobbyChatProvider
                                                                .
                                                                NativeMethodInfoPtr_getInitialChatMessages_Protected_Virtual_Void_0),
-                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         [CallerCount(0)]
@@ -175,7 +175,7 @@ namespace tuber.client.match
         public override unsafe ClientChatMessage convertToClientChatMessage(Object incomingMessage)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr num;
+            IntPtr exc;
             IntPtr* args = stackalloc IntPtr[1];
             *args = IL2CPP.Il2CppObjectBaseToPtr(incomingMessage);
             // Virtual dispatch, as in getInitialChatMessages. The incoming message is passed as a
@@ -186,8 +186,8 @@ namespace tuber.client.match
                                                            .
                                                            NativeMethodInfoPtr_convertToClientChatMessage_Protected_Virtual_ClientChatMessage_Object_0),
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
-                (void**)args, out num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+                (void**)args, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
             // A zero result means the native method returned null.
             return (intPtr != (IntPtr)0) ? Il2CppObjectPool.Get<ClientChatMessage>(intPtr) : null;
         }
@@ -198,7 +198,7 @@ namespace tuber.client.match
         public override unsafe Object convertToOutgoingChatMessage(ClientChatMessage clientMessage)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr num;
+            IntPtr exc;
             IntPtr* args = stackalloc IntPtr[1];
             *args = IL2CPP.Il2CppObjectBaseToPtr(clientMessage);
             // Virtual dispatch. The result is the native outgoing message object, or null for a
@@ -209,8 +209,8 @@ namespace tuber.client.match
                                                            .
                                                            NativeMethodInfoPtr_convertToOutgoingChatMessage_Protected_Virtual_Object_ClientChatMessage_0),
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
-                (void**)args, out num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+                (void**)args, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
             return (intPtr != (IntPtr)0) ? Il2CppObjectPool.Get<Object>(intPtr) : null;
         }
 
@@ -220,7 +220,7 @@ namespace tuber.client.match
         public override unsafe void addChatMessage(Object outgoingMessage)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr num;
+            IntPtr exc;
             IntPtr* args = stackalloc IntPtr[1];
             *args = IL2CPP.Il2CppObjectBaseToPtr(outgoingMessage);
             // Virtual dispatch with the message as the only argument. Any failure surfaces through
@@ -232,8 +232,8 @@ namespace tuber.client.match
                                                                .
                                                                NativeMethodInfoPtr_addChatMessage_Protected_Virtual_Void_Object_0),
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
-                    (void**)args, out num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+                    (void**)args, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         [CallerCount(0)]
@@ -242,7 +242,7 @@ namespace tuber.client.match
         public override unsafe long getTimestamp(Object timestampedMessage)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr num;
+            IntPtr exc;
             IntPtr* args = stackalloc IntPtr[1];
             *args = IL2CPP.Il2CppObjectBaseToPtr(timestampedMessage);
             // Value-type results come back boxed from the runtime invoke, so the pointer returned
@@ -253,8 +253,8 @@ namespace tuber.client.match
                                                            .
                                                            NativeMethodInfoPtr_getTimestamp_Protected_Virtual_Int64_Object_0),
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
-                (void**)args, out num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+                (void**)args, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
             // Unboxing yields a pointer to the raw 8 bytes, which are read as a long. For example,
             // a boxed 42 reads back as 42.
             return *(long*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -266,15 +266,15 @@ namespace tuber.client.match
         public override unsafe void StoreMostRecentTimestamp()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr num;
+            IntPtr exc;
             // Virtual dispatch with no arguments.
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(
                 IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),
                                                         GameLobbyChatProvider
                                                            .
                                                            NativeMethodInfoPtr_StoreMostRecentTimestamp_Public_Virtual_Void_0),
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         [CallerCount(0)]
@@ -284,12 +284,12 @@ namespace tuber.client.match
             IL2CPP.il2cpp_object_new(
                 Il2CppClassPointerStore<GameLobbyChatProvider>.NativeClassPtr))
         {
-            IntPtr num;
+            IntPtr exc;
             // The constructor is invoked directly, since constructors are not virtual.
             IntPtr intPtr =
                 IL2CPP.il2cpp_runtime_invoke(GameLobbyChatProvider.NativeMethodInfoPtr__ctor_Public_Void_0,
-                                             IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+                                             IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         /// <summary>

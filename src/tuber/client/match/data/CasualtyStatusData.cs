@@ -64,9 +64,9 @@ public class CasualtyStatusData : VersionedDataComponent
 		// native constructor's one parameter.
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = IL2CPP.ManagedStringToIl2Cpp(flavor);
-		IntPtr intPtr2 = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out intPtr2);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+		IntPtr exc = default(IntPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	public unsafe bool IsDead

@@ -107,9 +107,9 @@ public class FerryPrefabLookupData : PrefabLookupData
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         void** ptr = stackalloc void*[1];
         *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(abilityData);
-        nint exc2 = default(nint);
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_IntroduceAbilities_Public_Virtual_Void_AbilityData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc2);
-        Il2CppException.RaiseExceptionIfNecessary(exc2);
+        nint exc = default(nint);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_IntroduceAbilities_Public_Virtual_Void_AbilityData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     [CallerCount(2)]

@@ -156,8 +156,8 @@ public class PossibleAbilitiesData : solnerex.core.data.composition.DataComponen
         // declaration order.
         var a = stackalloc IntPtr[1];
         a[0] = IL2CPP.Il2CppObjectBaseToPtr(ec);
-        var ex = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_EntityComponent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)a, out var ex2);
-        Il2CppException.RaiseExceptionIfNecessary(ex2);
+        var ex = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_EntityComponent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)a, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -170,8 +170,8 @@ public class PossibleAbilitiesData : solnerex.core.data.composition.DataComponen
         var a = stackalloc IntPtr[2];
         a[0] = IL2CPP.Il2CppObjectBaseToPtr(ec);
         a[1] = IL2CPP.Il2CppObjectBaseToPtr(possibleAbilitiesAttribute);
-        var ex = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_EntityComponent_IAttribute_1_List_1_EntityID_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)a, out var ex2);
-        Il2CppException.RaiseExceptionIfNecessary(ex2);
+        var ex = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_EntityComponent_IAttribute_1_List_1_EntityID_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)a, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     [Il2CppInterop.Common.Attributes.CallerCount(1)]
@@ -179,8 +179,8 @@ public class PossibleAbilitiesData : solnerex.core.data.composition.DataComponen
     public unsafe void rebuildAbilityList()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        var ex = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_rebuildAbilityList_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ex2);
-        Il2CppException.RaiseExceptionIfNecessary(ex2);
+        var ex = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_rebuildAbilityList_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     /// <summary>

@@ -88,8 +88,8 @@ public class BattleTotalDamageRenderer : global::voodoo.VersionedDataComponentOb
     [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 426276, XrefRangeEnd = 426279, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe BattleTotalDamageRenderer() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<BattleTotalDamageRenderer>.NativeClassPtr)) {
         System.IntPtr* param1 = null;
-        System.IntPtr ret2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(BattleTotalDamageRenderer.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param1, out System.IntPtr exc0);
-        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc0);
+        System.IntPtr ret2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(BattleTotalDamageRenderer.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param1, out System.IntPtr exc);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
     /// <summary>

@@ -31,10 +31,10 @@ namespace tuber.client.match.dataRenderers
             [CachedScanResults(RefRangeStart = 5426, RefRangeEnd = 25182, XrefRangeStart = 5426, XrefRangeEnd = 25182, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             public unsafe void System_IDisposable_Dispose()
             {
-                IntPtr value;
+                IntPtr exc;
                 IntPtr* intPtr = (IntPtr*) null;
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, out value);
-                Il2CppException.RaiseExceptionIfNecessary(value);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, out exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
             }
             
             public _Init_d__5(IntPtr pointer) : base(pointer)
@@ -99,21 +99,21 @@ namespace tuber.client.match.dataRenderers
             [CachedScanResults(RefRangeStart = 517, RefRangeEnd = 521, XrefRangeStart = 517, XrefRangeEnd = 521, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             public unsafe _Init_d__5(int __1__state) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<HighwayBanditHintRenderer._Init_d__5>.NativeClassPtr))
             {
-                IntPtr value;
+                IntPtr exc;
                 IntPtr* intPtr = stackalloc IntPtr[1];
                 *intPtr = (IntPtr) (&__1__state);
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, out value);
-                Il2CppException.RaiseExceptionIfNecessary(value);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, out exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
             }
             
             [CallerCount(0)]
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 427428, XrefRangeEnd = 427446, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             public unsafe bool MoveNext()
             {
-                IntPtr value;
+                IntPtr exc;
                 IntPtr* intPtr = (IntPtr*) null;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, out value);
-                Il2CppException.RaiseExceptionIfNecessary(value);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, out exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(bool*) IL2CPP.il2cpp_object_unbox(result);
             }
             
@@ -123,10 +123,10 @@ namespace tuber.client.match.dataRenderers
                 [CachedScanResults(RefRangeStart = 25243, RefRangeEnd = 25256, XrefRangeStart = 25243, XrefRangeEnd = 25256, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
                 get
                 {
-                    IntPtr value;
+                    IntPtr exc;
                     IntPtr* intPtr = (IntPtr*) null;
-                    IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, out value);
-                    Il2CppException.RaiseExceptionIfNecessary(value);
+                    IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, out exc);
+                    Il2CppException.RaiseExceptionIfNecessary(exc);
                     IntPtr value2 = result;
                     Il2CppSystem.Object result2;
                     if (result == IntPtr.Zero)
@@ -146,10 +146,10 @@ namespace tuber.client.match.dataRenderers
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 427446, XrefRangeEnd = 427451, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             public unsafe void System_Collections_IEnumerator_Reset()
             {
-                IntPtr value;
+                IntPtr exc;
                 IntPtr* intPtr = (IntPtr*) null;
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, out value);
-                Il2CppException.RaiseExceptionIfNecessary(value);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, out exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
             }
             
             public unsafe Il2CppSystem.Object ze
@@ -158,10 +158,10 @@ namespace tuber.client.match.dataRenderers
                 [CachedScanResults(RefRangeStart = 25243, RefRangeEnd = 25256, XrefRangeStart = 25243, XrefRangeEnd = 25256, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
                 get
                 {
-                    IntPtr value;
+                    IntPtr exc;
                     IntPtr* intPtr = (IntPtr*) null;
-                    IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, out value);
-                    Il2CppException.RaiseExceptionIfNecessary(value);
+                    IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, out exc);
+                    Il2CppException.RaiseExceptionIfNecessary(exc);
                     IntPtr value2 = result;
                     Il2CppSystem.Object result2;
                     if (result == IntPtr.Zero)

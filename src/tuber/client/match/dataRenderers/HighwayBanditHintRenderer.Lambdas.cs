@@ -32,10 +32,10 @@ namespace tuber.client.match.dataRenderers
             [CachedScanResults(RefRangeStart = 517, RefRangeEnd = 3729, XrefRangeStart = 517, XrefRangeEnd = 3729, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             public unsafe __c() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<HighwayBanditHintRenderer.__c>.NativeClassPtr))
             {
-                IntPtr value;
+                IntPtr exc;
                 IntPtr* intPtr = (IntPtr*) null;
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, out value);
-                Il2CppException.RaiseExceptionIfNecessary(value);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, out exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
             }
             
             public __c(IntPtr pointer) : base(pointer)
@@ -77,11 +77,11 @@ namespace tuber.client.match.dataRenderers
             [CallerCount(0)]
             public unsafe Canis.attributes.IHasAttributes _Init_b__5_0(solnerex.core.match.EntityComponent h)
             {
-                IntPtr value;
+                IntPtr exc;
                 IntPtr* ptr = stackalloc IntPtr[1];
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr(h);
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Init_b__5_0_Internal_IHasAttributes_EntityComponent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, out value);
-                Il2CppException.RaiseExceptionIfNecessary(value);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Init_b__5_0_Internal_IHasAttributes_EntityComponent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, out exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
                 IntPtr value2 = result;
                 Canis.attributes.IHasAttributes result2;
                 if (result == IntPtr.Zero)

@@ -99,40 +99,40 @@ namespace tuber.client.match.dataRenderers
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 427497, XrefRangeEnd = 427500, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe HighwayBanditHintRenderer() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<HighwayBanditHintRenderer>.NativeClassPtr))
         {
-            IntPtr value;
+            IntPtr exc;
             IntPtr* intPtr = (IntPtr*) null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, out value);
-            Il2CppException.RaiseExceptionIfNecessary(value);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 427451, XrefRangeEnd = 427462, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public override unsafe void OnEnable()
         {
-            IntPtr value;
+            IntPtr exc;
             IntPtr* intPtr = (IntPtr*) null;
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnEnable_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, out value);
-            Il2CppException.RaiseExceptionIfNecessary(value);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnEnable_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 427462, XrefRangeEnd = 427468, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public override unsafe void start()
         {
-            IntPtr value;
+            IntPtr exc;
             IntPtr* intPtr = (IntPtr*) null;
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_start_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, out value);
-            Il2CppException.RaiseExceptionIfNecessary(value);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_start_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 427468, XrefRangeEnd = 427473, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe Il2CppSystem.Collections.IEnumerator Init()
         {
-            IntPtr value;
+            IntPtr exc;
             IntPtr* intPtr = (IntPtr*) null;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Init_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, out value);
-            Il2CppException.RaiseExceptionIfNecessary(value);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Init_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
             IntPtr value2 = result;
             Il2CppSystem.Collections.IEnumerator result2;
             if (result == IntPtr.Zero)
@@ -151,20 +151,20 @@ namespace tuber.client.match.dataRenderers
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 427473, XrefRangeEnd = 427487, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public override unsafe void dirtyUpdate()
         {
-            IntPtr value;
+            IntPtr exc;
             IntPtr* intPtr = (IntPtr*) null;
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_dirtyUpdate_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, out value);
-            Il2CppException.RaiseExceptionIfNecessary(value);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_dirtyUpdate_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 427487, XrefRangeEnd = 427497, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe void OnDestroy()
         {
-            IntPtr value;
+            IntPtr exc;
             IntPtr* intPtr = (IntPtr*) null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDestroy_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, out value);
-            Il2CppException.RaiseExceptionIfNecessary(value);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDestroy_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }
 }

@@ -166,13 +166,13 @@ public class HirelingControllerRenderer : VersionedView<EntityComponent>
 		// Forces a null check on the native pointer first, so a destroyed or unbound wrapper fails
 		// before invoking.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr zero = IntPtr.Zero;
+		IntPtr exc = IntPtr.Zero;
 		// Invoked directly, without virtual lookup, because the method is private and cannot be
 		// overridden.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		// A native exception is reported only through the out pointer. This rethrows it as a
 		// managed exception, so it must follow every invoke.
-		Il2CppException.RaiseExceptionIfNecessary(zero);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[CallerCount(0)]
@@ -180,11 +180,11 @@ public class HirelingControllerRenderer : VersionedView<EntityComponent>
 	public override unsafe void start()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr zero = IntPtr.Zero;
+		IntPtr exc = IntPtr.Zero;
 		// Resolved through the object's virtual table so a native subclass override runs instead
 		// of this class's body.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), start_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
-		Il2CppException.RaiseExceptionIfNecessary(zero);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), start_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[CallerCount(0)]
@@ -192,11 +192,11 @@ public class HirelingControllerRenderer : VersionedView<EntityComponent>
 	public override unsafe void dirtyUpdate()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr zero = IntPtr.Zero;
+		IntPtr exc = IntPtr.Zero;
 		// Also dispatched virtually. It only forwards the call, so any reaction to a version
 		// change happens natively.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), dirtyUpdate_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
-		Il2CppException.RaiseExceptionIfNecessary(zero);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), dirtyUpdate_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[CallerCount(0)]
@@ -204,9 +204,9 @@ public class HirelingControllerRenderer : VersionedView<EntityComponent>
 	public unsafe HirelingControllerRenderer()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<tuber.client.match.dataRenderers.HirelingControllerRenderer>.NativeClassPtr))
 	{
-		IntPtr zero = IntPtr.Zero;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Constructor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
-		Il2CppException.RaiseExceptionIfNecessary(zero);
+		IntPtr exc = IntPtr.Zero;
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Constructor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	/// <summary>

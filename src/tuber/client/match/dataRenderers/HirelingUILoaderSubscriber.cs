@@ -112,10 +112,10 @@ public class HirelingUILoaderSubscriber : VersionedSubscriber<FactionData>
 	public override unsafe void start()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr zero = IntPtr.Zero;
+		IntPtr exc = IntPtr.Zero;
 		// Virtual dispatch lets a native override of start run.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), start_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
-		Il2CppException.RaiseExceptionIfNecessary(zero);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), start_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[CallerCount(0)]
@@ -123,12 +123,12 @@ public class HirelingUILoaderSubscriber : VersionedSubscriber<FactionData>
 	public override unsafe void dirtyUpdate()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr zero = IntPtr.Zero;
+		IntPtr exc = IntPtr.Zero;
 		// Forwards to the native dirtyUpdate through virtual dispatch. Any panel loading on a
 		// faction data change happens there.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), dirtyUpdate_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), dirtyUpdate_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		// Converts a native exception returned through the out pointer into a managed throw.
-		Il2CppException.RaiseExceptionIfNecessary(zero);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[CallerCount(0)]
@@ -136,9 +136,9 @@ public class HirelingUILoaderSubscriber : VersionedSubscriber<FactionData>
 	public unsafe HirelingUILoaderSubscriber()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<tuber.client.match.dataRenderers.HirelingUILoaderSubscriber>.NativeClassPtr))
 	{
-		IntPtr zero = IntPtr.Zero;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Constructor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
-		Il2CppException.RaiseExceptionIfNecessary(zero);
+		IntPtr exc = IntPtr.Zero;
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Constructor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	/// <summary>

@@ -74,15 +74,15 @@ namespace tuber.client.match.dataRenderers
         {
             try
             {
-                IntPtr num;
+                IntPtr exc;
                 // Start is resolved through the object's virtual table, not called through the
                 // stored method pointer. This lets a native override on a subclass run instead of
                 // this class's own Start.
-                IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlayerVictoryPointRenderer.NativeMethodInfoPtr_Start_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
-                // A native exception comes back in num rather than unwinding through managed code.
+                IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlayerVictoryPointRenderer.NativeMethodInfoPtr_Start_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
+                // A native exception comes back in exc rather than unwinding through managed code.
                 // This call turns it into a managed throw, so it must directly follow every
                 // invoke.
-                Il2CppException.RaiseExceptionIfNecessary(num);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
             }
             finally
             {
@@ -95,11 +95,11 @@ namespace tuber.client.match.dataRenderers
             string result;
             try
             {
-                IntPtr num;
+                IntPtr exc;
                 // This calls the stored method pointer directly, with no virtual lookup, since the
                 // native method is private and non-virtual.
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(PlayerVictoryPointRenderer.NativeMethodInfoPtr_GetScoreToolTip_Private_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
-                Il2CppException.RaiseExceptionIfNecessary(num);
+                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(PlayerVictoryPointRenderer.NativeMethodInfoPtr_GetScoreToolTip_Private_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The native string is converted into a new managed string after the exception
                 // check, so a failed call never reaches the conversion.
                 result = IL2CPP.Il2CppStringToManaged(ptr);
@@ -114,11 +114,11 @@ namespace tuber.client.match.dataRenderers
         {
             try
             {
-                IntPtr num;
+                IntPtr exc;
                 // OnDisable is forwarded like the other methods but has no scan attribute. Its
                 // native side is reached only through the stored token.
-                IL2CPP.il2cpp_runtime_invoke(PlayerVictoryPointRenderer.NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
-                Il2CppException.RaiseExceptionIfNecessary(num);
+                IL2CPP.il2cpp_runtime_invoke(PlayerVictoryPointRenderer.NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
             }
             finally
             {
@@ -130,12 +130,12 @@ namespace tuber.client.match.dataRenderers
         {
             try
             {
-                IntPtr num;
+                IntPtr exc;
                 // This is also resolved virtually, for the same reason as Start: a subclass
                 // override of versionChanged must take effect when the observed data's version
                 // moves on.
-                IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlayerVictoryPointRenderer.NativeMethodInfoPtr_versionChanged_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
-                Il2CppException.RaiseExceptionIfNecessary(num);
+                IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlayerVictoryPointRenderer.NativeMethodInfoPtr_versionChanged_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
             }
             finally
             {
@@ -147,11 +147,11 @@ namespace tuber.client.match.dataRenderers
         {
             try
             {
-                IntPtr num;
+                IntPtr exc;
                 // This takes no arguments; the native method reads its input from the object's own
                 // fields.
-                IL2CPP.il2cpp_runtime_invoke(PlayerVictoryPointRenderer.NativeMethodInfoPtr_Event_UpdatePointsText_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
-                Il2CppException.RaiseExceptionIfNecessary(num);
+                IL2CPP.il2cpp_runtime_invoke(PlayerVictoryPointRenderer.NativeMethodInfoPtr_Event_UpdatePointsText_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
             }
             finally
             {
@@ -164,11 +164,11 @@ namespace tuber.client.match.dataRenderers
             string result;
             try
             {
-                IntPtr num;
+                IntPtr exc;
                 // The native method is marked virtual and final, so a direct call reaches the same
                 // code that a virtual lookup would.
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(PlayerVictoryPointRenderer.NativeMethodInfoPtr_GetLocalizedTooltip_Public_Virtual_Final_New_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
-                Il2CppException.RaiseExceptionIfNecessary(num);
+                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(PlayerVictoryPointRenderer.NativeMethodInfoPtr_GetLocalizedTooltip_Public_Virtual_Final_New_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
                 result = IL2CPP.Il2CppStringToManaged(ptr);
             }
             finally
@@ -180,34 +180,34 @@ namespace tuber.client.match.dataRenderers
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 428093, XrefRangeEnd = 428097, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public static unsafe void enableObjectIfNeeded(UnityEngine.GameObject obj)
         {
-            IntPtr num;
+            IntPtr exc;
             // The native invoke takes an array of argument pointers. One stack slot holds the
             // single GameObject argument and only lives for this call.
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(obj);
             // IntPtr.Zero is passed as the instance because the native method is static.
-            IL2CPP.il2cpp_runtime_invoke(PlayerVictoryPointRenderer.NativeMethodInfoPtr_enableObjectIfNeeded_Private_Static_Void_GameObject_0, IntPtr.Zero, (void**)ptr, out num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            IL2CPP.il2cpp_runtime_invoke(PlayerVictoryPointRenderer.NativeMethodInfoPtr_enableObjectIfNeeded_Private_Static_Void_GameObject_0, IntPtr.Zero, (void**)ptr, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 428097, XrefRangeEnd = 428101, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public static unsafe void disableObjectIfNeeded(UnityEngine.GameObject obj)
         {
-            IntPtr num;
+            IntPtr exc;
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(obj);
             // This mirrors enableObjectIfNeeded, with the same one-slot argument layout and a null
             // instance.
-            IL2CPP.il2cpp_runtime_invoke(PlayerVictoryPointRenderer.NativeMethodInfoPtr_disableObjectIfNeeded_Private_Static_Void_GameObject_0, IntPtr.Zero, (void**)ptr, out num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            IL2CPP.il2cpp_runtime_invoke(PlayerVictoryPointRenderer.NativeMethodInfoPtr_disableObjectIfNeeded_Private_Static_Void_GameObject_0, IntPtr.Zero, (void**)ptr, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 428101, XrefRangeEnd = 428104, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe PlayerVictoryPointRenderer() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PlayerVictoryPointRenderer>.NativeClassPtr))
         {
-            IntPtr num;
-            IL2CPP.il2cpp_runtime_invoke(PlayerVictoryPointRenderer.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            IntPtr exc;
+            IL2CPP.il2cpp_runtime_invoke(PlayerVictoryPointRenderer.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         /// <summary>

@@ -26,25 +26,25 @@ namespace tuber.client.match.render
         public unsafe override void init()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr num;
+            IntPtr exc;
             IntPtr* ptr = null;
             // The method is looked up on the object's runtime class so that a native override of
             // init runs rather than this class's own body. A null argument array fits because init
             // takes no parameters.
-            IntPtr fromRVA = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), TuberViewManager.NativeMethodInfoPtr_init_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
-            // A native exception shows up only in num, so without this check a failed setup would
+            IntPtr fromRVA = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), TuberViewManager.NativeMethodInfoPtr_init_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+            // A native exception shows up only in exc, so without this check a failed setup would
             // return silently.
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 444167, XrefRangeEnd = 444168, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe TuberViewManager() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TuberViewManager>.NativeClassPtr))
         {
-            IntPtr num;
+            IntPtr exc;
             IntPtr* ptr = null;
-            IntPtr fromRVA = IL2CPP.il2cpp_runtime_invoke(TuberViewManager.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            IntPtr fromRVA = IL2CPP.il2cpp_runtime_invoke(TuberViewManager.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;

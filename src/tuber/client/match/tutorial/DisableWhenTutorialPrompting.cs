@@ -35,12 +35,12 @@ public class DisableWhenTutorialPrompting : MonoBehaviour
     public unsafe void Start()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr obj = default(IntPtr);
+        IntPtr exc = default(IntPtr);
         IntPtr* intPtr = null;
         // Start takes no arguments, so a null argument array is passed; any native exception comes
-        // back through obj rather than being thrown.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out obj);
-        Il2CppException.RaiseExceptionIfNecessary(obj);
+        // back through exc rather than being thrown.
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     [CallerCount(233)]

@@ -50,12 +50,12 @@ public class DismissDecreeAssignmentCallToAction : PromptCallToAction
         get
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr obj = default(IntPtr);
+            IntPtr exc = default(IntPtr);
             IntPtr* intPtr = null;
             // Resolves the virtual override on the actual native object before invoking, rather
             // than calling this class's slot directly.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_RequiresPromptDisplay_Protected_Virtual_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out obj);
-            Il2CppException.RaiseExceptionIfNecessary(obj);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_RequiresPromptDisplay_Protected_Virtual_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
             // The native call returns a boxed boolean, which must be unboxed and read; a null
             // result here would fault.
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -69,10 +69,10 @@ public class DismissDecreeAssignmentCallToAction : PromptCallToAction
         get
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr obj = default(IntPtr);
+            IntPtr exc = default(IntPtr);
             IntPtr* intPtr = null;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Identifier_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out obj);
-            Il2CppException.RaiseExceptionIfNecessary(obj);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Identifier_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
             // Native string is copied into a managed string; a null native pointer yields null.
             return IL2CPP.Il2CppStringToManaged(intPtr2);
         }
@@ -83,10 +83,10 @@ public class DismissDecreeAssignmentCallToAction : PromptCallToAction
     public unsafe override DisplayTuberPrompt getShowPromptCommand()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr obj = default(IntPtr);
+        IntPtr exc = default(IntPtr);
         IntPtr* intPtr = null;
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_getShowPromptCommand_Protected_Virtual_DisplayTuberPrompt_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out obj);
-        Il2CppException.RaiseExceptionIfNecessary(obj);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_getShowPromptCommand_Protected_Virtual_DisplayTuberPrompt_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
         // A zero pointer maps to null instead of a wrapper, so callers must handle a step with no
         // prompt to show.
         return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<DisplayTuberPrompt>(intPtr2);
@@ -97,10 +97,10 @@ public class DismissDecreeAssignmentCallToAction : PromptCallToAction
     public unsafe override string getHintAnchorFlavor()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr obj = default(IntPtr);
+        IntPtr exc = default(IntPtr);
         IntPtr* intPtr = null;
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_getHintAnchorFlavor_Protected_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out obj);
-        Il2CppException.RaiseExceptionIfNecessary(obj);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_getHintAnchorFlavor_Protected_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
         // Returns the hint anchor flavour as a managed string, or null when the native side
         // returns none.
         return IL2CPP.Il2CppStringToManaged(intPtr2);
@@ -111,12 +111,12 @@ public class DismissDecreeAssignmentCallToAction : PromptCallToAction
     public unsafe void Event_Resolve()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr obj = default(IntPtr);
+        IntPtr exc = default(IntPtr);
         IntPtr* intPtr = null;
         // Not virtual, so the method pointer is invoked directly with no vtable lookup; native
         // exceptions are rethrown on the next line.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Event_Resolve_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out obj);
-        Il2CppException.RaiseExceptionIfNecessary(obj);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Event_Resolve_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     /// <summary>

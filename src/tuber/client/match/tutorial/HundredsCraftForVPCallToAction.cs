@@ -59,13 +59,13 @@ namespace tuber.client.match.tutorial
             get
             {
                 var ___thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr arg1;
+                IntPtr exc;
                 // Looks up the virtual slot on the object's actual native class first, so an
                 // override in a native subclass is the one that runs, not this class's own body.
-                var ___ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Identifier_Public_Virtual_get_String_0), ___thisPtr, (void**)null, out arg1);
+                var ___ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Identifier_Public_Virtual_get_String_0), ___thisPtr, (void**)null, out exc);
                 // Converts a native exception pointer into a managed exception before the result
                 // is used, so a failed call never returns a string.
-                Il2CppException.RaiseExceptionIfNecessary(arg1);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
                 // Copies the native string into a managed string. A null native string gives null.
                 return IL2CPP.Il2CppStringToManaged(___ret);
             }
@@ -76,12 +76,12 @@ namespace tuber.client.match.tutorial
         public unsafe override global::Il2CppSystem.Collections.IEnumerator RunAction()
         {
             var ___thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr arg1;
+            IntPtr exc;
             // Dispatches virtually like Identifier, then runs the native coroutine body. The
             // returned enumerator is native and has to be driven by the caller, usually the game's
             // coroutine runner.
-            var ___ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_RunAction_Public_Virtual_IEnumerator_0), ___thisPtr, (void**)null, out arg1);
-            Il2CppException.RaiseExceptionIfNecessary(arg1);
+            var ___ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_RunAction_Public_Virtual_IEnumerator_0), ___thisPtr, (void**)null, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
             // A zero pointer maps to null instead of a wrapper. Otherwise the pool returns a
             // managed wrapper for the native enumerator.
             return ___ret == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Collections.IEnumerator>(___ret);
@@ -92,11 +92,11 @@ namespace tuber.client.match.tutorial
         public unsafe override global::solnerex.core.commands.Command GetPersistentTutorialEffect()
         {
             var ___thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr arg1;
+            IntPtr exc;
             // Dispatches through the virtual slot, so a subclass override of the persistent effect
             // is honoured.
-            var ___ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetPersistentTutorialEffect_Public_Virtual_Command_0), ___thisPtr, (void**)null, out arg1);
-            Il2CppException.RaiseExceptionIfNecessary(arg1);
+            var ___ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetPersistentTutorialEffect_Public_Virtual_Command_0), ___thisPtr, (void**)null, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
             // Null when the native method returns no command. Callers must handle a step that has
             // no lasting effect.
             return ___ret == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::solnerex.core.commands.Command>(___ret);
@@ -106,13 +106,13 @@ namespace tuber.client.match.tutorial
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 361680, RefRangeEnd = 361847, XrefRangeStart = 361680, XrefRangeEnd = 361847, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe HundredsCraftForVPCallToAction() : this(IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<HundredsCraftForVPCallToAction>.NativeClassPtr))
         {
-            IntPtr __temp_exception_local;
+            IntPtr exc;
                // The constructor is invoked directly, not through virtual lookup, because
                // constructors are never virtual.
-               var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out __temp_exception_local);
+               var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
             // Any exception the native constructor throws surfaces here as a managed exception
             // after the native object already exists.
-            Il2CppException.RaiseExceptionIfNecessary(__temp_exception_local);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         /// <summary>
@@ -231,11 +231,11 @@ namespace tuber.client.match.tutorial
             public unsafe void System_IDisposable_Dispose()
             {
                 var ___thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr arg1;
+                IntPtr exc;
                 // Calls the native Dispose directly rather than through a virtual lookup, since
                 // the native method is final.
-                var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, ___thisPtr, (void**)null, out arg1);
-                Il2CppException.RaiseExceptionIfNecessary(arg1);
+                var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, ___thisPtr, (void**)null, out exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
             private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
@@ -244,11 +244,11 @@ namespace tuber.client.match.tutorial
             public unsafe bool MoveNext()
             {
                 var ___thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr arg1;
+                IntPtr exc;
                 // Each call advances the native coroutine by one step. It returns false once the
                 // body has finished.
-                var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, ___thisPtr, (void**)null, out arg1);
-                Il2CppException.RaiseExceptionIfNecessary(arg1);
+                var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, ___thisPtr, (void**)null, out exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The native call returns a boxed bool, so it has to be unboxed before reading.
                 // This assumes the invoke succeeded. A thrown native exception is raised one line
                 // earlier, so a null result is never unboxed here.
@@ -264,11 +264,11 @@ namespace tuber.client.match.tutorial
                 get
                 {
                     var ___thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IntPtr arg1;
+                    IntPtr exc;
                     // Reads the current value through the generic IEnumerator<object>.Current
                     // implementation of the native iterator.
-                    var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, ___thisPtr, (void**)null, out arg1);
-                    Il2CppException.RaiseExceptionIfNecessary(arg1);
+                    var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, ___thisPtr, (void**)null, out exc);
+                    Il2CppException.RaiseExceptionIfNecessary(exc);
                     return ___ret == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Object>(___ret);
                 }
             }
@@ -279,10 +279,10 @@ namespace tuber.client.match.tutorial
             public unsafe void System_Collections_IEnumerator_Reset()
             {
                 var ___thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr arg1;
+                IntPtr exc;
                 // Forwards to the native Reset. Whatever that native method throws is raised here.
-                var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, ___thisPtr, (void**)null, out arg1);
-                Il2CppException.RaiseExceptionIfNecessary(arg1);
+                var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, ___thisPtr, (void**)null, out exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
             private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
@@ -294,11 +294,11 @@ namespace tuber.client.match.tutorial
                 get
                 {
                     var ___thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IntPtr arg1;
+                    IntPtr exc;
                     // Reads the same current value through the non-generic IEnumerator.Current
                     // implementation. It returns null when the native value is null.
-                    var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, ___thisPtr, (void**)null, out arg1);
-                    Il2CppException.RaiseExceptionIfNecessary(arg1);
+                    var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, ___thisPtr, (void**)null, out exc);
+                    Il2CppException.RaiseExceptionIfNecessary(exc);
                     return ___ret == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Object>(___ret);
                 }
             }

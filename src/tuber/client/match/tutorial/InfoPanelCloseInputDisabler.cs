@@ -81,8 +81,8 @@ public class InfoPanelCloseInputDisabler : Subscriber<solnerex.core.data.IDCompo
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* value = null;
-		IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(InfoPanelCloseInputDisabler.NativeMethodInfoPtr_Event_OnClick_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out var obj);
-		Il2CppException.RaiseExceptionIfNecessary(obj);
+		IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(InfoPanelCloseInputDisabler.NativeMethodInfoPtr_Event_OnClick_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 402064L, XrefRangeEnd = 402067L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -91,8 +91,8 @@ public class InfoPanelCloseInputDisabler : Subscriber<solnerex.core.data.IDCompo
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<InfoPanelCloseInputDisabler>.NativeClassPtr))
 	{
 		IntPtr* value = null;
-		IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(InfoPanelCloseInputDisabler.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out var obj);
-		Il2CppException.RaiseExceptionIfNecessary(obj);
+		IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(InfoPanelCloseInputDisabler.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	/// <summary>

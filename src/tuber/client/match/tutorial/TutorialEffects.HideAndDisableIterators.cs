@@ -61,10 +61,10 @@ namespace tuber.client.match.tutorial
                 // This first call only checks that the wrapper still points at a native object and
                 // throws if it does not; the pointer is fetched again for the invoke itself.
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ret);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
                 // Any exception thrown inside the native Dispose is rethrown here as a managed
                 // exception, so failures are not silently lost.
-                Il2CppException.RaiseExceptionIfNecessary(ret);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 402687, XrefRangeEnd = 402719, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -72,8 +72,8 @@ namespace tuber.client.match.tutorial
             public unsafe bool MoveNext()
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ret);
-                Il2CppException.RaiseExceptionIfNecessary(ret);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The native call returns a boxed boolean, so the result is unboxed and read in
                 // place; true means the coroutine has another step, false means it has finished.
                 return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -86,8 +86,8 @@ namespace tuber.client.match.tutorial
                 get
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ret);
-                    Il2CppException.RaiseExceptionIfNecessary(ret);
+                    nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+                    Il2CppException.RaiseExceptionIfNecessary(exc);
                     IntPtr intPtr = (IntPtr)num;
                     // A zero return from the native getter becomes null rather than a wrapper
                     // around an empty pointer.
@@ -100,8 +100,8 @@ namespace tuber.client.match.tutorial
             public unsafe void System_Collections_IEnumerator_Reset()
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ret);
-                Il2CppException.RaiseExceptionIfNecessary(ret);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
             public unsafe Il2CppSystem.Object System_Collections_IEnumerator_Current
@@ -111,8 +111,8 @@ namespace tuber.client.match.tutorial
                 get
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ret);
-                    Il2CppException.RaiseExceptionIfNecessary(ret);
+                    nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+                    Il2CppException.RaiseExceptionIfNecessary(exc);
                     IntPtr intPtr = (IntPtr)num;
                     return (Il2CppSystem.Object)((!(num == 0)) ? Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr) : null);
                 }
@@ -291,8 +291,8 @@ namespace tuber.client.match.tutorial
             public unsafe void System_IDisposable_Dispose()
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ret);
-                Il2CppException.RaiseExceptionIfNecessary(ret);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 402724, XrefRangeEnd = 402727, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -302,8 +302,8 @@ namespace tuber.client.match.tutorial
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // The boolean result is boxed by the runtime and unboxed here before it can be
                 // read.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ret);
-                Il2CppException.RaiseExceptionIfNecessary(ret);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
 
@@ -314,8 +314,8 @@ namespace tuber.client.match.tutorial
                 get
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ret);
-                    Il2CppException.RaiseExceptionIfNecessary(ret);
+                    nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+                    Il2CppException.RaiseExceptionIfNecessary(exc);
                     IntPtr intPtr = (IntPtr)num;
                     return (Il2CppSystem.Object)((!(num == 0)) ? Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr) : null);
                 }
@@ -328,8 +328,8 @@ namespace tuber.client.match.tutorial
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Reset is forwarded as is; whatever the native coroutine does on reset, including
                 // throwing, is surfaced through the exception check below.
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ret);
-                Il2CppException.RaiseExceptionIfNecessary(ret);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
             public unsafe Il2CppSystem.Object System_Collections_IEnumerator_Current
@@ -339,8 +339,8 @@ namespace tuber.client.match.tutorial
                 get
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ret);
-                    Il2CppException.RaiseExceptionIfNecessary(ret);
+                    nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+                    Il2CppException.RaiseExceptionIfNecessary(exc);
                     IntPtr intPtr = (IntPtr)num;
                     return (Il2CppSystem.Object)((!(num == 0)) ? Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr) : null);
                 }

@@ -188,13 +188,13 @@ public partial class TutorialEffects : MonoBehaviour
 			// This call's result is discarded. It throws early if this wrapper has no native
 			// object, before any other work is done.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint num = default(nint);
+			nint exc = default(nint);
 			// The getter takes no arguments, so the argument array is null. The native result is a
 			// boxed UInt64 and must be unboxed before it is read as ulong.
-			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Version_Public_Virtual_Final_New_get_UInt64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
-			// This must run before the result is unboxed. When the native call throws, num holds
+			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Version_Public_Virtual_Final_New_get_UInt64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+			// This must run before the result is unboxed. When the native call throws, exc holds
 			// the exception and the return value is not valid to dereference.
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// This reads the unboxed payload directly as a ulong. It is correct only while the
 			// native getter returns UInt64, as its method name states.
 			return *(ulong*)(void*)IL2CPP.il2cpp_object_unbox(num2);
@@ -210,13 +210,13 @@ public partial class TutorialEffects : MonoBehaviour
 	public unsafe bool ShowingPromptOfType(string type)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint num = default(nint);
+		nint exc = default(nint);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(type);
 		// Slot 0 holds the converted type string, which is the only argument. A null type is
 		// converted and passed through as given.
-		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShowingPromptOfType_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
-		Il2CppException.RaiseExceptionIfNecessary(num);
+		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShowingPromptOfType_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The result comes back as a boxed Boolean and is read as a bool. Like every call here, it
 		// is only reached if no native exception was raised.
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(num2);
@@ -231,9 +231,9 @@ public partial class TutorialEffects : MonoBehaviour
 	public unsafe bool ShowingPrompt()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint num = default(nint);
-		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShowingPrompt_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
-		Il2CppException.RaiseExceptionIfNecessary(num);
+		nint exc = default(nint);
+		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShowingPrompt_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(num2);
 	}
 
@@ -246,9 +246,9 @@ public partial class TutorialEffects : MonoBehaviour
 	public unsafe bool ShowingStrategicViewPrompt()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint num = default(nint);
-		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShowingStrategicViewPrompt_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
-		Il2CppException.RaiseExceptionIfNecessary(num);
+		nint exc = default(nint);
+		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShowingStrategicViewPrompt_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(num2);
 	}
 
@@ -262,7 +262,7 @@ public partial class TutorialEffects : MonoBehaviour
 	public unsafe solnerex.core.commands.Command ShowPrompt(solnerex.core.data.composition.DataComposition promptData, string dialogType, Il2CppSystem.Nullable<int> tutorialID = null, string dialogScope = "")
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint num = default(nint);
+		nint exc = default(nint);
 		// The native ShowPrompt takes four arguments in declared order: promptData, dialogType,
 		// tutorialID, dialogScope. Each stack slot must match that order, since the invoke reads
 		// them only by position.
@@ -275,8 +275,8 @@ public partial class TutorialEffects : MonoBehaviour
 		nint num2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(tutorialID);
 		*(nint*)(ptr + 2) = IL2CPP.il2cpp_object_unbox(num2);
 		*(ptr + 3) = IL2CPP.ManagedStringToIl2Cpp(dialogScope);
-		nint num3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShowPrompt_Public_Command_DataComposition_String_Nullable_1_Int32_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
-		Il2CppException.RaiseExceptionIfNecessary(num);
+		nint num3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShowPrompt_Public_Command_DataComposition_String_Nullable_1_Int32_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 		nint num4 = num3;
 		// A zero return means the native method returned null, and it maps to a managed null. Any
 		// other pointer is resolved through the object pool, so callers must handle a null
@@ -293,11 +293,11 @@ public partial class TutorialEffects : MonoBehaviour
 	public unsafe Il2CppSystem.Collections.IEnumerator deferredFocusAction(string focusId)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint num = default(nint);
+		nint exc = default(nint);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(focusId);
-		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_deferredFocusAction_Private_IEnumerator_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
-		Il2CppException.RaiseExceptionIfNecessary(num);
+		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_deferredFocusAction_Private_IEnumerator_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 		nint num3 = num2;
 		// A zero pointer means the native method yielded no enumerator, and it maps to null. A
 		// caller that starts this as a coroutine must check for that null first.

@@ -277,16 +277,16 @@ public class AbilityButton : lotus.Observer
 	public unsafe override void Start()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr asyncout;
+		IntPtr exc;
 		// The native method takes no parameters, so a null argument array is passed.
 		void* intPtr = default(void*);
 		// Start is resolved through the object's virtual table so that an override in a native
 		// subclass runs instead of this base implementation; the other methods call their fixed
 		// method pointer directly.
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Start_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out asyncout);
-		// An exception thrown in native code comes back through asyncout and is rethrown here as a
+		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Start_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+		// An exception thrown in native code comes back through exc and is rethrown here as a
 		// managed exception.
-		Il2CppException.RaiseExceptionIfNecessary(asyncout);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[CallerCount(0)]
@@ -294,12 +294,12 @@ public class AbilityButton : lotus.Observer
 	public unsafe void Update()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr asyncout;
+		IntPtr exc;
 		void* intPtr = default(void*);
 		// Update is called on the native instance directly; this wrapper does not add any
 		// per-frame work of its own.
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out asyncout);
-		Il2CppException.RaiseExceptionIfNecessary(asyncout);
+		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[CallerCount(0)]
@@ -307,12 +307,12 @@ public class AbilityButton : lotus.Observer
 	public unsafe void Event_SelectAbility()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr asyncout;
+		IntPtr exc;
 		void* intPtr = default(void*);
 		// Forwards the select action to native code with no arguments; any state change happens on
 		// the native side.
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Event_SelectAbility_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out asyncout);
-		Il2CppException.RaiseExceptionIfNecessary(asyncout);
+		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Event_SelectAbility_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[CallerCount(0)]
@@ -320,11 +320,11 @@ public class AbilityButton : lotus.Observer
 	public unsafe void Event_Cancel()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr asyncout;
+		IntPtr exc;
 		void* intPtr = default(void*);
 		// Forwards the cancel action to native code; no check of canCancel is made here first.
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Event_Cancel_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out asyncout);
-		Il2CppException.RaiseExceptionIfNecessary(asyncout);
+		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Event_Cancel_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[CallerCount(4)]
@@ -332,10 +332,10 @@ public class AbilityButton : lotus.Observer
 	public unsafe bool CanSubmit()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr asyncout;
+		IntPtr exc;
 		void* intPtr = default(void*);
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CanSubmit_Protected_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out asyncout);
-		Il2CppException.RaiseExceptionIfNecessary(asyncout);
+		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CanSubmit_Protected_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The runtime returns the bool boxed; it is unboxed and read as a single byte.
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
 	}
@@ -345,10 +345,10 @@ public class AbilityButton : lotus.Observer
 	public unsafe bool canCancel()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr asyncout;
+		IntPtr exc;
 		void* intPtr = default(void*);
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_canCancel_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out asyncout);
-		Il2CppException.RaiseExceptionIfNecessary(asyncout);
+		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_canCancel_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// Same unboxing as CanSubmit: the native result arrives as a boxed bool.
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
 	}
@@ -360,10 +360,10 @@ public class AbilityButton : lotus.Observer
 	{
 		// The native object is allocated by the chained constructor call, and only then is the
 		// native constructor run on it, so fields are initialized by native code.
-		IntPtr asyncout;
+		IntPtr exc;
 		void* intPtr = default(void*);
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out asyncout);
-		Il2CppException.RaiseExceptionIfNecessary(asyncout);
+		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	static AbilityButton()

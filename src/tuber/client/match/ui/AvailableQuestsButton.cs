@@ -70,11 +70,11 @@ namespace tuber.client.match.ui
                 // unbound button fails here rather than passing a null instance to the runtime.
                 var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr** __args = stackalloc IntPtr*[0];
-                IntPtr __ret;
-                // Any exception thrown on the native side comes back in __ret instead of
+                IntPtr exc;
+                // Any exception thrown on the native side comes back in exc instead of
                 // unwinding, and the next line rethrows it as a managed exception.
-                IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ShowPrompt_Public_get_DisplayTuberPrompt_0, __this, (void**) __args, out __ret);
-                Il2CppException.RaiseExceptionIfNecessary(__ret);
+                IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ShowPrompt_Public_get_DisplayTuberPrompt_0, __this, (void**) __args, out exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
                 // A null native reference maps to null; otherwise the pool returns a wrapper for
                 // the same native object, so repeated reads of the same object give equivalent
                 // wrappers.
@@ -89,12 +89,12 @@ namespace tuber.client.match.ui
                 // A null value passes a zero pointer, which the native setter receives as a null
                 // prompt.
                 __args[0] = (IntPtr*) IL2CPP.Il2CppObjectBaseToPtr(value);
-                IntPtr __ret;
+                IntPtr exc;
                 // The native setter is private, so writes through this property go through the
                 // game's own setter logic, unlike _ShowPrompt_k__BackingField, which writes the
                 // field directly.
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ShowPrompt_Private_set_Void_DisplayTuberPrompt_0, __this, (void**) __args, out __ret);
-                Il2CppException.RaiseExceptionIfNecessary(__ret);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ShowPrompt_Private_set_Void_DisplayTuberPrompt_0, __this, (void**) __args, out exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
                 return;
             }
         }
@@ -105,12 +105,12 @@ namespace tuber.client.match.ui
         {
             var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr** __args = stackalloc IntPtr*[0];
-            IntPtr __ret;
+            IntPtr exc;
             // Start is dispatched through the object's virtual table, so a subclass override on
             // the native side runs instead of this class's own Start. Update and Event_Show below
             // call their method handle directly and skip overrides.
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method((IntPtr) this.Pointer, NativeMethodInfoPtr_Start_Protected_Virtual_Void_0), __this, (void**) __args, out __ret);
-            Il2CppException.RaiseExceptionIfNecessary(__ret);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method((IntPtr) this.Pointer, NativeMethodInfoPtr_Start_Protected_Virtual_Void_0), __this, (void**) __args, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
             return;
         }
 
@@ -120,9 +120,9 @@ namespace tuber.client.match.ui
         {
             var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr** __args = stackalloc IntPtr*[0];
-            IntPtr __ret;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, __this, (void**) __args, out __ret);
-            Il2CppException.RaiseExceptionIfNecessary(__ret);
+            IntPtr exc;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, __this, (void**) __args, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
             return;
         }
 
@@ -132,9 +132,9 @@ namespace tuber.client.match.ui
         {
             var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr** __args = stackalloc IntPtr*[0];
-            IntPtr __ret;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Event_Show_Public_Void_0, __this, (void**) __args, out __ret);
-            Il2CppException.RaiseExceptionIfNecessary(__ret);
+            IntPtr exc;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Event_Show_Public_Void_0, __this, (void**) __args, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
             return;
         }
 
@@ -144,9 +144,9 @@ namespace tuber.client.match.ui
         {
             var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr** __args = stackalloc IntPtr*[0];
-            IntPtr __ret;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, __this, (void**) __args, out __ret);
-            Il2CppException.RaiseExceptionIfNecessary(__ret);
+            IntPtr exc;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, __this, (void**) __args, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
             return;
         }
 

@@ -16,10 +16,10 @@ public class EventsForCosmeticActive : UnityEngine.MonoBehaviour
 	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 430305, XrefRangeEnd = 430311, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void Start()
 	{
-		// Start runs in the native runtime. A native exception comes back through ex2 and is
+		// Start runs in the native runtime. A native exception comes back through exc and is
 		// rethrown as a managed exception on the next line.
-		IL2CPP.il2cpp_runtime_invoke(EventsForCosmeticActive.NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ex2);
-		Il2CppException.RaiseExceptionIfNecessary(ex2);
+		IL2CPP.il2cpp_runtime_invoke(EventsForCosmeticActive.NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -29,8 +29,8 @@ public class EventsForCosmeticActive : UnityEngine.MonoBehaviour
 	{
 		// The object is allocated natively by the chained constructor first. Only then is the
 		// native constructor run on it.
-		IL2CPP.il2cpp_runtime_invoke(EventsForCosmeticActive.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ex2);
-		Il2CppException.RaiseExceptionIfNecessary(ex2);
+		IL2CPP.il2cpp_runtime_invoke(EventsForCosmeticActive.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	static EventsForCosmeticActive()

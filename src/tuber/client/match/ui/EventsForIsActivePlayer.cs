@@ -18,8 +18,8 @@ public class EventsForIsActivePlayer : lotus.Observer
 	{
 		// The method is resolved virtually on the native object, so a native override is called
 		// instead of the base method. The instance pointer may not be null here.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), EventsForIsActivePlayer.NativeMethodInfoPtr_DirtyUpdate_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ex2);
-		Il2CppException.RaiseExceptionIfNecessary(ex2);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), EventsForIsActivePlayer.NativeMethodInfoPtr_DirtyUpdate_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -29,8 +29,8 @@ public class EventsForIsActivePlayer : lotus.Observer
 	{
 		// The native object is allocated by the chained constructor before its native constructor
 		// is invoked, and native failures are rethrown.
-		IL2CPP.il2cpp_runtime_invoke(EventsForIsActivePlayer.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ex2);
-		Il2CppException.RaiseExceptionIfNecessary(ex2);
+		IL2CPP.il2cpp_runtime_invoke(EventsForIsActivePlayer.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	static EventsForIsActivePlayer()

@@ -212,7 +212,7 @@ namespace tuber.client.match.ui
             // This call only checks that the proxy still wraps a live native object, and throws
             // before anything is invoked if it does not.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ret;
+            IntPtr exc;
             // Start is virtual, so the override for the instance's actual native type is looked up
             // first; calling the cached pointer directly would skip a subclass override.
             IL2CPP.il2cpp_runtime_invoke(
@@ -221,10 +221,10 @@ namespace tuber.client.match.ui
                         this),
                     NativeMethodInfoPtr_Start_Protected_Virtual_Void_0),
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
-                null, out ret);
-            // A native exception comes back as a pointer in ret and is rethrown here as a managed
+                null, out exc);
+            // A native exception comes back as a pointer in exc and is rethrown here as a managed
             // exception; without this check a failure inside the game would pass silently.
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         [CallerCount(0)]
@@ -233,7 +233,7 @@ namespace tuber.client.match.ui
         public unsafe override void dirtyUpdate()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ret;
+            IntPtr exc;
             // Like Start, dirtyUpdate goes through virtual dispatch so a native override is the
             // one that runs.
             IL2CPP.il2cpp_runtime_invoke(
@@ -242,8 +242,8 @@ namespace tuber.client.match.ui
                         this),
                     NativeMethodInfoPtr_dirtyUpdate_Protected_Virtual_Void_0),
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
-                null, out ret);
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+                null, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         [CallerCount(0)]
@@ -257,8 +257,8 @@ namespace tuber.client.match.ui
             IL2CPP.il2cpp_runtime_invoke(
                 EyrieDecreeCancelButton.NativeMethodInfoPtr_Event_Cancel_Public_Void_0,
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
-                null, out var ret);
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+                null, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         [CallerCount(0)]
@@ -267,14 +267,14 @@ namespace tuber.client.match.ui
         public unsafe EyrieDecreeCancelButton() :
             this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<EyrieDecreeCancelButton>.NativeClassPtr))
         {
-            IntPtr ret;
+            IntPtr exc;
             // The object was allocated by il2cpp_object_new in the chained constructor; this runs
             // the native constructor body on it, so field initialisers only take effect after this
             // call.
             IL2CPP.il2cpp_runtime_invoke(EyrieDecreeCancelButton.NativeMethodInfoPtr__ctor_Public_Void_0,
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
-                null, out ret);
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+                null, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }
 }

@@ -122,13 +122,13 @@ namespace tuber.client.match.ui
 		public unsafe void Start()
 		{
 			System.IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			System.IntPtr intPtr2;
+			System.IntPtr exc;
 			// Calls the native method with no arguments; a native exception comes back through the
 			// out pointer rather than being thrown directly.
-			IL2CPP.il2cpp_runtime_invoke(PlaymatBattleReturnButton.NativeMethodInfoPtr_Start_Private_Void_0, intPtr, null, out intPtr2);
+			IL2CPP.il2cpp_runtime_invoke(PlaymatBattleReturnButton.NativeMethodInfoPtr_Start_Private_Void_0, intPtr, null, out exc);
 			// Rethrows any native exception as a managed one, so callers see failures as ordinary
 			// exceptions.
-			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		[CallerCount(1)]
@@ -136,9 +136,9 @@ namespace tuber.client.match.ui
 		public unsafe void Event_Activate()
 		{
 			System.IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			System.IntPtr intPtr2;
-			IL2CPP.il2cpp_runtime_invoke(PlaymatBattleReturnButton.NativeMethodInfoPtr_Event_Activate_Public_Void_0, intPtr, null, out intPtr2);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+			System.IntPtr exc;
+			IL2CPP.il2cpp_runtime_invoke(PlaymatBattleReturnButton.NativeMethodInfoPtr_Event_Activate_Public_Void_0, intPtr, null, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		[CallerCount(0)]
@@ -146,9 +146,9 @@ namespace tuber.client.match.ui
 		public unsafe void Event_ReturnToBattle()
 		{
 			System.IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			System.IntPtr intPtr2;
-			IL2CPP.il2cpp_runtime_invoke(PlaymatBattleReturnButton.NativeMethodInfoPtr_Event_ReturnToBattle_Public_Void_0, intPtr, null, out intPtr2);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+			System.IntPtr exc;
+			IL2CPP.il2cpp_runtime_invoke(PlaymatBattleReturnButton.NativeMethodInfoPtr_Event_ReturnToBattle_Public_Void_0, intPtr, null, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		[CallerCount(233)]
@@ -156,9 +156,9 @@ namespace tuber.client.match.ui
 		public unsafe PlaymatBattleReturnButton() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PlaymatBattleReturnButton>.NativeClassPtr))
 		{
 			System.IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			System.IntPtr intPtr2;
-			IL2CPP.il2cpp_runtime_invoke(PlaymatBattleReturnButton.NativeMethodInfoPtr__ctor_Public_Void_0, intPtr, null, out intPtr2);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+			System.IntPtr exc;
+			IL2CPP.il2cpp_runtime_invoke(PlaymatBattleReturnButton.NativeMethodInfoPtr__ctor_Public_Void_0, intPtr, null, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		/// <summary>

@@ -102,13 +102,13 @@ public class RevealBlackMarketButton : VersionedView<TuberSelectionResponder>
 		// This throws early if the wrapper has no native object behind it, before any invoke is
 		// attempted.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint obj = default(nint);
+		nint exc = default(nint);
 		// start is resolved through the object's virtual table at call time, so a native subclass
 		// override runs instead of this class's body.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_start_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
-		// A native exception comes back through obj and is rethrown here as a managed exception,
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_start_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		// A native exception comes back through exc and is rethrown here as a managed exception,
 		// so callers never see a silent failure.
-		Il2CppException.RaiseExceptionIfNecessary(obj);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[CallerCount(0)]
@@ -116,11 +116,11 @@ public class RevealBlackMarketButton : VersionedView<TuberSelectionResponder>
 	public override unsafe void dirtyUpdate()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint obj = default(nint);
+		nint exc = default(nint);
 		// Like start, dirtyUpdate dispatches virtually, so the most derived native override is the
 		// one invoked.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_dirtyUpdate_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
-		Il2CppException.RaiseExceptionIfNecessary(obj);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_dirtyUpdate_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[CallerCount(0)]
@@ -128,15 +128,15 @@ public class RevealBlackMarketButton : VersionedView<TuberSelectionResponder>
 	public virtual unsafe void OnPointerClick(PointerEventData eventData)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint obj = default(nint);
+		nint exc = default(nint);
 		// One-slot argument array on the stack. It holds the raw native pointer of the single
 		// parameter, in the order the native signature expects.
 		nint* intPtr = stackalloc nint[1];
 		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(eventData);
 		// The method pointer is called directly with no virtual lookup, because the native method
 		// is final. A null eventData passes a zero pointer rather than throwing here.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnPointerClick_Public_Virtual_Final_New_Void_PointerEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out obj);
-		Il2CppException.RaiseExceptionIfNecessary(obj);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnPointerClick_Public_Virtual_Final_New_Void_PointerEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[CallerCount(0)]
@@ -144,13 +144,13 @@ public class RevealBlackMarketButton : VersionedView<TuberSelectionResponder>
 	public virtual unsafe void OnSubmit(BaseEventData eventData)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint obj = default(nint);
+		nint exc = default(nint);
 		nint* intPtr = stackalloc nint[1];
 		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(eventData);
 		// This is a direct call like OnPointerClick. The event data is passed as the sole argument
 		// from the one-slot buffer.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnSubmit_Public_Virtual_Final_New_Void_BaseEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out obj);
-		Il2CppException.RaiseExceptionIfNecessary(obj);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnSubmit_Public_Virtual_Final_New_Void_BaseEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[CallerCount(2)]
@@ -158,11 +158,11 @@ public class RevealBlackMarketButton : VersionedView<TuberSelectionResponder>
 	public unsafe Il2CppSystem.Collections.IEnumerator Reveal()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint obj = default(nint);
+		nint exc = default(nint);
 		// This only creates the native iterator; none of its body runs until MoveNext is called on
 		// the result, for example by a coroutine runner.
-		nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reveal_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
-		Il2CppException.RaiseExceptionIfNecessary(obj);
+		nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reveal_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// A zero result maps to null instead of a wrapper around a null pointer.
 		return (value == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(value);
 	}
@@ -172,9 +172,9 @@ public class RevealBlackMarketButton : VersionedView<TuberSelectionResponder>
 	public unsafe RevealBlackMarketButton()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<RevealBlackMarketButton>.NativeClassPtr))
 	{
-		nint obj = default(nint);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
-		Il2CppException.RaiseExceptionIfNecessary(obj);
+		nint exc = default(nint);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	/// <summary>
@@ -288,11 +288,11 @@ public class RevealBlackMarketButton : VersionedView<TuberSelectionResponder>
 		public unsafe void System_IDisposable_Dispose()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint obj = default(nint);
+			nint exc = default(nint);
 			// Dispose runs the native iterator's cleanup. After that, calling MoveNext is up to
 			// the native state machine.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
-			Il2CppException.RaiseExceptionIfNecessary(obj);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		[CallerCount(0)]
@@ -300,9 +300,9 @@ public class RevealBlackMarketButton : VersionedView<TuberSelectionResponder>
 		public unsafe bool MoveNext()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint obj = default(nint);
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
-			Il2CppException.RaiseExceptionIfNecessary(obj);
+			nint exc = default(nint);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The runtime returns the bool result boxed, so it is unboxed and read as a single
 			// byte-sized bool.
 			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
@@ -315,12 +315,12 @@ public class RevealBlackMarketButton : VersionedView<TuberSelectionResponder>
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				nint obj = default(nint);
+				nint exc = default(nint);
 				// This is the generic and non-generic Current from the native side. Both return
 				// the same value as __2__current when the native implementation follows the usual
 				// pattern; a zero pointer maps to null.
-				nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
-				Il2CppException.RaiseExceptionIfNecessary(obj);
+				nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return (value == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(value);
 			}
 		}
@@ -330,11 +330,11 @@ public class RevealBlackMarketButton : VersionedView<TuberSelectionResponder>
 		public unsafe void System_Collections_IEnumerator_Reset()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint obj = default(nint);
+			nint exc = default(nint);
 			// Reset is forwarded to native code unchanged. Any exception it raises surfaces
 			// through the check below.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
-			Il2CppException.RaiseExceptionIfNecessary(obj);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		public unsafe Il2CppSystem.Object System_Collections_IEnumerator_Current
@@ -344,9 +344,9 @@ public class RevealBlackMarketButton : VersionedView<TuberSelectionResponder>
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				nint obj = default(nint);
-				nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
-				Il2CppException.RaiseExceptionIfNecessary(obj);
+				nint exc = default(nint);
+				nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return (value == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(value);
 			}
 		}

@@ -22,9 +22,9 @@ public class TuberActionLog : coreactionlog.actionlog.AttributeActionLog
             // The native exception slot starts at zero and is filled by il2cpp_runtime_invoke;
             // RaiseExceptionIfNecessary rethrows on the managed side only when the native call
             // left an exception there.
-            IntPtr zero = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
-            Il2CppException.RaiseExceptionIfNecessary(zero);
+            IntPtr exc = IntPtr.Zero;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         /// <summary>
@@ -69,12 +69,12 @@ public class TuberActionLog : coreactionlog.actionlog.AttributeActionLog
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 431859, XrefRangeEnd = 431864, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             get
             {
-                IntPtr zero = IntPtr.Zero;
+                IntPtr exc = IntPtr.Zero;
                 // Dispatch goes through il2cpp_object_get_virtual_method on the actual object, so
                 // an override in a native subclass is the one invoked rather than this class's own
                 // implementation.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_logEntityName_Protected_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
-                Il2CppException.RaiseExceptionIfNecessary(zero);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_logEntityName_Protected_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The native string is converted into a new managed string on every read, so
                 // repeated reads allocate each time.
                 return IL2CPP.Il2CppStringToManaged(intPtr);
@@ -85,31 +85,31 @@ public class TuberActionLog : coreactionlog.actionlog.AttributeActionLog
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 431864, XrefRangeEnd = 431871, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public override unsafe void Event_ToggleExpanded()
         {
-            IntPtr zero = IntPtr.Zero;
+            IntPtr exc = IntPtr.Zero;
             // Resolved virtually like logEntityName, so a native subclass override of the toggle
             // runs instead of this class's body.
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Event_ToggleExpanded_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
-            Il2CppException.RaiseExceptionIfNecessary(zero);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Event_ToggleExpanded_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         [CallerCount(1)]
         [CachedScanResults(RefRangeStart = 431877, RefRangeEnd = 431878, XrefRangeStart = 431871, XrefRangeEnd = 431877, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe void Refresh()
         {
-            IntPtr zero = IntPtr.Zero;
+            IntPtr exc = IntPtr.Zero;
             // Refresh is invoked directly by method pointer without virtual lookup, because it is
             // not virtual on the native side.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Refresh_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
-            Il2CppException.RaiseExceptionIfNecessary(zero);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Refresh_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 431878, XrefRangeEnd = 431883, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe Il2CppSystem.Collections.IEnumerator refresh()
         {
-            IntPtr zero = IntPtr.Zero;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_refresh_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
-            Il2CppException.RaiseExceptionIfNecessary(zero);
+            IntPtr exc = IntPtr.Zero;
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_refresh_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
             // A zero return means the native method gave back null, which maps to a managed null
             // instead of an empty enumerator.
             return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppEnumerator>(intPtr);
@@ -176,18 +176,18 @@ public class TuberActionLog : coreactionlog.actionlog.AttributeActionLog
             [CachedScanResults(RefRangeStart = 5426, RefRangeEnd = 25182, XrefRangeStart = 5426, XrefRangeEnd = 25182, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe void System_IDisposable_Dispose()
             {
-                IntPtr zero = IntPtr.Zero;
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
-                Il2CppException.RaiseExceptionIfNecessary(zero);
+                IntPtr exc = IntPtr.Zero;
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
             [CallerCount(0)]
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 431852, XrefRangeEnd = 431854, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe bool MoveNext()
             {
-                IntPtr zero = IntPtr.Zero;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
-                Il2CppException.RaiseExceptionIfNecessary(zero);
+                IntPtr exc = IntPtr.Zero;
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
                 // MoveNext returns a boxed native bool, so the result is unboxed and read in
                 // place; a null return here would make the unbox fail.
                 return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -199,9 +199,9 @@ public class TuberActionLog : coreactionlog.actionlog.AttributeActionLog
                 [CachedScanResults(RefRangeStart = 25243, RefRangeEnd = 25256, XrefRangeStart = 25243, XrefRangeEnd = 25256, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
                 get
                 {
-                    IntPtr zero = IntPtr.Zero;
-                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
-                    Il2CppException.RaiseExceptionIfNecessary(zero);
+                    IntPtr exc = IntPtr.Zero;
+                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+                    Il2CppException.RaiseExceptionIfNecessary(exc);
                     return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppObject>(intPtr);
                 }
             }
@@ -210,9 +210,9 @@ public class TuberActionLog : coreactionlog.actionlog.AttributeActionLog
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 431854, XrefRangeEnd = 431859, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe void System_Collections_IEnumerator_Reset()
             {
-                IntPtr zero = IntPtr.Zero;
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
-                Il2CppException.RaiseExceptionIfNecessary(zero);
+                IntPtr exc = IntPtr.Zero;
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
             public unsafe Il2CppObject System_Collections_IEnumerator_Current
@@ -221,9 +221,9 @@ public class TuberActionLog : coreactionlog.actionlog.AttributeActionLog
                 [CachedScanResults(RefRangeStart = 25243, RefRangeEnd = 25256, XrefRangeStart = 25243, XrefRangeEnd = 25256, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
                 get
                 {
-                    IntPtr zero = IntPtr.Zero;
-                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
-                    Il2CppException.RaiseExceptionIfNecessary(zero);
+                    IntPtr exc = IntPtr.Zero;
+                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+                    Il2CppException.RaiseExceptionIfNecessary(exc);
                     return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppObject>(intPtr);
                 }
             }

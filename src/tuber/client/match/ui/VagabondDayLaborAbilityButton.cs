@@ -39,11 +39,11 @@ public class VagabondDayLaborAbilityButton : AbilityButton
     {
         // Throws on a null or collected wrapper before the native call is made.
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        nint num;
-        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetLocalizedTooltip_Public_Virtual_Final_New_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
+        nint exc;
+        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetLocalizedTooltip_Public_Virtual_Final_New_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
         // A native exception is rethrown here as a managed one, so no string is converted from an
         // invalid result.
-        Il2CppException.RaiseExceptionIfNecessary(num);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
         return IL2CPP.Il2CppStringToManaged(intPtr);
     }
     
@@ -52,9 +52,9 @@ public class VagabondDayLaborAbilityButton : AbilityButton
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 432370, XrefRangeEnd = 432376, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe VagabondDayLaborAbilityButton() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<VagabondDayLaborAbilityButton>.NativeClassPtr))
     {
-        nint num;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
-        Il2CppException.RaiseExceptionIfNecessary(num);
+        nint exc;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
     public VagabondDayLaborAbilityButton(nint pointer) : base(pointer)

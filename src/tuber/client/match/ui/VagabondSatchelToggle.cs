@@ -44,9 +44,9 @@ public class VagabondSatchelToggle : MonoBehaviour
     {
         // Throws on a null or collected wrapper before invoking the native Awake.
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        nint num;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
-        Il2CppException.RaiseExceptionIfNecessary(num);
+        nint exc;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
 
@@ -55,9 +55,9 @@ public class VagabondSatchelToggle : MonoBehaviour
     [CachedScanResults(RefRangeStart = 357467, RefRangeEnd = 357700, XrefRangeStart = 357467, XrefRangeEnd = 357700, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe VagabondSatchelToggle() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<VagabondSatchelToggle>.NativeClassPtr))
     {
-        nint num;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
-        Il2CppException.RaiseExceptionIfNecessary(num);
+        nint exc;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
     public VagabondSatchelToggle(nint pointer) : base(pointer)

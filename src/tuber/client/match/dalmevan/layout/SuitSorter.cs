@@ -66,8 +66,8 @@ public class SuitSorter : UnityEngine.MonoBehaviour
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(a);
 			// Null views are passed as zero pointers.
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(b);
-			nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CompareViews_Internal_Int32_UnitView_UnitView_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var val);
-			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(val);
+			nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CompareViews_Internal_Int32_UnitView_UnitView_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The result is read only after the exception check, so a failed comparison throws
 			// instead of returning a value.
 			return *(int*)IL2CPP.il2cpp_object_unbox(obj);
@@ -81,8 +81,8 @@ public class SuitSorter : UnityEngine.MonoBehaviour
 		public unsafe SortLambdas() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SortLambdas>.NativeClassPtr))
 		{
 			nint* ptr = null;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var val);
-			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(val);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		public static unsafe global::tuber.client.match.dalmevan.layout.SuitSorter.SortLambdas? Instance
