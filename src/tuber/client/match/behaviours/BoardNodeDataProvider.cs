@@ -40,10 +40,9 @@ public class BoardNodeDataProvider : EntityViewDataProvider
         nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ProvideData_Public_Virtual_EntityComponent_EntityInitializationContext_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
         // A native exception is rethrown here as a managed one, before the result is read.
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
-        nint resultPointer = result;
         // A zero pointer becomes null. Otherwise the pool may return the existing wrapper for the
         // same native object rather than a new one.
-        return result == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<EntityComponent>(resultPointer);
+        return result == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<EntityComponent>(result);
     }
 
     [Il2CppInterop.Common.Attributes.CallerCount(0)]

@@ -39,10 +39,9 @@ public class ClockworkActiveOrderDataProvider : EntityViewDataProvider
         nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ProvideData_Public_Virtual_EntityComponent_EntityInitializationContext_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
         // Any native exception surfaces here, before the returned pointer is used.
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
-        nint resultPointer = result;
         // A zero result means no component and yields null. A nonzero result may come back as an
         // already-pooled wrapper.
-        return result == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<EntityComponent>(resultPointer);
+        return result == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<EntityComponent>(result);
     }
 
     [Il2CppInterop.Common.Attributes.CallerCount(0)]

@@ -13,9 +13,7 @@ public class GardensDataProvider : EntityViewDataProvider
     /// </summary>
     public override EntityComponent ProvideData(EntityInitializationContext context)
     {
-        MatchEntity matchEntity = context.MatchEntity;
-        Suits suits = this.trackSuit;
-        return new TrackEntity(matchEntity, suits);
+        return new TrackEntity(context.MatchEntity, this.trackSuit);
     }
 
     public Suits trackSuit;

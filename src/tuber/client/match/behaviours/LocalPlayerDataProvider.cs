@@ -30,7 +30,6 @@ namespace tuber.client.match.behaviours
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(
 				this.Pointer, NativeMethodInfoPtr_ProvideData_Public_Virtual_EntityComponent_EntityInitializationContext_0), this.Pointer, (void**)param, out exc);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr intPtr2 = intPtr;
 			EntityComponent result;
 			// A null native result comes back as null. Otherwise the pool yields a managed wrapper
 			// for the pointer.
@@ -40,7 +39,7 @@ namespace tuber.client.match.behaviours
 			}
 			else
 			{
-				result = Il2CppObjectPool.Get<EntityComponent>(intPtr2);
+				result = Il2CppObjectPool.Get<EntityComponent>(intPtr);
 			}
 			return result;
 		}

@@ -93,10 +93,9 @@ public class TuberCanisMatch : CanisMatch
         nint ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_LeavePlaymatWithoutResigning_Public_Virtual_IEnumerator_0), 
                                                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
-        nint num = ptr;
         // A zero return maps to null. Any other pointer is wrapped through the object pool rather
         // than constructed directly.
-        return (Il2CppSystem.Collections.IEnumerator)((IntPtr)num != IntPtr.Zero ? Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>((IntPtr)num) : null);
+        return (Il2CppSystem.Collections.IEnumerator)((IntPtr)ptr != IntPtr.Zero ? Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>((IntPtr)ptr) : null);
     }
     
     [CallerCount(0)]
@@ -371,8 +370,7 @@ public class TuberCanisMatch : CanisMatch
                 nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, 
                                                         IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ex);
                 Il2CppException.RaiseExceptionIfNecessary(ex);
-                nint num = ptr;
-                return (Il2CppSystem.Object)((IntPtr)num != IntPtr.Zero ? Il2CppObjectPool.Get<Il2CppSystem.Object>((IntPtr)num) : null);
+                return (Il2CppSystem.Object)((IntPtr)ptr != IntPtr.Zero ? Il2CppObjectPool.Get<Il2CppSystem.Object>((IntPtr)ptr) : null);
             }
         }
         
@@ -400,8 +398,7 @@ public class TuberCanisMatch : CanisMatch
                 nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, 
                                                         IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ex);
                 Il2CppException.RaiseExceptionIfNecessary(ex);
-                nint num = ptr;
-                return (Il2CppSystem.Object)((IntPtr)num != IntPtr.Zero ? Il2CppObjectPool.Get<Il2CppSystem.Object>((IntPtr)num) : null);
+                return (Il2CppSystem.Object)((IntPtr)ptr != IntPtr.Zero ? Il2CppObjectPool.Get<Il2CppSystem.Object>((IntPtr)ptr) : null);
             }
         }
         

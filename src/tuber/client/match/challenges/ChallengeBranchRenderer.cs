@@ -395,14 +395,13 @@ namespace tuber.client.match.challenges {
                     // Static fields live in native static storage, so they are copied out through
                     // the runtime instead of being read at an object offset.
                     IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9, (void*)(&nativeValue));
-                    IntPtr intPtr = nativeValue;
                     __c result;
                     // A zero static slot means the value has not been created yet, and it is
                     // reported as null.
-                    if (intPtr == IntPtr.Zero) {
+                    if (nativeValue == IntPtr.Zero) {
                         result = null;
                     } else {
-                        result = Il2CppObjectPool.Get<__c>(intPtr);
+                        result = Il2CppObjectPool.Get<__c>(nativeValue);
                     }
                     return result;
                 }
@@ -421,12 +420,11 @@ namespace tuber.client.match.challenges {
                 get {
                     IntPtr nativeValue;
                     IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__13_0, (void*)(&nativeValue));
-                    IntPtr intPtr = nativeValue;
                     Il2CppSystem.Func<string, bool> result;
-                    if (intPtr == IntPtr.Zero) {
+                    if (nativeValue == IntPtr.Zero) {
                         result = null;
                     } else {
-                        result = Il2CppObjectPool.Get<Il2CppSystem.Func<string, bool>>(intPtr);
+                        result = Il2CppObjectPool.Get<Il2CppSystem.Func<string, bool>>(nativeValue);
                     }
                     return result;
                 }

@@ -95,8 +95,7 @@ namespace tuber.client.match.data
 				// A native exception raised during the call is rethrown here as a managed
 				// exception, so no result is read after a failure.
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				IntPtr intPtr3 = intPtr2;
-				return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<HashSet<string>>(intPtr3);
+				return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<HashSet<string>>(intPtr2);
 			}
 		}
 

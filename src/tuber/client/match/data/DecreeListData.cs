@@ -37,10 +37,9 @@ public class DecreeListData : DataComponent
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DecreeList_Public_get_ReadOnlyList_1_DecreeTypes_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr result = intPtr;
 			// A null native list is returned as null rather than wrapped; the object pool returns
 			// one proxy per native pointer.
-			return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<ReadOnlyList<DecreeTypes>>(result) : null;
+			return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<ReadOnlyList<DecreeTypes>>(intPtr) : null;
 		}
 	}
 

@@ -95,8 +95,7 @@ public class FerryPrefabLookupData : PrefabLookupData
             // Turns a native exception reported through the out pointer into a managed throw
             // before the result is used.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            nint intPtr3 = intPtr2;
-            return (intPtr2 == 0) ? null : Il2CppObjectPool.Get<HashSet<string>>(intPtr3);
+            return (intPtr2 == 0) ? null : Il2CppObjectPool.Get<HashSet<string>>(intPtr2);
         }
     }
 

@@ -117,7 +117,6 @@ public class HiddenUIElementsData : solnerex.core.data.composition.DataComponent
             void** intPtr2 = null;
             IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HiddenElements_Public_get_List_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            IntPtr intPtr4 = intPtr3;
             Il2CppSystem.Collections.Generic.List<string> result;
             if (intPtr3 == IntPtr.Zero)
             {
@@ -125,7 +124,7 @@ public class HiddenUIElementsData : solnerex.core.data.composition.DataComponent
                 return result;
             }
 
-            result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<string>>(intPtr4);
+            result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<string>>(intPtr3);
             return result;
         }
     }

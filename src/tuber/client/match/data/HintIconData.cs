@@ -100,7 +100,6 @@ public class HintIconData : solnerex.core.data.composition.VersionedDataComponen
         *intPtr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr(entity);
         IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetNewStyleHints_Public_ReadOnlyAttributes_EntityID_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
-        IntPtr intPtr4 = intPtr3;
         Canis.attributes.ReadOnlyAttributes result;
         if (intPtr3 == IntPtr.Zero)
         {
@@ -108,7 +107,7 @@ public class HintIconData : solnerex.core.data.composition.VersionedDataComponen
             return result;
         }
 
-        result = Il2CppObjectPool.Get<Canis.attributes.ReadOnlyAttributes>(intPtr4);
+        result = Il2CppObjectPool.Get<Canis.attributes.ReadOnlyAttributes>(intPtr3);
         return result;
     }
 
@@ -163,7 +162,6 @@ public class HintIconData : solnerex.core.data.composition.VersionedDataComponen
         void** intPtr2 = null;
         IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetOldStyleHints_Public_List_1_TargetStrength_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
-        IntPtr intPtr4 = intPtr3;
         Il2CppSystem.Collections.Generic.List<Networking.selection.TargetStrength> result;
         if (intPtr3 == IntPtr.Zero)
         {
@@ -171,7 +169,7 @@ public class HintIconData : solnerex.core.data.composition.VersionedDataComponen
             return result;
         }
 
-        result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Networking.selection.TargetStrength>>(intPtr4);
+        result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Networking.selection.TargetStrength>>(intPtr3);
         return result;
     }
 

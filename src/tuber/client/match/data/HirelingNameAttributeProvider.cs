@@ -52,10 +52,9 @@ namespace tuber.client.match.data
             // A native exception comes back through the out pointer and is rethrown here as a
             // managed exception before the result is used.
             Il2CppException.RaiseExceptionIfNecessary(ptr);
-            IntPtr intPtr2 = intPtr;
             // A zero return becomes null; otherwise the object pool hands back a wrapper for the
             // native object.
-            return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::Canis.attributes.IHasAttributes>(intPtr2);
+            return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::Canis.attributes.IHasAttributes>(intPtr);
         }
 
         [CallerCount(0)]
@@ -65,10 +64,9 @@ namespace tuber.client.match.data
             IntPtr ptr = default(IntPtr);
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ProvidesAttributes_Public_Virtual_Final_New_IEnumerable_1_IAttributeDefinition_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
-            IntPtr intPtr2 = intPtr;
             // May be null when the native method returns no sequence; callers should check before
             // enumerating.
-            return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.IEnumerable<global::Canis.attributes.IAttributeDefinition>>(intPtr2);
+            return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.IEnumerable<global::Canis.attributes.IAttributeDefinition>>(intPtr);
         }
 
         [CallerCount(0)]

@@ -45,7 +45,6 @@ namespace tuber.client.match.data
 				// override of the base property.
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LandmarkPrefabLookupData.NativeMethodInfoPtr_get_Flavors_Public_Virtual_get_HashSet_1_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
-				IntPtr value = intPtr;
 				HashSet<string> result;
 				// A native null set comes back as null, so callers must handle a missing flavor
 				// set.
@@ -57,7 +56,7 @@ namespace tuber.client.match.data
 				{
 					// The pool returns a wrapper over the same native set, so changes made through
 					// it affect the native object.
-					result = Il2CppObjectPool.Get<HashSet<string>>(value);
+					result = Il2CppObjectPool.Get<HashSet<string>>(intPtr);
 				}
 				return result;
 			}

@@ -126,7 +126,6 @@ namespace tuber.client.match.data
                 // A native exception comes back through the out pointer and is rethrown here as a
                 // managed exception before the result is used.
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(new IntPtr((void*)intPtr));
-                IntPtr intPtr3 = intPtr2;
                 global::Il2CppSystem.Collections.Generic.HashSet<string> result;
                 // A null native set maps to null, not to an empty HashSet.
                 if (intPtr2 == IntPtr.Zero)
@@ -135,7 +134,7 @@ namespace tuber.client.match.data
                 }
                 else
                 {
-                    result = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.HashSet<string>>(intPtr3);
+                    result = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.HashSet<string>>(intPtr2);
                 }
                 return result;
             }

@@ -53,10 +53,9 @@ namespace tuber.client.match.data
                 // Turns a native exception reported through the out pointer into a managed throw;
                 // the return value is not used when that happens.
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                IntPtr intPtr3 = intPtr2;
                 // A null native set maps to a managed null; otherwise the pool returns a wrapper
                 // for the same native object.
-                return (intPtr3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.HashSet<string>>(intPtr3);
+                return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.HashSet<string>>(intPtr2);
             }
         }
 

@@ -156,9 +156,8 @@ public class ClearingPriorityBannerRenderer : global::voodoo.VersionedDataCompon
           // Static fields are read by copying the stored pointer into a local, not by offset from
           // an instance.
           global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(ClearingPriorityBannerRenderer.__c.NativeFieldInfoPtr___9, (void*) &intPtr);
-          IntPtr obj = intPtr;
           // An unset static field reads as zero and is returned as null.
-          return obj == IntPtr.Zero ? (ClearingPriorityBannerRenderer.__c) null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<ClearingPriorityBannerRenderer.__c>(obj);
+          return intPtr == IntPtr.Zero ? (ClearingPriorityBannerRenderer.__c) null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<ClearingPriorityBannerRenderer.__c>(intPtr);
         }
         set
         {
@@ -172,8 +171,7 @@ public class ClearingPriorityBannerRenderer : global::voodoo.VersionedDataCompon
         {
           IntPtr intPtr;
           global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(ClearingPriorityBannerRenderer.__c.NativeFieldInfoPtr___9__3_0, (void*) &intPtr);
-          IntPtr obj = intPtr;
-          return obj == IntPtr.Zero ? (global::Il2CppSystem.Func<solnerex.core.match.EntityComponent, bool>) null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Func<solnerex.core.match.EntityComponent, bool>>(obj);
+          return intPtr == IntPtr.Zero ? (global::Il2CppSystem.Func<solnerex.core.match.EntityComponent, bool>) null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Func<solnerex.core.match.EntityComponent, bool>>(intPtr);
         }
         set
         {

@@ -110,8 +110,7 @@ public class CoffinMakersWarriorAreaCountRenderer : VersionedView<ReadOnlyVersio
 				// Static fields are copied out into a local pointer slot; a zero pointer means the
 				// field is unset and reads back as null.
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9, (void*)(&intPtr));
-				IntPtr intPtr2 = intPtr;
-				return intPtr2 != IntPtr.Zero ? Il2CppObjectPool.Get<__c>(intPtr2) : null;
+				return intPtr != IntPtr.Zero ? Il2CppObjectPool.Get<__c>(intPtr) : null;
 			}
 			set
 			{
@@ -129,8 +128,7 @@ public class CoffinMakersWarriorAreaCountRenderer : VersionedView<ReadOnlyVersio
 			{
 				IntPtr intPtr;
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__2_0, (void*)(&intPtr));
-				IntPtr intPtr2 = intPtr;
-				return intPtr2 != IntPtr.Zero ? Il2CppObjectPool.Get<Il2CppSystem.Func<solnerex.core.match.EntityComponent, bool>>(intPtr2) : null;
+				return intPtr != IntPtr.Zero ? Il2CppObjectPool.Get<Il2CppSystem.Func<solnerex.core.match.EntityComponent, bool>>(intPtr) : null;
 			}
 			set
 			{

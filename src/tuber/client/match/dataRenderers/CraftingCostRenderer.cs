@@ -246,12 +246,11 @@ namespace tuber.client.match.dataRenderers
 				{
 					IntPtr intPtr;
 					IL2CPP.il2cpp_field_static_get_value(CraftingCostRenderer.__c.NativeFieldInfoPtr___9, (void*)(&intPtr));
-					IntPtr intPtr2 = intPtr;
-					if (intPtr2 == IntPtr.Zero)
+					if (intPtr == IntPtr.Zero)
 					{
 						return null;
 					}
-					return Il2CppObjectPool.Get<CraftingCostRenderer.__c>(intPtr2);
+					return Il2CppObjectPool.Get<CraftingCostRenderer.__c>(intPtr);
 				}
 				set
 				{
@@ -269,12 +268,11 @@ namespace tuber.client.match.dataRenderers
 				{
 					IntPtr intPtr;
 					IL2CPP.il2cpp_field_static_get_value(CraftingCostRenderer.__c.NativeFieldInfoPtr___9__5_0, (void*)(&intPtr));
-					IntPtr intPtr2 = intPtr;
-					if (intPtr2 == IntPtr.Zero)
+					if (intPtr == IntPtr.Zero)
 					{
 						return null;
 					}
-					return Il2CppObjectPool.Get<Il2CppSystem.Func<CraftingCostRenderer.CraftingCostImages, int>>(intPtr2);
+					return Il2CppObjectPool.Get<Il2CppSystem.Func<CraftingCostRenderer.CraftingCostImages, int>>(intPtr);
 				}
 				set
 				{

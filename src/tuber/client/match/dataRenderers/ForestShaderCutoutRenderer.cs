@@ -171,11 +171,10 @@ namespace tuber.client.match.dataRenderers
 			{
 				IntPtr intPtr;
 				IL2CPP.il2cpp_field_static_get_value(ForestShaderCutoutRenderer.NativeFieldInfoPtr_Renderers, (void*)(&intPtr));
-				IntPtr intPtr2 = intPtr;
 				Dictionary<string, List<Il2CppSystem.ValueTuple<ForestShaderCutoutRenderer, int>>> arg;
 				// A zero static value is returned as null rather than as an empty dictionary.
 				// Callers must check for null before use.
-				if (intPtr2 == IntPtr.Zero)
+				if (intPtr == IntPtr.Zero)
 				{
 					arg = null;
 				}
@@ -184,7 +183,7 @@ namespace tuber.client.match.dataRenderers
 					// The pool returns a managed wrapper for the native pointer, not a copy of the
 					// dictionary. Changes made through the wrapper affect the shared native
 					// registry.
-					arg = Il2CppObjectPool.Get<Dictionary<string, List<Il2CppSystem.ValueTuple<ForestShaderCutoutRenderer, int>>>>(intPtr2);
+					arg = Il2CppObjectPool.Get<Dictionary<string, List<Il2CppSystem.ValueTuple<ForestShaderCutoutRenderer, int>>>>(intPtr);
 				}
 				return arg;
 			}
@@ -292,15 +291,14 @@ namespace tuber.client.match.dataRenderers
 				{
 					IntPtr intPtr;
 					IL2CPP.il2cpp_field_static_get_value(ForestShaderCutoutRenderer.__c.NativeFieldInfoPtr___9, (void*)(&intPtr));
-					IntPtr intPtr2 = intPtr;
 					ForestShaderCutoutRenderer.__c arg;
-					if (intPtr2 == IntPtr.Zero)
+					if (intPtr == IntPtr.Zero)
 					{
 						arg = null;
 					}
 					else
 					{
-						arg = Il2CppObjectPool.Get<ForestShaderCutoutRenderer.__c>(intPtr2);
+						arg = Il2CppObjectPool.Get<ForestShaderCutoutRenderer.__c>(intPtr);
 					}
 					return arg;
 				}
@@ -320,15 +318,14 @@ namespace tuber.client.match.dataRenderers
 				{
 					IntPtr intPtr;
 					IL2CPP.il2cpp_field_static_get_value(ForestShaderCutoutRenderer.__c.NativeFieldInfoPtr___9__6_0, (void*)(&intPtr));
-					IntPtr intPtr2 = intPtr;
 					Il2CppSystem.Predicate<Il2CppSystem.ValueTuple<ForestShaderCutoutRenderer, int>> arg;
-					if (intPtr2 == IntPtr.Zero)
+					if (intPtr == IntPtr.Zero)
 					{
 						arg = null;
 					}
 					else
 					{
-						arg = Il2CppObjectPool.Get<Il2CppSystem.Predicate<Il2CppSystem.ValueTuple<ForestShaderCutoutRenderer, int>>>(intPtr2);
+						arg = Il2CppObjectPool.Get<Il2CppSystem.Predicate<Il2CppSystem.ValueTuple<ForestShaderCutoutRenderer, int>>>(intPtr);
 					}
 					return arg;
 				}

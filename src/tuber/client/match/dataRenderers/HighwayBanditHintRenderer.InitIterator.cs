@@ -127,7 +127,6 @@ namespace tuber.client.match.dataRenderers
                     IntPtr* intPtr = (IntPtr*) null;
                     IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
-                    IntPtr value2 = result;
                     Il2CppSystem.Object result2;
                     if (result == IntPtr.Zero)
                     {
@@ -135,7 +134,7 @@ namespace tuber.client.match.dataRenderers
                     }
                     else
                     {
-                        Il2CppSystem.Object @object = Il2CppObjectPool.Get<Il2CppSystem.Object>(value2);
+                        Il2CppSystem.Object @object = Il2CppObjectPool.Get<Il2CppSystem.Object>(result);
                         result2 = @object;
                     }
                     return result2;
@@ -162,7 +161,6 @@ namespace tuber.client.match.dataRenderers
                     IntPtr* intPtr = (IntPtr*) null;
                     IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
-                    IntPtr value2 = result;
                     Il2CppSystem.Object result2;
                     if (result == IntPtr.Zero)
                     {
@@ -170,7 +168,7 @@ namespace tuber.client.match.dataRenderers
                     }
                     else
                     {
-                        Il2CppSystem.Object @object = Il2CppObjectPool.Get<Il2CppSystem.Object>(value2);
+                        Il2CppSystem.Object @object = Il2CppObjectPool.Get<Il2CppSystem.Object>(result);
                         result2 = @object;
                     }
                     return result2;

@@ -82,7 +82,6 @@ namespace tuber.client.match.dataRenderers
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr(h);
                 IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Init_b__5_0_Internal_IHasAttributes_EntityComponent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                IntPtr value2 = result;
                 Canis.attributes.IHasAttributes result2;
                 if (result == IntPtr.Zero)
                 {
@@ -90,7 +89,7 @@ namespace tuber.client.match.dataRenderers
                 }
                 else
                 {
-                    Canis.attributes.IHasAttributes hasAttributes = Il2CppObjectPool.Get<Canis.attributes.IHasAttributes>(value2);
+                    Canis.attributes.IHasAttributes hasAttributes = Il2CppObjectPool.Get<Canis.attributes.IHasAttributes>(result);
                     result2 = hasAttributes;
                 }
                 return result2;

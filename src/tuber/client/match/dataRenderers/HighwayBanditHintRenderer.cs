@@ -133,7 +133,6 @@ namespace tuber.client.match.dataRenderers
             IntPtr* intPtr = (IntPtr*) null;
             IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Init_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            IntPtr value2 = result;
             Il2CppSystem.Collections.IEnumerator result2;
             if (result == IntPtr.Zero)
             {
@@ -141,7 +140,7 @@ namespace tuber.client.match.dataRenderers
             }
             else
             {
-                Il2CppSystem.Collections.IEnumerator enumerator = Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(value2);
+                Il2CppSystem.Collections.IEnumerator enumerator = Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(result);
                 result2 = enumerator;
             }
             return result2;

@@ -209,7 +209,6 @@ public partial class KeepersDrawRateRenderer : VersionedView<ReadOnlyVersionedLi
 				void* ptr = null;
 				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(KeepersDrawRateRenderer._Initialize_d__2.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				IntPtr intPtr3 = intPtr2;
 				Il2CppSystem.Object result;
 				if (intPtr2 == (IntPtr)0)
 				{
@@ -217,7 +216,7 @@ public partial class KeepersDrawRateRenderer : VersionedView<ReadOnlyVersionedLi
 				}
 				else
 				{
-					result = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr3);
+					result = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
 				}
 				return result;
 			}
@@ -252,7 +251,6 @@ public partial class KeepersDrawRateRenderer : VersionedView<ReadOnlyVersionedLi
 				void* ptr = null;
 				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(KeepersDrawRateRenderer._Initialize_d__2.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				IntPtr intPtr3 = intPtr2;
 				Il2CppSystem.Object result;
 				if (intPtr2 == (IntPtr)0)
 				{
@@ -260,7 +258,7 @@ public partial class KeepersDrawRateRenderer : VersionedView<ReadOnlyVersionedLi
 				}
 				else
 				{
-					result = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr3);
+					result = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
 				}
 				return result;
 			}

@@ -111,7 +111,6 @@ public partial class KeepersDrawRateRenderer : VersionedView<ReadOnlyVersionedLi
 		void* ptr = null;
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(KeepersDrawRateRenderer.NativeMethodInfoPtr_Initialize_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
-		IntPtr intPtr3 = intPtr2;
 		Il2CppSystem.Collections.IEnumerator result;
 		if (intPtr2 == (IntPtr)0)
 		{
@@ -119,7 +118,7 @@ public partial class KeepersDrawRateRenderer : VersionedView<ReadOnlyVersionedLi
 		}
 		else
 		{
-			result = Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr3);
+			result = Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr2);
 		}
 		return result;
 	}

@@ -262,15 +262,14 @@ public class RelicTypeStackRenderer : VersionedView<ReadOnlyVersionedList<Entity
             {
                 IntPtr intPtr;
                 IL2CPP.il2cpp_field_static_get_value(RelicTypeStackRenderer.__c.NativeFieldInfoPtr___9, (void*)(&intPtr));
-                IntPtr intPtr2 = intPtr;
                 RelicTypeStackRenderer.__c __c;
-                if (intPtr2 == IntPtr.Zero)
+                if (intPtr == IntPtr.Zero)
                 {
                     __c = null;
                 }
                 else
                 {
-                    __c = Il2CppObjectPool.Get<RelicTypeStackRenderer.__c>(intPtr2);
+                    __c = Il2CppObjectPool.Get<RelicTypeStackRenderer.__c>(intPtr);
                 }
                 return __c;
             }
@@ -310,15 +309,14 @@ public class RelicTypeStackRenderer : VersionedView<ReadOnlyVersionedList<Entity
             {
                 IntPtr intPtr;
                 IL2CPP.il2cpp_field_static_get_value(RelicTypeStackRenderer.__c.NativeFieldInfoPtr___9__6_0, (void*)(&intPtr));
-                IntPtr intPtr2 = intPtr;
                 Il2CppSystem.Func<EntityComponent, bool> func;
-                if (intPtr2 == IntPtr.Zero)
+                if (intPtr == IntPtr.Zero)
                 {
                     func = null;
                 }
                 else
                 {
-                    func = Il2CppObjectPool.Get<Il2CppSystem.Func<EntityComponent, bool>>(intPtr2);
+                    func = Il2CppObjectPool.Get<Il2CppSystem.Func<EntityComponent, bool>>(intPtr);
                 }
                 return func;
             }

@@ -130,7 +130,6 @@ public class OpenStoreCallToAction : PromptCallToAction
 		System.IntPtr* param = null;
 		IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_getShowPromptCommand_Protected_Virtual_DisplayTuberPrompt_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
-		IntPtr intPtr2 = intPtr;
 		global::tuber.client.prompt.commands.DisplayTuberPrompt result;
 		if (intPtr == global::System.IntPtr.Zero)
 		{
@@ -138,7 +137,7 @@ public class OpenStoreCallToAction : PromptCallToAction
 		}
 		else
 		{
-			result = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::tuber.client.prompt.commands.DisplayTuberPrompt>(intPtr2);
+			result = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::tuber.client.prompt.commands.DisplayTuberPrompt>(intPtr);
 		}
 		return result;
 	}

@@ -112,7 +112,6 @@ public class PromptBehaviourCallToAction : PromptBehaviour
 		// the one invoked.
 		IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_RunAction_Public_Abstract_Virtual_New_IEnumerator_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
-		IntPtr intPtr2 = intPtr;
 		IEnumerator result;
 		if (intPtr == global::System.IntPtr.Zero)
 		{
@@ -120,7 +119,7 @@ public class PromptBehaviourCallToAction : PromptBehaviour
 		}
 		else
 		{
-			result = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Collections.IEnumerator>(intPtr2);
+			result = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Collections.IEnumerator>(intPtr);
 		}
 		return result;
 	}
@@ -133,7 +132,6 @@ public class PromptBehaviourCallToAction : PromptBehaviour
 		System.IntPtr* param = null;
 		IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetPersistentTutorialEffect_Public_Abstract_Virtual_New_Command_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
-		IntPtr intPtr2 = intPtr;
 		Command result;
 		if (intPtr == global::System.IntPtr.Zero)
 		{
@@ -141,7 +139,7 @@ public class PromptBehaviourCallToAction : PromptBehaviour
 		}
 		else
 		{
-			result = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::solnerex.core.commands.Command>(intPtr2);
+			result = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::solnerex.core.commands.Command>(intPtr);
 		}
 		return result;
 	}

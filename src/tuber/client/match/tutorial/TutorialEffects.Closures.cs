@@ -41,8 +41,7 @@ public partial class TutorialEffects : MonoBehaviour
 				// The static field's object pointer is copied into a local. A zero pointer becomes
 				// null rather than a wrapper around address zero.
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9, (void*)(&intPtr));
-				IntPtr intPtr2 = intPtr;
-				return (intPtr2 == (IntPtr)0) ? null : Il2CppObjectPool.Get<__c>(intPtr2);
+				return (intPtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<__c>(intPtr);
 			}
 			set
 			{
@@ -58,8 +57,7 @@ public partial class TutorialEffects : MonoBehaviour
 			{
 				IntPtr intPtr;
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__32_0, (void*)(&intPtr));
-				IntPtr intPtr2 = intPtr;
-				return (intPtr2 == (IntPtr)0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Action<IPersistentEffectCommand>>(intPtr2);
+				return (intPtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Action<IPersistentEffectCommand>>(intPtr);
 			}
 			set
 			{
@@ -73,8 +71,7 @@ public partial class TutorialEffects : MonoBehaviour
 			{
 				IntPtr intPtr;
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__32_1, (void*)(&intPtr));
-				IntPtr intPtr2 = intPtr;
-				return (intPtr2 == (IntPtr)0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<IPersistentEffectCommand, bool>>(intPtr2);
+				return (intPtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<IPersistentEffectCommand, bool>>(intPtr);
 			}
 			set
 			{
@@ -88,8 +85,7 @@ public partial class TutorialEffects : MonoBehaviour
 			{
 				IntPtr intPtr;
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__48_0, (void*)(&intPtr));
-				IntPtr intPtr2 = intPtr;
-				return (intPtr2 == (IntPtr)0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<DisplayTuberPrompt, IPrompt>>(intPtr2);
+				return (intPtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<DisplayTuberPrompt, IPrompt>>(intPtr);
 			}
 			set
 			{

@@ -129,7 +129,6 @@ namespace tuber.client.match.tutorial
                     IntPtr exception;
                     IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(TutorialEffects._enableClientAction_d__36.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, thisPtr, (void**)null, out exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
-                    IntPtr intPtr2 = intPtr;
                     Il2CppSystem.Object result;
                     // A zero pointer means the coroutine yielded null, for example to wait a
                     // single frame, and maps to a managed null rather than a wrapper.
@@ -138,7 +137,7 @@ namespace tuber.client.match.tutorial
                         // The object pool reuses an existing wrapper for the same native pointer
                         // where one exists, so identity checks on the yielded value stay
                         // meaningful.
-                        result = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
+                        result = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr);
                     }
                     else
                     {
@@ -171,11 +170,10 @@ namespace tuber.client.match.tutorial
                     IntPtr exception;
                     IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(TutorialEffects._enableClientAction_d__36.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, thisPtr, (void**)null, out exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
-                    IntPtr intPtr2 = intPtr;
                     Il2CppSystem.Object result;
                     if (intPtr != (IntPtr)0)
                     {
-                        result = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
+                        result = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr);
                     }
                     else
                     {

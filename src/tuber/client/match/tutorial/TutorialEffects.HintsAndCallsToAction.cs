@@ -60,7 +60,6 @@ namespace tuber.client.match.tutorial
 			*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(promptData);
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TutorialEffects.NativeMethodInfoPtr_ShowGoals_Public_Command_DataComposition_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			IntPtr intPtr3 = intPtr2;
 			Command command;
 			// A zero return means the native method produced no command, and null is returned
 			// instead of a wrapper.
@@ -71,7 +70,7 @@ namespace tuber.client.match.tutorial
 			else
 			{
 				// The pool reuses or creates the managed wrapper for this native object.
-				command = Il2CppObjectPool.Get<Command>(intPtr3);
+				command = Il2CppObjectPool.Get<Command>(intPtr2);
 			}
 			return command;
 		}
@@ -85,7 +84,6 @@ namespace tuber.client.match.tutorial
 			void** ptr = null;
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TutorialEffects.NativeMethodInfoPtr_HideGoals_Public_Command_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			IntPtr intPtr3 = intPtr2;
 			Command command;
 			if (intPtr2 == IntPtr.Zero)
 			{
@@ -93,7 +91,7 @@ namespace tuber.client.match.tutorial
 			}
 			else
 			{
-				command = Il2CppObjectPool.Get<Command>(intPtr3);
+				command = Il2CppObjectPool.Get<Command>(intPtr2);
 			}
 			return command;
 		}
@@ -111,7 +109,6 @@ namespace tuber.client.match.tutorial
 			// iterated.
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TutorialEffects.NativeMethodInfoPtr_RunSelectionScopedActions_Public_IEnumerator_ISelectionNode_Nullable_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			IntPtr intPtr3 = intPtr2;
 			Il2CppSystem.Collections.IEnumerator enumerator;
 			if (intPtr2 == IntPtr.Zero)
 			{
@@ -119,7 +116,7 @@ namespace tuber.client.match.tutorial
 			}
 			else
 			{
-				enumerator = Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr3);
+				enumerator = Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr2);
 			}
 			return enumerator;
 		}
@@ -136,7 +133,6 @@ namespace tuber.client.match.tutorial
 			// it for the work to take place.
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TutorialEffects.NativeMethodInfoPtr_TerminateSelectionScopedActions_Public_IEnumerator_ISelectionNode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			IntPtr intPtr3 = intPtr2;
 			Il2CppSystem.Collections.IEnumerator enumerator;
 			if (intPtr2 == IntPtr.Zero)
 			{
@@ -144,7 +140,7 @@ namespace tuber.client.match.tutorial
 			}
 			else
 			{
-				enumerator = Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr3);
+				enumerator = Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr2);
 			}
 			return enumerator;
 		}
@@ -232,7 +228,6 @@ namespace tuber.client.match.tutorial
 			// through its full method info.
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TutorialEffects.NativeMethodInfoPtr_boardgames_tutorials_ITutorialPrompter_GetPersistentPrompts_Private_Virtual_Final_New_IEnumerable_1_IPrompt_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			IntPtr intPtr3 = intPtr2;
 			Il2CppSystem.Collections.Generic.IEnumerable<IPrompt> enumerable;
 			if (intPtr2 == IntPtr.Zero)
 			{
@@ -240,7 +235,7 @@ namespace tuber.client.match.tutorial
 			}
 			else
 			{
-				enumerable = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<IPrompt>>(intPtr3);
+				enumerable = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<IPrompt>>(intPtr2);
 			}
 			return enumerable;
 		}

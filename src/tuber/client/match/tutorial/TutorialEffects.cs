@@ -277,11 +277,10 @@ public partial class TutorialEffects : MonoBehaviour
 		*(ptr + 3) = IL2CPP.ManagedStringToIl2Cpp(dialogScope);
 		nint num3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShowPrompt_Public_Command_DataComposition_String_Nullable_1_Int32_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		nint num4 = num3;
 		// A zero return means the native method returned null, and it maps to a managed null. Any
 		// other pointer is resolved through the object pool, so callers must handle a null
 		// Command.
-		return (num3 == 0) ? null : (Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<solnerex.core.commands.Command>(num4));
+		return (num3 == 0) ? null : (Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<solnerex.core.commands.Command>(num3));
 	}
 
 	/// <summary>
@@ -298,9 +297,8 @@ public partial class TutorialEffects : MonoBehaviour
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(focusId);
 		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_deferredFocusAction_Private_IEnumerator_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		nint num3 = num2;
 		// A zero pointer means the native method yielded no enumerator, and it maps to null. A
 		// caller that starts this as a coroutine must check for that null first.
-		return (num2 == 0) ? null : (Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(num3));
+		return (num2 == 0) ? null : (Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(num2));
 	}
 }

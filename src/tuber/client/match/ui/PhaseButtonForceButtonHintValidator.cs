@@ -82,17 +82,16 @@ namespace tuber.client.match.ui
             {
                 nint fieldValue;
                 IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_References, (void*)(&fieldValue));
-                nint num = fieldValue;
                 Il2CppSystem.Collections.Generic.List<UnityEngine.Object> result;
                 // A zero field value means the native list is unset, and null is returned.
-                if (num == 0)
+                if (fieldValue == 0)
                 {
                     result = null;
                 }
                 else
                 {
                     // Takes the managed wrapper for the native list from the object pool.
-                    result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<UnityEngine.Object>>(num);
+                    result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<UnityEngine.Object>>(fieldValue);
                 }
                 return result;
             }

@@ -73,13 +73,12 @@ namespace tuber.client.match.ui
                 // Turns a native exception raised during the call into a managed exception, so
                 // failures are not silently lost.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                nint intPtr = result;
                 object obj;
-                if (intPtr != IntPtr.Zero)
+                if (result != IntPtr.Zero)
                 {
                     // The object pool returns a managed wrapper for the native pointer, so the
                     // same native object maps to one wrapper type here.
-                    obj = Il2CppObjectPool.Get<tuber.client.prompt.commands.DisplayTuberPrompt>(intPtr);
+                    obj = Il2CppObjectPool.Get<tuber.client.prompt.commands.DisplayTuberPrompt>(result);
                 }
                 else
                 {
@@ -146,12 +145,11 @@ namespace tuber.client.match.ui
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Private_IEnumerator_0, this.Pointer, null, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            nint intPtr = result;
             object obj;
             // A zero result means no iterator was returned, and null is given back in that case.
-            if (intPtr != IntPtr.Zero)
+            if (result != IntPtr.Zero)
             {
-                obj = Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr);
+                obj = Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(result);
             }
             else
             {
@@ -331,11 +329,10 @@ namespace tuber.client.match.ui
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, this.Pointer, null, out var exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
-                    nint intPtr = result;
                     object obj;
-                    if (intPtr != IntPtr.Zero)
+                    if (result != IntPtr.Zero)
                     {
-                        obj = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr);
+                        obj = Il2CppObjectPool.Get<Il2CppSystem.Object>(result);
                     }
                     else
                     {
@@ -363,11 +360,10 @@ namespace tuber.client.match.ui
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, this.Pointer, null, out var exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
-                    nint intPtr = result;
                     object obj;
-                    if (intPtr != IntPtr.Zero)
+                    if (result != IntPtr.Zero)
                     {
-                        obj = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr);
+                        obj = Il2CppObjectPool.Get<Il2CppSystem.Object>(result);
                     }
                     else
                     {

@@ -49,15 +49,14 @@ namespace tuber.client.match.ui
 			{
 				System.IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				System.IntPtr ptr = PlaymatBattleReturnButton.NativeFieldInfoPtr_button;
-				System.IntPtr intPtr2 = intPtr;
 				// A null value becomes a zero pointer here, which clears the native field; the
 				// getter then reads it back as null.
 				System.IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
 				// The field is written through the runtime's write barrier rather than a raw
 				// pointer store, so the native garbage collector sees the new reference; a plain
 				// store could let it miss or free the referenced object.
-				System.IntPtr destination = (System.IntPtr)((byte*)(void*)intPtr2 + (int)IL2CPP.il2cpp_field_get_offset(ptr));
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr2, destination, value2);
+				System.IntPtr destination = (System.IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ptr));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, destination, value2);
 			}
 		}
 
@@ -82,10 +81,9 @@ namespace tuber.client.match.ui
 			{
 				System.IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				System.IntPtr ptr = PlaymatBattleReturnButton.NativeFieldInfoPtr_phaseButton;
-				System.IntPtr intPtr2 = intPtr;
 				System.IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-				System.IntPtr destination = (System.IntPtr)((byte*)(void*)intPtr2 + (int)IL2CPP.il2cpp_field_get_offset(ptr));
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr2, destination, value2);
+				System.IntPtr destination = (System.IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ptr));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, destination, value2);
 			}
 		}
 
@@ -110,10 +108,9 @@ namespace tuber.client.match.ui
 			{
 				System.IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				System.IntPtr ptr = PlaymatBattleReturnButton.NativeFieldInfoPtr_battleDirector;
-				System.IntPtr intPtr2 = intPtr;
 				System.IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-				System.IntPtr destination = (System.IntPtr)((byte*)(void*)intPtr2 + (int)IL2CPP.il2cpp_field_get_offset(ptr));
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr2, destination, value2);
+				System.IntPtr destination = (System.IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ptr));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, destination, value2);
 			}
 		}
 

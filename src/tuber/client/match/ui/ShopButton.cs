@@ -43,7 +43,6 @@ namespace tuber.client.match.ui
                 IntPtr intPtr;
                 IntPtr value = IL2CPP.il2cpp_runtime_invoke(ShopButton.NativeMethodInfoPtr_get_OpenShop_Public_get_DisplayTuberPrompt_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                IntPtr intPtr2 = value;
                 DisplayTuberPrompt result;
                 // A zero return means the native prompt is null; the pool is consulted only for a
                 // real pointer.
@@ -53,7 +52,7 @@ namespace tuber.client.match.ui
                 }
                 else
                 {
-                    result = Il2CppObjectPool.Get<DisplayTuberPrompt>(intPtr2);
+                    result = Il2CppObjectPool.Get<DisplayTuberPrompt>(value);
                 }
                 return result;
             }

@@ -196,12 +196,11 @@ public class SupporterSelectionPrompter : VersionedView<ActivePlayerData>
 				IntPtr exc = default(IntPtr);
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				IntPtr intPtr2 = intPtr;
 				if (intPtr == (IntPtr)0)
 				{
 					return null;
 				}
-				return Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
+				return Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr);
 			}
 		}
 
@@ -229,12 +228,11 @@ public class SupporterSelectionPrompter : VersionedView<ActivePlayerData>
 				IntPtr exc = default(IntPtr);
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				IntPtr intPtr2 = intPtr;
 				if (intPtr == (IntPtr)0)
 				{
 					return null;
 				}
-				return Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
+				return Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr);
 			}
 		}
 	}
@@ -444,12 +442,11 @@ public class SupporterSelectionPrompter : VersionedView<ActivePlayerData>
 		IntPtr exc = default(IntPtr);
 		IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		IntPtr intPtr = val;
 		if (val == (IntPtr)0)
 		{
 			return null;
 		}
-		return Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr);
+		return Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(val);
 	}
 
 	/// <summary>
