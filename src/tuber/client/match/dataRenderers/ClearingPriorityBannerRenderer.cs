@@ -33,13 +33,13 @@ public class ClearingPriorityBannerRenderer : global::voodoo.VersionedDataCompon
         byte* ptr1 = (byte*) null;
         // Invokes the native method directly from its method info, not through virtual lookup, so
         // only the native Start body runs.
-        IntPtr obj = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ClearingPriorityBannerRenderer.NativeMethodInfoPtr_Start_Protected_IEnumerator_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr1, out intPtr);
+        IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ClearingPriorityBannerRenderer.NativeMethodInfoPtr_Start_Protected_IEnumerator_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr1, out intPtr);
         // A managed exception thrown by native code comes back in intPtr. It is rethrown here so
         // the return value below is never read after a failure.
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
         // A zero pointer becomes null instead of a wrapper around nothing. Any other pointer is
         // wrapped through the object pool.
-        return obj == IntPtr.Zero ? (global::Il2CppSystem.Collections.IEnumerator) null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Collections.IEnumerator>(obj);
+        return result == IntPtr.Zero ? (global::Il2CppSystem.Collections.IEnumerator) null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Collections.IEnumerator>(result);
     }
     
     [global::Il2CppInterop.Common.Attributes.CallerCount((int) 0)]
@@ -138,11 +138,11 @@ public class ClearingPriorityBannerRenderer : global::voodoo.VersionedDataCompon
         // One slot is allocated because the native method takes exactly one argument.
         IntPtr* args = stackalloc IntPtr[1];
         *args = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(player);
-        IntPtr obj = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ClearingPriorityBannerRenderer.__c.NativeMethodInfoPtr__Start_b__3_0_Internal_Boolean_EntityComponent_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exc);
+        IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ClearingPriorityBannerRenderer.__c.NativeMethodInfoPtr__Start_b__3_0_Internal_Boolean_EntityComponent_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exc);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         // The bool comes back boxed. It is unboxed only after any native exception has been
         // rethrown, so a failed call never reaches the unbox.
-        return *(bool*) global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(obj);
+        return *(bool*) global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
       }
       public __c(nint pointer) : 
         base(pointer)
@@ -218,11 +218,11 @@ public class ClearingPriorityBannerRenderer : global::voodoo.VersionedDataCompon
         byte* ptr1 = (byte*) null;
         // Each call advances the native enumerator one step. A false result means iteration has
         // ended.
-        IntPtr obj = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ClearingPriorityBannerRenderer._Start_d__3.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr1, out exc);
+        IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ClearingPriorityBannerRenderer._Start_d__3.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr1, out exc);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         // Unboxed only after the exception check, so a failed step throws rather than reading a
         // result.
-        return *(bool*) global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(obj);
+        return *(bool*) global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
       }
       public unsafe global::Il2CppSystem.Object System_Collections_Generic_IEnumerator_System_Object__Current
       {
@@ -233,9 +233,9 @@ public class ClearingPriorityBannerRenderer : global::voodoo.VersionedDataCompon
           byte* ptr1 = (byte*) null;
           // Both Current getters return the native current value. A zero pointer comes back as
           // null.
-          IntPtr obj = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(_Start_d__3.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr1, out exc);
+          IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(_Start_d__3.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr1, out exc);
           global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
-          return obj == IntPtr.Zero ? (global::Il2CppSystem.Object) null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Object>(obj);
+          return result == IntPtr.Zero ? (global::Il2CppSystem.Object) null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Object>(result);
         }
       }
 
@@ -257,9 +257,9 @@ public class ClearingPriorityBannerRenderer : global::voodoo.VersionedDataCompon
           global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
           global::System.IntPtr exc;
           byte* ptr1 = (byte*) null;
-          IntPtr obj = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(_Start_d__3.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr1, out exc);
+          IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(_Start_d__3.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr1, out exc);
           global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
-          return obj == IntPtr.Zero ? (global::Il2CppSystem.Object) null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Object>(obj);
+          return result == IntPtr.Zero ? (global::Il2CppSystem.Object) null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Object>(result);
         }
       }
       public _Start_d__3(nint pointer) : base(pointer)

@@ -296,10 +296,10 @@ namespace tuber.client.match.dataRenderers
 				nint exc;
 				nint* args = stackalloc nint[1];
 				*args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(images));
-				nint num = IL2CPP.il2cpp_runtime_invoke(CraftingCostRenderer.__c.NativeMethodInfoPtr__versionChanged_b__5_0_Internal_Int32_CraftingCostImages_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+				nint result = IL2CPP.il2cpp_runtime_invoke(CraftingCostRenderer.__c.NativeMethodInfoPtr__versionChanged_b__5_0_Internal_Int32_CraftingCostImages_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// The native call returns a boxed int, which is unboxed and read here.
-				return *(int*)IL2CPP.il2cpp_object_unbox(num);
+				return *(int*)IL2CPP.il2cpp_object_unbox(result);
 			}
 
 			public __c(IntPtr pointer) : base(pointer)

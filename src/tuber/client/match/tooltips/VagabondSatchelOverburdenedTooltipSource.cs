@@ -36,11 +36,11 @@ public class VagabondSatchelOverburdenedTooltipSource : lotus.Observer
     // Throws early if this wrapper has no native object, before any native call is made.
     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
     IntPtr exc;
-    IntPtr num = IL2CPP.il2cpp_runtime_invoke(VagabondSatchelOverburdenedTooltipSource.NativeMethodInfoPtr_GetLocalizedTooltip_Public_Virtual_Final_New_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
+    IntPtr result = IL2CPP.il2cpp_runtime_invoke(VagabondSatchelOverburdenedTooltipSource.NativeMethodInfoPtr_GetLocalizedTooltip_Public_Virtual_Final_New_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
     // Turns a native exception raised by the invoked method into a managed throw, so the result is
     // read only when the call succeeded.
     Il2CppException.RaiseExceptionIfNecessary(exc);
-    return IL2CPP.Il2CppStringToManaged(num);
+    return IL2CPP.Il2CppStringToManaged(result);
   }
 
   /// <summary>

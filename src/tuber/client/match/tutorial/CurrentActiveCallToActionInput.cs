@@ -96,7 +96,7 @@ public class CurrentActiveCallToActionInput : MonoBehaviour
         IntPtr intPtr = default(IntPtr);
         // The click is handed to the native method; any exception it raises comes back through
         // intPtr and is rethrown just below.
-        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Event_OnClick_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Event_OnClick_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -106,7 +106,7 @@ public class CurrentActiveCallToActionInput : MonoBehaviour
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CurrentActiveCallToActionInput>.NativeClassPtr))
     {
         IntPtr intPtr = default(IntPtr);
-        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 

@@ -249,11 +249,11 @@ namespace tuber.client.match.tutorial
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr;
-                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // The native call returns a boxed bool, which is unboxed and read here; a null
                 // result would fault here rather than throw a managed exception.
-                return *(bool*)(IL2CPP.il2cpp_object_unbox(obj));
+                return *(bool*)(IL2CPP.il2cpp_object_unbox(result));
             }
 
             public unsafe Il2CppSystem.Object __2__current

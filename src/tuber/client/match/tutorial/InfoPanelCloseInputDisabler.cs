@@ -70,7 +70,7 @@ public class InfoPanelCloseInputDisabler : Subscriber<solnerex.core.data.IDCompo
 		IntPtr intPtr;
 		// start is looked up through the object's virtual table, so an override in a native
 		// subclass runs. Event_OnClick below calls its method pointer directly instead.
-		IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), InfoPanelCloseInputDisabler.NativeMethodInfoPtr_start_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out intPtr);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), InfoPanelCloseInputDisabler.NativeMethodInfoPtr_start_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out intPtr);
 		// A native exception reported through intPtr is rethrown here as a managed exception.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
@@ -81,7 +81,7 @@ public class InfoPanelCloseInputDisabler : Subscriber<solnerex.core.data.IDCompo
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* value = null;
-		IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(InfoPanelCloseInputDisabler.NativeMethodInfoPtr_Event_OnClick_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out var exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(InfoPanelCloseInputDisabler.NativeMethodInfoPtr_Event_OnClick_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -91,7 +91,7 @@ public class InfoPanelCloseInputDisabler : Subscriber<solnerex.core.data.IDCompo
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<InfoPanelCloseInputDisabler>.NativeClassPtr))
 	{
 		IntPtr* value = null;
-		IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(InfoPanelCloseInputDisabler.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out var exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(InfoPanelCloseInputDisabler.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -64,13 +64,13 @@ public class OpenQuestBookAutoCallToAction : PromptCallToAction
             System.IntPtr* ptr_to_value_type_exc = null;
             // The virtual lookup picks the override of the object's actual native class, so a
             // native subclass changes this result.
-            System.IntPtr num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), tuber.client.match.tutorial.OpenQuestBookAutoCallToAction.NativeMethodInfoPtr_get_RequiresPromptDisplay_Protected_Virtual_get_Boolean_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr_to_value_type_exc, out exc);
+            System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), tuber.client.match.tutorial.OpenQuestBookAutoCallToAction.NativeMethodInfoPtr_get_RequiresPromptDisplay_Protected_Virtual_get_Boolean_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr_to_value_type_exc, out exc);
             // A native exception is rethrown as a managed one here. This must happen before the
             // result is used, because on failure the returned pointer is not a valid boxed value.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             // Unboxing yields a pointer into the native box, and the bool is copied out of it at
             // once.
-            return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(num);
+            return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
         }
     }
 
@@ -87,9 +87,9 @@ public class OpenQuestBookAutoCallToAction : PromptCallToAction
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exc;
             System.IntPtr* ptr_to_value_type_exc = null;
-            System.IntPtr num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), tuber.client.match.tutorial.OpenQuestBookAutoCallToAction.NativeMethodInfoPtr_get_Identifier_Public_Virtual_get_String_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr_to_value_type_exc, out exc);
+            System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), tuber.client.match.tutorial.OpenQuestBookAutoCallToAction.NativeMethodInfoPtr_get_Identifier_Public_Virtual_get_String_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr_to_value_type_exc, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
-            return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(num);
+            return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(result);
         }
     }
 
@@ -100,7 +100,7 @@ public class OpenQuestBookAutoCallToAction : PromptCallToAction
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr exc;
         System.IntPtr* ptr_to_value_type_exc = null;
-        System.IntPtr num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), tuber.client.match.tutorial.OpenQuestBookAutoCallToAction.NativeMethodInfoPtr_Start_Protected_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr_to_value_type_exc, out exc);
+        System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), tuber.client.match.tutorial.OpenQuestBookAutoCallToAction.NativeMethodInfoPtr_Start_Protected_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr_to_value_type_exc, out exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -111,11 +111,11 @@ public class OpenQuestBookAutoCallToAction : PromptCallToAction
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr exc;
         System.IntPtr* ptr_to_value_type_exc = null;
-        System.IntPtr num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), tuber.client.match.tutorial.OpenQuestBookAutoCallToAction.NativeMethodInfoPtr_RunAction_Public_Virtual_IEnumerator_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr_to_value_type_exc, out exc);
+        System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), tuber.client.match.tutorial.OpenQuestBookAutoCallToAction.NativeMethodInfoPtr_RunAction_Public_Virtual_IEnumerator_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr_to_value_type_exc, out exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         // A zero pointer maps to null. Otherwise the object pool hands back a wrapper for the same
         // native enumerator.
-        return (num == System.IntPtr.Zero) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(num);
+        return (result == System.IntPtr.Zero) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(result);
     }
 
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -125,9 +125,9 @@ public class OpenQuestBookAutoCallToAction : PromptCallToAction
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr exc;
         System.IntPtr* ptr_to_value_type_exc = null;
-        System.IntPtr num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), tuber.client.match.tutorial.OpenQuestBookAutoCallToAction.NativeMethodInfoPtr_getShowPromptCommand_Protected_Virtual_DisplayTuberPrompt_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr_to_value_type_exc, out exc);
+        System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), tuber.client.match.tutorial.OpenQuestBookAutoCallToAction.NativeMethodInfoPtr_getShowPromptCommand_Protected_Virtual_DisplayTuberPrompt_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr_to_value_type_exc, out exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
-        return (num == System.IntPtr.Zero) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<tuber.client.prompt.commands.DisplayTuberPrompt>(num);
+        return (result == System.IntPtr.Zero) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<tuber.client.prompt.commands.DisplayTuberPrompt>(result);
     }
 
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -137,9 +137,9 @@ public class OpenQuestBookAutoCallToAction : PromptCallToAction
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr exc;
         System.IntPtr* ptr_to_value_type_exc = null;
-        System.IntPtr num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), tuber.client.match.tutorial.OpenQuestBookAutoCallToAction.NativeMethodInfoPtr_getHintAnchorFlavor_Protected_Virtual_String_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr_to_value_type_exc, out exc);
+        System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), tuber.client.match.tutorial.OpenQuestBookAutoCallToAction.NativeMethodInfoPtr_getHintAnchorFlavor_Protected_Virtual_String_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr_to_value_type_exc, out exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
-        return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(num);
+        return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(result);
     }
 
     [Il2CppInterop.Common.Attributes.CallerCount(85)]
@@ -149,7 +149,7 @@ public class OpenQuestBookAutoCallToAction : PromptCallToAction
         System.IntPtr exc;
         System.IntPtr* ptr_to_value_type_exc = null;
         // Called directly, not through virtual lookup, so exactly this class's constructor runs.
-        System.IntPtr num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(tuber.client.match.tutorial.OpenQuestBookAutoCallToAction.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr_to_value_type_exc, out exc);
+        System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(tuber.client.match.tutorial.OpenQuestBookAutoCallToAction.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr_to_value_type_exc, out exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -160,9 +160,9 @@ public class OpenQuestBookAutoCallToAction : PromptCallToAction
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr exc;
         System.IntPtr* ptr_to_value_type_exc = null;
-        System.IntPtr num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(tuber.client.match.tutorial.OpenQuestBookAutoCallToAction.NativeMethodInfoPtr___n__0_Private_IEnumerator_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr_to_value_type_exc, out exc);
+        System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(tuber.client.match.tutorial.OpenQuestBookAutoCallToAction.NativeMethodInfoPtr___n__0_Private_IEnumerator_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr_to_value_type_exc, out exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
-        return (num == System.IntPtr.Zero) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(num);
+        return (result == System.IntPtr.Zero) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(result);
     }
 
     /// <summary>
@@ -239,7 +239,7 @@ public class OpenQuestBookAutoCallToAction : PromptCallToAction
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exc;
             System.IntPtr* ptr_to_value_type_exc = null;
-            System.IntPtr num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(tuber.client.match.tutorial.OpenQuestBookAutoCallToAction._RunAction_d__6.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr_to_value_type_exc, out exc);
+            System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(tuber.client.match.tutorial.OpenQuestBookAutoCallToAction._RunAction_d__6.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr_to_value_type_exc, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -250,9 +250,9 @@ public class OpenQuestBookAutoCallToAction : PromptCallToAction
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exc;
             System.IntPtr* ptr_to_value_type_exc = null;
-            System.IntPtr num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(tuber.client.match.tutorial.OpenQuestBookAutoCallToAction._RunAction_d__6.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr_to_value_type_exc, out exc);
+            System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(tuber.client.match.tutorial.OpenQuestBookAutoCallToAction._RunAction_d__6.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr_to_value_type_exc, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(num);
+            return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
         }
 
         /// <summary>
@@ -268,9 +268,9 @@ public class OpenQuestBookAutoCallToAction : PromptCallToAction
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr exc;
                 System.IntPtr* ptr_to_value_type_exc = null;
-                System.IntPtr num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(tuber.client.match.tutorial.OpenQuestBookAutoCallToAction._RunAction_d__6.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr_to_value_type_exc, out exc);
+                System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(tuber.client.match.tutorial.OpenQuestBookAutoCallToAction._RunAction_d__6.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr_to_value_type_exc, out exc);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
-                return (num == System.IntPtr.Zero) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Object>(num);
+                return (result == System.IntPtr.Zero) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Object>(result);
             }
         }
 
@@ -281,7 +281,7 @@ public class OpenQuestBookAutoCallToAction : PromptCallToAction
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exc;
             System.IntPtr* ptr_to_value_type_exc = null;
-            System.IntPtr num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(tuber.client.match.tutorial.OpenQuestBookAutoCallToAction._RunAction_d__6.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr_to_value_type_exc, out exc);
+            System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(tuber.client.match.tutorial.OpenQuestBookAutoCallToAction._RunAction_d__6.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr_to_value_type_exc, out exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -294,9 +294,9 @@ public class OpenQuestBookAutoCallToAction : PromptCallToAction
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr exc;
                 System.IntPtr* ptr_to_value_type_exc = null;
-                System.IntPtr num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(tuber.client.match.tutorial.OpenQuestBookAutoCallToAction._RunAction_d__6.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr_to_value_type_exc, out exc);
+                System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(tuber.client.match.tutorial.OpenQuestBookAutoCallToAction._RunAction_d__6.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr_to_value_type_exc, out exc);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
-                return (num == System.IntPtr.Zero) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Object>(num);
+                return (result == System.IntPtr.Zero) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Object>(result);
             }
         }
 

@@ -86,12 +86,12 @@ namespace tuber.client.match.tutorial
                 get
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+                    nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
-                    IntPtr intPtr = (IntPtr)num;
+                    IntPtr intPtr = (IntPtr)result;
                     // A zero return from the native getter becomes null rather than a wrapper
                     // around an empty pointer.
-                    return (Il2CppSystem.Object)((!(num == 0)) ? Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr) : null);
+                    return (Il2CppSystem.Object)((!(result == 0)) ? Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr) : null);
                 }
             }
 
@@ -111,10 +111,10 @@ namespace tuber.client.match.tutorial
                 get
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+                    nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
-                    IntPtr intPtr = (IntPtr)num;
-                    return (Il2CppSystem.Object)((!(num == 0)) ? Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr) : null);
+                    IntPtr intPtr = (IntPtr)result;
+                    return (Il2CppSystem.Object)((!(result == 0)) ? Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr) : null);
                 }
             }
 
@@ -314,10 +314,10 @@ namespace tuber.client.match.tutorial
                 get
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+                    nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
-                    IntPtr intPtr = (IntPtr)num;
-                    return (Il2CppSystem.Object)((!(num == 0)) ? Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr) : null);
+                    IntPtr intPtr = (IntPtr)result;
+                    return (Il2CppSystem.Object)((!(result == 0)) ? Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr) : null);
                 }
             }
 
@@ -339,10 +339,10 @@ namespace tuber.client.match.tutorial
                 get
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+                    nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
-                    IntPtr intPtr = (IntPtr)num;
-                    return (Il2CppSystem.Object)((!(num == 0)) ? Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr) : null);
+                    IntPtr intPtr = (IntPtr)result;
+                    return (Il2CppSystem.Object)((!(result == 0)) ? Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr) : null);
                 }
             }
 

@@ -191,13 +191,13 @@ public partial class TutorialEffects : MonoBehaviour
 			nint exc = default(nint);
 			// The getter takes no arguments, so the argument array is null. The native result is a
 			// boxed UInt64 and must be unboxed before it is read as ulong.
-			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Version_Public_Virtual_Final_New_get_UInt64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Version_Public_Virtual_Final_New_get_UInt64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 			// This must run before the result is unboxed. When the native call throws, exc holds
 			// the exception and the return value is not valid to dereference.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// This reads the unboxed payload directly as a ulong. It is correct only while the
 			// native getter returns UInt64, as its method name states.
-			return *(ulong*)(void*)IL2CPP.il2cpp_object_unbox(num2);
+			return *(ulong*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
 
@@ -215,11 +215,11 @@ public partial class TutorialEffects : MonoBehaviour
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(type);
 		// Slot 0 holds the converted type string, which is the only argument. A null type is
 		// converted and passed through as given.
-		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShowingPromptOfType_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShowingPromptOfType_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The result comes back as a boxed Boolean and is read as a bool. Like every call here, it
 		// is only reached if no native exception was raised.
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(num2);
+		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	/// <summary>
@@ -232,9 +232,9 @@ public partial class TutorialEffects : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default(nint);
-		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShowingPrompt_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShowingPrompt_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(num2);
+		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	/// <summary>
@@ -247,9 +247,9 @@ public partial class TutorialEffects : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default(nint);
-		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShowingStrategicViewPrompt_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShowingStrategicViewPrompt_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(num2);
+		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	/// <summary>
@@ -275,12 +275,12 @@ public partial class TutorialEffects : MonoBehaviour
 		nint num2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(tutorialID);
 		*(nint*)(ptr + 2) = IL2CPP.il2cpp_object_unbox(num2);
 		*(ptr + 3) = IL2CPP.ManagedStringToIl2Cpp(dialogScope);
-		nint num3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShowPrompt_Public_Command_DataComposition_String_Nullable_1_Int32_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShowPrompt_Public_Command_DataComposition_String_Nullable_1_Int32_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// A zero return means the native method returned null, and it maps to a managed null. Any
 		// other pointer is resolved through the object pool, so callers must handle a null
 		// Command.
-		return (num3 == 0) ? null : (Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<solnerex.core.commands.Command>(num3));
+		return (result == 0) ? null : (Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<solnerex.core.commands.Command>(result));
 	}
 
 	/// <summary>
@@ -295,10 +295,10 @@ public partial class TutorialEffects : MonoBehaviour
 		nint exc = default(nint);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(focusId);
-		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_deferredFocusAction_Private_IEnumerator_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_deferredFocusAction_Private_IEnumerator_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// A zero pointer means the native method yielded no enumerator, and it maps to null. A
 		// caller that starts this as a coroutine must check for that null first.
-		return (num2 == 0) ? null : (Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(num2));
+		return (result == 0) ? null : (Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(result));
 	}
 }

@@ -440,13 +440,13 @@ public class SupporterSelectionPrompter : VersionedView<ActivePlayerData>
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		if (val == (IntPtr)0)
+		if (result == (IntPtr)0)
 		{
 			return null;
 		}
-		return Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(val);
+		return Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(result);
 	}
 
 	/// <summary>

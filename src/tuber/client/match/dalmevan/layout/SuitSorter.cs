@@ -66,11 +66,11 @@ public class SuitSorter : UnityEngine.MonoBehaviour
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(a);
 			// Null views are passed as zero pointers.
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(b);
-			nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CompareViews_Internal_Int32_UnitView_UnitView_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CompareViews_Internal_Int32_UnitView_UnitView_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The result is read only after the exception check, so a failed comparison throws
 			// instead of returning a value.
-			return *(int*)IL2CPP.il2cpp_object_unbox(obj);
+			return *(int*)IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		/// <summary>
