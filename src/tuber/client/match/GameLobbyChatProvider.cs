@@ -35,10 +35,10 @@ namespace tuber.client.match
             {
                 // This call fails early if the wrapper has no native object, so the raw pointer
                 // arithmetic below never starts from zero.
-                IntPtr num2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // The field offset is added to the object's base address, and the pointer stored
                 // there is read directly.
-                IntPtr num3 = *(IntPtr*)(void*)((ulong)num2 +
+                IntPtr num3 = *(IntPtr*)(void*)((ulong)thisPtr +
                                                (ulong) IL2CPP.il2cpp_field_get_offset(GameLobbyChatProvider
                                                   .NativeFieldInfoPtr_socket));
                 // A zero pointer means the native field is empty and maps to null. Otherwise the
@@ -47,11 +47,11 @@ namespace tuber.client.match
             }
             set
             {
-                IntPtr num2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // The store goes through the write barrier so the native garbage collector sees
                 // the new reference. A plain pointer write could let it free or move the socket.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(num2,
-                                                    (IntPtr) ((byte*) ((void*) num2) +
+                IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr,
+                                                    (IntPtr) ((byte*) ((void*) thisPtr) +
                                                               (ulong) IL2CPP.il2cpp_field_get_offset(
                                                                  GameLobbyChatProvider
                                                                     .NativeFieldInfoPtr_socket)),

@@ -237,11 +237,11 @@ namespace tuber.client.match.behaviours
                 }
                 set
                 {
-                    var b = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    var thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     // Reference fields are written through the GC write barrier so the native
                     // collector sees the new reference; a raw pointer store could let the
                     // referenced object be collected.
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(b, (IntPtr) ((byte*) b + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(CoffinMakersWarriorAreaPileInitializer._Init_d__2.NativeFieldInfoPtr___2__current)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr) ((byte*) thisPtr + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(CoffinMakersWarriorAreaPileInitializer._Init_d__2.NativeFieldInfoPtr___2__current)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -255,8 +255,8 @@ namespace tuber.client.match.behaviours
                 }
                 set
                 {
-                    var b = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(b, (IntPtr) ((byte*) b + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(CoffinMakersWarriorAreaPileInitializer._Init_d__2.NativeFieldInfoPtr___4__this)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+                    var thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr) ((byte*) thisPtr + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(CoffinMakersWarriorAreaPileInitializer._Init_d__2.NativeFieldInfoPtr___4__this)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -273,8 +273,8 @@ namespace tuber.client.match.behaviours
                 }
                 set
                 {
-                    var b = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(b, (IntPtr) ((byte*) b + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(CoffinMakersWarriorAreaPileInitializer._Init_d__2.NativeFieldInfoPtr__entitiesProvider_5__2)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+                    var thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr) ((byte*) thisPtr + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(CoffinMakersWarriorAreaPileInitializer._Init_d__2.NativeFieldInfoPtr__entitiesProvider_5__2)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
         }
@@ -365,8 +365,8 @@ namespace tuber.client.match.behaviours
             }
             set
             {
-                var b = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(b, (IntPtr) ((byte*) b + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(CoffinMakersWarriorAreaPileInitializer.NativeFieldInfoPtr_containerView)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+                var thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr) ((byte*) thisPtr + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(CoffinMakersWarriorAreaPileInitializer.NativeFieldInfoPtr_containerView)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
     }

@@ -162,10 +162,10 @@ public class CasualtyStatusData : VersionedDataComponent
 		}
 		set
 		{
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Storing a reference field must go through the GC write barrier; a raw pointer write
 			// here could let the collector miss the new string.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Flavor_k__BackingField)), IL2CPP.ManagedStringToIl2Cpp(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Flavor_k__BackingField)), IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 

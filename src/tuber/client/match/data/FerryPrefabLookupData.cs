@@ -28,22 +28,22 @@ public class FerryPrefabLookupData : PrefabLookupData
     {
         get
         {
-            nint nativeClassPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Reads the raw object reference stored at the field's offset inside the native
             // instance; zero means the field holds no set, which maps to null instead of a
             // wrapper.
-            nint field_ = *(nint*)(void*)(nativeClassPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_flavors));
+            nint field_ = *(nint*)(void*)(thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_flavors));
             if (field_ == 0)
                 return null;
             return Il2CppObjectPool.Get<HashSet<string>>(field_);
         }
         set
         {
-            nint nativeClassPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The write goes through the GC write barrier so the native collector sees the new
             // reference; a plain pointer store could let the set be collected while still
             // referenced. A null value stores zero.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(nativeClassPtr, nativeClassPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_flavors), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_flavors), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -51,15 +51,15 @@ public class FerryPrefabLookupData : PrefabLookupData
     {
         get
         {
-            nint nativeClassPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The field is read as a signed 64-bit slot and reinterpreted, so values above
             // long.MaxValue come back unchanged as large ulongs.
-            return (ulong)(*(long*)(void*)(nativeClassPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cachedVersion)));
+            return (ulong)(*(long*)(void*)(thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cachedVersion)));
         }
         set
         {
-            nint nativeClassPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            *(ulong*)(nint)(nativeClassPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cachedVersion)) = value;
+            nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            *(ulong*)(nint)(thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cachedVersion)) = value;
         }
     }
 

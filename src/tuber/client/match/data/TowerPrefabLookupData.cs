@@ -67,12 +67,12 @@ namespace tuber.client.match.data
             }
             set
             {
-                global::System.IntPtr obj = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                global::System.IntPtr thisPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
                 // Reference fields are stored through the GC write barrier so that the native
                 // collector tracks the new reference; a plain pointer write could let it be
                 // missed.
-                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr)((long)obj + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(TowerPrefabLookupData.NativeFieldInfoPtr_flavors)), intPtr);
+                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((long)thisPtr + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(TowerPrefabLookupData.NativeFieldInfoPtr_flavors)), intPtr);
             }
         }
         

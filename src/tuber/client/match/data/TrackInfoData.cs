@@ -60,11 +60,11 @@ namespace tuber.client.match.data
             }
             set
             {
-                global::System.IntPtr obj = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                global::System.IntPtr thisPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
                 // Stored through the GC write barrier so that the native collector sees the new
                 // reference.
-                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr)((long)obj + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(TrackInfoData.NativeFieldInfoPtr_childList)), intPtr);
+                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((long)thisPtr + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(TrackInfoData.NativeFieldInfoPtr_childList)), intPtr);
             }
         }
         
@@ -91,10 +91,10 @@ namespace tuber.client.match.data
             }
             set
             {
-                global::System.IntPtr obj = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                global::System.IntPtr thisPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
                 // Reference write through the GC write barrier, the same as childList.
-                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr)((long)obj + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(TrackInfoData.NativeFieldInfoPtr_trackInfoAttribute)), intPtr);
+                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((long)thisPtr + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(TrackInfoData.NativeFieldInfoPtr_trackInfoAttribute)), intPtr);
             }
         }
         

@@ -136,7 +136,7 @@ namespace tuber.client.match.data
             [CallerCount(0)]
             public unsafe bool _TryGetSprite_b__0(VagabondCharacterSpriteData.VagabondCharacterSprite s)
             {
-                IntPtr unboxedObject = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception;
                 IntPtr* param = stackalloc IntPtr[1];
                 *param = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(s));

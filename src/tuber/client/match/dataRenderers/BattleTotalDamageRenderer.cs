@@ -33,9 +33,9 @@ public class BattleTotalDamageRenderer : global::voodoo.VersionedDataComponentOb
     [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
     [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 426248, XrefRangeEnd = 426256, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void RegisterUpdate() {
-        System.IntPtr obj0 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        System.IntPtr thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr* param2 = null;
-        System.IntPtr ret3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(BattleTotalDamageRenderer.NativeMethodInfoPtr_RegisterUpdate_Private_Void_0, obj0, (void**)param2, out System.IntPtr exc);
+        System.IntPtr ret3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(BattleTotalDamageRenderer.NativeMethodInfoPtr_RegisterUpdate_Private_Void_0, thisPtr, (void**)param2, out System.IntPtr exc);
         // Any exception thrown on the native side comes back through exc and is rethrown here as a
         // managed exception. The result in ret3 is ignored because the method returns void.
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -48,10 +48,10 @@ public class BattleTotalDamageRenderer : global::voodoo.VersionedDataComponentOb
     [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
     [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 426256, XrefRangeEnd = 426267, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public override unsafe void DirtyUpdate() {
-        System.IntPtr obj0 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        System.IntPtr thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr ptr1 = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), BattleTotalDamageRenderer.NativeMethodInfoPtr_DirtyUpdate_Public_Virtual_Void_0);
         System.IntPtr* param2 = null;
-        System.IntPtr ret3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ptr1, obj0, (void**)param2, out System.IntPtr exc);
+        System.IntPtr ret3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ptr1, thisPtr, (void**)param2, out System.IntPtr exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     /// <summary>
@@ -61,10 +61,10 @@ public class BattleTotalDamageRenderer : global::voodoo.VersionedDataComponentOb
     [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
     [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 426267, XrefRangeEnd = 426271, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public override unsafe void versionChanged() {
-        System.IntPtr obj0 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        System.IntPtr thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr ptr1 = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), BattleTotalDamageRenderer.NativeMethodInfoPtr_versionChanged_Protected_Virtual_Void_0);
         System.IntPtr* param2 = null;
-        System.IntPtr ret3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ptr1, obj0, (void**)param2, out System.IntPtr exc);
+        System.IntPtr ret3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ptr1, thisPtr, (void**)param2, out System.IntPtr exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     /// <summary>
@@ -74,9 +74,9 @@ public class BattleTotalDamageRenderer : global::voodoo.VersionedDataComponentOb
     [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
     [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 426271, XrefRangeEnd = 426276, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void OnDestroy() {
-        System.IntPtr obj0 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        System.IntPtr thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr* param2 = null;
-        System.IntPtr ret3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(BattleTotalDamageRenderer.NativeMethodInfoPtr_OnDestroy_Private_Void_0, obj0, (void**)param2, out System.IntPtr exc);
+        System.IntPtr ret3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(BattleTotalDamageRenderer.NativeMethodInfoPtr_OnDestroy_Private_Void_0, thisPtr, (void**)param2, out System.IntPtr exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     /// <summary>
@@ -100,10 +100,10 @@ public class BattleTotalDamageRenderer : global::voodoo.VersionedDataComponentOb
     
     public unsafe TMPro.TMP_Text totalDamageText {
         get {
-            System.IntPtr objRef0 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            System.IntPtr thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The field offset is read again on every access and added to the object's base
             // address to find the field slot.
-            System.IntPtr ptr1 = ((System.IntPtr)((byte*)(void*)objRef0 + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_totalDamageText)));
+            System.IntPtr ptr1 = ((System.IntPtr)((byte*)(void*)thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_totalDamageText)));
             System.IntPtr intPtr2 = *(System.IntPtr*)(void*)ptr1;
             TMPro.TMP_Text object3;
             // A zero pointer in the slot maps to null. Any other value is turned into a managed
@@ -115,10 +115,10 @@ public class BattleTotalDamageRenderer : global::voodoo.VersionedDataComponentOb
             return object3;
         }
         set {
-            System.IntPtr intPtr1 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            System.IntPtr thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The reference is stored through the GC write barrier so the native collector notices
             // the new reference. Assigning null stores a zero pointer.
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr1, ((System.IntPtr)((byte*)(void*)intPtr1 + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_totalDamageText))), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, ((System.IntPtr)((byte*)(void*)thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_totalDamageText))), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
     
@@ -128,13 +128,13 @@ public class BattleTotalDamageRenderer : global::voodoo.VersionedDataComponentOb
     /// </summary>
     public unsafe bool registeredUpdate {
         get {
-            System.IntPtr objRef0 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr ptr1 = ((System.IntPtr)((byte*)(void*)objRef0 + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_registeredUpdate)));
+            System.IntPtr thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            System.IntPtr ptr1 = ((System.IntPtr)((byte*)(void*)thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_registeredUpdate)));
             return *(bool*)(void*)ptr1;
         }
         set {
-            System.IntPtr objRef0 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr ptr1 = ((System.IntPtr)((byte*)(void*)objRef0 + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_registeredUpdate)));
+            System.IntPtr thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            System.IntPtr ptr1 = ((System.IntPtr)((byte*)(void*)thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_registeredUpdate)));
             *(bool*)(void*)ptr1 = value;
         }
     }
@@ -145,8 +145,8 @@ public class BattleTotalDamageRenderer : global::voodoo.VersionedDataComponentOb
     /// </summary>
     public unsafe lotus.UpdateManager updateManager {
         get {
-            System.IntPtr objRef0 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr ptr1 = ((System.IntPtr)((byte*)(void*)objRef0 + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_updateManager)));
+            System.IntPtr thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            System.IntPtr ptr1 = ((System.IntPtr)((byte*)(void*)thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_updateManager)));
             System.IntPtr intPtr2 = *(System.IntPtr*)(void*)ptr1;
             lotus.UpdateManager object3;
             if (intPtr2 == System.IntPtr.Zero)
@@ -156,10 +156,10 @@ public class BattleTotalDamageRenderer : global::voodoo.VersionedDataComponentOb
             return object3;
         }
         set {
-            System.IntPtr intPtr1 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            System.IntPtr thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Goes through the barrier for the same reason as the totalDamageText setter: a raw
             // pointer write would be invisible to the collector.
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr1, ((System.IntPtr)((byte*)(void*)intPtr1 + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_updateManager))), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, ((System.IntPtr)((byte*)(void*)thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_updateManager))), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 }

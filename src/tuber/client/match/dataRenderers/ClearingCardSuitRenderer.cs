@@ -86,12 +86,12 @@ public class ClearingCardSuitRenderer : VersionedDataComponentObserver<SuitData>
 			}
 			set
 			{
-				IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Reference fields are written through the GC write barrier so the native
 				// collector sees the new reference. A raw store could leave the sprite unrooted
 				// and collected while it is still in use. A null value is stored as a zero
 				// pointer.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((byte*)(void*)value2 + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_spriteOverride)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)(void*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_spriteOverride)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -105,10 +105,10 @@ public class ClearingCardSuitRenderer : VersionedDataComponentObserver<SuitData>
 			}
 			set
 			{
-				IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// The managed string is converted to a new native string before the barrier store.
 				// A null string becomes a zero pointer.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((byte*)(void*)value2 + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_tooltipOverride)), IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)(void*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_tooltipOverride)), IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -251,8 +251,8 @@ public class ClearingCardSuitRenderer : VersionedDataComponentObserver<SuitData>
 		}
 		set
 		{
-			IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((byte*)(void*)value2 + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_overrides)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)(void*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_overrides)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -273,8 +273,8 @@ public class ClearingCardSuitRenderer : VersionedDataComponentObserver<SuitData>
 		}
 		set
 		{
-			IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((byte*)(void*)value2 + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_tooltip)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)(void*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_tooltip)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -295,8 +295,8 @@ public class ClearingCardSuitRenderer : VersionedDataComponentObserver<SuitData>
 		}
 		set
 		{
-			IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((byte*)(void*)value2 + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_image)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)(void*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_image)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 

@@ -289,13 +289,13 @@ public class ClearingPriorityBannerRenderer : global::voodoo.VersionedDataCompon
         }
         set
         {
-          IntPtr ptr1 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+          IntPtr thisPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
           // The address of the field slot is the object's base address plus the field offset.
-          IntPtr ptr2 = (IntPtr) ((byte*) ptr1 + (int) global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(_Start_d__3.NativeFieldInfoPtr___2__current));
+          IntPtr ptr2 = (IntPtr) ((byte*) thisPtr + (int) global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(_Start_d__3.NativeFieldInfoPtr___2__current));
           IntPtr ptr3 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
           // Reference stores go through the GC write barrier so the native collector sees the new
           // reference. A raw pointer write could let it miss the object.
-          global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(ptr1, ptr2, ptr3);
+          global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, ptr2, ptr3);
         }
       }
       public unsafe ClearingPriorityBannerRenderer __4__this
@@ -308,11 +308,11 @@ public class ClearingPriorityBannerRenderer : global::voodoo.VersionedDataCompon
         }
         set
         {
-          IntPtr ptr1 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-          IntPtr ptr2 = (IntPtr) ((byte*) ptr1 + (int) global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(_Start_d__3.NativeFieldInfoPtr___4__this));
+          IntPtr thisPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+          IntPtr ptr2 = (IntPtr) ((byte*) thisPtr + (int) global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(_Start_d__3.NativeFieldInfoPtr___4__this));
           IntPtr ptr3 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
           // Same barrier rule applies to the owning-renderer reference.
-          global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(ptr1, ptr2, ptr3);
+          global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, ptr2, ptr3);
         }
       }
       static _Start_d__3()
@@ -345,12 +345,12 @@ public class ClearingPriorityBannerRenderer : global::voodoo.VersionedDataCompon
       }
       set
       {
-        IntPtr ptr1 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr ptr2 = (IntPtr) ((byte*) ptr1 + (int) global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ClearingPriorityBannerRenderer.NativeFieldInfoPtr_clearingPriorityBanner));
+        IntPtr thisPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr ptr2 = (IntPtr) ((byte*) thisPtr + (int) global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ClearingPriorityBannerRenderer.NativeFieldInfoPtr_clearingPriorityBanner));
         IntPtr ptr3 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
         // The banner reference is written through the GC write barrier. Passing null clears the
         // field.
-        global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(ptr1, ptr2, ptr3);
+        global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, ptr2, ptr3);
       }
     }
     public unsafe global::TMPro.TMP_Text clearingPriorityText
@@ -364,11 +364,11 @@ public class ClearingPriorityBannerRenderer : global::voodoo.VersionedDataCompon
       }
       set
       {
-        IntPtr ptr1 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr ptr2 = (IntPtr) ((byte*) ptr1 + (int) global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ClearingPriorityBannerRenderer.NativeFieldInfoPtr_clearingPriorityText));
+        IntPtr thisPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr ptr2 = (IntPtr) ((byte*) thisPtr + (int) global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ClearingPriorityBannerRenderer.NativeFieldInfoPtr_clearingPriorityText));
         IntPtr ptr3 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
         // Barrier store; null clears the text reference.
-        global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(ptr1, ptr2, ptr3);
+        global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, ptr2, ptr3);
       }
     }
     public unsafe global::tuber.client.match.behaviours.TuberEntitiesProvider entitiesProvider
@@ -383,11 +383,11 @@ public class ClearingPriorityBannerRenderer : global::voodoo.VersionedDataCompon
       }
       set
       {
-        IntPtr ptr1 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr ptr2 = (IntPtr) ((byte*) ptr1 + (int) global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ClearingPriorityBannerRenderer.NativeFieldInfoPtr_entitiesProvider));
+        IntPtr thisPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr ptr2 = (IntPtr) ((byte*) thisPtr + (int) global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ClearingPriorityBannerRenderer.NativeFieldInfoPtr_entitiesProvider));
         IntPtr ptr3 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
         // Barrier store; null clears the entity source.
-        global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(ptr1, ptr2, ptr3);
+        global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, ptr2, ptr3);
       }
     }
     static ClearingPriorityBannerRenderer()

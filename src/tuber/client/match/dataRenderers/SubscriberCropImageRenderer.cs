@@ -98,10 +98,10 @@ public class SubscriberCropImageRenderer : VersionedSubscriber<ImageLookup>
         }
         set
         {
-            IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The store goes through the GC write barrier so the native collector notices the new
             // reference. A plain pointer write would skip it.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(val, (IntPtr) ((byte*) val + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_assetPathFormat)), IL2CPP.ManagedStringToIl2Cpp(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr) ((byte*) thisPtr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_assetPathFormat)), IL2CPP.ManagedStringToIl2Cpp(value));
         }
     }
     
@@ -114,8 +114,8 @@ public class SubscriberCropImageRenderer : VersionedSubscriber<ImageLookup>
         }
         set
         {
-            IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(val, (IntPtr) ((byte*) val + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_crop)), IL2CPP.ManagedStringToIl2Cpp(value));
+            IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr) ((byte*) thisPtr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_crop)), IL2CPP.ManagedStringToIl2Cpp(value));
         }
     }
     
@@ -140,9 +140,9 @@ public class SubscriberCropImageRenderer : VersionedSubscriber<ImageLookup>
         }
         set
         {
-            IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Only the owner must be non-null here. A null value clears the field.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(val, (IntPtr) ((byte*) val + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_image)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr) ((byte*) thisPtr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_image)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
     
@@ -155,8 +155,8 @@ public class SubscriberCropImageRenderer : VersionedSubscriber<ImageLookup>
         }
         set
         {
-            IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(val, (IntPtr) ((byte*) val + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_imageFormat)), IL2CPP.ManagedStringToIl2Cpp(value));
+            IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr) ((byte*) thisPtr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_imageFormat)), IL2CPP.ManagedStringToIl2Cpp(value));
         }
     }
 }

@@ -112,23 +112,23 @@ namespace tuber.client.match.dataRenderers
         {
             get
             {
-                System.IntPtr il2cppObjectBase = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                System.IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // The field's address is the object base plus the offset taken from the field
                 // handle.
-                System.IntPtr fieldPtr = (System.IntPtr) ((byte*) il2cppObjectBase + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_view));
+                System.IntPtr fieldPtr = (System.IntPtr) ((byte*) thisPtr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_view));
                 System.IntPtr objectPtr = *(System.IntPtr*) fieldPtr;
                 // A zero pointer in the field reads as null instead of a wrapper around nothing.
                 return objectPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<lotus.EntityView>(objectPtr);
             }
             set
             {
-                System.IntPtr il2cppObjectBase = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                System.IntPtr fieldPtr = (System.IntPtr) ((byte*) il2cppObjectBase + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_view));
+                System.IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                System.IntPtr fieldPtr = (System.IntPtr) ((byte*) thisPtr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_view));
                 System.IntPtr objectPtr;
                 // Stores through the GC write barrier so the collector sees the new reference; a
                 // plain pointer write could let the referenced object be freed. A null value
                 // stores a zero pointer.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(il2cppObjectBase, fieldPtr, objectPtr = IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, fieldPtr, objectPtr = IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -136,18 +136,18 @@ namespace tuber.client.match.dataRenderers
         {
             get
             {
-                System.IntPtr il2cppObjectBase = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                System.IntPtr fieldPtr = (System.IntPtr) ((byte*) il2cppObjectBase + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_animator));
+                System.IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                System.IntPtr fieldPtr = (System.IntPtr) ((byte*) thisPtr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_animator));
                 System.IntPtr objectPtr = *(System.IntPtr*) fieldPtr;
                 return objectPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<UnityEngine.Animator>(objectPtr);
             }
             set
             {
-                System.IntPtr il2cppObjectBase = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                System.IntPtr fieldPtr = (System.IntPtr) ((byte*) il2cppObjectBase + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_animator));
+                System.IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                System.IntPtr fieldPtr = (System.IntPtr) ((byte*) thisPtr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_animator));
                 System.IntPtr objectPtr;
                 // Written through the write barrier for the same reason as the view setter.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(il2cppObjectBase, fieldPtr, objectPtr = IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, fieldPtr, objectPtr = IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -266,16 +266,16 @@ namespace tuber.client.match.dataRenderers
             {
                 get
                 {
-                    System.IntPtr il2cppObjectBase = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    System.IntPtr fieldPtr = (System.IntPtr) ((byte*) il2cppObjectBase + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
+                    System.IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    System.IntPtr fieldPtr = (System.IntPtr) ((byte*) thisPtr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
                     // The state is a plain int, so it is read and written in place without a write
                     // barrier.
                     return *(int*) fieldPtr;
                 }
                 set
                 {
-                    System.IntPtr il2cppObjectBase = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    System.IntPtr fieldPtr = (System.IntPtr) ((byte*) il2cppObjectBase + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
+                    System.IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    System.IntPtr fieldPtr = (System.IntPtr) ((byte*) thisPtr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
                     *(int*) fieldPtr = value;
                 }
             }
@@ -284,19 +284,19 @@ namespace tuber.client.match.dataRenderers
             {
                 get
                 {
-                    System.IntPtr il2cppObjectBase = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    System.IntPtr fieldPtr = (System.IntPtr) ((byte*) il2cppObjectBase + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
+                    System.IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    System.IntPtr fieldPtr = (System.IntPtr) ((byte*) thisPtr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
                     System.IntPtr objectPtr = *(System.IntPtr*) fieldPtr;
                     return objectPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(objectPtr);
                 }
                 set
                 {
-                    System.IntPtr il2cppObjectBase = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    System.IntPtr fieldPtr = (System.IntPtr) ((byte*) il2cppObjectBase + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
+                    System.IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    System.IntPtr fieldPtr = (System.IntPtr) ((byte*) thisPtr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
                     System.IntPtr objectPtr;
                     // Holds the value last yielded; written through the write barrier because it
                     // is a reference.
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(il2cppObjectBase, fieldPtr, objectPtr = IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, fieldPtr, objectPtr = IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -307,17 +307,17 @@ namespace tuber.client.match.dataRenderers
             {
                 get
                 {
-                    System.IntPtr il2cppObjectBase = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    System.IntPtr fieldPtr = (System.IntPtr) ((byte*) il2cppObjectBase + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
+                    System.IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    System.IntPtr fieldPtr = (System.IntPtr) ((byte*) thisPtr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
                     System.IntPtr objectPtr = *(System.IntPtr*) fieldPtr;
                     return objectPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<tuber.client.match.dataRenderers.SupporterIconActiveRenderer>(objectPtr);
                 }
                 set
                 {
-                    System.IntPtr il2cppObjectBase = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    System.IntPtr fieldPtr = (System.IntPtr) ((byte*) il2cppObjectBase + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
+                    System.IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    System.IntPtr fieldPtr = (System.IntPtr) ((byte*) thisPtr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
                     System.IntPtr objectPtr;
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(il2cppObjectBase, fieldPtr, objectPtr = IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, fieldPtr, objectPtr = IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -328,19 +328,19 @@ namespace tuber.client.match.dataRenderers
             {
                 get
                 {
-                    System.IntPtr il2cppObjectBase = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    System.IntPtr fieldPtr = (System.IntPtr) ((byte*) il2cppObjectBase + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__entitiesProvider_5__2));
+                    System.IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    System.IntPtr fieldPtr = (System.IntPtr) ((byte*) thisPtr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__entitiesProvider_5__2));
                     System.IntPtr objectPtr = *(System.IntPtr*) fieldPtr;
                     return objectPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<tuber.client.match.behaviours.TuberEntitiesProvider>(objectPtr);
                 }
                 set
                 {
-                    System.IntPtr il2cppObjectBase = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    System.IntPtr fieldPtr = (System.IntPtr) ((byte*) il2cppObjectBase + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__entitiesProvider_5__2));
+                    System.IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    System.IntPtr fieldPtr = (System.IntPtr) ((byte*) thisPtr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__entitiesProvider_5__2));
                     System.IntPtr objectPtr;
                     // The write barrier keeps the provider reachable for as long as the coroutine
                     // holds it.
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(il2cppObjectBase, fieldPtr, objectPtr = IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, fieldPtr, objectPtr = IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
         }

@@ -76,11 +76,11 @@ public class VagabondSatchelOverburdenedTooltipSource : lotus.Observer
     }
     set
     {
-      IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+      IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       // The write barrier lets the native garbage collector see the new reference; a plain pointer
       // store could leave the layout collected while still referenced. A null value stores a zero
       // pointer.
-      IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + (int) IL2CPP.il2cpp_field_get_offset(VagabondSatchelOverburdenedTooltipSource.NativeFieldInfoPtr_satchelLayout), IL2CPP.Il2CppObjectBaseToPtr(value));
+      IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, thisPtr + (int) IL2CPP.il2cpp_field_get_offset(VagabondSatchelOverburdenedTooltipSource.NativeFieldInfoPtr_satchelLayout), IL2CPP.Il2CppObjectBaseToPtr(value));
     }
   }
 }

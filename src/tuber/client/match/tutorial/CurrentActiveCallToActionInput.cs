@@ -40,10 +40,10 @@ public class CurrentActiveCallToActionInput : MonoBehaviour
         }
         set
         {
-            IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Stores go through the GC write barrier so the native collector sees the new
             // reference; a raw pointer write would bypass it.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(val, (IntPtr)((byte*)(void*)val + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_callToActionIdentifiers)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)(void*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_callToActionIdentifiers)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -62,8 +62,8 @@ public class CurrentActiveCallToActionInput : MonoBehaviour
         }
         set
         {
-            IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(val, (IntPtr)((byte*)(void*)val + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_onValid)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)(void*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_onValid)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -82,8 +82,8 @@ public class CurrentActiveCallToActionInput : MonoBehaviour
         }
         set
         {
-            IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(val, (IntPtr)((byte*)(void*)val + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_tutorialEffects)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)(void*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_tutorialEffects)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 

@@ -83,12 +83,12 @@ public class DayNightCycleCallToAction : PromptBehaviourCallToAction
 			}
 			set
 			{
-				nint sourcePtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
 				// Reference fields are written through the GC write barrier so the native
 				// collector tracks the new reference; a raw pointer store here could let the
 				// target be collected.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(sourcePtr, (nint)((byte*)sourcePtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current)), value2);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (nint)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current)), value2);
 			}
 		}
 
@@ -111,9 +111,9 @@ public class DayNightCycleCallToAction : PromptBehaviourCallToAction
 			}
 			set
 			{
-				nint sourcePtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(sourcePtr, (nint)((byte*)sourcePtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), value2);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (nint)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), value2);
 			}
 		}
 
@@ -277,9 +277,9 @@ public class DayNightCycleCallToAction : PromptBehaviourCallToAction
 		}
 		set
 		{
-			nint sourcePtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(sourcePtr, (nint)((byte*)sourcePtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_animator)), intPtr);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (nint)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_animator)), intPtr);
 		}
 	}
 

@@ -76,11 +76,11 @@ namespace tuber.client.match.tutorial
             }
             set
             {
-                IntPtr destination = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // The write goes through the GC write barrier so the native collector sees the new
                 // reference; a plain pointer store could let the renderer be collected while still
                 // referenced.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(destination, (IntPtr)((byte*)destination + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_outrageCauseRenderer)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_outrageCauseRenderer)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 

@@ -29,13 +29,13 @@ namespace tuber.client.match.tutorial
 		[CachedScanResults(RefRangeStart = 402204, RefRangeEnd = 402206, XrefRangeStart = 402204, XrefRangeEnd = 402206, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 		public unsafe override Il2CppSystem.Collections.IEnumerator RunAction()
 		{
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc;
 			// The method is resolved against this object's runtime class first, so a native
 			// subclass override runs rather than this class's own body. The out exception pointer
 			// must be checked before the result is used, because the result is undefined when the
 			// native call threw.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_RunAction_Public_Virtual_IEnumerator_0), num, null, out exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_RunAction_Public_Virtual_IEnumerator_0), thisPtr, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// A zero pointer maps to null. Otherwise the pool returns a managed wrapper for the
 			// native enumerator; the native object owns the iteration state.
@@ -50,9 +50,9 @@ namespace tuber.client.match.tutorial
 		{
 			// Same virtual dispatch and exception check as RunAction. A zero result comes back as
 			// null, meaning no lasting effect.
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetPersistentTutorialEffect_Public_Virtual_Command_0), num, null, out exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetPersistentTutorialEffect_Public_Virtual_Command_0), thisPtr, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return (!(result != (IntPtr)0)) ? null : Il2CppObjectPool.Get<Command>(result);
 		}
@@ -64,9 +64,9 @@ namespace tuber.client.match.tutorial
 		{
 			// Subclasses supply the prompt command; dispatch goes through the vtable so the native
 			// override is used.
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_getShowPromptCommand_Protected_Abstract_Virtual_New_DisplayTuberPrompt_0), num, null, out exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_getShowPromptCommand_Protected_Abstract_Virtual_New_DisplayTuberPrompt_0), thisPtr, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return (!(result != (IntPtr)0)) ? null : Il2CppObjectPool.Get<DisplayTuberPrompt>(result);
 		}
@@ -76,9 +76,9 @@ namespace tuber.client.match.tutorial
 		[CallerCount(0)]
 		public virtual unsafe string getHintAnchorFlavor()
 		{
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc;
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_getHintAnchorFlavor_Protected_Abstract_Virtual_New_String_0), num, null, out exc);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_getHintAnchorFlavor_Protected_Abstract_Virtual_New_String_0), thisPtr, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// A null native string becomes a null managed string, so callers must handle null as
 			// well as empty.
@@ -92,9 +92,9 @@ namespace tuber.client.match.tutorial
 			[CallerCount(0)]
 			get
 			{
-				IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc;
-				IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_RequiresPromptDisplay_Protected_Abstract_Virtual_New_get_Boolean_0), num, null, out exc);
+				IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_RequiresPromptDisplay_Protected_Abstract_Virtual_New_get_Boolean_0), thisPtr, null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// The native call returns the bool boxed; unboxing yields a pointer to its
 				// payload. This assumes the call never returns a null box, because dereferencing a
@@ -145,9 +145,9 @@ namespace tuber.client.match.tutorial
 		[CachedScanResults(RefRangeStart = 358002, RefRangeEnd = 358087, XrefRangeStart = 358002, XrefRangeEnd = 358087, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 		public unsafe PromptCallToAction() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PromptCallToAction>.NativeClassPtr))
 		{
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, num, null, out exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, thisPtr, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -202,9 +202,9 @@ namespace tuber.client.match.tutorial
 				[CachedScanResults(RefRangeStart = 25243, RefRangeEnd = 25256, XrefRangeStart = 25243, XrefRangeEnd = 25256, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 				get
 				{
-					IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+					IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr exc;
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, num, null, out exc);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, thisPtr, null, out exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 					return (!(intPtr != (IntPtr)0)) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr);
 				}
@@ -216,9 +216,9 @@ namespace tuber.client.match.tutorial
 			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 402369, XrefRangeEnd = 402374, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 			public unsafe void System_Collections_IEnumerator_Reset()
 			{
-				IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc;
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, num, null, out exc);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, thisPtr, null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 
@@ -230,9 +230,9 @@ namespace tuber.client.match.tutorial
 				[CachedScanResults(RefRangeStart = 25243, RefRangeEnd = 25256, XrefRangeStart = 25243, XrefRangeEnd = 25256, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 				get
 				{
-					IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+					IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr exc;
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, num, null, out exc);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, thisPtr, null, out exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 					return (!(intPtr != (IntPtr)0)) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr);
 				}

@@ -83,11 +83,11 @@ namespace tuber.client.match.tutorial
 				}
 				set
 				{
-					IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+					IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					// Reference fields are written through the GC write barrier rather than a raw
 					// pointer store, so the collector sees the new reference; a plain store could
 					// let the referenced object be collected or moved unseen.
-					IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr2, (IntPtr)((byte*)(void*)intPtr2 + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current)), IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)(void*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current)), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -103,8 +103,8 @@ namespace tuber.client.match.tutorial
 				}
 				set
 				{
-					IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr2, (IntPtr)((byte*)(void*)intPtr2 + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
+					IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+					IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)(void*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -131,10 +131,10 @@ namespace tuber.client.match.tutorial
 				}
 				set
 				{
-					IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+					IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					// The managed string is converted to a new native string before storing; the
 					// same write barrier rule applies as for object references.
-					IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr2, (IntPtr)((byte*)(void*)intPtr2 + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fxName)), IL2CPP.ManagedStringToIl2Cpp(value));
+					IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)(void*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fxName)), IL2CPP.ManagedStringToIl2Cpp(value));
 				}
 			}
 

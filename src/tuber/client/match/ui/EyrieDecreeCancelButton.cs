@@ -44,11 +44,11 @@ namespace tuber.client.match.ui
             }
             set
             {
-                IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // The store goes through the GC write barrier so the native collector sees the new
                 // reference; writing the pointer directly could let it free or move the target.
                 // Assigning null stores a zero pointer.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr) ((byte*) obj + (int) IL2CPP.il2cpp_field_get_offset(EyrieDecreeCancelButton.NativeFieldInfoPtr_selectionResponder)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr) ((byte*) thisPtr + (int) IL2CPP.il2cpp_field_get_offset(EyrieDecreeCancelButton.NativeFieldInfoPtr_selectionResponder)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -63,8 +63,8 @@ namespace tuber.client.match.ui
             }
             set
             {
-                IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr) ((byte*) obj + (int) IL2CPP.il2cpp_field_get_offset(EyrieDecreeCancelButton.NativeFieldInfoPtr_selection)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr) ((byte*) thisPtr + (int) IL2CPP.il2cpp_field_get_offset(EyrieDecreeCancelButton.NativeFieldInfoPtr_selection)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -79,9 +79,9 @@ namespace tuber.client.match.ui
             }
             set
             {
-                IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(obj,
-                    (IntPtr) ((byte*) obj + (int) IL2CPP.il2cpp_field_get_offset(EyrieDecreeCancelButton.NativeFieldInfoPtr_entityId)),
+                IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr,
+                    (IntPtr) ((byte*) thisPtr + (int) IL2CPP.il2cpp_field_get_offset(EyrieDecreeCancelButton.NativeFieldInfoPtr_entityId)),
                     IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
@@ -99,9 +99,9 @@ namespace tuber.client.match.ui
             }
             set
             {
-                IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(obj,
-                    (IntPtr) ((byte*) obj + (int) IL2CPP.il2cpp_field_get_offset(EyrieDecreeCancelButton.NativeFieldInfoPtr_entitiesProvider)),
+                IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr,
+                    (IntPtr) ((byte*) thisPtr + (int) IL2CPP.il2cpp_field_get_offset(EyrieDecreeCancelButton.NativeFieldInfoPtr_entitiesProvider)),
                     IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
@@ -117,9 +117,9 @@ namespace tuber.client.match.ui
             }
             set
             {
-                IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(obj,
-                    (IntPtr) ((byte*) obj + (int) IL2CPP.il2cpp_field_get_offset(EyrieDecreeCancelButton.NativeFieldInfoPtr_cardToSendBack)),
+                IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr,
+                    (IntPtr) ((byte*) thisPtr + (int) IL2CPP.il2cpp_field_get_offset(EyrieDecreeCancelButton.NativeFieldInfoPtr_cardToSendBack)),
                     IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
@@ -135,9 +135,9 @@ namespace tuber.client.match.ui
             }
             set
             {
-                IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(obj,
-                    (IntPtr) ((byte*) obj + (int) IL2CPP.il2cpp_field_get_offset(EyrieDecreeCancelButton.NativeFieldInfoPtr_eyriePlayer)),
+                IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr,
+                    (IntPtr) ((byte*) thisPtr + (int) IL2CPP.il2cpp_field_get_offset(EyrieDecreeCancelButton.NativeFieldInfoPtr_eyriePlayer)),
                     IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
@@ -153,9 +153,9 @@ namespace tuber.client.match.ui
             }
             set
             {
-                IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(obj,
-                    (IntPtr) ((byte*) obj + (int) IL2CPP.il2cpp_field_get_offset(EyrieDecreeCancelButton.NativeFieldInfoPtr_unityButton)),
+                IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr,
+                    (IntPtr) ((byte*) thisPtr + (int) IL2CPP.il2cpp_field_get_offset(EyrieDecreeCancelButton.NativeFieldInfoPtr_unityButton)),
                     IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }

@@ -78,10 +78,10 @@ public class RetinueCardSelectionButton : UnityEngine.MonoBehaviour
         }
         set
         {
-            var cls0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Reference fields are written through the GC write barrier, not a raw pointer store,
             // so the native collector sees the new reference; a null value stores zero.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(cls0, (IntPtr)((byte*)(cls0) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pile)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)(thisPtr) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pile)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
     public unsafe global::tuber.client.match.ui.RetinueCardSelectionPrompter prompter
@@ -93,8 +93,8 @@ public class RetinueCardSelectionButton : UnityEngine.MonoBehaviour
         }
         set
         {
-            var cls0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(cls0, (IntPtr)((byte*)(cls0) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_prompter)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)((byte*)(thisPtr) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_prompter)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 }

@@ -237,11 +237,11 @@ namespace tuber.client.match.ui
             }
             set
             {
-                var gcHandlePtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Reference stores go through the runtime's write barrier so the native garbage
                 // collector sees the new reference. A plain pointer write here could let the
                 // referenced object be collected or left untracked.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(gcHandlePtr, (IntPtr) ((byte*) gcHandlePtr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_promptRenderer)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr) ((byte*) thisPtr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_promptRenderer)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -254,8 +254,8 @@ namespace tuber.client.match.ui
             }
             set
             {
-                var gcHandlePtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(gcHandlePtr, (IntPtr) ((byte*) gcHandlePtr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dismissCallToAction)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr) ((byte*) thisPtr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dismissCallToAction)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -268,8 +268,8 @@ namespace tuber.client.match.ui
             }
             set
             {
-                var gcHandlePtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(gcHandlePtr, (IntPtr) ((byte*) gcHandlePtr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_showCallToAction)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr) ((byte*) thisPtr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_showCallToAction)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -326,8 +326,8 @@ namespace tuber.client.match.ui
             }
             set
             {
-                var gcHandlePtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(gcHandlePtr, (IntPtr) ((byte*) gcHandlePtr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_animator)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr) ((byte*) thisPtr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_animator)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -340,8 +340,8 @@ namespace tuber.client.match.ui
             }
             set
             {
-                var gcHandlePtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(gcHandlePtr, (IntPtr) ((byte*) gcHandlePtr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_tutorial)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr) ((byte*) thisPtr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_tutorial)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -354,8 +354,8 @@ namespace tuber.client.match.ui
             }
             set
             {
-                var gcHandlePtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(gcHandlePtr, (IntPtr) ((byte*) gcHandlePtr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_keepersPlayer)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr) ((byte*) thisPtr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_keepersPlayer)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -368,8 +368,8 @@ namespace tuber.client.match.ui
             }
             set
             {
-                var gcHandlePtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(gcHandlePtr, (IntPtr) ((byte*) gcHandlePtr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gameOptionsData)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr) ((byte*) thisPtr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gameOptionsData)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -382,8 +382,8 @@ namespace tuber.client.match.ui
             }
             set
             {
-                var gcHandlePtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(gcHandlePtr, (IntPtr) ((byte*) gcHandlePtr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_collapser)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr) ((byte*) thisPtr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_collapser)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -396,8 +396,8 @@ namespace tuber.client.match.ui
             }
             set
             {
-                var gcHandlePtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(gcHandlePtr, (IntPtr) ((byte*) gcHandlePtr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_boardSelectableValidator)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr) ((byte*) thisPtr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_boardSelectableValidator)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -527,8 +527,8 @@ namespace tuber.client.match.ui
                 }
                 set
                 {
-                    var gcHandlePtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(gcHandlePtr, (IntPtr) ((byte*) gcHandlePtr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr) ((byte*) thisPtr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
             public unsafe RetinuePromptAnimator __4__this
@@ -540,10 +540,10 @@ namespace tuber.client.match.ui
                 }
                 set
                 {
-                    var gcHandlePtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     // The back reference to the owning animator is stored through the write
                     // barrier, like every other reference field.
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(gcHandlePtr, (IntPtr) ((byte*) gcHandlePtr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr) ((byte*) thisPtr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
             public unsafe tuber.client.match.behaviours.TuberEntitiesProvider _entitiesProvider_5__2
@@ -555,8 +555,8 @@ namespace tuber.client.match.ui
                 }
                 set
                 {
-                    var gcHandlePtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(gcHandlePtr, (IntPtr) ((byte*) gcHandlePtr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__entitiesProvider_5__2)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr) ((byte*) thisPtr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__entitiesProvider_5__2)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
         }
