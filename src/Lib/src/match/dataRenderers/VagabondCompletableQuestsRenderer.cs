@@ -81,10 +81,10 @@ namespace lib.src.match.dataRenderers
 
             bool getFullRecruiter = true;
             if (getFullRecruiter) {
-                EntityComponent emberlingClearing = getVagabondClearing();
+                EntityComponent vagabondClearing = getVagabondClearing();
                 // Can add null when no player-controlled token is found, since getVagabondClearing
                 // returns null in that case.
-                improvisableQuests.Add(emberlingClearing);
+                improvisableQuests.Add(vagabondClearing);
             }
 
             bool getFullExpand = true;
@@ -93,24 +93,24 @@ namespace lib.src.match.dataRenderers
                 // Fallback when no token marks home: needs at least one clearing and one home
                 // clearing of this faction among quest-registering entities.
                 if(atHome == null) {
-                    var jsonListOfEntities = Entities.Where(ent => ent.HasComponent<RegisteringQuestComponent>()).ToList();
+                    var questEntities = Entities.Where(ent => ent.HasComponent<RegisteringQuestComponent>()).ToList();
                     bool foundClearing = false, foundMatch = false;
 
-                    for(int i = 0; i < jsonListOfEntities.Count; i++) {
-                        if(jsonListOfEntities[i].HasComponent<ClearingComponent>()) {
+                    for(int i = 0; i < questEntities.Count; i++) {
+                        if(questEntities[i].HasComponent<ClearingComponent>()) {
                             foundClearing = true;
                         }
-                        if (jsonListOfEntities[i].HasComponent<HomeClearingComponent>() && jsonListOfEntities[i].GetComponent<HomeClearingComponent>().faction == vagabondPlayerFaction) {
+                        if (questEntities[i].HasComponent<HomeClearingComponent>() && questEntities[i].GetComponent<HomeClearingComponent>().faction == vagabondPlayerFaction) {
                             foundMatch = true;
                         }
                     }
                     if (foundClearing == true && foundMatch == true) {
                         // Keeps the first clearing whose home faction matches, else the last
                         // clearing in the list.
-                        for (int i = 0; i < jsonListOfEntities.Count; i++) {
-                            if (jsonListOfEntities[i].HasComponent<ClearingComponent>()) {
-                                atHome = jsonListOfEntities[i];
-                                if (jsonListOfEntities[i].HasComponent<HomeClearingComponent>() && jsonListOfEntities[i].GetComponent<HomeClearingComponent>().faction == vagabondPlayerFaction)
+                        for (int i = 0; i < questEntities.Count; i++) {
+                            if (questEntities[i].HasComponent<ClearingComponent>()) {
+                                atHome = questEntities[i];
+                                if (questEntities[i].HasComponent<HomeClearingComponent>() && questEntities[i].GetComponent<HomeClearingComponent>().faction == vagabondPlayerFaction)
                                     break;
                             }
                         }

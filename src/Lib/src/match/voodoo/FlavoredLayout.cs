@@ -117,12 +117,12 @@ public class FlavoredLayout : MonoBehaviour
     public virtual IEnumerator OnPrepareToReceiveEntities(MoveContext context)
     {
         Dictionary<ITuberViewLayout, MoveContext> dictionary = new Dictionary<ITuberViewLayout, MoveContext>();
-        foreach (UnitView view2 in context.Destination)
+        foreach (UnitView view in context.Destination)
         {
             FlavorContainer layout = null;
             foreach (Container c in sortedContainers)
             {
-                if (c.flavors.Matches(view2.Model.Flavor, exact: true))
+                if (c.flavors.Matches(view.Model.Flavor, exact: true))
                 {
                     layout = (FlavorContainer)c.layout;
                     break;
@@ -132,7 +132,7 @@ public class FlavoredLayout : MonoBehaviour
             {
                 if (dictionary.ContainsKey(layout))
                 {
-                    dictionary[layout].Destination.Add(view2);
+                    dictionary[layout].Destination.Add(view);
                     foreach (UnitView origin in context.Origins)
                     {
                         if (!dictionary[layout].Origins.Contains(origin))
@@ -145,7 +145,7 @@ public class FlavoredLayout : MonoBehaviour
                 {
                     // The first view for a pile copies the origins into a new list, so later
                     // additions never change context.Origins.
-                    dictionary[layout] = new MoveContext(new List<UnitView>(context.Origins), new List<UnitView> { view2 });
+                    dictionary[layout] = new MoveContext(new List<UnitView>(context.Origins), new List<UnitView> { view });
                 }
             }
         }

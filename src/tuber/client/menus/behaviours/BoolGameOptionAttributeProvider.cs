@@ -36,22 +36,20 @@ public class BoolGameOptionAttributeProvider : MonoBehaviour, IHasAttributes, IP
         // ProvidesAttributes returns null.
         Attributes = AvailableAttributes.Default.GetAttributes<BoolGameOption>().ToArray();
         string name = this.optionName;
-        string name2 = this.optionName;
-        string text = GameOptionsOptionButtonsInfo.GetOptionIconResourceName(name);
+        string iconName = GameOptionsOptionButtonsInfo.GetOptionIconResourceName(name);
         // The icon name gets an "on" suffix for every option style except OneOne.
-        bool flag = this.gameOption.optionStyle != IConfigureGameOptions.OptionStyle.OneOne;
-        if (flag)
+        if (this.gameOption.optionStyle != IConfigureGameOptions.OptionStyle.OneOne)
         {
-            text += "on";
+            iconName += "on";
         }
         // The parent comes from the first IHasAttributes component on this GameObject. If there is
         // none, the parent is null.
         MetaAttributes metaAttributes = new MetaAttributes{ parent = this.GetComponent<IHasAttributes>()?.GetAttributes() };
-        metaAttributes[BoolGameOption.Icon] = new MetaAttribute<MajorGraphicType>(text);
+        metaAttributes[BoolGameOption.Icon] = new MetaAttribute<MajorGraphicType>(iconName);
         // The option name is used as both the display name and the name.
-        metaAttributes[BoolGameOption.DisplayName] = new MetaAttribute<string>((name));
-        metaAttributes[BoolGameOption.Name] = new MetaAttribute<string>(name2);
-        metaAttributes[BoolGameOption.Optional] = new MetaAttribute<bool>((false));
+        metaAttributes[BoolGameOption.DisplayName] = new MetaAttribute<string>(name);
+        metaAttributes[BoolGameOption.Name] = new MetaAttribute<string>(name);
+        metaAttributes[BoolGameOption.Optional] = new MetaAttribute<bool>(false);
 
         // This is evaluated against the option passed in when it is queried, not captured here. A
         // null option reports false rather than an empty Nullable.
