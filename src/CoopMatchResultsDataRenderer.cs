@@ -94,7 +94,7 @@ public class CoopMatchResultsDataRenderer : VersionedSubscriber<CoopWinnerPlayer
         // The method is resolved virtually on the actual native object, so a native subclass
         // override runs instead of this class's body. Arguments are null because the method takes
         // none.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_dirtyUpdate_Protected_Virtual_Void_0), ((Il2CppObjectBase)this).Pointer, (void**)null, out nint exception);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_dirtyUpdate_Protected_Virtual_Void_0), this.Pointer, (void**)null, out nint exception);
         // Any native exception raised during the call is rethrown here as a managed exception.
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
@@ -103,7 +103,7 @@ public class CoopMatchResultsDataRenderer : VersionedSubscriber<CoopWinnerPlayer
     public unsafe CoopMatchResultsDataRenderer()
       : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CoopMatchResultsDataRenderer>.NativeClassPtr))
     {
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)null, out nint exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, (void**)null, out nint exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

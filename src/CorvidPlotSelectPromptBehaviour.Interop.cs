@@ -66,7 +66,7 @@ public unsafe partial class CorvidPlotSelectPromptBehaviour : global::solnerex.c
 	{
 		IntPtr exception;
 		// The native constructor takes no arguments, so a null argument array is passed.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ctor, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ctor, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		// Any exception raised on the native side is returned through the out parameter and
 		// rethrown here as a managed exception.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -86,7 +86,7 @@ public unsafe partial class CorvidPlotSelectPromptBehaviour : global::solnerex.c
 	{
 		get
 		{
-			IntPtr* bombPtr = (IntPtr*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bomb));
+			IntPtr* bombPtr = (IntPtr*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bomb));
 			// A zero slot reads as null, so no wrapper is created around an empty native
 			// reference.
 			if (*bombPtr != IntPtr.Zero)
@@ -96,7 +96,7 @@ public unsafe partial class CorvidPlotSelectPromptBehaviour : global::solnerex.c
 		}
 		set
 		{
-			var pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			var pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The store goes through the garbage collector write barrier rather than a plain
 			// pointer write, so the native collector tracks the new reference. The target object
 			// itself must not be null, while the value may be.
@@ -112,7 +112,7 @@ public unsafe partial class CorvidPlotSelectPromptBehaviour : global::solnerex.c
 	{
 		get
 		{
-			IntPtr* bombCountPtr = (IntPtr*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bombCount));
+			IntPtr* bombCountPtr = (IntPtr*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bombCount));
 			if (*bombCountPtr != IntPtr.Zero)
 				return Il2CppObjectPool.Get<TMP_Text>(*bombCountPtr);
 			else
@@ -120,7 +120,7 @@ public unsafe partial class CorvidPlotSelectPromptBehaviour : global::solnerex.c
 		}
 		set
 		{
-			var pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			var pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((IntPtr)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bombCount)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
 		}
 	}
@@ -129,7 +129,7 @@ public unsafe partial class CorvidPlotSelectPromptBehaviour : global::solnerex.c
 	{
 		get
 		{
-			IntPtr* extortionPtr = (IntPtr*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_extortion));
+			IntPtr* extortionPtr = (IntPtr*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_extortion));
 			if (*extortionPtr != IntPtr.Zero)
 				return Il2CppObjectPool.Get<Button>(*extortionPtr);
 			else
@@ -137,7 +137,7 @@ public unsafe partial class CorvidPlotSelectPromptBehaviour : global::solnerex.c
 		}
 		set
 		{
-			var pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			var pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((IntPtr)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_extortion)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
 		}
 	}
@@ -146,7 +146,7 @@ public unsafe partial class CorvidPlotSelectPromptBehaviour : global::solnerex.c
 	{
 		get
 		{
-			IntPtr* extortionCountPtr = (IntPtr*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_extortionCount));
+			IntPtr* extortionCountPtr = (IntPtr*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_extortionCount));
 			if (*extortionCountPtr != IntPtr.Zero)
 				return Il2CppObjectPool.Get<TMP_Text>(*extortionCountPtr);
 			else
@@ -154,7 +154,7 @@ public unsafe partial class CorvidPlotSelectPromptBehaviour : global::solnerex.c
 		}
 		set
 		{
-			var pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			var pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((IntPtr)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_extortionCount)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
 		}
 	}
@@ -163,7 +163,7 @@ public unsafe partial class CorvidPlotSelectPromptBehaviour : global::solnerex.c
 	{
 		get
 		{
-			IntPtr* raidPtr = (IntPtr*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_raid));
+			IntPtr* raidPtr = (IntPtr*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_raid));
 			if (*raidPtr != IntPtr.Zero)
 				return Il2CppObjectPool.Get<Button>(*raidPtr);
 			else
@@ -171,7 +171,7 @@ public unsafe partial class CorvidPlotSelectPromptBehaviour : global::solnerex.c
 		}
 		set
 		{
-			var pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			var pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((IntPtr)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_raid)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
 		}
 	}
@@ -180,7 +180,7 @@ public unsafe partial class CorvidPlotSelectPromptBehaviour : global::solnerex.c
 	{
 		get
 		{
-			IntPtr* raidCountPtr = (IntPtr*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_raidCount));
+			IntPtr* raidCountPtr = (IntPtr*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_raidCount));
 			if (*raidCountPtr != IntPtr.Zero)
 				return Il2CppObjectPool.Get<TMP_Text>(*raidCountPtr);
 			else
@@ -188,7 +188,7 @@ public unsafe partial class CorvidPlotSelectPromptBehaviour : global::solnerex.c
 		}
 		set
 		{
-			var pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			var pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((IntPtr)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_raidCount)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
 		}
 	}
@@ -197,7 +197,7 @@ public unsafe partial class CorvidPlotSelectPromptBehaviour : global::solnerex.c
 	{
 		get
 		{
-			IntPtr* snarePtr = (IntPtr*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_snare));
+			IntPtr* snarePtr = (IntPtr*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_snare));
 			if (*snarePtr != IntPtr.Zero)
 				return Il2CppObjectPool.Get<Button>(*snarePtr);
 			else
@@ -205,7 +205,7 @@ public unsafe partial class CorvidPlotSelectPromptBehaviour : global::solnerex.c
 		}
 		set
 		{
-			var pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			var pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((IntPtr)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_snare)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
 		}
 	}
@@ -214,7 +214,7 @@ public unsafe partial class CorvidPlotSelectPromptBehaviour : global::solnerex.c
 	{
 		get
 		{
-			IntPtr* snareCountPtr = (IntPtr*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_snareCount));
+			IntPtr* snareCountPtr = (IntPtr*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_snareCount));
 			if (*snareCountPtr != IntPtr.Zero)
 				return Il2CppObjectPool.Get<TMP_Text>(*snareCountPtr);
 			else
@@ -222,7 +222,7 @@ public unsafe partial class CorvidPlotSelectPromptBehaviour : global::solnerex.c
 		}
 		set
 		{
-			var pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			var pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((IntPtr)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_snareCount)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
 		}
 	}
@@ -235,7 +235,7 @@ public unsafe partial class CorvidPlotSelectPromptBehaviour : global::solnerex.c
 	{
 		get
 		{
-			IntPtr* cancelButtonPtr = (IntPtr*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cancelButton));
+			IntPtr* cancelButtonPtr = (IntPtr*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cancelButton));
 			if (*cancelButtonPtr != IntPtr.Zero)
 				return Il2CppObjectPool.Get<Button>(*cancelButtonPtr);
 			else
@@ -243,7 +243,7 @@ public unsafe partial class CorvidPlotSelectPromptBehaviour : global::solnerex.c
 		}
 		set
 		{
-			var pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			var pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((IntPtr)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cancelButton)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
 		}
 	}
@@ -258,7 +258,7 @@ public unsafe partial class CorvidPlotSelectPromptBehaviour : global::solnerex.c
 		{
 			// A missing marker reads as null here. initialize calls SetActive on the result
 			// without a null check.
-			IntPtr* bombDoinkerPtr = (IntPtr*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bombDoinker));
+			IntPtr* bombDoinkerPtr = (IntPtr*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bombDoinker));
 			if (*bombDoinkerPtr != IntPtr.Zero)
 				return Il2CppObjectPool.Get<GameObject>(*bombDoinkerPtr);
 			else
@@ -266,7 +266,7 @@ public unsafe partial class CorvidPlotSelectPromptBehaviour : global::solnerex.c
 		}
 		set
 		{
-			var pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			var pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((IntPtr)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bombDoinker)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
 		}
 	}
@@ -275,7 +275,7 @@ public unsafe partial class CorvidPlotSelectPromptBehaviour : global::solnerex.c
 	{
 		get
 		{
-			IntPtr* extortionDoinkerPtr = (IntPtr*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_extortionDoinker));
+			IntPtr* extortionDoinkerPtr = (IntPtr*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_extortionDoinker));
 			if (*extortionDoinkerPtr != IntPtr.Zero)
 				return Il2CppObjectPool.Get<GameObject>(*extortionDoinkerPtr);
 			else
@@ -283,7 +283,7 @@ public unsafe partial class CorvidPlotSelectPromptBehaviour : global::solnerex.c
 		}
 		set
 		{
-			var pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			var pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((IntPtr)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_extortionDoinker)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
 		}
 	}
@@ -292,7 +292,7 @@ public unsafe partial class CorvidPlotSelectPromptBehaviour : global::solnerex.c
 	{
 		get
 		{
-			IntPtr* raidDoinkerPtr = (IntPtr*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_raidDoinker));
+			IntPtr* raidDoinkerPtr = (IntPtr*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_raidDoinker));
 			if (*raidDoinkerPtr != IntPtr.Zero)
 				return Il2CppObjectPool.Get<GameObject>(*raidDoinkerPtr);
 			else
@@ -300,7 +300,7 @@ public unsafe partial class CorvidPlotSelectPromptBehaviour : global::solnerex.c
 		}
 		set
 		{
-			var pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			var pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((IntPtr)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_raidDoinker)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
 		}
 	}
@@ -309,7 +309,7 @@ public unsafe partial class CorvidPlotSelectPromptBehaviour : global::solnerex.c
 	{
 		get
 		{
-			IntPtr* snareDoinkerPtr = (IntPtr*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_snareDoinker));
+			IntPtr* snareDoinkerPtr = (IntPtr*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_snareDoinker));
 			if (*snareDoinkerPtr != IntPtr.Zero)
 				return Il2CppObjectPool.Get<GameObject>(*snareDoinkerPtr);
 			else
@@ -317,7 +317,7 @@ public unsafe partial class CorvidPlotSelectPromptBehaviour : global::solnerex.c
 		}
 		set
 		{
-			var pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			var pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((IntPtr)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_snareDoinker)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
 		}
 	}

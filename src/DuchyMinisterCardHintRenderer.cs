@@ -20,7 +20,7 @@ public class DuchyMinisterCardHintRenderer : MonoBehaviour
     public unsafe DuchyMinisterCardHintRenderer()
       : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DuchyMinisterCardHintRenderer>.NativeClassPtr))
     {
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)null, out nint exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, (void**)null, out nint exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

@@ -33,10 +33,10 @@ public class RevealMinistersButton: MonoBehaviour
     {
         // The first conversion only throws if this wrapper no longer points at a native object, so
         // a collected or detached button fails here before any native call is made.
-        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) (object) this);
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr;
         void** param_1 = null;
-        IntPtr num1 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(RevealMinistersButton.NativeMethodInfoPtr_Event_OnReveal_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) (object) this), param_1, out intPtr);
+        IntPtr num1 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(RevealMinistersButton.NativeMethodInfoPtr_Event_OnReveal_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param_1, out intPtr);
         // A native exception comes back through the out pointer instead of unwinding; this
         // rethrows it as a managed exception, so callers never see a silent failure.
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -46,10 +46,10 @@ public class RevealMinistersButton: MonoBehaviour
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 359723, XrefRangeEnd = 359728, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe IEnumerator showCardPilePrompt()
     {
-        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) (object) this);
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr;
         void** param_1 = null;
-        IntPtr num1 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(RevealMinistersButton.NativeMethodInfoPtr_showCardPilePrompt_Private_IEnumerator_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) (object) this), param_1, out intPtr);
+        IntPtr num1 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(RevealMinistersButton.NativeMethodInfoPtr_showCardPilePrompt_Private_IEnumerator_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param_1, out intPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
         IntPtr num2 = num1;
         // A zero pointer means the native method returned no enumerator, and null is passed on as
@@ -64,7 +64,7 @@ public class RevealMinistersButton: MonoBehaviour
     {
         IntPtr intPtr;
         void** param_1 = null;
-        IntPtr num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(RevealMinistersButton.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) (object) this), param_1, out intPtr);
+        IntPtr num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(RevealMinistersButton.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param_1, out intPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -77,27 +77,27 @@ public class RevealMinistersButton: MonoBehaviour
     public unsafe bool revealSwayedMinisters
     {
         get {
-            IntPtr num = (IntPtr) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) (object) this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(RevealMinistersButton.NativeFieldInfoPtr_revealSwayedMinisters));
+            IntPtr num = (IntPtr) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(RevealMinistersButton.NativeFieldInfoPtr_revealSwayedMinisters));
             // The bool is read straight from the native object's memory at the field's runtime
             // offset, with no call into native code, so no native logic runs on get or set.
             return *(bool*) (IntPtr) num;
         }
         set {
-            *(bool*) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) (object) this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(RevealMinistersButton.NativeFieldInfoPtr_revealSwayedMinisters)) = value;
+            *(bool*) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(RevealMinistersButton.NativeFieldInfoPtr_revealSwayedMinisters)) = value;
         }
     }
 
     public unsafe RevealMinistersCommand revealCommand
     {
         get {
-            IntPtr num1 = (IntPtr) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) (object) this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(RevealMinistersButton.NativeFieldInfoPtr_revealCommand));
+            IntPtr num1 = (IntPtr) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(RevealMinistersButton.NativeFieldInfoPtr_revealCommand));
             IntPtr num2 = *(IntPtr*) num1;
             // A zero pointer in the field means no command is assigned, and the getter returns
             // null instead of a wrapper.
             return num2 != IntPtr.Zero ? (RevealMinistersCommand) Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<RevealMinistersCommand>(num2) : (RevealMinistersCommand) null;
         }
         set {
-            IntPtr num = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) (object) this);
+            IntPtr num = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The field holds a managed reference, so the store goes through the GC write barrier
             // rather than a raw pointer write; a null value stores a zero pointer, which the
             // getter maps back to null.
@@ -144,10 +144,10 @@ public class RevealMinistersButton: MonoBehaviour
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 5426, RefRangeEnd = 25182, XrefRangeStart = 5426, XrefRangeEnd = 25182, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe void System_IDisposable_Dispose()
         {
-            Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) (object) this);
+            Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr;
             void** param_1 = null;
-            IntPtr num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(RevealMinistersButton._showCardPilePrompt_d__3.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) (object) this), param_1, out intPtr);
+            IntPtr num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(RevealMinistersButton._showCardPilePrompt_d__3.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param_1, out intPtr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -155,10 +155,10 @@ public class RevealMinistersButton: MonoBehaviour
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 359706, XrefRangeEnd = 359712, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe bool MoveNext()
         {
-            Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) (object) this);
+            Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr;
             void** param_1 = null;
-            IntPtr num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(RevealMinistersButton._showCardPilePrompt_d__3.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) (object) this), param_1, out intPtr);
+            IntPtr num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(RevealMinistersButton._showCardPilePrompt_d__3.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param_1, out intPtr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // The native call returns the bool boxed as an object, so the result is read by
             // unboxing it; a null return would make this read fail.
@@ -170,10 +170,10 @@ public class RevealMinistersButton: MonoBehaviour
             [Il2CppInterop.Common.Attributes.CallerCount(13)]
             [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 25243, RefRangeEnd = 25256, XrefRangeStart = 25243, XrefRangeEnd = 25256, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             get {
-                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) (object) this);
+                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr;
                 void** param_1 = null;
-                IntPtr num1 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(RevealMinistersButton._showCardPilePrompt_d__3.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) (object) this), param_1, out intPtr);
+                IntPtr num1 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(RevealMinistersButton._showCardPilePrompt_d__3.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param_1, out intPtr);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 IntPtr num2 = num1;
                 // A zero pointer means nothing has been yielded yet or the yielded value was null,
@@ -186,10 +186,10 @@ public class RevealMinistersButton: MonoBehaviour
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 359712, XrefRangeEnd = 359717, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe void System_Collections_IEnumerator_Reset()
         {
-            Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) (object) this);
+            Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr;
             void** param_1 = null;
-            IntPtr num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(RevealMinistersButton._showCardPilePrompt_d__3.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) (object) this), param_1, out intPtr);
+            IntPtr num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(RevealMinistersButton._showCardPilePrompt_d__3.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param_1, out intPtr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -198,10 +198,10 @@ public class RevealMinistersButton: MonoBehaviour
             [Il2CppInterop.Common.Attributes.CallerCount(13)]
             [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 25243, RefRangeEnd = 25256, XrefRangeStart = 25243, XrefRangeEnd = 25256, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             get {
-                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) (object) this);
+                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr;
                 void** param_1 = null;
-                IntPtr num1 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(RevealMinistersButton._showCardPilePrompt_d__3.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) (object) this), param_1, out intPtr);
+                IntPtr num1 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(RevealMinistersButton._showCardPilePrompt_d__3.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param_1, out intPtr);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 IntPtr num2 = num1;
                 return num2 != IntPtr.Zero ? (Il2CppSystem.Object) Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Object>(num2) : (Il2CppSystem.Object) null;
@@ -213,25 +213,25 @@ public class RevealMinistersButton: MonoBehaviour
         public unsafe int __1__state
         {
             get {
-                IntPtr num = (IntPtr) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) (object) this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(RevealMinistersButton._showCardPilePrompt_d__3.NativeFieldInfoPtr___1__state));
+                IntPtr num = (IntPtr) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(RevealMinistersButton._showCardPilePrompt_d__3.NativeFieldInfoPtr___1__state));
                 // The state integer is read and written directly in native memory; changing it
                 // moves the coroutine to another step without calling MoveNext.
                 return *(int*) (IntPtr) num;
             }
             set {
-                *(int*) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) (object) this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(RevealMinistersButton._showCardPilePrompt_d__3.NativeFieldInfoPtr___1__state)) = value;
+                *(int*) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(RevealMinistersButton._showCardPilePrompt_d__3.NativeFieldInfoPtr___1__state)) = value;
             }
         }
 
         public unsafe Il2CppSystem.Object __2__current
         {
             get {
-                IntPtr num1 = (IntPtr) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) (object) this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(RevealMinistersButton._showCardPilePrompt_d__3.NativeFieldInfoPtr___2__current));
+                IntPtr num1 = (IntPtr) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(RevealMinistersButton._showCardPilePrompt_d__3.NativeFieldInfoPtr___2__current));
                 IntPtr num2 = *(IntPtr*) num1;
                 return num2 != IntPtr.Zero ? (Il2CppSystem.Object) Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Object>(num2) : (Il2CppSystem.Object) null;
             }
             set {
-                IntPtr num = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) (object) this);
+                IntPtr num = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Same write-barrier rule as the button's command field: the current yielded
                 // object is a managed reference and must not be written with a plain store.
                 Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr) ((byte*) (IntPtr *) num + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(RevealMinistersButton._showCardPilePrompt_d__3.NativeFieldInfoPtr___2__current)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) value));
@@ -241,12 +241,12 @@ public class RevealMinistersButton: MonoBehaviour
         public unsafe RevealMinistersButton __4__this
         {
             get {
-                IntPtr num1 = (IntPtr) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) (object) this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(RevealMinistersButton._showCardPilePrompt_d__3.NativeFieldInfoPtr___4__this));
+                IntPtr num1 = (IntPtr) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(RevealMinistersButton._showCardPilePrompt_d__3.NativeFieldInfoPtr___4__this));
                 IntPtr num2 = *(IntPtr*) num1;
                 return num2 != IntPtr.Zero ? (RevealMinistersButton) Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<RevealMinistersButton>(num2) : (RevealMinistersButton) null;
             }
             set {
-                IntPtr num = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) (object) this);
+                IntPtr num = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // The back reference to the owning button is a managed reference too, so it is
                 // also set through the write barrier.
                 Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr) ((byte*) (IntPtr *) num + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(RevealMinistersButton._showCardPilePrompt_d__3.NativeFieldInfoPtr___4__this)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) value));

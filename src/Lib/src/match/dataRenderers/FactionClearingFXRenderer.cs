@@ -49,12 +49,12 @@ namespace lib.src.match.dataRenderers
         [CachedScanResults(RefRangeStart=0, RefRangeEnd=0, XrefRangeStart=365952, XrefRangeEnd=365958, MetadataInitTokenRva=0L, MetadataInitFlagRva=0L)]
         public override unsafe void start()
       {
-        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr zero;
         // The method is resolved through il2cpp_object_get_virtual_method on the live object, so a
         // native subclass override of start runs instead of this class's own body; calling the
         // method pointer directly would skip that override.
-        IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), FactionClearingFXRenderer.NativeMethodInfoPtr_start_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) null, out zero);
+        IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), FactionClearingFXRenderer.NativeMethodInfoPtr_start_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out zero);
         // Any exception thrown inside native code comes back through the out pointer and is
         // rethrown here as a managed Il2CppException; without this check native failures would
         // pass silently.
@@ -65,11 +65,11 @@ namespace lib.src.match.dataRenderers
         [CachedScanResults(RefRangeStart=0, RefRangeEnd=0, XrefRangeStart=365958, XrefRangeEnd=365963, MetadataInitTokenRva=0L, MetadataInitFlagRva=0L)]
         public unsafe Il2CppSystem.Collections.IEnumerator Init()
       {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr zero;
         // Init is private and non-virtual natively, so its method pointer is invoked directly
         // without a virtual lookup.
-        IntPtr num1 = IL2CPP.il2cpp_runtime_invoke(FactionClearingFXRenderer.NativeMethodInfoPtr_Init_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) null, out zero);
+        IntPtr num1 = IL2CPP.il2cpp_runtime_invoke(FactionClearingFXRenderer.NativeMethodInfoPtr_Init_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out zero);
         Il2CppException.RaiseExceptionIfNecessary(zero);
         IntPtr num2 = num1;
         Il2CppSystem.Collections.IEnumerator enumerator;
@@ -86,11 +86,11 @@ namespace lib.src.match.dataRenderers
         [CachedScanResults(RefRangeStart=0, RefRangeEnd=0, XrefRangeStart=365963, XrefRangeEnd=365988, MetadataInitTokenRva=0L, MetadataInitFlagRva=0L)]
         public override unsafe void dirtyUpdate()
       {
-        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr zero;
         // Like start, dirtyUpdate is dispatched virtually on the native object so overrides in
         // derived native types take effect.
-        IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), FactionClearingFXRenderer.NativeMethodInfoPtr_dirtyUpdate_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) null, out zero);
+        IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), FactionClearingFXRenderer.NativeMethodInfoPtr_dirtyUpdate_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out zero);
         Il2CppException.RaiseExceptionIfNecessary(zero);
       }
         
@@ -100,7 +100,7 @@ namespace lib.src.match.dataRenderers
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FactionClearingFXRenderer>.NativeClassPtr))
       {
         IntPtr zero;
-        IL2CPP.il2cpp_runtime_invoke(FactionClearingFXRenderer.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) null, out zero);
+        IL2CPP.il2cpp_runtime_invoke(FactionClearingFXRenderer.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out zero);
         // Surfaces a failure inside the native constructor as a managed exception after the object
         // is already allocated.
         Il2CppException.RaiseExceptionIfNecessary(zero);
@@ -110,13 +110,13 @@ namespace lib.src.match.dataRenderers
         [CachedScanResults(RefRangeStart=0, RefRangeEnd=0, XrefRangeStart=365991, XrefRangeEnd=365996, MetadataInitTokenRva=0L, MetadataInitFlagRva=0L)]
         public unsafe bool _dirtyUpdate_b__6_0(solnerex.core.match.EntityComponent ec)
       {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr zero;
         IntPtr* args = stackalloc IntPtr[1];
         // A null ec is passed as a zero pointer rather than rejected, so the native predicate
         // decides how to treat a missing component.
         args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) ec);
-        IntPtr num = IL2CPP.il2cpp_runtime_invoke(FactionClearingFXRenderer.NativeMethodInfoPtr__dirtyUpdate_b__6_0_Private_Boolean_EntityComponent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) args, out zero);
+        IntPtr num = IL2CPP.il2cpp_runtime_invoke(FactionClearingFXRenderer.NativeMethodInfoPtr__dirtyUpdate_b__6_0_Private_Boolean_EntityComponent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out zero);
         Il2CppException.RaiseExceptionIfNecessary(zero);
         // The native call returns a boxed Boolean, so the value is read by unboxing it; a zero
         // result pointer here would be dereferenced and fault rather than yield false.
@@ -138,11 +138,11 @@ namespace lib.src.match.dataRenderers
         {
           // The faction field is a value type stored inline, so it is read and written straight at
           // the field offset with no write barrier.
-          return *(tuber_canis.data.Factions*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(FactionClearingFXRenderer.NativeFieldInfoPtr_faction));
+          return *(tuber_canis.data.Factions*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(FactionClearingFXRenderer.NativeFieldInfoPtr_faction));
         }
         set
         {
-          *(tuber_canis.data.Factions*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(FactionClearingFXRenderer.NativeFieldInfoPtr_faction)) = value;
+          *(tuber_canis.data.Factions*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(FactionClearingFXRenderer.NativeFieldInfoPtr_faction)) = value;
         }
       }
 
@@ -150,7 +150,7 @@ namespace lib.src.match.dataRenderers
       {
         get
         {
-          IntPtr pointer = *(IntPtr*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(FactionClearingFXRenderer.NativeFieldInfoPtr_fxPrefab));
+          IntPtr pointer = *(IntPtr*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(FactionClearingFXRenderer.NativeFieldInfoPtr_fxPrefab));
           UnityEngine.GameObject gameObject;
           // A zero field value maps to null; otherwise the pool returns a wrapper for the native
           // object.
@@ -164,7 +164,7 @@ namespace lib.src.match.dataRenderers
         {
           // Il2CppObjectBaseToPtrNotNull throws if this wrapper has no native object, so no field
           // write is attempted through a zero base pointer.
-          IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
+          IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
           // Reference fields are written through il2cpp_gc_wbarrier_set_field so the native
           // garbage collector sees the new reference; a raw pointer store here could let the
           // referenced object be collected or moved unseen.
@@ -179,7 +179,7 @@ namespace lib.src.match.dataRenderers
       {
         get
         {
-          IntPtr pointer = *(IntPtr*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(FactionClearingFXRenderer.NativeFieldInfoPtr_container));
+          IntPtr pointer = *(IntPtr*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(FactionClearingFXRenderer.NativeFieldInfoPtr_container));
           UnityEngine.Transform transform;
           if (pointer == IntPtr.Zero)
             transform = (UnityEngine.Transform) null;
@@ -189,7 +189,7 @@ namespace lib.src.match.dataRenderers
         }
         set
         {
-          IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
+          IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
           IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr) ((byte*) num + (int) IL2CPP.il2cpp_field_get_offset(FactionClearingFXRenderer.NativeFieldInfoPtr_container)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) value));
         }
       }
@@ -202,7 +202,7 @@ namespace lib.src.match.dataRenderers
       {
         get
         {
-          IntPtr pointer = *(IntPtr*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(FactionClearingFXRenderer.NativeFieldInfoPtr_fxInstance));
+          IntPtr pointer = *(IntPtr*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(FactionClearingFXRenderer.NativeFieldInfoPtr_fxInstance));
           UnityEngine.GameObject gameObject;
           if (pointer == IntPtr.Zero)
             gameObject = (UnityEngine.GameObject) null;
@@ -212,7 +212,7 @@ namespace lib.src.match.dataRenderers
         }
         set
         {
-          IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
+          IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
           IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr) ((byte*) num + (int) IL2CPP.il2cpp_field_get_offset(FactionClearingFXRenderer.NativeFieldInfoPtr_fxInstance)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) value));
         }
       }
@@ -263,9 +263,9 @@ namespace lib.src.match.dataRenderers
         [CachedScanResults(RefRangeStart=5426, RefRangeEnd=25182, XrefRangeStart=5426, XrefRangeEnd=25182, MetadataInitTokenRva=0L, MetadataInitFlagRva=0L)]
         public unsafe void System_IDisposable_Dispose()
         {
-          IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
+          IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
           IntPtr zero;
-          IL2CPP.il2cpp_runtime_invoke(FactionClearingFXRenderer._Init_d__5.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) null, out zero);
+          IL2CPP.il2cpp_runtime_invoke(FactionClearingFXRenderer._Init_d__5.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out zero);
           Il2CppException.RaiseExceptionIfNecessary(zero);
         }
         
@@ -273,9 +273,9 @@ namespace lib.src.match.dataRenderers
         [CachedScanResults(RefRangeStart=0, RefRangeEnd=0, XrefRangeStart=365941, XrefRangeEnd=365947, MetadataInitTokenRva=0L, MetadataInitFlagRva=0L)]
         public unsafe bool MoveNext()
         {
-          IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
+          IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
           IntPtr zero;
-          IntPtr num = IL2CPP.il2cpp_runtime_invoke(FactionClearingFXRenderer._Init_d__5.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) null, out zero);
+          IntPtr num = IL2CPP.il2cpp_runtime_invoke(FactionClearingFXRenderer._Init_d__5.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out zero);
           Il2CppException.RaiseExceptionIfNecessary(zero);
           // MoveNext returns a boxed Boolean that is unboxed here; true means the coroutine
           // yielded and should be resumed later.
@@ -292,9 +292,9 @@ namespace lib.src.match.dataRenderers
           [CachedScanResults(RefRangeStart=25243, RefRangeEnd=25256, XrefRangeStart=25243, XrefRangeEnd=25256, MetadataInitTokenRva=0L, MetadataInitFlagRva=0L)]
           get
           {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr zero;
-            IntPtr num1 = IL2CPP.il2cpp_runtime_invoke(FactionClearingFXRenderer._Init_d__5.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) null, out zero);
+            IntPtr num1 = IL2CPP.il2cpp_runtime_invoke(FactionClearingFXRenderer._Init_d__5.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
             IntPtr num2 = num1;
             Il2CppSystem.Object @object;
@@ -314,9 +314,9 @@ namespace lib.src.match.dataRenderers
         [CachedScanResults(RefRangeStart=0, RefRangeEnd=0, XrefRangeStart=365947, XrefRangeEnd=365952, MetadataInitTokenRva=0L, MetadataInitFlagRva=0L)]
         public unsafe void System_Collections_IEnumerator_Reset()
         {
-          IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
+          IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
           IntPtr zero;
-          IL2CPP.il2cpp_runtime_invoke(FactionClearingFXRenderer._Init_d__5.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) null, out zero);
+          IL2CPP.il2cpp_runtime_invoke(FactionClearingFXRenderer._Init_d__5.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out zero);
           Il2CppException.RaiseExceptionIfNecessary(zero);
         }
         
@@ -326,9 +326,9 @@ namespace lib.src.match.dataRenderers
           [CachedScanResults(RefRangeStart=25243, RefRangeEnd=25256, XrefRangeStart=25243, XrefRangeEnd=25256, MetadataInitTokenRva=0L, MetadataInitFlagRva=0L)]
           get
           {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr zero;
-            IntPtr num1 = IL2CPP.il2cpp_runtime_invoke(FactionClearingFXRenderer._Init_d__5.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) null, out zero);
+            IntPtr num1 = IL2CPP.il2cpp_runtime_invoke(FactionClearingFXRenderer._Init_d__5.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
             IntPtr num2 = num1;
             Il2CppSystem.Object @object;
@@ -357,11 +357,11 @@ namespace lib.src.match.dataRenderers
           get
           {
             // Plain int at the field offset, so no write barrier is needed.
-            return *(int*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(FactionClearingFXRenderer._Init_d__5.NativeFieldInfoPtr___1__state));
+            return *(int*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(FactionClearingFXRenderer._Init_d__5.NativeFieldInfoPtr___1__state));
           }
           set
           {
-            *(int*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(FactionClearingFXRenderer._Init_d__5.NativeFieldInfoPtr___1__state)) = value;
+            *(int*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(FactionClearingFXRenderer._Init_d__5.NativeFieldInfoPtr___1__state)) = value;
           }
         }
 
@@ -373,7 +373,7 @@ namespace lib.src.match.dataRenderers
         {
           get
           {
-            IntPtr pointer = *(IntPtr*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(FactionClearingFXRenderer._Init_d__5.NativeFieldInfoPtr___2__current));
+            IntPtr pointer = *(IntPtr*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(FactionClearingFXRenderer._Init_d__5.NativeFieldInfoPtr___2__current));
             Il2CppSystem.Object @object;
             if (pointer == IntPtr.Zero)
               @object = (Il2CppSystem.Object) null;
@@ -383,7 +383,7 @@ namespace lib.src.match.dataRenderers
           }
           set
           {
-            IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
+            IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr) ((byte*) num + (int) IL2CPP.il2cpp_field_get_offset(FactionClearingFXRenderer._Init_d__5.NativeFieldInfoPtr___2__current)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) value));
           }
         }
@@ -395,7 +395,7 @@ namespace lib.src.match.dataRenderers
         {
           get
           {
-            IntPtr pointer = *(IntPtr*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(FactionClearingFXRenderer._Init_d__5.NativeFieldInfoPtr___4__this));
+            IntPtr pointer = *(IntPtr*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(FactionClearingFXRenderer._Init_d__5.NativeFieldInfoPtr___4__this));
             FactionClearingFXRenderer fxRenderer;
             if (pointer == IntPtr.Zero)
               fxRenderer = (FactionClearingFXRenderer) null;
@@ -405,7 +405,7 @@ namespace lib.src.match.dataRenderers
           }
           set
           {
-            IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
+            IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr) ((byte*) num + (int) IL2CPP.il2cpp_field_get_offset(FactionClearingFXRenderer._Init_d__5.NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) value));
           }
         }
@@ -418,7 +418,7 @@ namespace lib.src.match.dataRenderers
         {
           get
           {
-            IntPtr pointer = *(IntPtr*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(FactionClearingFXRenderer._Init_d__5.NativeFieldInfoPtr__parent_5__2));
+            IntPtr pointer = *(IntPtr*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(FactionClearingFXRenderer._Init_d__5.NativeFieldInfoPtr__parent_5__2));
             lotus.EntityView entityView;
             if (pointer == IntPtr.Zero)
               entityView = (lotus.EntityView) null;
@@ -428,7 +428,7 @@ namespace lib.src.match.dataRenderers
           }
           set
           {
-            IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
+            IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr) ((byte*) num + (int) IL2CPP.il2cpp_field_get_offset(FactionClearingFXRenderer._Init_d__5.NativeFieldInfoPtr__parent_5__2)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) value));
           }
         }

@@ -51,11 +51,11 @@ namespace lib.src.match.dataRenderers
         {
             // Throws on a null or collected native object before any invoke, so the call below
             // never gets a null instance.
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             // The virtual slot is resolved on the live object, so a native subclass override runs
             // in place of the base method.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), FlagSuitRenderer.NativeMethodInfoPtr_versionChanged_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), FlagSuitRenderer.NativeMethodInfoPtr_versionChanged_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
             // A native exception arrives as a pointer in exc and is only raised as a managed
             // exception here.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -67,7 +67,7 @@ namespace lib.src.match.dataRenderers
             : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FlagSuitRenderer>.NativeClassPtr))
         {
             IntPtr exc = default(IntPtr);
-            IL2CPP.il2cpp_runtime_invoke(FlagSuitRenderer.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(FlagSuitRenderer.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
@@ -84,7 +84,7 @@ namespace lib.src.match.dataRenderers
             get
             {
                 // Reads the raw reference straight from the field offset within the native object.
-                IntPtr intPtr = *(IntPtr*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (ulong)IL2CPP.il2cpp_field_get_offset(FlagSuitRenderer.NativeFieldInfoPtr_flagParticleSystem));
+                IntPtr intPtr = *(IntPtr*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(FlagSuitRenderer.NativeFieldInfoPtr_flagParticleSystem));
                 // A zero pointer means the field is unset, and it maps to null rather than to a
                 // wrapper.
                 if (intPtr != (IntPtr)0)
@@ -96,7 +96,7 @@ namespace lib.src.match.dataRenderers
             }
             set
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Reference fields have to be written through the GC write barrier; a plain store
                 // could let the collector miss the new reference.
                 IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((ulong)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(FlagSuitRenderer.NativeFieldInfoPtr_flagParticleSystem)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
@@ -112,7 +112,7 @@ namespace lib.src.match.dataRenderers
             
             get
             {
-                IntPtr intPtr = *(IntPtr*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (ulong)IL2CPP.il2cpp_field_get_offset(FlagSuitRenderer.NativeFieldInfoPtr_overrides));
+                IntPtr intPtr = *(IntPtr*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(FlagSuitRenderer.NativeFieldInfoPtr_overrides));
                 if (intPtr != (IntPtr)0)
                 {
                     // The pool may return an existing wrapper for the same native array, so it
@@ -124,7 +124,7 @@ namespace lib.src.match.dataRenderers
             }
             set
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((ulong)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(FlagSuitRenderer.NativeFieldInfoPtr_overrides)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
             }
         }
@@ -158,7 +158,7 @@ namespace lib.src.match.dataRenderers
                 : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SuitColorOverrides>.NativeClassPtr))
             {
                 IntPtr exc = default(IntPtr);
-                IL2CPP.il2cpp_runtime_invoke(SuitColorOverrides.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref exc);
+                IL2CPP.il2cpp_runtime_invoke(SuitColorOverrides.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
             
@@ -173,11 +173,11 @@ namespace lib.src.match.dataRenderers
                 {
                     // Suits and Color are value types stored inline, so they are read and written
                     // by direct copy with no write barrier.
-                    return *(Suits*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (ulong)IL2CPP.il2cpp_field_get_offset(SuitColorOverrides.NativeFieldInfoPtr_suit));
+                    return *(Suits*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(SuitColorOverrides.NativeFieldInfoPtr_suit));
                 }
                 set
                 {
-                    *(Suits*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (ulong)IL2CPP.il2cpp_field_get_offset(SuitColorOverrides.NativeFieldInfoPtr_suit)) = value;
+                    *(Suits*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(SuitColorOverrides.NativeFieldInfoPtr_suit)) = value;
                 }
             }
             
@@ -186,11 +186,11 @@ namespace lib.src.match.dataRenderers
                 
                 get
                 {
-                    return *(Color*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (ulong)IL2CPP.il2cpp_field_get_offset(SuitColorOverrides.NativeFieldInfoPtr_colorOverride));
+                    return *(Color*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(SuitColorOverrides.NativeFieldInfoPtr_colorOverride));
                 }
                 set
                 {
-                    *(Color*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (ulong)IL2CPP.il2cpp_field_get_offset(SuitColorOverrides.NativeFieldInfoPtr_colorOverride)) = value;
+                    *(Color*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(SuitColorOverrides.NativeFieldInfoPtr_colorOverride)) = value;
                 }
             }
         }

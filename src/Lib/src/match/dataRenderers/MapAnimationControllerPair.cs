@@ -47,7 +47,7 @@ namespace lib.src.match.dataRenderers
             // The native constructor runs only after the native object has been allocated through
             // the pointer constructor.
             IntPtr exc = default(IntPtr);
-            IL2CPP.il2cpp_runtime_invoke(MapAnimationControllerPair.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(MapAnimationControllerPair.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
@@ -65,11 +65,11 @@ namespace lib.src.match.dataRenderers
             {
                 // Map is stored inline as a value, so it is copied in and out directly with no
                 // null check and no write barrier.
-                return *(MapLayout*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (ulong)IL2CPP.il2cpp_field_get_offset(MapAnimationControllerPair.NativeFieldInfoPtr_Map));
+                return *(MapLayout*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(MapAnimationControllerPair.NativeFieldInfoPtr_Map));
             }
             set
             {
-                *(MapLayout*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (ulong)IL2CPP.il2cpp_field_get_offset(MapAnimationControllerPair.NativeFieldInfoPtr_Map)) = value;
+                *(MapLayout*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(MapAnimationControllerPair.NativeFieldInfoPtr_Map)) = value;
             }
         }
         
@@ -80,7 +80,7 @@ namespace lib.src.match.dataRenderers
             {
                 // A zero field value means no controller has been assigned, and the getter returns
                 // null for it.
-                IntPtr intPtr = *(IntPtr*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (ulong)IL2CPP.il2cpp_field_get_offset(MapAnimationControllerPair.NativeFieldInfoPtr_animationController));
+                IntPtr intPtr = *(IntPtr*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(MapAnimationControllerPair.NativeFieldInfoPtr_animationController));
                 if (intPtr != (IntPtr)0)
                 {
                     return Il2CppObjectPool.Get<RuntimeAnimatorController>(intPtr);
@@ -90,7 +90,7 @@ namespace lib.src.match.dataRenderers
             }
             set
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // The store goes through the GC write barrier because the field holds a managed
                 // reference. Assigning null clears the field.
                 IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((ulong)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(MapAnimationControllerPair.NativeFieldInfoPtr_animationController)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));

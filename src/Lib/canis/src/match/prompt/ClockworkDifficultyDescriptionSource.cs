@@ -43,9 +43,9 @@ namespace lib.canis.src.match.prompt {
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 362300, XrefRangeEnd = 362327, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe void Start() {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ClockworkDifficultyDescriptionSource.NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ClockworkDifficultyDescriptionSource.NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -53,7 +53,7 @@ namespace lib.canis.src.match.prompt {
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 362327, XrefRangeEnd = 362328, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe ClockworkDifficultyDescriptionSource() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ClockworkDifficultyDescriptionSource>.NativeClassPtr)) {
             IntPtr intPtr;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ClockworkDifficultyDescriptionSource.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ClockworkDifficultyDescriptionSource.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -66,7 +66,7 @@ namespace lib.canis.src.match.prompt {
         /// </summary>
         public unsafe TMPLocalizer difficultyDescription {
             get {
-                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(ClockworkDifficultyDescriptionSource.NativeFieldInfoPtr_difficultyDescription));
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ClockworkDifficultyDescriptionSource.NativeFieldInfoPtr_difficultyDescription));
                 IntPtr intPtr2 = *(IntPtr*)intPtr;
                 TMPLocalizer result;
                 if (intPtr2 == (IntPtr)0) {
@@ -77,7 +77,7 @@ namespace lib.canis.src.match.prompt {
                 return result;
             }
             set {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ClockworkDifficultyDescriptionSource.NativeFieldInfoPtr_difficultyDescription)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
             }
         }
@@ -88,11 +88,11 @@ namespace lib.canis.src.match.prompt {
         /// </summary>
         public unsafe Factions playerFaction {
             get {
-                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(ClockworkDifficultyDescriptionSource.NativeFieldInfoPtr_playerFaction));
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ClockworkDifficultyDescriptionSource.NativeFieldInfoPtr_playerFaction));
                 return *(Factions*)(void*)intPtr;
             }
             set {
-                *(Factions*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(ClockworkDifficultyDescriptionSource.NativeFieldInfoPtr_playerFaction)) = value;
+                *(Factions*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ClockworkDifficultyDescriptionSource.NativeFieldInfoPtr_playerFaction)) = value;
             }
         }
     }

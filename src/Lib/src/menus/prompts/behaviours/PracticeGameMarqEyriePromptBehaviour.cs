@@ -19,12 +19,12 @@ namespace lib.src.menus.prompts.behaviours
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 363116, XrefRangeEnd = 363123, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe void Event_PlayMarquise() {
             // Throws early if this wrapper holds no native object.
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr obj;
             IntPtr* param_00 = null;
             // The native method takes no arguments, so the argument array is null; any native
             // exception comes back in obj rather than being thrown.
-            IntPtr method_result = IL2CPP.il2cpp_runtime_invoke(PracticeGameMarqEyriePromptBehaviour.NativeMethodInfoPtr_Event_PlayMarquise_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)param_00, out obj);
+            IntPtr method_result = IL2CPP.il2cpp_runtime_invoke(PracticeGameMarqEyriePromptBehaviour.NativeMethodInfoPtr_Event_PlayMarquise_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_00, out obj);
             // Rethrows a native exception as a managed one; without this, a failure in the native
             // call would go unnoticed.
             Il2CppException.RaiseExceptionIfNecessary(obj);
@@ -33,10 +33,10 @@ namespace lib.src.menus.prompts.behaviours
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 363123, XrefRangeEnd = 363130, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe void Event_PlayEyrie() {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr obj;
             IntPtr* param_00 = null;
-            IntPtr method_result = IL2CPP.il2cpp_runtime_invoke(PracticeGameMarqEyriePromptBehaviour.NativeMethodInfoPtr_Event_PlayEyrie_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)param_00, out obj);
+            IntPtr method_result = IL2CPP.il2cpp_runtime_invoke(PracticeGameMarqEyriePromptBehaviour.NativeMethodInfoPtr_Event_PlayEyrie_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_00, out obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
         }
 
@@ -47,7 +47,7 @@ namespace lib.src.menus.prompts.behaviours
             IntPtr obj;
             IntPtr* param_00 = null;
             // Runs the native constructor on the object just allocated.
-            IntPtr method_result = IL2CPP.il2cpp_runtime_invoke(PracticeGameMarqEyriePromptBehaviour.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)param_00, out obj);
+            IntPtr method_result = IL2CPP.il2cpp_runtime_invoke(PracticeGameMarqEyriePromptBehaviour.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_00, out obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
         }
 

@@ -26,7 +26,7 @@ namespace lib.tuber_client.src.match.dataRenderers
         {
             get
             {
-                System.IntPtr fieldIntPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_recruitText);
+                System.IntPtr fieldIntPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_recruitText);
                 // The field slot holds a native object pointer; zero means the label is unset and
                 // yields null.
                 System.IntPtr gcHandle = *(System.IntPtr*)fieldIntPtr;
@@ -44,7 +44,7 @@ namespace lib.tuber_client.src.match.dataRenderers
 
             set
             {
-                System.IntPtr thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+                System.IntPtr thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr fieldIntPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value);
                 // Writes through the runtime's write barrier so the garbage collector sees the new
                 // reference; a null value stores zero and clears the label.
@@ -57,12 +57,12 @@ namespace lib.tuber_client.src.match.dataRenderers
         public unsafe override void versionChanged()
         {
             // Throws if this wrapper has no native object, before any native call is made.
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr* parameterPtrs = null;
             // Dispatches through the native object's vtable, so an override in a native subclass
             // runs instead of this base entry; any native exception is caught into the out value
             // and rethrown as a managed exception on the next line.
-            System.IntPtr returnPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), NativeMethodInfoPtr_versionChanged_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)parameterPtrs, out System.IntPtr ___bgUnhollowedTryCatchExceptionStore);
+            System.IntPtr returnPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_versionChanged_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameterPtrs, out System.IntPtr ___bgUnhollowedTryCatchExceptionStore);
             Il2CppException.RaiseExceptionIfNecessary(___bgUnhollowedTryCatchExceptionStore);
         }
 
@@ -71,7 +71,7 @@ namespace lib.tuber_client.src.match.dataRenderers
         public unsafe TrackRecruitRateRenderer() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TrackRecruitRateRenderer>.NativeClassPtr))
         {
             System.IntPtr* parameterPtrs = null;
-            System.IntPtr returnPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)parameterPtrs, out System.IntPtr ___bgUnhollowedTryCatchExceptionStore);
+            System.IntPtr returnPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameterPtrs, out System.IntPtr ___bgUnhollowedTryCatchExceptionStore);
             Il2CppException.RaiseExceptionIfNecessary(___bgUnhollowedTryCatchExceptionStore);
         }
 

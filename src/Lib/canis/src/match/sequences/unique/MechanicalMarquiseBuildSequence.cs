@@ -48,7 +48,7 @@ namespace lib.canis.src.match.sequences.unique {
             intPtr2[2] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)sequence);
             // The native object is already allocated by the chained constructor, so this call only
             // runs the game's constructor body on it.
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(MechanicalMarquiseBuildSequence.NativeMethodInfoPtr__ctor_Public_Void_SequenceID_String_IList_1_Command_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr2, out intPtr);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(MechanicalMarquiseBuildSequence.NativeMethodInfoPtr__ctor_Public_Void_SequenceID_String_IList_1_Command_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
             // Turns a native exception, if one was thrown, into a managed one before the
             // constructor returns.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -62,11 +62,11 @@ namespace lib.canis.src.match.sequences.unique {
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 362295, XrefRangeEnd = 362300, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public override unsafe Il2CppSystem.Collections.IEnumerator executeSequence() {
             // Throws early if this wrapper has no native object behind it.
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr;
             // Resolves the virtual slot on the runtime object, so an override in a further
             // subclass runs instead of this class's body.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), MechanicalMarquiseBuildSequence.NativeMethodInfoPtr_executeSequence_Protected_Virtual_IEnumerator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), MechanicalMarquiseBuildSequence.NativeMethodInfoPtr_executeSequence_Protected_Virtual_IEnumerator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             IntPtr intPtr3 = intPtr2;
             Il2CppSystem.Collections.IEnumerator result;
@@ -85,9 +85,9 @@ namespace lib.canis.src.match.sequences.unique {
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe Il2CppSystem.Collections.IEnumerator __n__0() {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MechanicalMarquiseBuildSequence.NativeMethodInfoPtr___n__0_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MechanicalMarquiseBuildSequence.NativeMethodInfoPtr___n__0_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             IntPtr intPtr3 = intPtr2;
             Il2CppSystem.Collections.IEnumerator result;
@@ -150,9 +150,9 @@ namespace lib.canis.src.match.sequences.unique {
             [CallerCount(19756)]
             [CachedScanResults(RefRangeStart = 5426, RefRangeEnd = 25182, XrefRangeStart = 5426, XrefRangeEnd = 25182, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe void System_IDisposable_Dispose() {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MechanicalMarquiseBuildSequence._executeSequence_d__1.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MechanicalMarquiseBuildSequence._executeSequence_d__1.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
 
@@ -162,9 +162,9 @@ namespace lib.canis.src.match.sequences.unique {
             [CallerCount(0)]
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 362289, XrefRangeEnd = 362290, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe bool MoveNext() {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MechanicalMarquiseBuildSequence._executeSequence_d__1.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MechanicalMarquiseBuildSequence._executeSequence_d__1.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // The native call returns a boxed bool, which has to be unboxed to read the value.
                 return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -174,9 +174,9 @@ namespace lib.canis.src.match.sequences.unique {
                 [CallerCount(13)]
                 [CachedScanResults(RefRangeStart = 25243, RefRangeEnd = 25256, XrefRangeStart = 25243, XrefRangeEnd = 25256, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
                 get {
-                    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr intPtr;
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MechanicalMarquiseBuildSequence._executeSequence_d__1.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out intPtr);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MechanicalMarquiseBuildSequence._executeSequence_d__1.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     IntPtr intPtr3 = intPtr2;
                     Il2CppSystem.Object result;
@@ -192,9 +192,9 @@ namespace lib.canis.src.match.sequences.unique {
             [CallerCount(0)]
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 362290, XrefRangeEnd = 362295, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe void System_Collections_IEnumerator_Reset() {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MechanicalMarquiseBuildSequence._executeSequence_d__1.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MechanicalMarquiseBuildSequence._executeSequence_d__1.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
 
@@ -202,9 +202,9 @@ namespace lib.canis.src.match.sequences.unique {
                 [CallerCount(13)]
                 [CachedScanResults(RefRangeStart = 25243, RefRangeEnd = 25256, XrefRangeStart = 25243, XrefRangeEnd = 25256, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
                 get {
-                    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr intPtr;
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MechanicalMarquiseBuildSequence._executeSequence_d__1.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out intPtr);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MechanicalMarquiseBuildSequence._executeSequence_d__1.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     IntPtr intPtr3 = intPtr2;
                     Il2CppSystem.Object result;
@@ -225,17 +225,17 @@ namespace lib.canis.src.match.sequences.unique {
             /// </summary>
             public unsafe int __1__state {
                 get {
-                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(MechanicalMarquiseBuildSequence._executeSequence_d__1.NativeFieldInfoPtr___1__state));
+                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MechanicalMarquiseBuildSequence._executeSequence_d__1.NativeFieldInfoPtr___1__state));
                     return *(int*)(void*)intPtr;
                 }
                 set {
-                    *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(MechanicalMarquiseBuildSequence._executeSequence_d__1.NativeFieldInfoPtr___1__state)) = value;
+                    *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MechanicalMarquiseBuildSequence._executeSequence_d__1.NativeFieldInfoPtr___1__state)) = value;
                 }
             }
 
             public unsafe Il2CppSystem.Object __2__current {
                 get {
-                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(MechanicalMarquiseBuildSequence._executeSequence_d__1.NativeFieldInfoPtr___2__current));
+                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MechanicalMarquiseBuildSequence._executeSequence_d__1.NativeFieldInfoPtr___2__current));
                     IntPtr intPtr2 = *(IntPtr*)intPtr;
                     Il2CppSystem.Object result;
                     if (intPtr2 == (IntPtr)0) {
@@ -246,7 +246,7 @@ namespace lib.canis.src.match.sequences.unique {
                     return result;
                 }
                 set {
-                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     // Reference fields are written through the GC write barrier so the collector
                     // sees the new reference; a plain pointer store could leave it unseen.
                     IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(MechanicalMarquiseBuildSequence._executeSequence_d__1.NativeFieldInfoPtr___2__current)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
@@ -258,7 +258,7 @@ namespace lib.canis.src.match.sequences.unique {
             /// </summary>
             public unsafe MechanicalMarquiseBuildSequence __4__this {
                 get {
-                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(MechanicalMarquiseBuildSequence._executeSequence_d__1.NativeFieldInfoPtr___4__this));
+                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MechanicalMarquiseBuildSequence._executeSequence_d__1.NativeFieldInfoPtr___4__this));
                     IntPtr intPtr2 = *(IntPtr*)intPtr;
                     MechanicalMarquiseBuildSequence result;
                     if (intPtr2 == (IntPtr)0) {
@@ -269,7 +269,7 @@ namespace lib.canis.src.match.sequences.unique {
                     return result;
                 }
                 set {
-                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(MechanicalMarquiseBuildSequence._executeSequence_d__1.NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
                 }
             }

@@ -48,7 +48,7 @@ namespace lib.tuber_client.src.match.sequences.unique
       // pointer.
       intPtr1[1] = IL2CPP.ManagedStringToIl2Cpp(name);
       intPtr1[2] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) sequence);
-      IL2CPP.il2cpp_runtime_invoke(RemoveBombSequence.NativeMethodInfoPtr__ctor_Public_Void_SequenceID_String_IList_1_Command_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtr1, out num1);
+      IL2CPP.il2cpp_runtime_invoke(RemoveBombSequence.NativeMethodInfoPtr__ctor_Public_Void_SequenceID_String_IList_1_Command_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr1, out num1);
       // A native exception is reported through the out pointer rather than thrown, so it has to be
       // checked and rethrown here or a failed constructor would go unnoticed.
       Il2CppException.RaiseExceptionIfNecessary(num1);
@@ -60,13 +60,13 @@ namespace lib.tuber_client.src.match.sequences.unique
     {
       // Throws early if this wrapper no longer points at a native object, before any native call
       // is made.
-      IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr zero = IntPtr.Zero;
       nint* param = (nint*) null;
       // The method is resolved virtually against this object's native class, so an override in a
       // native subclass runs instead of this class's own body. Calling the stored method pointer
       // directly would skip such overrides.
-      nint num1 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), RemoveBombSequence.NativeMethodInfoPtr_executeSequence_Protected_Virtual_IEnumerator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) param, out zero);
+      nint num1 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), RemoveBombSequence.NativeMethodInfoPtr_executeSequence_Protected_Virtual_IEnumerator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, out zero);
       Il2CppException.RaiseExceptionIfNecessary(zero);
       nint num2 = num1;
       // A zero pointer means the native method returned null, and it maps to null instead of a
@@ -78,12 +78,12 @@ namespace lib.tuber_client.src.match.sequences.unique
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 361897, XrefRangeEnd = 361898, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe IEnumerator __n__0()
     {
-      IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr zero = IntPtr.Zero;
       nint* param = (nint*) null;
       // Invoked directly with no virtual lookup, so this always runs this class's own body, which
       // executeSequence's override can use to reach the base implementation.
-      nint num1 = IL2CPP.il2cpp_runtime_invoke(RemoveBombSequence.NativeMethodInfoPtr___n__0_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) param, out zero);
+      nint num1 = IL2CPP.il2cpp_runtime_invoke(RemoveBombSequence.NativeMethodInfoPtr___n__0_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, out zero);
       Il2CppException.RaiseExceptionIfNecessary(zero);
       nint num2 = num1;
       // Same null mapping as executeSequence: a zero result gives null, anything else a pooled
@@ -158,10 +158,10 @@ namespace lib.tuber_client.src.match.sequences.unique
       [CachedScanResults(RefRangeStart = 5426, RefRangeEnd = 25182, XrefRangeStart = 5426, XrefRangeEnd = 25182, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
       public unsafe void System_IDisposable_Dispose()
       {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr zero = IntPtr.Zero;
         nint* param = (nint*) null;
-        IL2CPP.il2cpp_runtime_invoke(RemoveBombSequence._executeSequence_d__2.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) param, out zero);
+        IL2CPP.il2cpp_runtime_invoke(RemoveBombSequence._executeSequence_d__2.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, out zero);
         Il2CppException.RaiseExceptionIfNecessary(zero);
       }
 
@@ -172,10 +172,10 @@ namespace lib.tuber_client.src.match.sequences.unique
       [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 361861, XrefRangeEnd = 361886, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
       public unsafe bool MoveNext()
       {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr zero = IntPtr.Zero;
         nint* param = (nint*) null;
-        nint num = IL2CPP.il2cpp_runtime_invoke(RemoveBombSequence._executeSequence_d__2.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) param, out zero);
+        nint num = IL2CPP.il2cpp_runtime_invoke(RemoveBombSequence._executeSequence_d__2.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, out zero);
         Il2CppException.RaiseExceptionIfNecessary(zero);
         // The native call returns the bool boxed as an object, so it has to be unboxed before
         // reading; reading the returned pointer itself as a bool would give the wrong value.
@@ -191,10 +191,10 @@ namespace lib.tuber_client.src.match.sequences.unique
         [CallerCount(13)]
         [CachedScanResults(RefRangeStart = 25243, RefRangeEnd = 25256, XrefRangeStart = 25243, XrefRangeEnd = 25256, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)] get
         {
-          IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+          IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
           IntPtr zero = IntPtr.Zero;
           nint* param = (nint*) null;
-          nint num = IL2CPP.il2cpp_runtime_invoke(RemoveBombSequence._executeSequence_d__2.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) param, out zero);
+          nint num = IL2CPP.il2cpp_runtime_invoke(RemoveBombSequence._executeSequence_d__2.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, out zero);
           Il2CppException.RaiseExceptionIfNecessary(zero);
           nint pointer = num;
           return num == 0L ? (Il2CppSystem.Object) null : Il2CppObjectPool.Get<Il2CppSystem.Object>(pointer);
@@ -208,10 +208,10 @@ namespace lib.tuber_client.src.match.sequences.unique
       [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 361886, XrefRangeEnd = 361891, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
       public unsafe void System_Collections_IEnumerator_Reset()
       {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr zero = IntPtr.Zero;
         nint* param = (nint*) null;
-        IL2CPP.il2cpp_runtime_invoke(RemoveBombSequence._executeSequence_d__2.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) param, out zero);
+        IL2CPP.il2cpp_runtime_invoke(RemoveBombSequence._executeSequence_d__2.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, out zero);
         Il2CppException.RaiseExceptionIfNecessary(zero);
       }
 
@@ -220,10 +220,10 @@ namespace lib.tuber_client.src.match.sequences.unique
         [CallerCount(13)]
         [CachedScanResults(RefRangeStart = 25243, RefRangeEnd = 25256, XrefRangeStart = 25243, XrefRangeEnd = 25256, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)] get
         {
-          IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+          IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
           IntPtr zero = IntPtr.Zero;
           nint* param = (nint*) null;
-          nint num = IL2CPP.il2cpp_runtime_invoke(RemoveBombSequence._executeSequence_d__2.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) param, out zero);
+          nint num = IL2CPP.il2cpp_runtime_invoke(RemoveBombSequence._executeSequence_d__2.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, out zero);
           Il2CppException.RaiseExceptionIfNecessary(zero);
           nint pointer = num;
           return num == 0L ? (Il2CppSystem.Object) null : Il2CppObjectPool.Get<Il2CppSystem.Object>(pointer);
@@ -241,7 +241,7 @@ namespace lib.tuber_client.src.match.sequences.unique
         {
           // Field offsets are fetched from the runtime on every access instead of being
           // hard-coded, so the layout always follows the loaded native class.
-          nint num = (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + IL2CPP.il2cpp_field_get_offset(RemoveBombSequence._executeSequence_d__2.NativeFieldInfoPtr___1__state));
+          nint num = (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(RemoveBombSequence._executeSequence_d__2.NativeFieldInfoPtr___1__state));
           return *(int*) num;
         }
         set
@@ -249,7 +249,7 @@ namespace lib.tuber_client.src.match.sequences.unique
           // Writing the state changes where MoveNext resumes, so setting an arbitrary value can
           // skip steps or end the coroutine.
           int num = value;
-          *(int*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + IL2CPP.il2cpp_field_get_offset(RemoveBombSequence._executeSequence_d__2.NativeFieldInfoPtr___1__state)) = num;
+          *(int*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(RemoveBombSequence._executeSequence_d__2.NativeFieldInfoPtr___1__state)) = num;
         }
       }
 
@@ -257,7 +257,7 @@ namespace lib.tuber_client.src.match.sequences.unique
       {
         get
         {
-          IntPtr pointer = *(IntPtr*) ((nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + IL2CPP.il2cpp_field_get_offset(RemoveBombSequence._executeSequence_d__2.NativeFieldInfoPtr___2__current)));
+          IntPtr pointer = *(IntPtr*) ((nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(RemoveBombSequence._executeSequence_d__2.NativeFieldInfoPtr___2__current)));
           // A null native reference comes back as null, not as a wrapper around address zero.
           if (pointer == IntPtr.Zero)
             return (Il2CppSystem.Object) null;
@@ -265,7 +265,7 @@ namespace lib.tuber_client.src.match.sequences.unique
         }
         set
         {
-          nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+          nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
           // The store goes through the runtime's write barrier instead of a raw pointer write so
           // the native garbage collector sees the new reference; a plain store could let the
           // collector miss or free the object the field now holds.
@@ -277,14 +277,14 @@ namespace lib.tuber_client.src.match.sequences.unique
       {
         get
         {
-          IntPtr pointer = *(IntPtr*) ((nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + IL2CPP.il2cpp_field_get_offset(RemoveBombSequence._executeSequence_d__2.NativeFieldInfoPtr___4__this)));
+          IntPtr pointer = *(IntPtr*) ((nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(RemoveBombSequence._executeSequence_d__2.NativeFieldInfoPtr___4__this)));
           if (pointer == IntPtr.Zero)
             return (RemoveBombSequence) null;
           return Il2CppObjectPool.Get<RemoveBombSequence>(pointer);
         }
         set
         {
-          nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+          nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
           IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr) ((byte*) num + IL2CPP.il2cpp_field_get_offset(RemoveBombSequence._executeSequence_d__2.NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
         }
       }
@@ -297,14 +297,14 @@ namespace lib.tuber_client.src.match.sequences.unique
       {
         get
         {
-          IntPtr pointer = *(IntPtr*) ((nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + IL2CPP.il2cpp_field_get_offset(RemoveBombSequence._executeSequence_d__2.NativeFieldInfoPtr__faceRenderer_5__2)));
+          IntPtr pointer = *(IntPtr*) ((nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(RemoveBombSequence._executeSequence_d__2.NativeFieldInfoPtr__faceRenderer_5__2)));
           if (pointer == IntPtr.Zero)
             return (TokenFaceRenderer) null;
           return Il2CppObjectPool.Get<TokenFaceRenderer>(pointer);
         }
         set
         {
-          nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+          nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
           IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr) ((byte*) num + IL2CPP.il2cpp_field_get_offset(RemoveBombSequence._executeSequence_d__2.NativeFieldInfoPtr__faceRenderer_5__2)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
         }
       }
@@ -316,13 +316,13 @@ namespace lib.tuber_client.src.match.sequences.unique
       {
         get
         {
-          nint num = (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + IL2CPP.il2cpp_field_get_offset(RemoveBombSequence._executeSequence_d__2.NativeFieldInfoPtr__startTime_5__3));
+          nint num = (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(RemoveBombSequence._executeSequence_d__2.NativeFieldInfoPtr__startTime_5__3));
           return *(float*) num;
         }
         set
         {
           float num = value;
-          *(float*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + IL2CPP.il2cpp_field_get_offset(RemoveBombSequence._executeSequence_d__2.NativeFieldInfoPtr__startTime_5__3)) = num;
+          *(float*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(RemoveBombSequence._executeSequence_d__2.NativeFieldInfoPtr__startTime_5__3)) = num;
         }
       }
     }
