@@ -24,19 +24,19 @@ namespace lib.src.match.dataRenderers
             // A nonzero AID_VALUE_HASH wins, so PIP_COUNT_HASH is read only when AID_VALUE_HASH is
             // 0.
             int key = this.AID_VALUE_HASH != 0 ? this.AID_VALUE_HASH : this.PIP_COUNT_HASH;
-            int num = 0;
-            int num2 = 0;
-            bool flag = false;
-            if (this.MatchState.GetUser(this.entitiesProvider.Local.PlayerId)?.resources != null && this.MatchState.GetUser(this.entitiesProvider.Local.PlayerId).resources.TryGetValue(key, out num))
+            int relationships = 0;
+            int maxRelationships = 0;
+            bool hasCount = false;
+            if (this.MatchState.GetUser(this.entitiesProvider.Local.PlayerId)?.resources != null && this.MatchState.GetUser(this.entitiesProvider.Local.PlayerId).resources.TryGetValue(key, out relationships))
             {
-                // A missing max key leaves num2 at 0, but the count is still shown.
-                this.MatchState.GetUser(this.entitiesProvider.Local.PlayerId).resources.TryGetValue(this.MAX_RELATIONSHIP, out num2);
-                flag = true;
+                // A missing max key leaves maxRelationships at 0, but the count is still shown.
+                this.MatchState.GetUser(this.entitiesProvider.Local.PlayerId).resources.TryGetValue(this.MAX_RELATIONSHIP, out maxRelationships);
+                hasCount = true;
             }
-            if (flag)
+            if (hasCount)
             {
-                this.anim.SetInteger("relationships", num);
-                this.anim.SetInteger("max relationships", num2);
+                this.anim.SetInteger("relationships", relationships);
+                this.anim.SetInteger("max relationships", maxRelationships);
                 this.anim.SetBool("gold", false);
                 return;
             }

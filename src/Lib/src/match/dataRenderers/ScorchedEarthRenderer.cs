@@ -26,14 +26,14 @@ namespace lib.src.match.dataRenderers
             {
                 // Convert.ToUInt32 accepts any boxed numeric type but throws on a negative value.
                 // Placement uses one more, so boardSize 4 gives 5.
-                uint num = Convert.ToUInt32(this.MatchState.burnState["boardSize"]);
-                List<Alg.Tri2> list = new List<Alg.Tri2>();
-                foreach (object obj in ((List<object>)this.MatchState.burnState["tris"]))
+                uint boardSize = Convert.ToUInt32(this.MatchState.burnState["boardSize"]);
+                List<Alg.Tri2> tris = new List<Alg.Tri2>();
+                foreach (object entry in ((List<object>)this.MatchState.burnState["tris"]))
                 {
                     // Each entry must be an object[] of boxed ints. A boxed long or double throws
                     // InvalidCastException on unboxing.
-                    object[] array = (object[])obj;
-                    list.Add(new Alg.Tri2((int)array[0], (int)array[1]));
+                    object[] triCoords = (object[])entry;
+                    tris.Add(new Alg.Tri2((int)triCoords[0], (int)triCoords[1]));
                 }
                 if (this.scorchedEarthInstance == null)
                 {
@@ -43,59 +43,59 @@ namespace lib.src.match.dataRenderers
                     this.scorchedEarthInstance.transform.localScale = Vector3.one;
                     this.scorchedEarthInstance.transform.localRotation = Quaternion.identity;
                     UnityEngine.Object.Instantiate(this.ScorchedEarthPrefab, this.scorchedEarthInstance.transform).transform.localPosition = Vector3.zero;
-                    UnityEngine.Object.Instantiate(this.ScorchedEarthPrefab, this.scorchedEarthInstance.transform).transform.localPosition = Alg.HexBoard.gameToRenderCoords((int)(num + 1U), new int[]
+                    UnityEngine.Object.Instantiate(this.ScorchedEarthPrefab, this.scorchedEarthInstance.transform).transform.localPosition = Alg.HexBoard.gameToRenderCoords((int)(boardSize + 1U), new int[]
                     {
                         0,
                         0,
-                        -((int)(num + 1U))
+                        -((int)(boardSize + 1U))
                     });
-                    UnityEngine.Object.Instantiate(this.ScorchedEarthPrefab, this.scorchedEarthInstance.transform).transform.localPosition = Alg.HexBoard.gameToRenderCoords((int)(num + 1U), new int[]
+                    UnityEngine.Object.Instantiate(this.ScorchedEarthPrefab, this.scorchedEarthInstance.transform).transform.localPosition = Alg.HexBoard.gameToRenderCoords((int)(boardSize + 1U), new int[]
                     {
-                        -((int)(num + 1U)),
+                        -((int)(boardSize + 1U)),
                         0,
-                        (int)(num + 1U)
+                        (int)(boardSize + 1U)
                     });
-                    UnityEngine.Object.Instantiate(this.ScorchedEarthPrefab, this.scorchedEarthInstance.transform).transform.localPosition = Alg.HexBoard.gameToRenderCoords((int)(num + 1U), new int[]
+                    UnityEngine.Object.Instantiate(this.ScorchedEarthPrefab, this.scorchedEarthInstance.transform).transform.localPosition = Alg.HexBoard.gameToRenderCoords((int)(boardSize + 1U), new int[]
                     {
                         0,
-                        (int)(num + 1U),
-                        -((int)(num + 1U))
+                        (int)(boardSize + 1U),
+                        -((int)(boardSize + 1U))
                     });
-                    UnityEngine.Object.Instantiate(this.ScorchedEarthPrefab, this.scorchedEarthInstance.transform).transform.localPosition = Alg.HexBoard.gameToRenderCoords((int)(num + 1U), new int[]
+                    UnityEngine.Object.Instantiate(this.ScorchedEarthPrefab, this.scorchedEarthInstance.transform).transform.localPosition = Alg.HexBoard.gameToRenderCoords((int)(boardSize + 1U), new int[]
                     {
-                        (int)(num + 1U),
+                        (int)(boardSize + 1U),
                         0,
-                        -((int)(num + 1U))
+                        -((int)(boardSize + 1U))
                     });
-                    UnityEngine.Object.Instantiate(this.ScorchedEarthPrefab, this.scorchedEarthInstance.transform).transform.localPosition = Alg.HexBoard.gameToRenderCoords((int)(num + 1U), new int[]
+                    UnityEngine.Object.Instantiate(this.ScorchedEarthPrefab, this.scorchedEarthInstance.transform).transform.localPosition = Alg.HexBoard.gameToRenderCoords((int)(boardSize + 1U), new int[]
                     {
-                        (int)(num + 1U),
-                        -((int)(num + 1U)),
+                        (int)(boardSize + 1U),
+                        -((int)(boardSize + 1U)),
                         0
                     });
-                    UnityEngine.Object.Instantiate(this.ScorchedEarthPrefab, this.scorchedEarthInstance.transform).transform.localPosition = Alg.HexBoard.gameToRenderCoords((int)(num + 1U), new int[]
+                    UnityEngine.Object.Instantiate(this.ScorchedEarthPrefab, this.scorchedEarthInstance.transform).transform.localPosition = Alg.HexBoard.gameToRenderCoords((int)(boardSize + 1U), new int[]
                     {
-                        -((int)(num + 1U)),
-                        (int)(num + 1U),
+                        -((int)(boardSize + 1U)),
+                        (int)(boardSize + 1U),
                         0
                     });
                 }
                 // The last update's tri markers go; the seven border pieces, the holder's first
                 // children, stay. Destroy is deferred to the end of the frame, so children can be
                 // removed while the transform is still being enumerated.
-                foreach (object obj2 in this.scorchedEarthInstance.transform)
+                foreach (object child in this.scorchedEarthInstance.transform)
                 {
-                    Transform transform = (Transform)obj2;
+                    Transform transform = (Transform)child;
                     if (transform.GetSiblingIndex() >= 7)
                     {
                         UnityEngine.Object.Destroy(transform.gameObject);
                     }
                 }
-                foreach (Alg.Tri2 tri in list)
+                foreach (Alg.Tri2 tri in tris)
                 {
-                    GameObject gameObject = UnityEngine.Object.Instantiate<GameObject>(this.ScorchedEarthPrefab, this.scorchedEarthInstance.transform);
-                    Vector3 localPosition = Alg.HexBoard.gameToRenderCoords((int)(num + 1U), tri);
-                    gameObject.transform.localPosition = localPosition;
+                    GameObject marker = UnityEngine.Object.Instantiate<GameObject>(this.ScorchedEarthPrefab, this.scorchedEarthInstance.transform);
+                    Vector3 localPosition = Alg.HexBoard.gameToRenderCoords((int)(boardSize + 1U), tri);
+                    marker.transform.localPosition = localPosition;
                 }
                 return;
             }
