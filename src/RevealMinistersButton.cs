@@ -51,10 +51,9 @@ public class RevealMinistersButton: MonoBehaviour
         void** param_1 = null;
         IntPtr num1 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(RevealMinistersButton.NativeMethodInfoPtr_showCardPilePrompt_Private_IEnumerator_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param_1, out intPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
-        IntPtr num2 = num1;
         // A zero pointer means the native method returned no enumerator, and null is passed on as
         // it is; otherwise the object pool hands back the wrapper for that pointer.
-        return num2 != IntPtr.Zero ? (IEnumerator) Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<IEnumerator>(num2) : (IEnumerator) null;
+        return num1 != IntPtr.Zero ? (IEnumerator) Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<IEnumerator>(num1) : (IEnumerator) null;
     }
 
     [Il2CppInterop.Common.Attributes.CallerCount(233)]
@@ -175,10 +174,9 @@ public class RevealMinistersButton: MonoBehaviour
                 void** param_1 = null;
                 IntPtr num1 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(RevealMinistersButton._showCardPilePrompt_d__3.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param_1, out intPtr);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                IntPtr num2 = num1;
                 // A zero pointer means nothing has been yielded yet or the yielded value was null,
                 // and null is returned in both cases.
-                return num2 != IntPtr.Zero ? (Il2CppSystem.Object) Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Object>(num2) : (Il2CppSystem.Object) null;
+                return num1 != IntPtr.Zero ? (Il2CppSystem.Object) Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Object>(num1) : (Il2CppSystem.Object) null;
             }
         }
 
@@ -203,8 +201,7 @@ public class RevealMinistersButton: MonoBehaviour
                 void** param_1 = null;
                 IntPtr num1 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(RevealMinistersButton._showCardPilePrompt_d__3.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param_1, out intPtr);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                IntPtr num2 = num1;
-                return num2 != IntPtr.Zero ? (Il2CppSystem.Object) Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Object>(num2) : (Il2CppSystem.Object) null;
+                return num1 != IntPtr.Zero ? (Il2CppSystem.Object) Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Object>(num1) : (Il2CppSystem.Object) null;
             }
         }
 

@@ -96,7 +96,6 @@ public class DollyGrip : MonoBehaviour
 		// Any exception thrown on the native side comes back through ex and is rethrown here
 		// before the return value is used.
 		Il2CppException.RaiseExceptionIfNecessary(ex);
-		nint num2 = num;
 		Il2CppSystem.Collections.IEnumerator result;
 		// A zero return maps to null; otherwise a wrapper is fetched from the object pool for that
 		// pointer.
@@ -106,7 +105,7 @@ public class DollyGrip : MonoBehaviour
 		}
 		else
 		{
-			result = Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(num2);
+			result = Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(num);
 		}
 		return result;
 	}
@@ -314,7 +313,6 @@ public class DollyGrip : MonoBehaviour
 				IntPtr* ptr = null;
 				nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
 				Il2CppException.RaiseExceptionIfNecessary(ex);
-				nint num2 = num;
 				Il2CppSystem.Object result;
 				if (num == (nint)0)
 				{
@@ -322,7 +320,7 @@ public class DollyGrip : MonoBehaviour
 				}
 				else
 				{
-					result = Il2CppObjectPool.Get<Il2CppSystem.Object>(num2);
+					result = Il2CppObjectPool.Get<Il2CppSystem.Object>(num);
 				}
 				return result;
 			}
@@ -350,7 +348,6 @@ public class DollyGrip : MonoBehaviour
 				IntPtr* ptr = null;
 				nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
 				Il2CppException.RaiseExceptionIfNecessary(ex);
-				nint num2 = num;
 				Il2CppSystem.Object result;
 				if (num == (nint)0)
 				{
@@ -358,7 +355,7 @@ public class DollyGrip : MonoBehaviour
 				}
 				else
 				{
-					result = Il2CppObjectPool.Get<Il2CppSystem.Object>(num2);
+					result = Il2CppObjectPool.Get<Il2CppSystem.Object>(num);
 				}
 				return result;
 			}

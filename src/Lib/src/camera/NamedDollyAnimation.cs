@@ -22,8 +22,7 @@ namespace lib.src.camera
             // view, not a stale pose.
             cameraAnchor.position = mainCamTransform.position;
             cameraAnchor.rotation = mainCamTransform.rotation;
-            var triggerAndBlock = anim.TriggerAndBlock();
-            yield return triggerAndBlock;
+            yield return anim.TriggerAndBlock();
         }
     }
 }

@@ -102,8 +102,7 @@ public static class ConfigureGameOptionsExtensions
             nint intPtr;
             nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetGameOptions_b__0_0_Internal_IEnumerable_1_Option_IConfigureGameOptions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            nint ptr2 = num;
-            return (ptr2 == 0) ? null : Il2CppObjectPool.Get<IEnumerable<IConfigureGameOptions.Option>>(ptr2);
+            return (num == 0) ? null : Il2CppObjectPool.Get<IEnumerable<IConfigureGameOptions.Option>>(num);
         }
 
         [CallerCount(0)]
@@ -150,10 +149,9 @@ public static class ConfigureGameOptionsExtensions
         // A managed exception thrown inside the runtime comes back through intPtr rather than
         // unwinding; this rethrows it on the managed side before the return value is read.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
-        nint ptr2 = num;
         // A zero native result maps to null instead of a wrapper, so callers must handle a null
         // sequence; a non-zero pointer is resolved through Il2CppObjectPool.
-        return (ptr2 == 0) ? null : Il2CppObjectPool.Get<IEnumerable<IConfigureGameOptions.Option>>(ptr2);
+        return (num == 0) ? null : Il2CppObjectPool.Get<IEnumerable<IConfigureGameOptions.Option>>(num);
     }
 
     [CallerCount(31)]
@@ -169,8 +167,7 @@ public static class ConfigureGameOptionsExtensions
         nint intPtr;
         nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetGameOptionOrThrow_Public_Static_Option_IConfigureGameOptions_String_0, 0, (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
-        nint ptr2 = num;
-        return (ptr2 == 0) ? null : Il2CppObjectPool.Get<IConfigureGameOptions.Option>(ptr2);
+        return (num == 0) ? null : Il2CppObjectPool.Get<IConfigureGameOptions.Option>(num);
     }
 
     [CallerCount(2)]
@@ -197,7 +194,6 @@ public static class ConfigureGameOptionsExtensions
         nint intPtr;
         nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetGameOption_Public_Static_Option_IConfigureGameOptions_String_0, 0, (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
-        nint ptr2 = num;
-        return (ptr2 == 0) ? null : Il2CppObjectPool.Get<IConfigureGameOptions.Option>(ptr2);
+        return (num == 0) ? null : Il2CppObjectPool.Get<IConfigureGameOptions.Option>(num);
     }
 }

@@ -71,14 +71,13 @@ namespace lib.src.match.dataRenderers
         // without a virtual lookup.
         IntPtr num1 = IL2CPP.il2cpp_runtime_invoke(FactionClearingFXRenderer.NativeMethodInfoPtr_Init_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out zero);
         Il2CppException.RaiseExceptionIfNecessary(zero);
-        IntPtr num2 = num1;
         Il2CppSystem.Collections.IEnumerator enumerator;
         // A zero pointer from native code means a null enumerator; Il2CppObjectPool.Get is only
         // called for non-zero pointers.
         if (num1 == IntPtr.Zero)
           enumerator = (Il2CppSystem.Collections.IEnumerator) null;
         else
-          enumerator = Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(num2);
+          enumerator = Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(num1);
         return enumerator;
       }
         
@@ -296,12 +295,11 @@ namespace lib.src.match.dataRenderers
             IntPtr zero;
             IntPtr num1 = IL2CPP.il2cpp_runtime_invoke(FactionClearingFXRenderer._Init_d__5.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
-            IntPtr num2 = num1;
             Il2CppSystem.Object @object;
             if (num1 == IntPtr.Zero)
               @object = (Il2CppSystem.Object) null;
             else
-              @object = Il2CppObjectPool.Get<Il2CppSystem.Object>(num2);
+              @object = Il2CppObjectPool.Get<Il2CppSystem.Object>(num1);
             return @object;
           }
         }
@@ -330,12 +328,11 @@ namespace lib.src.match.dataRenderers
             IntPtr zero;
             IntPtr num1 = IL2CPP.il2cpp_runtime_invoke(FactionClearingFXRenderer._Init_d__5.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
-            IntPtr num2 = num1;
             Il2CppSystem.Object @object;
             if (num1 == IntPtr.Zero)
               @object = (Il2CppSystem.Object) null;
             else
-              @object = Il2CppObjectPool.Get<Il2CppSystem.Object>(num2);
+              @object = Il2CppObjectPool.Get<Il2CppSystem.Object>(num1);
             return @object;
           }
         }

@@ -332,7 +332,6 @@ namespace lib.src.match.dataRenderers
                     void** param = null;
                     IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(FactionImage._Start_d__4.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, intPtr, param, out intPtr2);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr2);
-                    IntPtr i = intPtr3;
                     Il2CppSystem.Object result;
                     if (intPtr3 == IntPtr.Zero)
                     {
@@ -340,7 +339,7 @@ namespace lib.src.match.dataRenderers
                     }
                     else
                     {
-                        result = Il2CppObjectPool.Get<Il2CppSystem.Object>(i);
+                        result = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr3);
                     }
                     return result;
                 }
@@ -371,7 +370,6 @@ namespace lib.src.match.dataRenderers
                     void** param = null;
                     IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(FactionImage._Start_d__4.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, intPtr, param, out intPtr2);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr2);
-                    IntPtr i = intPtr3;
                     Il2CppSystem.Object result;
                     if (intPtr3 == IntPtr.Zero)
                     {
@@ -379,7 +377,7 @@ namespace lib.src.match.dataRenderers
                     }
                     else
                     {
-                        result = Il2CppObjectPool.Get<Il2CppSystem.Object>(i);
+                        result = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr3);
                     }
                     return result;
                 }

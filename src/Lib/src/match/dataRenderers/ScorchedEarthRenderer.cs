@@ -94,8 +94,7 @@ namespace lib.src.match.dataRenderers
                 foreach (Alg.Tri2 tri in tris)
                 {
                     GameObject marker = UnityEngine.Object.Instantiate<GameObject>(this.ScorchedEarthPrefab, this.scorchedEarthInstance.transform);
-                    Vector3 localPosition = Alg.HexBoard.gameToRenderCoords((int)(boardSize + 1U), tri);
-                    marker.transform.localPosition = localPosition;
+                    marker.transform.localPosition = Alg.HexBoard.gameToRenderCoords((int)(boardSize + 1U), tri);
                 }
                 return;
             }

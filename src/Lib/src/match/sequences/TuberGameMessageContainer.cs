@@ -74,7 +74,6 @@ namespace lib.src.match.sequences
             // Dispatches virtually so a native override of execute is the one that runs.
             var intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_execute_Protected_Virtual_IEnumerator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, ref il2CppException);
             Il2CppException.RaiseExceptionIfNecessary(il2CppException);
-            IntPtr intPtr2 = intPtr;
             IEnumerator result;
             // A null enumerator from the native side is returned as null, not wrapped.
             if (intPtr == IntPtr.Zero)
@@ -82,7 +81,7 @@ namespace lib.src.match.sequences
                 result = null;
                 return result;
             }
-            result = Il2CppObjectPool.Get<IEnumerator>(intPtr2);
+            result = Il2CppObjectPool.Get<IEnumerator>(intPtr);
             return result;
         }
 
@@ -152,14 +151,13 @@ namespace lib.src.match.sequences
                     IntPtr* value = null;
                     var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object)(object)this), (void**)value, ref il2CppException);
                     Il2CppException.RaiseExceptionIfNecessary(il2CppException);
-                    IntPtr intPtr2 = intPtr;
                     Il2CppSystem.Object result;
                     if (intPtr == IntPtr.Zero)
                     {
                         result = null;
                         return result;
                     }
-                    result = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
+                    result = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr);
                     return result;
                 }
             }
@@ -189,14 +187,13 @@ namespace lib.src.match.sequences
                     IntPtr* value = null;
                     var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object)(object)this), (void**)value, ref il2CppException);
                     Il2CppException.RaiseExceptionIfNecessary(il2CppException);
-                    IntPtr intPtr2 = intPtr;
                     Il2CppSystem.Object result;
                     if (intPtr == IntPtr.Zero)
                     {
                         result = null;
                         return result;
                     }
-                    result = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
+                    result = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr);
                     return result;
                 }
             }

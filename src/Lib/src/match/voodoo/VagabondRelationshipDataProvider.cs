@@ -167,7 +167,6 @@ namespace lib.src.match.voodoo
             // Check for a native exception before touching the returned pointer, which is not
             // meaningful after a throw.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            var intPtr3 = intPtr2;
             EntityComponent result;
             // A zero pointer becomes null instead of a wrapper around nothing.
             if (intPtr2 == (IntPtr) 0)
@@ -178,7 +177,7 @@ namespace lib.src.match.voodoo
             {
                 // The pool may hand back an existing proxy for the same native object instead of a
                 // new one.
-                result = Il2CppObjectPool.Get<EntityComponent>(intPtr3);
+                result = Il2CppObjectPool.Get<EntityComponent>(intPtr2);
             }
 
             return result;

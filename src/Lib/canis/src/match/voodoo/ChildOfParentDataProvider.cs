@@ -88,8 +88,7 @@ public class ChildOfParentDataProvider : EntityViewDataProvider
         // gets its own ProvideData; the call is not bound to this class's method.
         IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ProvideData_Public_Virtual_EntityComponent_EntityInitializationContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
-        nint pointer = intPtr2;
-        return (intPtr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<EntityComponent>(pointer) : null;
+        return (intPtr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<EntityComponent>(intPtr2) : null;
     }
 
     [CallerCount(167)]

@@ -151,7 +151,6 @@ namespace lib.src.match.prompt.behaviours
                 // Must run before the return value is used. If the native call threw, the return
                 // pointer is not meaningful.
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                IntPtr intPtr3 = intPtr2;
                 UnityEngine.GameObject gameObject;
                 // A zero native reference maps to null rather than to a wrapper around address
                 // zero.
@@ -163,7 +162,7 @@ namespace lib.src.match.prompt.behaviours
                 {
                     // The pool hands back a wrapper for this pointer instead of creating one for
                     // each read.
-                    gameObject = Il2CppObjectPool.Get<UnityEngine.GameObject>(intPtr3);
+                    gameObject = Il2CppObjectPool.Get<UnityEngine.GameObject>(intPtr2);
                 }
                 return gameObject;
             }
@@ -810,7 +809,6 @@ namespace lib.src.match.prompt.behaviours
                 ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(@object);
                 IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerInformationPromptBehaviour.ToggleFunction.NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                IntPtr intPtr3 = intPtr2;
                 Il2CppSystem.IAsyncResult asyncResult;
                 if (intPtr2 == (IntPtr)0)
                 {
@@ -818,7 +816,7 @@ namespace lib.src.match.prompt.behaviours
                 }
                 else
                 {
-                    asyncResult = Il2CppObjectPool.Get<Il2CppSystem.IAsyncResult>(intPtr3);
+                    asyncResult = Il2CppObjectPool.Get<Il2CppSystem.IAsyncResult>(intPtr2);
                 }
                 return asyncResult;
             }

@@ -45,10 +45,9 @@ namespace lib.src.match.sequences.messageCommands
             // the one that runs.
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), MarkForOutrageCommand.NativeMethodInfoPtr_execute_Protected_Virtual_IEnumerator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
-            IntPtr intPtr2 = intPtr;
             // A zero pointer maps to null. Otherwise the pooled wrapper for that native enumerator
             // is returned.
-            return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<IEnumerator>(intPtr2);
+            return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<IEnumerator>(intPtr);
         }
 
         /// <summary>

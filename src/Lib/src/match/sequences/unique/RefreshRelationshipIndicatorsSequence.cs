@@ -64,10 +64,9 @@ namespace lib.src.match.sequences.unique
             // runs instead of this class's body.
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), RefreshRelationshipIndicatorsSequence.NativeMethodInfoPtr_executeSequence_Protected_Virtual_IEnumerator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            IntPtr intPtr2 = intPtr;
             // A zero pointer from native code becomes null; otherwise the pool hands back a
             // managed wrapper for the native enumerator.
-            return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr2);
+            return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr);
         }
 
         /// <summary>
@@ -146,8 +145,7 @@ namespace lib.src.match.sequences.unique
                     void** parameters = null;
                     IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(RefreshRelationshipIndicatorsSequence._executeSequence_d__1.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
-                    IntPtr intPtr2 = intPtr;
-                    return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
+                    return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr);
                 }
             }
 
@@ -173,8 +171,7 @@ namespace lib.src.match.sequences.unique
                     void** parameters = null;
                     IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(RefreshRelationshipIndicatorsSequence._executeSequence_d__1.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
-                    IntPtr intPtr2 = intPtr;
-                    return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
+                    return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr);
                 }
             }
 

@@ -158,15 +158,14 @@ namespace lib.src.match.voodoo.layout
                 get {
                     IntPtr intPtr;
                     IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9, &intPtr);
-                    IntPtr intPtr2 = intPtr;
                     __c cache;
-                    if (intPtr2 == IntPtr.Zero)
+                    if (intPtr == IntPtr.Zero)
                     {
                         cache = null;
                     }
                     else
                     {
-                        cache = Il2CppObjectPool.Get<__c>(intPtr2);
+                        cache = Il2CppObjectPool.Get<__c>(intPtr);
                     }
                     return cache;
                 }
@@ -186,15 +185,14 @@ namespace lib.src.match.voodoo.layout
                 get {
                     IntPtr intPtr;
                     IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__7_1, &intPtr);
-                    IntPtr intPtr2 = intPtr;
                     Il2CppSystem.Func<solnerex.core.match.EntityComponent, bool> cache;
-                    if (intPtr2 == IntPtr.Zero)
+                    if (intPtr == IntPtr.Zero)
                     {
                         cache = null;
                     }
                     else
                     {
-                        cache = Il2CppObjectPool.Get<Il2CppSystem.Func<solnerex.core.match.EntityComponent, bool>>(intPtr2);
+                        cache = Il2CppObjectPool.Get<Il2CppSystem.Func<solnerex.core.match.EntityComponent, bool>>(intPtr);
                     }
                     return cache;
                 }
@@ -208,15 +206,14 @@ namespace lib.src.match.voodoo.layout
                 get {
                     IntPtr intPtr;
                     IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__7_0, &intPtr);
-                    IntPtr intPtr2 = intPtr;
                     Il2CppSystem.Func<lotus.UnitView, bool> cache;
-                    if (intPtr2 == IntPtr.Zero)
+                    if (intPtr == IntPtr.Zero)
                     {
                         cache = null;
                     }
                     else
                     {
-                        cache = Il2CppObjectPool.Get<Il2CppSystem.Func<lotus.UnitView, bool>>(intPtr2);
+                        cache = Il2CppObjectPool.Get<Il2CppSystem.Func<lotus.UnitView, bool>>(intPtr);
                     }
                     return cache;
                 }
@@ -230,15 +227,14 @@ namespace lib.src.match.voodoo.layout
                 get {
                     IntPtr intPtr;
                     IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__8_0, &intPtr);
-                    IntPtr intPtr2 = intPtr;
                     Il2CppSystem.Func<solnerex.core.match.EntityComponent, bool> cache;
-                    if (intPtr2 == IntPtr.Zero)
+                    if (intPtr == IntPtr.Zero)
                     {
                         cache = null;
                     }
                     else
                     {
-                        cache = Il2CppObjectPool.Get<Il2CppSystem.Func<solnerex.core.match.EntityComponent, bool>>(intPtr2);
+                        cache = Il2CppObjectPool.Get<Il2CppSystem.Func<solnerex.core.match.EntityComponent, bool>>(intPtr);
                     }
                     return cache;
                 }
@@ -317,7 +313,6 @@ namespace lib.src.match.voodoo.layout
                     // __2__current field. A zero result becomes null.
                     IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                    IntPtr intPtr3 = intPtr2;
                     Il2CppSystem.Object result;
                     if (intPtr2 == IntPtr.Zero)
                     {
@@ -325,7 +320,7 @@ namespace lib.src.match.voodoo.layout
                     }
                     else
                     {
-                        result = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr3);
+                        result = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
                     }
                     return result;
                 }
@@ -350,7 +345,6 @@ namespace lib.src.match.voodoo.layout
                     IntPtr intPtr;
                     IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                    IntPtr intPtr3 = intPtr2;
                     Il2CppSystem.Object result;
                     if (intPtr2 == IntPtr.Zero)
                     {
@@ -358,7 +352,7 @@ namespace lib.src.match.voodoo.layout
                     }
                     else
                     {
-                        result = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr3);
+                        result = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
                     }
                     return result;
                 }
@@ -503,7 +497,6 @@ namespace lib.src.match.voodoo.layout
                     IntPtr intPtr;
                     IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                    IntPtr intPtr3 = intPtr2;
                     Il2CppSystem.Object result;
                     if (intPtr2 == IntPtr.Zero)
                     {
@@ -511,7 +504,7 @@ namespace lib.src.match.voodoo.layout
                     }
                     else
                     {
-                        result = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr3);
+                        result = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
                     }
                     return result;
                 }
@@ -536,7 +529,6 @@ namespace lib.src.match.voodoo.layout
                     IntPtr intPtr;
                     IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                    IntPtr intPtr3 = intPtr2;
                     Il2CppSystem.Object result;
                     if (intPtr2 == IntPtr.Zero)
                     {
@@ -544,7 +536,7 @@ namespace lib.src.match.voodoo.layout
                     }
                     else
                     {
-                        result = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr3);
+                        result = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
                     }
                     return result;
                 }
@@ -655,7 +647,6 @@ namespace lib.src.match.voodoo.layout
             // The context is passed as its raw pointer. A null context becomes zero.
             IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnPrepareToReceiveEntities_Public_Virtual_Final_New_IEnumerator_MoveContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            IntPtr intPtr3 = intPtr2;
             Il2CppSystem.Collections.IEnumerator result;
             if (intPtr2 == IntPtr.Zero)
             {
@@ -663,7 +654,7 @@ namespace lib.src.match.voodoo.layout
             }
             else
             {
-                result = Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr3);
+                result = Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr2);
             }
             return result;
         }
@@ -690,7 +681,6 @@ namespace lib.src.match.voodoo.layout
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(view);
             IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitView_Private_IEnumerator_UnitView_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            IntPtr intPtr3 = intPtr2;
             Il2CppSystem.Collections.IEnumerator result;
             if (intPtr2 == IntPtr.Zero)
             {
@@ -698,7 +688,7 @@ namespace lib.src.match.voodoo.layout
             }
             else
             {
-                result = Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr3);
+                result = Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr2);
             }
             return result;
         }

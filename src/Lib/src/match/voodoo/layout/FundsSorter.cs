@@ -28,10 +28,9 @@ public class FundsSorter : global::UnityEngine.MonoBehaviour
                 // Static fields carry no instance, so the value is read through the field info
                 // instead of from an object offset.
                 IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__0___compare, (void*)(&ptr));
-                IntPtr ptr2 = ptr;
                 // A zero pointer means the cached delegate is unset and comes back as null;
                 // otherwise the pooled wrapper is reused.
-                return (ptr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Comparison<global::lotus.UnitView>>(ptr2);
+                return (ptr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Comparison<global::lotus.UnitView>>(ptr);
             }
             set { IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__0___compare, (void*)IL2CPP.Il2CppObjectBaseToPtr(value)); }
         }

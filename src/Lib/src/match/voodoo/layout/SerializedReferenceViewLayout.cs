@@ -101,7 +101,6 @@ namespace lib.src.match.voodoo.layout
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The raw pointer is kept so that a null iterator from the native side becomes a
 			// managed null and not a wrapper around zero.
-			IntPtr intPtr2 = intPtr;
 			Il2CppSystem.Collections.IEnumerator result;
 			// A zero result gives null. Callers that start this as a coroutine must handle that
 			// case.
@@ -111,7 +110,7 @@ namespace lib.src.match.voodoo.layout
 			}
 			else
 			{
-				result = Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr2);
+				result = Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr);
 			}
 			return result;
 		}
@@ -270,7 +269,6 @@ namespace lib.src.match.voodoo.layout
 					// same null-to-null rule as the field getter.
 					IntPtr intPtr = new IntPtr((void*)IL2CPP.il2cpp_runtime_invoke(SerializedReferenceViewLayout._OnPrepareToReceiveEntities_d__4.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc));
 					Il2CppException.RaiseExceptionIfNecessary(exc);
-					IntPtr intPtr2 = intPtr;
 					Il2CppSystem.Object result;
 					if (intPtr == IntPtr.Zero)
 					{
@@ -278,7 +276,7 @@ namespace lib.src.match.voodoo.layout
 					}
 					else
 					{
-						result = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
+						result = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr);
 					}
 					return result;
 				}
@@ -306,7 +304,6 @@ namespace lib.src.match.voodoo.layout
 					IntPtr exc;
 					IntPtr intPtr = new IntPtr((void*)IL2CPP.il2cpp_runtime_invoke(SerializedReferenceViewLayout._OnPrepareToReceiveEntities_d__4.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc));
 					Il2CppException.RaiseExceptionIfNecessary(exc);
-					IntPtr intPtr2 = intPtr;
 					Il2CppSystem.Object result;
 					if (intPtr == IntPtr.Zero)
 					{
@@ -314,7 +311,7 @@ namespace lib.src.match.voodoo.layout
 					}
 					else
 					{
-						result = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
+						result = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr);
 					}
 					return result;
 				}

@@ -68,13 +68,12 @@ namespace lib.canis.src.match.sequences.unique {
             // subclass runs instead of this class's body.
             IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), MechanicalMarquiseBuildSequence.NativeMethodInfoPtr_executeSequence_Protected_Virtual_IEnumerator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            IntPtr intPtr3 = intPtr2;
             Il2CppSystem.Collections.IEnumerator result;
             // A null native result stays null rather than getting a wrapper around a zero pointer.
             if (intPtr2 == (IntPtr)0) {
                 result = null;
             } else {
-                result = Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr3);
+                result = Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr2);
             }
             return result;
         }
@@ -89,12 +88,11 @@ namespace lib.canis.src.match.sequences.unique {
             IntPtr intPtr;
             IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MechanicalMarquiseBuildSequence.NativeMethodInfoPtr___n__0_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            IntPtr intPtr3 = intPtr2;
             Il2CppSystem.Collections.IEnumerator result;
             if (intPtr2 == (IntPtr)0) {
                 result = null;
             } else {
-                result = Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr3);
+                result = Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr2);
             }
             return result;
         }
@@ -178,12 +176,11 @@ namespace lib.canis.src.match.sequences.unique {
                     IntPtr intPtr;
                     IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MechanicalMarquiseBuildSequence._executeSequence_d__1.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                    IntPtr intPtr3 = intPtr2;
                     Il2CppSystem.Object result;
                     if (intPtr2 == (IntPtr)0) {
                         result = null;
                     } else {
-                        result = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr3);
+                        result = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
                     }
                     return result;
                 }
@@ -206,12 +203,11 @@ namespace lib.canis.src.match.sequences.unique {
                     IntPtr intPtr;
                     IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MechanicalMarquiseBuildSequence._executeSequence_d__1.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                    IntPtr intPtr3 = intPtr2;
                     Il2CppSystem.Object result;
                     if (intPtr2 == (IntPtr)0) {
                         result = null;
                     } else {
-                        result = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr3);
+                        result = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
                     }
                     return result;
                 }

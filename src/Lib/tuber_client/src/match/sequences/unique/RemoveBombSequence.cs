@@ -68,10 +68,9 @@ namespace lib.tuber_client.src.match.sequences.unique
       // directly would skip such overrides.
       nint num1 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), RemoveBombSequence.NativeMethodInfoPtr_executeSequence_Protected_Virtual_IEnumerator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, out zero);
       Il2CppException.RaiseExceptionIfNecessary(zero);
-      nint num2 = num1;
       // A zero pointer means the native method returned null, and it maps to null instead of a
       // wrapper around address zero.
-      return num1 == 0L ? (IEnumerator) null : Il2CppObjectPool.Get<IEnumerator>(num2);
+      return num1 == 0L ? (IEnumerator) null : Il2CppObjectPool.Get<IEnumerator>(num1);
     }
 
     [CallerCount(0)]
@@ -85,10 +84,9 @@ namespace lib.tuber_client.src.match.sequences.unique
       // executeSequence's override can use to reach the base implementation.
       nint num1 = IL2CPP.il2cpp_runtime_invoke(RemoveBombSequence.NativeMethodInfoPtr___n__0_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, out zero);
       Il2CppException.RaiseExceptionIfNecessary(zero);
-      nint num2 = num1;
       // Same null mapping as executeSequence: a zero result gives null, anything else a pooled
       // wrapper.
-      return num1 == 0L ? (IEnumerator) null : Il2CppObjectPool.Get<IEnumerator>(num2);
+      return num1 == 0L ? (IEnumerator) null : Il2CppObjectPool.Get<IEnumerator>(num1);
     }
 
     /// <summary>
@@ -196,8 +194,7 @@ namespace lib.tuber_client.src.match.sequences.unique
           nint* param = (nint*) null;
           nint num = IL2CPP.il2cpp_runtime_invoke(RemoveBombSequence._executeSequence_d__2.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, out zero);
           Il2CppException.RaiseExceptionIfNecessary(zero);
-          nint pointer = num;
-          return num == 0L ? (Il2CppSystem.Object) null : Il2CppObjectPool.Get<Il2CppSystem.Object>(pointer);
+          return num == 0L ? (Il2CppSystem.Object) null : Il2CppObjectPool.Get<Il2CppSystem.Object>(num);
         }
       }
 
@@ -225,8 +222,7 @@ namespace lib.tuber_client.src.match.sequences.unique
           nint* param = (nint*) null;
           nint num = IL2CPP.il2cpp_runtime_invoke(RemoveBombSequence._executeSequence_d__2.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, out zero);
           Il2CppException.RaiseExceptionIfNecessary(zero);
-          nint pointer = num;
-          return num == 0L ? (Il2CppSystem.Object) null : Il2CppObjectPool.Get<Il2CppSystem.Object>(pointer);
+          return num == 0L ? (Il2CppSystem.Object) null : Il2CppObjectPool.Get<Il2CppSystem.Object>(num);
         }
       }
 

@@ -46,10 +46,9 @@ namespace lib.tuber_client.src.match.sequences.unique
             // native subclass runs rather than this class's own version.
             IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_executeSequence_Protected_Virtual_IEnumerator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptrToObject, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            var __result0 = returnValue;
             // A zero pointer maps to null; otherwise the pool returns a proxy that wraps the
             // native enumerator.
-            return __result0 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(__result0);
+            return returnValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(returnValue);
         }
         
         public RespawnPlayerUISequence(IntPtr pointer) : base(pointer) {}
@@ -89,8 +88,7 @@ namespace lib.tuber_client.src.match.sequences.unique
                     IntPtr* ptrToObject = null;
                     IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptrToObject, out var exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
-                    var __result0 = returnValue;
-                    return __result0 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(__result0);
+                    return returnValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(returnValue);
                 }
             }
             
@@ -111,8 +109,7 @@ namespace lib.tuber_client.src.match.sequences.unique
                     IntPtr* ptrToObject = null;
                     IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptrToObject, out var exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
-                    var __result0 = returnValue;
-                    return __result0 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(__result0);
+                    return returnValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(returnValue);
                 }
             }
             
