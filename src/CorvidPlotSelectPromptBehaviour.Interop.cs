@@ -86,7 +86,7 @@ public unsafe partial class CorvidPlotSelectPromptBehaviour : global::solnerex.c
 	{
 		get
 		{
-			IntPtr* bombPtr = (IntPtr*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bomb));
+			IntPtr* bombPtr = (IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bomb));
 			// A zero slot reads as null, so no wrapper is created around an empty native
 			// reference.
 			if (*bombPtr != IntPtr.Zero)
@@ -112,7 +112,7 @@ public unsafe partial class CorvidPlotSelectPromptBehaviour : global::solnerex.c
 	{
 		get
 		{
-			IntPtr* bombCountPtr = (IntPtr*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bombCount));
+			IntPtr* bombCountPtr = (IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bombCount));
 			if (*bombCountPtr != IntPtr.Zero)
 				return Il2CppObjectPool.Get<TMP_Text>(*bombCountPtr);
 			else
@@ -129,7 +129,7 @@ public unsafe partial class CorvidPlotSelectPromptBehaviour : global::solnerex.c
 	{
 		get
 		{
-			IntPtr* extortionPtr = (IntPtr*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_extortion));
+			IntPtr* extortionPtr = (IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_extortion));
 			if (*extortionPtr != IntPtr.Zero)
 				return Il2CppObjectPool.Get<Button>(*extortionPtr);
 			else
@@ -146,7 +146,7 @@ public unsafe partial class CorvidPlotSelectPromptBehaviour : global::solnerex.c
 	{
 		get
 		{
-			IntPtr* extortionCountPtr = (IntPtr*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_extortionCount));
+			IntPtr* extortionCountPtr = (IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_extortionCount));
 			if (*extortionCountPtr != IntPtr.Zero)
 				return Il2CppObjectPool.Get<TMP_Text>(*extortionCountPtr);
 			else
@@ -163,7 +163,7 @@ public unsafe partial class CorvidPlotSelectPromptBehaviour : global::solnerex.c
 	{
 		get
 		{
-			IntPtr* raidPtr = (IntPtr*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_raid));
+			IntPtr* raidPtr = (IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_raid));
 			if (*raidPtr != IntPtr.Zero)
 				return Il2CppObjectPool.Get<Button>(*raidPtr);
 			else
@@ -180,7 +180,7 @@ public unsafe partial class CorvidPlotSelectPromptBehaviour : global::solnerex.c
 	{
 		get
 		{
-			IntPtr* raidCountPtr = (IntPtr*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_raidCount));
+			IntPtr* raidCountPtr = (IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_raidCount));
 			if (*raidCountPtr != IntPtr.Zero)
 				return Il2CppObjectPool.Get<TMP_Text>(*raidCountPtr);
 			else
@@ -197,7 +197,7 @@ public unsafe partial class CorvidPlotSelectPromptBehaviour : global::solnerex.c
 	{
 		get
 		{
-			IntPtr* snarePtr = (IntPtr*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_snare));
+			IntPtr* snarePtr = (IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_snare));
 			if (*snarePtr != IntPtr.Zero)
 				return Il2CppObjectPool.Get<Button>(*snarePtr);
 			else
@@ -214,7 +214,7 @@ public unsafe partial class CorvidPlotSelectPromptBehaviour : global::solnerex.c
 	{
 		get
 		{
-			IntPtr* snareCountPtr = (IntPtr*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_snareCount));
+			IntPtr* snareCountPtr = (IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_snareCount));
 			if (*snareCountPtr != IntPtr.Zero)
 				return Il2CppObjectPool.Get<TMP_Text>(*snareCountPtr);
 			else
@@ -235,7 +235,7 @@ public unsafe partial class CorvidPlotSelectPromptBehaviour : global::solnerex.c
 	{
 		get
 		{
-			IntPtr* cancelButtonPtr = (IntPtr*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cancelButton));
+			IntPtr* cancelButtonPtr = (IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cancelButton));
 			if (*cancelButtonPtr != IntPtr.Zero)
 				return Il2CppObjectPool.Get<Button>(*cancelButtonPtr);
 			else
@@ -258,7 +258,7 @@ public unsafe partial class CorvidPlotSelectPromptBehaviour : global::solnerex.c
 		{
 			// A missing marker reads as null here. initialize calls SetActive on the result
 			// without a null check.
-			IntPtr* bombDoinkerPtr = (IntPtr*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bombDoinker));
+			IntPtr* bombDoinkerPtr = (IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bombDoinker));
 			if (*bombDoinkerPtr != IntPtr.Zero)
 				return Il2CppObjectPool.Get<GameObject>(*bombDoinkerPtr);
 			else
@@ -275,7 +275,7 @@ public unsafe partial class CorvidPlotSelectPromptBehaviour : global::solnerex.c
 	{
 		get
 		{
-			IntPtr* extortionDoinkerPtr = (IntPtr*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_extortionDoinker));
+			IntPtr* extortionDoinkerPtr = (IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_extortionDoinker));
 			if (*extortionDoinkerPtr != IntPtr.Zero)
 				return Il2CppObjectPool.Get<GameObject>(*extortionDoinkerPtr);
 			else
@@ -292,7 +292,7 @@ public unsafe partial class CorvidPlotSelectPromptBehaviour : global::solnerex.c
 	{
 		get
 		{
-			IntPtr* raidDoinkerPtr = (IntPtr*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_raidDoinker));
+			IntPtr* raidDoinkerPtr = (IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_raidDoinker));
 			if (*raidDoinkerPtr != IntPtr.Zero)
 				return Il2CppObjectPool.Get<GameObject>(*raidDoinkerPtr);
 			else
@@ -309,7 +309,7 @@ public unsafe partial class CorvidPlotSelectPromptBehaviour : global::solnerex.c
 	{
 		get
 		{
-			IntPtr* snareDoinkerPtr = (IntPtr*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_snareDoinker));
+			IntPtr* snareDoinkerPtr = (IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_snareDoinker));
 			if (*snareDoinkerPtr != IntPtr.Zero)
 				return Il2CppObjectPool.Get<GameObject>(*snareDoinkerPtr);
 			else

@@ -64,7 +64,7 @@ public class ScrollRectEventsHandler : MonoBehaviour
         {
             // Reads the field straight from native memory at the offset the runtime reports, so no
             // native getter runs.
-            IntPtr fieldValue = *(IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnDragOrScrolled));
+            IntPtr fieldValue = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnDragOrScrolled));
             // A zero pointer maps to null; otherwise the pool returns a proxy for the native
             // UnityEvent.
             return fieldValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<UnityEvent>(fieldValue);

@@ -137,11 +137,11 @@ namespace lib.src.match.dataRenderers
         {
           // The faction field is a value type stored inline, so it is read and written straight at
           // the field offset with no write barrier.
-          return *(tuber_canis.data.Factions*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(FactionClearingFXRenderer.NativeFieldInfoPtr_faction));
+          return *(tuber_canis.data.Factions*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(FactionClearingFXRenderer.NativeFieldInfoPtr_faction));
         }
         set
         {
-          *(tuber_canis.data.Factions*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(FactionClearingFXRenderer.NativeFieldInfoPtr_faction)) = value;
+          *(tuber_canis.data.Factions*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(FactionClearingFXRenderer.NativeFieldInfoPtr_faction)) = value;
         }
       }
 
@@ -149,7 +149,7 @@ namespace lib.src.match.dataRenderers
       {
         get
         {
-          IntPtr pointer = *(IntPtr*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(FactionClearingFXRenderer.NativeFieldInfoPtr_fxPrefab));
+          IntPtr pointer = *(IntPtr*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(FactionClearingFXRenderer.NativeFieldInfoPtr_fxPrefab));
           UnityEngine.GameObject gameObject;
           // A zero field value maps to null; otherwise the pool returns a wrapper for the native
           // object.
@@ -178,7 +178,7 @@ namespace lib.src.match.dataRenderers
       {
         get
         {
-          IntPtr pointer = *(IntPtr*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(FactionClearingFXRenderer.NativeFieldInfoPtr_container));
+          IntPtr pointer = *(IntPtr*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(FactionClearingFXRenderer.NativeFieldInfoPtr_container));
           UnityEngine.Transform transform;
           if (pointer == IntPtr.Zero)
             transform = (UnityEngine.Transform) null;
@@ -201,7 +201,7 @@ namespace lib.src.match.dataRenderers
       {
         get
         {
-          IntPtr pointer = *(IntPtr*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(FactionClearingFXRenderer.NativeFieldInfoPtr_fxInstance));
+          IntPtr pointer = *(IntPtr*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(FactionClearingFXRenderer.NativeFieldInfoPtr_fxInstance));
           UnityEngine.GameObject gameObject;
           if (pointer == IntPtr.Zero)
             gameObject = (UnityEngine.GameObject) null;
@@ -354,11 +354,11 @@ namespace lib.src.match.dataRenderers
           get
           {
             // Plain int at the field offset, so no write barrier is needed.
-            return *(int*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(FactionClearingFXRenderer._Init_d__5.NativeFieldInfoPtr___1__state));
+            return *(int*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(FactionClearingFXRenderer._Init_d__5.NativeFieldInfoPtr___1__state));
           }
           set
           {
-            *(int*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(FactionClearingFXRenderer._Init_d__5.NativeFieldInfoPtr___1__state)) = value;
+            *(int*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(FactionClearingFXRenderer._Init_d__5.NativeFieldInfoPtr___1__state)) = value;
           }
         }
 
@@ -370,7 +370,7 @@ namespace lib.src.match.dataRenderers
         {
           get
           {
-            IntPtr pointer = *(IntPtr*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(FactionClearingFXRenderer._Init_d__5.NativeFieldInfoPtr___2__current));
+            IntPtr pointer = *(IntPtr*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(FactionClearingFXRenderer._Init_d__5.NativeFieldInfoPtr___2__current));
             Il2CppSystem.Object @object;
             if (pointer == IntPtr.Zero)
               @object = (Il2CppSystem.Object) null;
@@ -392,7 +392,7 @@ namespace lib.src.match.dataRenderers
         {
           get
           {
-            IntPtr pointer = *(IntPtr*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(FactionClearingFXRenderer._Init_d__5.NativeFieldInfoPtr___4__this));
+            IntPtr pointer = *(IntPtr*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(FactionClearingFXRenderer._Init_d__5.NativeFieldInfoPtr___4__this));
             FactionClearingFXRenderer fxRenderer;
             if (pointer == IntPtr.Zero)
               fxRenderer = (FactionClearingFXRenderer) null;
@@ -415,7 +415,7 @@ namespace lib.src.match.dataRenderers
         {
           get
           {
-            IntPtr pointer = *(IntPtr*) ((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(FactionClearingFXRenderer._Init_d__5.NativeFieldInfoPtr__parent_5__2));
+            IntPtr pointer = *(IntPtr*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(FactionClearingFXRenderer._Init_d__5.NativeFieldInfoPtr__parent_5__2));
             lotus.EntityView entityView;
             if (pointer == IntPtr.Zero)
               entityView = (lotus.EntityView) null;

@@ -87,7 +87,7 @@ namespace lib.src.match.sequences
 
         static TuberGameMessageContainer()
         {
-            Il2CppInterop.Runtime.Il2CppClassPointerStore<TuberGameMessageContainer>.NativeClassPtr = (IntPtr)global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("tuber-client.dll", "lib.src.match.sequences", "TuberGameMessageContainer");
+            Il2CppInterop.Runtime.Il2CppClassPointerStore<TuberGameMessageContainer>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("tuber-client.dll", "lib.src.match.sequences", "TuberGameMessageContainer");
             global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<TuberGameMessageContainer>.NativeClassPtr);
             NativeFieldInfoPtr_Message = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TuberGameMessageContainer>.NativeClassPtr, "Message");
             NativeMethodInfoPtr__ctor_Public_Void_GameMessage_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TuberGameMessageContainer>.NativeClassPtr, 100664111);

@@ -62,14 +62,14 @@ namespace lib.src.match.voodoo
             {
                 // The field is found at object base plus its runtime offset. The offset is fetched
                 // on every access rather than cached.
-                var intPtr = (IntPtr) (byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(VagabondRelationshipDataProvider.NativeFieldInfoPtr_faction);
+                var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(VagabondRelationshipDataProvider.NativeFieldInfoPtr_faction);
                 return *(Factions*) ((void*) intPtr);
             }
             // The value is stored directly as raw bytes with no GC write barrier, unlike the
             // reference field in the sorter.
             set
             {
-                var intPtr = (IntPtr) (byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(VagabondRelationshipDataProvider.NativeFieldInfoPtr_faction);
+                var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(VagabondRelationshipDataProvider.NativeFieldInfoPtr_faction);
                 *(Factions*) ((void*) intPtr) = value;
             }
         }
@@ -130,12 +130,12 @@ namespace lib.src.match.voodoo
             {
                 get
                 {
-                    var intPtr = (IntPtr) (byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(__c__DisplayClass1_0.NativeFieldInfoPtr_factionToDisplay);
+                    var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(__c__DisplayClass1_0.NativeFieldInfoPtr_factionToDisplay);
                     return *(Factions*) ((void*) intPtr);
                 }
                 set
                 {
-                    var intPtr = (IntPtr) (byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(__c__DisplayClass1_0.NativeFieldInfoPtr_factionToDisplay);
+                    var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(__c__DisplayClass1_0.NativeFieldInfoPtr_factionToDisplay);
                     *(Factions*) ((void*) intPtr) = value;
                 }
             }

@@ -332,7 +332,7 @@ namespace lib.src.match.prompt.behaviours
             {
                 // The field's address is this object's base pointer plus the offset reported by
                 // the runtime. The stored value is a raw object reference.
-                IntPtr intPtr = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerInformationPromptBehaviour.NativeFieldInfoPtr_promptAnimator);
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerInformationPromptBehaviour.NativeFieldInfoPtr_promptAnimator);
                 IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
                 UnityEngine.Animator animator;
                 if (intPtr2 == (IntPtr)0)
@@ -359,7 +359,7 @@ namespace lib.src.match.prompt.behaviours
         {
             get
             {
-                IntPtr intPtr = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerInformationPromptBehaviour.NativeFieldInfoPtr_infoParentTransform);
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerInformationPromptBehaviour.NativeFieldInfoPtr_infoParentTransform);
                 IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
                 UnityEngine.RectTransform rectTransform;
                 if (intPtr2 == (IntPtr)0)
@@ -383,7 +383,7 @@ namespace lib.src.match.prompt.behaviours
         {
             get
             {
-                IntPtr intPtr = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerInformationPromptBehaviour.NativeFieldInfoPtr_slideInLeftParentTransform);
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerInformationPromptBehaviour.NativeFieldInfoPtr_slideInLeftParentTransform);
                 IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
                 UnityEngine.RectTransform rectTransform;
                 if (intPtr2 == (IntPtr)0)
@@ -407,7 +407,7 @@ namespace lib.src.match.prompt.behaviours
         {
             get
             {
-                IntPtr intPtr = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerInformationPromptBehaviour.NativeFieldInfoPtr_slideInRightParentTransform);
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerInformationPromptBehaviour.NativeFieldInfoPtr_slideInRightParentTransform);
                 IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
                 UnityEngine.RectTransform rectTransform;
                 if (intPtr2 == (IntPtr)0)
@@ -431,7 +431,7 @@ namespace lib.src.match.prompt.behaviours
         {
             get
             {
-                IntPtr intPtr = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerInformationPromptBehaviour.NativeFieldInfoPtr_slideOutParentTransform);
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerInformationPromptBehaviour.NativeFieldInfoPtr_slideOutParentTransform);
                 IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
                 UnityEngine.RectTransform rectTransform;
                 if (intPtr2 == (IntPtr)0)
@@ -455,7 +455,7 @@ namespace lib.src.match.prompt.behaviours
         {
             get
             {
-                IntPtr intPtr = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerInformationPromptBehaviour.NativeFieldInfoPtr_prefabLoader);
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerInformationPromptBehaviour.NativeFieldInfoPtr_prefabLoader);
                 IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
                 solnerex.core.prefabs.implementations.byflavor.PrefabByFlavorLoader prefabByFlavorLoader;
                 if (intPtr2 == (IntPtr)0)
@@ -482,7 +482,7 @@ namespace lib.src.match.prompt.behaviours
         {
             get
             {
-                IntPtr intPtr = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerInformationPromptBehaviour.NativeFieldInfoPtr_navButtons);
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerInformationPromptBehaviour.NativeFieldInfoPtr_navButtons);
                 IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
                 UnityEngine.GameObject gameObject;
                 if (intPtr2 == (IntPtr)0)
@@ -506,7 +506,7 @@ namespace lib.src.match.prompt.behaviours
         {
             get
             {
-                IntPtr intPtr = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerInformationPromptBehaviour.NativeFieldInfoPtr_leftButton);
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerInformationPromptBehaviour.NativeFieldInfoPtr_leftButton);
                 IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
                 UnityEngine.UI.Button button;
                 if (intPtr2 == (IntPtr)0)
@@ -530,7 +530,7 @@ namespace lib.src.match.prompt.behaviours
         {
             get
             {
-                IntPtr intPtr = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerInformationPromptBehaviour.NativeFieldInfoPtr_rightButton);
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerInformationPromptBehaviour.NativeFieldInfoPtr_rightButton);
                 IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
                 UnityEngine.UI.Button button;
                 if (intPtr2 == (IntPtr)0)
@@ -554,7 +554,7 @@ namespace lib.src.match.prompt.behaviours
         {
             get
             {
-                IntPtr intPtr = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerInformationPromptBehaviour.NativeFieldInfoPtr_closeButton);
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerInformationPromptBehaviour.NativeFieldInfoPtr_closeButton);
                 IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
                 UnityEngine.UI.Button button;
                 if (intPtr2 == (IntPtr)0)
@@ -606,7 +606,7 @@ namespace lib.src.match.prompt.behaviours
         {
             get
             {
-                IntPtr intPtr = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerInformationPromptBehaviour.NativeFieldInfoPtr_currentPlayerInfoPrefabs);
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerInformationPromptBehaviour.NativeFieldInfoPtr_currentPlayerInfoPrefabs);
                 IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
                 Il2CppSystem.Collections.Generic.List<UnityEngine.GameObject> list;
                 if (intPtr2 == (IntPtr)0)
@@ -630,7 +630,7 @@ namespace lib.src.match.prompt.behaviours
         {
             get
             {
-                IntPtr intPtr = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerInformationPromptBehaviour.NativeFieldInfoPtr_entitiesProvider);
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerInformationPromptBehaviour.NativeFieldInfoPtr_entitiesProvider);
                 IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
                 tuber.client.match.behaviours.TuberEntitiesProvider tuberEntitiesProvider;
                 if (intPtr2 == (IntPtr)0)
@@ -654,7 +654,7 @@ namespace lib.src.match.prompt.behaviours
         {
             get
             {
-                IntPtr intPtr = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerInformationPromptBehaviour.NativeFieldInfoPtr_previousShownPlayerInfo);
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerInformationPromptBehaviour.NativeFieldInfoPtr_previousShownPlayerInfo);
                 IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
                 UnityEngine.GameObject gameObject;
                 if (intPtr2 == (IntPtr)0)
@@ -678,7 +678,7 @@ namespace lib.src.match.prompt.behaviours
         {
             get
             {
-                IntPtr intPtr = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerInformationPromptBehaviour.NativeFieldInfoPtr_currentShownPlayerInfo);
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerInformationPromptBehaviour.NativeFieldInfoPtr_currentShownPlayerInfo);
                 IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
                 UnityEngine.GameObject gameObject;
                 if (intPtr2 == (IntPtr)0)
@@ -706,7 +706,7 @@ namespace lib.src.match.prompt.behaviours
         {
             get
             {
-                IntPtr intPtr = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerInformationPromptBehaviour.NativeFieldInfoPtr_currentIndex);
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerInformationPromptBehaviour.NativeFieldInfoPtr_currentIndex);
                 return *(int*)(void*)intPtr;
             }
             set
@@ -722,7 +722,7 @@ namespace lib.src.match.prompt.behaviours
         {
             get
             {
-                IntPtr intPtr = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerInformationPromptBehaviour.NativeFieldInfoPtr_initialized);
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerInformationPromptBehaviour.NativeFieldInfoPtr_initialized);
                 return *(bool*)(void*)intPtr;
             }
             set
@@ -739,7 +739,7 @@ namespace lib.src.match.prompt.behaviours
         {
             get
             {
-                IntPtr intPtr = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerInformationPromptBehaviour.NativeFieldInfoPtr_function);
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerInformationPromptBehaviour.NativeFieldInfoPtr_function);
                 IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
                 PlayerInformationPromptBehaviour.ToggleFunction toggleFunction;
                 if (intPtr2 == (IntPtr)0)

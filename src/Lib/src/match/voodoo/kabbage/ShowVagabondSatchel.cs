@@ -59,7 +59,7 @@ namespace lib.src.match.voodoo.kabbage
         /// </summary>
         static ShowVagabondSatchel()
         {
-            Il2CppInterop.Runtime.Il2CppClassPointerStore<ShowVagabondSatchel>.NativeClassPtr = (IntPtr)global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("tuber-client.dll", "lib.src.match.voodoo.kabbage", "ShowVagabondSatchel");
+            Il2CppInterop.Runtime.Il2CppClassPointerStore<ShowVagabondSatchel>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("tuber-client.dll", "lib.src.match.voodoo.kabbage", "ShowVagabondSatchel");
             // Class initialization must precede the method lookups so the native static state
             // exists before any call.
             global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<ShowVagabondSatchel>.NativeClassPtr);

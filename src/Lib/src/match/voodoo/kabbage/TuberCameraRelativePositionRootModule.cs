@@ -58,7 +58,7 @@ namespace lib.src.match.voodoo.kabbage
 
         static TuberCameraRelativePositionRootModule()
         {
-            Il2CppInterop.Runtime.Il2CppClassPointerStore<TuberCameraRelativePositionRootModule>.NativeClassPtr = (IntPtr)global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("tuber-client.dll", "lib.src.match.voodoo.kabbage", "TuberCameraRelativePositionRootModule");
+            Il2CppInterop.Runtime.Il2CppClassPointerStore<TuberCameraRelativePositionRootModule>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("tuber-client.dll", "lib.src.match.voodoo.kabbage", "TuberCameraRelativePositionRootModule");
             global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<TuberCameraRelativePositionRootModule>.NativeClassPtr);
             // Field is found by name, so renaming the native field breaks the lookup.
             NativeFieldInfoPtr_riggingName = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TuberCameraRelativePositionRootModule>.NativeClassPtr, "riggingName");

@@ -105,7 +105,7 @@ namespace lib.src.match.voodoo.layout
             get
             {
                 var intPtr =
-                    (IntPtr) (byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                     (int) IL2CPP.il2cpp_field_get_offset(
                         CraftedPersistentCardsSorter.NativeFieldInfoPtr_comparer);
                 var intPtr2 = *(IntPtr*) ((void*) intPtr);
