@@ -25,7 +25,7 @@ public class CoopMatchResultsDataRenderer : VersionedSubscriber<CoopWinnerPlayer
             nint intPtr = *(nint*)ptr;
             // A zero slot maps to null. Any other value goes through the object pool, so repeated
             // reads of the same native object can reuse one wrapper.
-            return intPtr == (nint)0 ? (SubscriptionProvider)null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<SubscriptionProvider>(intPtr);
+            return intPtr == (nint)0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<SubscriptionProvider>(intPtr);
         }
         set
         {
@@ -43,7 +43,7 @@ public class CoopMatchResultsDataRenderer : VersionedSubscriber<CoopWinnerPlayer
         {
             nint ptr = (nint)((byte*)this.Pointer.ToPointer() + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_victoryPointLaurelPrefab));
             nint intPtr = *(nint*)ptr;
-            return intPtr == (nint)0 ? (SubscriptionProvider)null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<SubscriptionProvider>(intPtr);
+            return intPtr == (nint)0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<SubscriptionProvider>(intPtr);
         }
         set
         {
@@ -60,7 +60,7 @@ public class CoopMatchResultsDataRenderer : VersionedSubscriber<CoopWinnerPlayer
         {
             nint ptr = (nint)((byte*)this.Pointer.ToPointer() + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_textContainer));
             nint intPtr = *(nint*)ptr;
-            return intPtr == (nint)0 ? (Transform)null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Transform>(intPtr);
+            return intPtr == (nint)0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Transform>(intPtr);
         }
         set
         {
@@ -77,7 +77,7 @@ public class CoopMatchResultsDataRenderer : VersionedSubscriber<CoopWinnerPlayer
         {
             nint ptr = (nint)((byte*)this.Pointer.ToPointer() + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_laurelContainer));
             nint intPtr = *(nint*)ptr;
-            return intPtr == (nint)0 ? (Transform)null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Transform>(intPtr);
+            return intPtr == (nint)0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Transform>(intPtr);
         }
         set
         {

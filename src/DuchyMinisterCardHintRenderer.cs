@@ -35,7 +35,7 @@ public class DuchyMinisterCardHintRenderer : MonoBehaviour
             nint intPtr = *(nint*)ptr;
             // A zero pointer yields null. Otherwise the pooled wrapper for that native GameObject
             // is returned.
-            return intPtr == (nint)0 ? (GameObject)null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<GameObject>(intPtr);
+            return intPtr == (nint)0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<GameObject>(intPtr);
         }
         set
         {

@@ -53,7 +53,7 @@ public class RevealMinistersButton: MonoBehaviour
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
         // A zero pointer means the native method returned no enumerator, and null is passed on as
         // it is; otherwise the object pool hands back the wrapper for that pointer.
-        return num1 != IntPtr.Zero ? (IEnumerator) Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<IEnumerator>(num1) : (IEnumerator) null;
+        return num1 != IntPtr.Zero ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<IEnumerator>(num1) : null;
     }
 
     [Il2CppInterop.Common.Attributes.CallerCount(233)]
@@ -93,7 +93,7 @@ public class RevealMinistersButton: MonoBehaviour
             IntPtr num2 = *(IntPtr*) num1;
             // A zero pointer in the field means no command is assigned, and the getter returns
             // null instead of a wrapper.
-            return num2 != IntPtr.Zero ? (RevealMinistersCommand) Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<RevealMinistersCommand>(num2) : (RevealMinistersCommand) null;
+            return num2 != IntPtr.Zero ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<RevealMinistersCommand>(num2) : null;
         }
         set {
             IntPtr num = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -176,7 +176,7 @@ public class RevealMinistersButton: MonoBehaviour
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // A zero pointer means nothing has been yielded yet or the yielded value was null,
                 // and null is returned in both cases.
-                return num1 != IntPtr.Zero ? (Il2CppSystem.Object) Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Object>(num1) : (Il2CppSystem.Object) null;
+                return num1 != IntPtr.Zero ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Object>(num1) : null;
             }
         }
 
@@ -201,7 +201,7 @@ public class RevealMinistersButton: MonoBehaviour
                 void** param_1 = null;
                 IntPtr num1 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(RevealMinistersButton._showCardPilePrompt_d__3.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param_1, out intPtr);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                return num1 != IntPtr.Zero ? (Il2CppSystem.Object) Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Object>(num1) : (Il2CppSystem.Object) null;
+                return num1 != IntPtr.Zero ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Object>(num1) : null;
             }
         }
 
@@ -225,7 +225,7 @@ public class RevealMinistersButton: MonoBehaviour
             get {
                 IntPtr num1 = (IntPtr) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(RevealMinistersButton._showCardPilePrompt_d__3.NativeFieldInfoPtr___2__current));
                 IntPtr num2 = *(IntPtr*) num1;
-                return num2 != IntPtr.Zero ? (Il2CppSystem.Object) Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Object>(num2) : (Il2CppSystem.Object) null;
+                return num2 != IntPtr.Zero ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Object>(num2) : null;
             }
             set {
                 IntPtr num = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -240,7 +240,7 @@ public class RevealMinistersButton: MonoBehaviour
             get {
                 IntPtr num1 = (IntPtr) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(RevealMinistersButton._showCardPilePrompt_d__3.NativeFieldInfoPtr___4__this));
                 IntPtr num2 = *(IntPtr*) num1;
-                return num2 != IntPtr.Zero ? (RevealMinistersButton) Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<RevealMinistersButton>(num2) : (RevealMinistersButton) null;
+                return num2 != IntPtr.Zero ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<RevealMinistersButton>(num2) : null;
             }
             set {
                 IntPtr num = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

@@ -51,7 +51,7 @@ public class SetPlayerPrefAttributeCommand : FailableCommand
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // A zero pointer maps to null instead of a wrapper, so callers must handle execute
         // returning no enumerator.
-        Il2CppSystem.Collections.IEnumerator result = ((obj == default(IntPtr)) ? ((Il2CppSystem.Collections.IEnumerator)null) : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(obj));
+        Il2CppSystem.Collections.IEnumerator result = ((obj == default(IntPtr)) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(obj));
         return result;
     }
 
@@ -91,7 +91,7 @@ public class SetPlayerPrefAttributeCommand : FailableCommand
             IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_value);
             // A zero pointer in the field is returned as null rather than wrapped.
             IntPtr obj = *(IntPtr*)(void*)intPtr;
-            Il2CppSystem.Object result = ((obj == default(IntPtr)) ? ((Il2CppSystem.Object)null) : Il2CppObjectPool.Get<Il2CppSystem.Object>(obj));
+            Il2CppSystem.Object result = ((obj == default(IntPtr)) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(obj));
             return result;
         }
         set
@@ -192,7 +192,7 @@ public class SetPlayerPrefAttributeCommand : FailableCommand
             {
                 IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_message);
                 IntPtr obj = *(IntPtr*)(void*)intPtr;
-                SetPlayerPreference result = ((obj == default(IntPtr)) ? ((SetPlayerPreference)null) : Il2CppObjectPool.Get<SetPlayerPreference>(obj));
+                SetPlayerPreference result = ((obj == default(IntPtr)) ? null : Il2CppObjectPool.Get<SetPlayerPreference>(obj));
                 return result;
             }
             set
@@ -264,7 +264,7 @@ public class SetPlayerPrefAttributeCommand : FailableCommand
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // A zero pointer is returned as null, so the routine can yield nothing at a step,
                 // for example to wait one frame.
-                Il2CppSystem.Object result = ((obj == default(IntPtr)) ? ((Il2CppSystem.Object)null) : Il2CppObjectPool.Get<Il2CppSystem.Object>(obj));
+                Il2CppSystem.Object result = ((obj == default(IntPtr)) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(obj));
                 return result;
             }
         }
@@ -287,7 +287,7 @@ public class SetPlayerPrefAttributeCommand : FailableCommand
             {
                 IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                Il2CppSystem.Object result = ((obj == default(IntPtr)) ? ((Il2CppSystem.Object)null) : Il2CppObjectPool.Get<Il2CppSystem.Object>(obj));
+                Il2CppSystem.Object result = ((obj == default(IntPtr)) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(obj));
                 return result;
             }
         }
@@ -318,7 +318,7 @@ public class SetPlayerPrefAttributeCommand : FailableCommand
             {
                 IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
                 IntPtr obj = *(IntPtr*)(void*)intPtr;
-                Il2CppSystem.Object result = ((obj == default(IntPtr)) ? ((Il2CppSystem.Object)null) : Il2CppObjectPool.Get<Il2CppSystem.Object>(obj));
+                Il2CppSystem.Object result = ((obj == default(IntPtr)) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(obj));
                 return result;
             }
             set
@@ -337,7 +337,7 @@ public class SetPlayerPrefAttributeCommand : FailableCommand
             {
                 IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
                 IntPtr obj = *(IntPtr*)(void*)intPtr;
-                SetPlayerPrefAttributeCommand result = ((obj == default(IntPtr)) ? ((SetPlayerPrefAttributeCommand)null) : Il2CppObjectPool.Get<SetPlayerPrefAttributeCommand>(obj));
+                SetPlayerPrefAttributeCommand result = ((obj == default(IntPtr)) ? null : Il2CppObjectPool.Get<SetPlayerPrefAttributeCommand>(obj));
                 return result;
             }
             set
@@ -377,7 +377,7 @@ public class SetPlayerPrefAttributeCommand : FailableCommand
             {
                 IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__match_5__2);
                 IntPtr obj = *(IntPtr*)(void*)intPtr;
-                CanisMatch result = ((obj == default(IntPtr)) ? ((CanisMatch)null) : Il2CppObjectPool.Get<CanisMatch>(obj));
+                CanisMatch result = ((obj == default(IntPtr)) ? null : Il2CppObjectPool.Get<CanisMatch>(obj));
                 return result;
             }
             set

@@ -75,7 +75,7 @@ namespace lib.src.match.dataRenderers
         // A zero pointer from native code means a null enumerator; Il2CppObjectPool.Get is only
         // called for non-zero pointers.
         if (num1 == IntPtr.Zero)
-          enumerator = (Il2CppSystem.Collections.IEnumerator) null;
+          enumerator = null;
         else
           enumerator = Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(num1);
         return enumerator;
@@ -154,7 +154,7 @@ namespace lib.src.match.dataRenderers
           // A zero field value maps to null; otherwise the pool returns a wrapper for the native
           // object.
           if (pointer == IntPtr.Zero)
-            gameObject = (UnityEngine.GameObject) null;
+            gameObject = null;
           else
             gameObject = Il2CppObjectPool.Get<UnityEngine.GameObject>(pointer);
           return gameObject;
@@ -181,7 +181,7 @@ namespace lib.src.match.dataRenderers
           IntPtr pointer = *(IntPtr*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(FactionClearingFXRenderer.NativeFieldInfoPtr_container));
           UnityEngine.Transform transform;
           if (pointer == IntPtr.Zero)
-            transform = (UnityEngine.Transform) null;
+            transform = null;
           else
             transform = Il2CppObjectPool.Get<UnityEngine.Transform>(pointer);
           return transform;
@@ -204,7 +204,7 @@ namespace lib.src.match.dataRenderers
           IntPtr pointer = *(IntPtr*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(FactionClearingFXRenderer.NativeFieldInfoPtr_fxInstance));
           UnityEngine.GameObject gameObject;
           if (pointer == IntPtr.Zero)
-            gameObject = (UnityEngine.GameObject) null;
+            gameObject = null;
           else
             gameObject = Il2CppObjectPool.Get<UnityEngine.GameObject>(pointer);
           return gameObject;
@@ -297,7 +297,7 @@ namespace lib.src.match.dataRenderers
             Il2CppException.RaiseExceptionIfNecessary(zero);
             Il2CppSystem.Object @object;
             if (num1 == IntPtr.Zero)
-              @object = (Il2CppSystem.Object) null;
+              @object = null;
             else
               @object = Il2CppObjectPool.Get<Il2CppSystem.Object>(num1);
             return @object;
@@ -330,7 +330,7 @@ namespace lib.src.match.dataRenderers
             Il2CppException.RaiseExceptionIfNecessary(zero);
             Il2CppSystem.Object @object;
             if (num1 == IntPtr.Zero)
-              @object = (Il2CppSystem.Object) null;
+              @object = null;
             else
               @object = Il2CppObjectPool.Get<Il2CppSystem.Object>(num1);
             return @object;
@@ -373,7 +373,7 @@ namespace lib.src.match.dataRenderers
             IntPtr pointer = *(IntPtr*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(FactionClearingFXRenderer._Init_d__5.NativeFieldInfoPtr___2__current));
             Il2CppSystem.Object @object;
             if (pointer == IntPtr.Zero)
-              @object = (Il2CppSystem.Object) null;
+              @object = null;
             else
               @object = Il2CppObjectPool.Get<Il2CppSystem.Object>(pointer);
             return @object;
@@ -395,7 +395,7 @@ namespace lib.src.match.dataRenderers
             IntPtr pointer = *(IntPtr*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(FactionClearingFXRenderer._Init_d__5.NativeFieldInfoPtr___4__this));
             FactionClearingFXRenderer fxRenderer;
             if (pointer == IntPtr.Zero)
-              fxRenderer = (FactionClearingFXRenderer) null;
+              fxRenderer = null;
             else
               fxRenderer = Il2CppObjectPool.Get<FactionClearingFXRenderer>(pointer);
             return fxRenderer;

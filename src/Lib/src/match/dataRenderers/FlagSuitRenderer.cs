@@ -92,7 +92,7 @@ namespace lib.src.match.dataRenderers
                     return Il2CppObjectPool.Get<ParticleSystem>(intPtr);
                 }
 
-                return (ParticleSystem)null;
+                return null;
             }
             set
             {
@@ -120,7 +120,7 @@ namespace lib.src.match.dataRenderers
                     return Il2CppObjectPool.Get<Il2CppReferenceArray<SuitColorOverrides>>(intPtr);
                 }
 
-                return (Il2CppReferenceArray<SuitColorOverrides>)null;
+                return null;
             }
             set
             {

@@ -86,7 +86,7 @@ namespace lib.src.match.dataRenderers
                     return Il2CppObjectPool.Get<RuntimeAnimatorController>(intPtr);
                 }
 
-                return (RuntimeAnimatorController)null;
+                return null;
             }
             set
             {

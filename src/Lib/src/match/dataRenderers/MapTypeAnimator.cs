@@ -84,7 +84,7 @@ public class MapTypeAnimator : MonoBehaviour
     // the native call succeeds and produces no enumerator.
     Il2CppException.RaiseExceptionIfNecessary(ptr);
     // A zero pointer maps to null. Otherwise the pool returns the wrapper for that native object.
-    return (!(obj == IntPtr.Zero)) ? ((Il2CppSystem.Collections.IEnumerator)Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(obj)) : null;
+    return (!(obj == IntPtr.Zero)) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(obj) : null;
 	}
 
 	[CallerCount(233)]
@@ -303,7 +303,7 @@ public class MapTypeAnimator : MonoBehaviour
 				IntPtr ptr;
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
 				Il2CppException.RaiseExceptionIfNecessary(ptr);
-				return (!(intPtr == IntPtr.Zero)) ? ((Il2CppSystem.Object)Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr)) : null;
+				return (!(intPtr == IntPtr.Zero)) ? Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr) : null;
 			}
 		}
 
@@ -327,7 +327,7 @@ public class MapTypeAnimator : MonoBehaviour
 				IntPtr ptr;
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
 				Il2CppException.RaiseExceptionIfNecessary(ptr);
-				return (!(intPtr == IntPtr.Zero)) ? ((Il2CppSystem.Object)Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr)) : null;
+				return (!(intPtr == IntPtr.Zero)) ? Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr) : null;
 			}
 		}
 

@@ -70,7 +70,7 @@ namespace lib.tuber_client.src.match.sequences.unique
       Il2CppException.RaiseExceptionIfNecessary(zero);
       // A zero pointer means the native method returned null, and it maps to null instead of a
       // wrapper around address zero.
-      return num1 == 0L ? (IEnumerator) null : Il2CppObjectPool.Get<IEnumerator>(num1);
+      return num1 == 0L ? null : Il2CppObjectPool.Get<IEnumerator>(num1);
     }
 
     [CallerCount(0)]
@@ -86,7 +86,7 @@ namespace lib.tuber_client.src.match.sequences.unique
       Il2CppException.RaiseExceptionIfNecessary(zero);
       // Same null mapping as executeSequence: a zero result gives null, anything else a pooled
       // wrapper.
-      return num1 == 0L ? (IEnumerator) null : Il2CppObjectPool.Get<IEnumerator>(num1);
+      return num1 == 0L ? null : Il2CppObjectPool.Get<IEnumerator>(num1);
     }
 
     /// <summary>
@@ -194,7 +194,7 @@ namespace lib.tuber_client.src.match.sequences.unique
           nint* param = (nint*) null;
           nint num = IL2CPP.il2cpp_runtime_invoke(RemoveBombSequence._executeSequence_d__2.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, out zero);
           Il2CppException.RaiseExceptionIfNecessary(zero);
-          return num == 0L ? (Il2CppSystem.Object) null : Il2CppObjectPool.Get<Il2CppSystem.Object>(num);
+          return num == 0L ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(num);
         }
       }
 
@@ -222,7 +222,7 @@ namespace lib.tuber_client.src.match.sequences.unique
           nint* param = (nint*) null;
           nint num = IL2CPP.il2cpp_runtime_invoke(RemoveBombSequence._executeSequence_d__2.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, out zero);
           Il2CppException.RaiseExceptionIfNecessary(zero);
-          return num == 0L ? (Il2CppSystem.Object) null : Il2CppObjectPool.Get<Il2CppSystem.Object>(num);
+          return num == 0L ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(num);
         }
       }
 
@@ -256,7 +256,7 @@ namespace lib.tuber_client.src.match.sequences.unique
           IntPtr pointer = *(IntPtr*) ((nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(RemoveBombSequence._executeSequence_d__2.NativeFieldInfoPtr___2__current)));
           // A null native reference comes back as null, not as a wrapper around address zero.
           if (pointer == IntPtr.Zero)
-            return (Il2CppSystem.Object) null;
+            return null;
           return Il2CppObjectPool.Get<Il2CppSystem.Object>(pointer);
         }
         set
@@ -275,7 +275,7 @@ namespace lib.tuber_client.src.match.sequences.unique
         {
           IntPtr pointer = *(IntPtr*) ((nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(RemoveBombSequence._executeSequence_d__2.NativeFieldInfoPtr___4__this)));
           if (pointer == IntPtr.Zero)
-            return (RemoveBombSequence) null;
+            return null;
           return Il2CppObjectPool.Get<RemoveBombSequence>(pointer);
         }
         set
@@ -295,7 +295,7 @@ namespace lib.tuber_client.src.match.sequences.unique
         {
           IntPtr pointer = *(IntPtr*) ((nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(RemoveBombSequence._executeSequence_d__2.NativeFieldInfoPtr__faceRenderer_5__2)));
           if (pointer == IntPtr.Zero)
-            return (TokenFaceRenderer) null;
+            return null;
           return Il2CppObjectPool.Get<TokenFaceRenderer>(pointer);
         }
         set
