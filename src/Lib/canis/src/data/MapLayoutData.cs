@@ -43,8 +43,7 @@ public class MapLayoutData : DataComponent
 			// The getter result comes back boxed; it is checked for an exception before being
 			// unboxed.
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MapLayoutData.NativeMethodInfoPtr_get_MapLayout_Public_get_MapLayout_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-			bool flag = intPtr != global::System.IntPtr.Zero;
-			if (flag)
+			if (intPtr != global::System.IntPtr.Zero)
 			{
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}

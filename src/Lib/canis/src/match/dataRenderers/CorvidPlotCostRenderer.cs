@@ -55,8 +55,7 @@ public class CorvidPlotCostRenderer : VersionedView<PlotsPlacedThisTurnDataCompo
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CorvidPlotCostRenderer.NativeMethodInfoPtr_Update_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		// A non-zero out pointer means the native call threw; it is rethrown as a managed
 		// exception rather than ignored.
-		bool flag = intPtr != global::System.IntPtr.Zero;
-		if (flag)
+		if (intPtr != global::System.IntPtr.Zero)
 		{
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
@@ -69,8 +68,7 @@ public class CorvidPlotCostRenderer : VersionedView<PlotsPlacedThisTurnDataCompo
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr;
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CorvidPlotCostRenderer.NativeMethodInfoPtr_dirtyUpdate_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-		bool flag = intPtr != global::System.IntPtr.Zero;
-		if (flag)
+		if (intPtr != global::System.IntPtr.Zero)
 		{
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
@@ -82,8 +80,7 @@ public class CorvidPlotCostRenderer : VersionedView<PlotsPlacedThisTurnDataCompo
 	{
 		IntPtr intPtr;
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CorvidPlotCostRenderer.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-		bool flag = intPtr != 0;
-		if (flag)
+		if (intPtr != 0)
 		{
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}

@@ -61,8 +61,7 @@ public class FirstPlayerIconRenderer : MonoBehaviour
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(FirstPlayerIconRenderer.NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		// Any native exception comes back through the out pointer and is raised here in managed
 		// code.
-		bool flag = intPtr != global::System.IntPtr.Zero;
-		if (flag)
+		if (intPtr != global::System.IntPtr.Zero)
 		{
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
@@ -77,8 +76,7 @@ public class FirstPlayerIconRenderer : MonoBehaviour
 		// Called as Unity's per-frame Update; the native body runs on each call, so any cost it
 		// has is paid every frame.
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(FirstPlayerIconRenderer.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-		bool flag = intPtr != global::System.IntPtr.Zero;
-		if (flag)
+		if (intPtr != global::System.IntPtr.Zero)
 		{
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
@@ -90,8 +88,7 @@ public class FirstPlayerIconRenderer : MonoBehaviour
 	{
 		IntPtr intPtr;
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(FirstPlayerIconRenderer.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-		bool flag = intPtr != global::System.IntPtr.Zero;
-		if (flag)
+		if (intPtr != global::System.IntPtr.Zero)
 		{
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}

@@ -36,8 +36,7 @@ public class QuestButtonBattleRenderer : MonoBehaviour
 		IntPtr intPtr;
 		// Invoked directly, not through a virtual lookup, because the native Start is private.
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(QuestButtonBattleRenderer.NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-		bool flag = intPtr != global::System.IntPtr.Zero;
-		if (flag)
+		if (intPtr != global::System.IntPtr.Zero)
 		{
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
@@ -53,8 +52,7 @@ public class QuestButtonBattleRenderer : MonoBehaviour
 	{
 		IntPtr intPtr;
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(QuestButtonBattleRenderer.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-		bool flag = intPtr != global::System.IntPtr.Zero;
-		if (flag)
+		if (intPtr != global::System.IntPtr.Zero)
 		{
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
