@@ -33,11 +33,11 @@ public class AmortizedDisposalQueue : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr;
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(AmortizedDisposalQueue.NativeMethodInfoPtr_get_Count_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+			IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(AmortizedDisposalQueue.NativeMethodInfoPtr_get_Count_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			// Rethrows any native exception as a managed one before the result is read.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The native call returns the int boxed, so it is unboxed and read here.
-			return *(int*)(IL2CPP.il2cpp_object_unbox(obj));
+			return *(int*)(IL2CPP.il2cpp_object_unbox(returnValue));
 		}
 	}
 
@@ -73,9 +73,9 @@ public class AmortizedDisposalQueue : Il2CppSystem.Object
 	{
 		get
 		{
-			int num;
-			IL2CPP.il2cpp_field_static_get_value(AmortizedDisposalQueue.NativeFieldInfoPtr_MaxObjectsToDispose, &num);
-			return num;
+			int fieldValue;
+			IL2CPP.il2cpp_field_static_get_value(AmortizedDisposalQueue.NativeFieldInfoPtr_MaxObjectsToDispose, &fieldValue);
+			return fieldValue;
 		}
 	}
 

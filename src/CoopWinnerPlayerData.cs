@@ -41,10 +41,10 @@ public class CoopWinnerPlayerData : VersionedDataComponent {
             IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The field offset is looked up on every access, and the raw pointer is read straight
             // from the native object.
-            IntPtr num = *(IntPtr*)((byte*)(void*)value + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Names));
+            IntPtr fieldValue = *(IntPtr*)((byte*)(void*)value + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Names));
             // A zero native pointer maps to null; any other value is wrapped through the object
             // pool.
-            return (num != IntPtr.Zero) ? Il2CppObjectPool.Get<List<BasicName>>(num) : null;
+            return (fieldValue != IntPtr.Zero) ? Il2CppObjectPool.Get<List<BasicName>>(fieldValue) : null;
         }
         set {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -57,8 +57,8 @@ public class CoopWinnerPlayerData : VersionedDataComponent {
     public unsafe List<FactionData> Factions {
         get {
             IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr num = *(IntPtr*)((byte*)(void*)value + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Factions));
-            return (num != IntPtr.Zero) ? Il2CppObjectPool.Get<List<FactionData>>(num) : null;
+            IntPtr fieldValue = *(IntPtr*)((byte*)(void*)value + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Factions));
+            return (fieldValue != IntPtr.Zero) ? Il2CppObjectPool.Get<List<FactionData>>(fieldValue) : null;
         }
         set {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -69,8 +69,8 @@ public class CoopWinnerPlayerData : VersionedDataComponent {
     public unsafe List<MatchResultsScoreData> ScoreData {
         get {
             IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr num = *(IntPtr*)((byte*)(void*)value + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ScoreData));
-            return (num != IntPtr.Zero) ? Il2CppObjectPool.Get<List<MatchResultsScoreData>>(num) : null;
+            IntPtr fieldValue = *(IntPtr*)((byte*)(void*)value + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ScoreData));
+            return (fieldValue != IntPtr.Zero) ? Il2CppObjectPool.Get<List<MatchResultsScoreData>>(fieldValue) : null;
         }
         set {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

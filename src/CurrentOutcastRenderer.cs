@@ -60,9 +60,9 @@ public class CurrentOutcastRenderer : Observer {
     public unsafe IAttribute<Il2CppSystem.Nullable<OutcastTypes>> outcastTypeAttribute {
         get {
             IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr num = *(IntPtr*)((byte*)(void*)value + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_outcastTypeAttribute));
+            IntPtr fieldValue = *(IntPtr*)((byte*)(void*)value + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_outcastTypeAttribute));
             // A zero pointer means no attribute is attached and yields null.
-            return (num != IntPtr.Zero) ? Il2CppObjectPool.Get<IAttribute<Il2CppSystem.Nullable<OutcastTypes>>>(num) : null;
+            return (fieldValue != IntPtr.Zero) ? Il2CppObjectPool.Get<IAttribute<Il2CppSystem.Nullable<OutcastTypes>>>(fieldValue) : null;
         }
         set {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -75,8 +75,8 @@ public class CurrentOutcastRenderer : Observer {
     public unsafe IAttribute<Il2CppSystem.Nullable<Suits>> outcastSuitAttribute {
         get {
             IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr num = *(IntPtr*)((byte*)(void*)value + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_outcastSuitAttribute));
-            return (num != IntPtr.Zero) ? Il2CppObjectPool.Get<IAttribute<Il2CppSystem.Nullable<Suits>>>(num) : null;
+            IntPtr fieldValue = *(IntPtr*)((byte*)(void*)value + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_outcastSuitAttribute));
+            return (fieldValue != IntPtr.Zero) ? Il2CppObjectPool.Get<IAttribute<Il2CppSystem.Nullable<Suits>>>(fieldValue) : null;
         }
         set {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

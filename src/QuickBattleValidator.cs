@@ -54,10 +54,10 @@ public class QuickBattleValidator : MonoBehaviour
             IntPtr outException;
             IntPtr* thisPtrMethodArguments = null;
             // The native getter returns its bool boxed as an object.
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Valid_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)thisPtrMethodArguments, out outException);
+            IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Valid_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)thisPtrMethodArguments, out outException);
             Il2CppException.RaiseExceptionIfNecessary(outException);
             // Unboxes to read the bool; a null result from the runtime is not checked for here.
-            return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+            return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(returnValue);
         }
     }
 

@@ -36,7 +36,7 @@ public class RevealMinistersButton: MonoBehaviour
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr;
         void** param_1 = null;
-        IntPtr num1 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(RevealMinistersButton.NativeMethodInfoPtr_Event_OnReveal_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param_1, out intPtr);
+        IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(RevealMinistersButton.NativeMethodInfoPtr_Event_OnReveal_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param_1, out intPtr);
         // A native exception comes back through the out pointer instead of unwinding; this
         // rethrows it as a managed exception, so callers never see a silent failure.
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -49,11 +49,11 @@ public class RevealMinistersButton: MonoBehaviour
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr;
         void** param_1 = null;
-        IntPtr num1 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(RevealMinistersButton.NativeMethodInfoPtr_showCardPilePrompt_Private_IEnumerator_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param_1, out intPtr);
+        IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(RevealMinistersButton.NativeMethodInfoPtr_showCardPilePrompt_Private_IEnumerator_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param_1, out intPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
         // A zero pointer means the native method returned no enumerator, and null is passed on as
         // it is; otherwise the object pool hands back the wrapper for that pointer.
-        return num1 != IntPtr.Zero ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<IEnumerator>(num1) : null;
+        return returnValue != IntPtr.Zero ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<IEnumerator>(returnValue) : null;
     }
 
     [Il2CppInterop.Common.Attributes.CallerCount(233)]
@@ -63,7 +63,7 @@ public class RevealMinistersButton: MonoBehaviour
     {
         IntPtr intPtr;
         void** param_1 = null;
-        IntPtr num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(RevealMinistersButton.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param_1, out intPtr);
+        IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(RevealMinistersButton.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param_1, out intPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -76,10 +76,10 @@ public class RevealMinistersButton: MonoBehaviour
     public unsafe bool revealSwayedMinisters
     {
         get {
-            IntPtr num = (IntPtr) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(RevealMinistersButton.NativeFieldInfoPtr_revealSwayedMinisters));
+            IntPtr fieldPointer = (IntPtr) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(RevealMinistersButton.NativeFieldInfoPtr_revealSwayedMinisters));
             // The bool is read straight from the native object's memory at the field's runtime
             // offset, with no call into native code, so no native logic runs on get or set.
-            return *(bool*) (IntPtr) num;
+            return *(bool*) (IntPtr) fieldPointer;
         }
         set {
             *(bool*) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(RevealMinistersButton.NativeFieldInfoPtr_revealSwayedMinisters)) = value;
@@ -89,18 +89,18 @@ public class RevealMinistersButton: MonoBehaviour
     public unsafe RevealMinistersCommand revealCommand
     {
         get {
-            IntPtr num1 = (IntPtr) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(RevealMinistersButton.NativeFieldInfoPtr_revealCommand));
-            IntPtr num2 = *(IntPtr*) num1;
+            IntPtr fieldPointer = (IntPtr) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(RevealMinistersButton.NativeFieldInfoPtr_revealCommand));
+            IntPtr fieldValue = *(IntPtr*) fieldPointer;
             // A zero pointer in the field means no command is assigned, and the getter returns
             // null instead of a wrapper.
-            return num2 != IntPtr.Zero ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<RevealMinistersCommand>(num2) : null;
+            return fieldValue != IntPtr.Zero ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<RevealMinistersCommand>(fieldValue) : null;
         }
         set {
-            IntPtr num = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr thisPointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The field holds a managed reference, so the store goes through the GC write barrier
             // rather than a raw pointer write; a null value stores a zero pointer, which the
             // getter maps back to null.
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr) ((byte*) (IntPtr *) num + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(RevealMinistersButton.NativeFieldInfoPtr_revealCommand)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) value));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, (IntPtr) ((byte*) (IntPtr *) thisPointer + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(RevealMinistersButton.NativeFieldInfoPtr_revealCommand)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) value));
         }
     }
 
@@ -146,7 +146,7 @@ public class RevealMinistersButton: MonoBehaviour
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr;
             void** param_1 = null;
-            IntPtr num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(RevealMinistersButton._showCardPilePrompt_d__3.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param_1, out intPtr);
+            IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(RevealMinistersButton._showCardPilePrompt_d__3.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param_1, out intPtr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -157,11 +157,11 @@ public class RevealMinistersButton: MonoBehaviour
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr;
             void** param_1 = null;
-            IntPtr num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(RevealMinistersButton._showCardPilePrompt_d__3.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param_1, out intPtr);
+            IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(RevealMinistersButton._showCardPilePrompt_d__3.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param_1, out intPtr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // The native call returns the bool boxed as an object, so the result is read by
             // unboxing it; a null return would make this read fail.
-            return *(bool*) Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(num);
+            return *(bool*) Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(returnValue);
         }
 
         public unsafe Il2CppSystem.Object System_Collections_Generic_IEnumerator_System_Object__Current
@@ -172,11 +172,11 @@ public class RevealMinistersButton: MonoBehaviour
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr;
                 void** param_1 = null;
-                IntPtr num1 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(RevealMinistersButton._showCardPilePrompt_d__3.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param_1, out intPtr);
+                IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(RevealMinistersButton._showCardPilePrompt_d__3.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param_1, out intPtr);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // A zero pointer means nothing has been yielded yet or the yielded value was null,
                 // and null is returned in both cases.
-                return num1 != IntPtr.Zero ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Object>(num1) : null;
+                return returnValue != IntPtr.Zero ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Object>(returnValue) : null;
             }
         }
 
@@ -187,7 +187,7 @@ public class RevealMinistersButton: MonoBehaviour
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr;
             void** param_1 = null;
-            IntPtr num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(RevealMinistersButton._showCardPilePrompt_d__3.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param_1, out intPtr);
+            IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(RevealMinistersButton._showCardPilePrompt_d__3.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param_1, out intPtr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -199,9 +199,9 @@ public class RevealMinistersButton: MonoBehaviour
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr;
                 void** param_1 = null;
-                IntPtr num1 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(RevealMinistersButton._showCardPilePrompt_d__3.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param_1, out intPtr);
+                IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(RevealMinistersButton._showCardPilePrompt_d__3.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param_1, out intPtr);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                return num1 != IntPtr.Zero ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Object>(num1) : null;
+                return returnValue != IntPtr.Zero ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Object>(returnValue) : null;
             }
         }
 
@@ -210,10 +210,10 @@ public class RevealMinistersButton: MonoBehaviour
         public unsafe int __1__state
         {
             get {
-                IntPtr num = (IntPtr) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(RevealMinistersButton._showCardPilePrompt_d__3.NativeFieldInfoPtr___1__state));
+                IntPtr fieldPointer = (IntPtr) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(RevealMinistersButton._showCardPilePrompt_d__3.NativeFieldInfoPtr___1__state));
                 // The state integer is read and written directly in native memory; changing it
                 // moves the coroutine to another step without calling MoveNext.
-                return *(int*) (IntPtr) num;
+                return *(int*) (IntPtr) fieldPointer;
             }
             set {
                 *(int*) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(RevealMinistersButton._showCardPilePrompt_d__3.NativeFieldInfoPtr___1__state)) = value;
@@ -223,30 +223,30 @@ public class RevealMinistersButton: MonoBehaviour
         public unsafe Il2CppSystem.Object __2__current
         {
             get {
-                IntPtr num1 = (IntPtr) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(RevealMinistersButton._showCardPilePrompt_d__3.NativeFieldInfoPtr___2__current));
-                IntPtr num2 = *(IntPtr*) num1;
-                return num2 != IntPtr.Zero ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Object>(num2) : null;
+                IntPtr fieldPointer = (IntPtr) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(RevealMinistersButton._showCardPilePrompt_d__3.NativeFieldInfoPtr___2__current));
+                IntPtr fieldValue = *(IntPtr*) fieldPointer;
+                return fieldValue != IntPtr.Zero ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Object>(fieldValue) : null;
             }
             set {
-                IntPtr num = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr thisPointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Same write-barrier rule as the button's command field: the current yielded
                 // object is a managed reference and must not be written with a plain store.
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr) ((byte*) (IntPtr *) num + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(RevealMinistersButton._showCardPilePrompt_d__3.NativeFieldInfoPtr___2__current)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) value));
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, (IntPtr) ((byte*) (IntPtr *) thisPointer + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(RevealMinistersButton._showCardPilePrompt_d__3.NativeFieldInfoPtr___2__current)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) value));
             }
         }
 
         public unsafe RevealMinistersButton __4__this
         {
             get {
-                IntPtr num1 = (IntPtr) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(RevealMinistersButton._showCardPilePrompt_d__3.NativeFieldInfoPtr___4__this));
-                IntPtr num2 = *(IntPtr*) num1;
-                return num2 != IntPtr.Zero ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<RevealMinistersButton>(num2) : null;
+                IntPtr fieldPointer = (IntPtr) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(RevealMinistersButton._showCardPilePrompt_d__3.NativeFieldInfoPtr___4__this));
+                IntPtr fieldValue = *(IntPtr*) fieldPointer;
+                return fieldValue != IntPtr.Zero ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<RevealMinistersButton>(fieldValue) : null;
             }
             set {
-                IntPtr num = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr thisPointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // The back reference to the owning button is a managed reference too, so it is
                 // also set through the write barrier.
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr) ((byte*) (IntPtr *) num + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(RevealMinistersButton._showCardPilePrompt_d__3.NativeFieldInfoPtr___4__this)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) value));
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, (IntPtr) ((byte*) (IntPtr *) thisPointer + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(RevealMinistersButton._showCardPilePrompt_d__3.NativeFieldInfoPtr___4__this)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) value));
             }
         }
     }

@@ -110,11 +110,11 @@ public class RevealedHandButton : lotus.Observer
 	{
 		get
 		{
-			nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_revealCommand));
-			nint num2 = *(nint*)num;
+			nint fieldPointer = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_revealCommand));
+			nint fieldValue = *(nint*)fieldPointer;
 			// A zero slot means no command is set; otherwise the pooled wrapper for that native
 			// object is returned.
-			RevealArchetypesCommand result = ((num2 == 0) ? null : Il2CppObjectPool.Get<RevealArchetypesCommand>(num2));
+			RevealArchetypesCommand result = ((fieldValue == 0) ? null : Il2CppObjectPool.Get<RevealArchetypesCommand>(fieldValue));
 			return result;
 		}
 		set
@@ -160,9 +160,9 @@ public class RevealedHandButton : lotus.Observer
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint intPtr = default(nint);
-				nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+				nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				Il2CppSystem.Object result = ((num == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(num));
+				Il2CppSystem.Object result = ((returnValue == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(returnValue));
 				return result;
 			}
 		}
@@ -185,9 +185,9 @@ public class RevealedHandButton : lotus.Observer
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint intPtr = default(nint);
-				nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+				nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				Il2CppSystem.Object result = ((num == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(num));
+				Il2CppSystem.Object result = ((returnValue == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(returnValue));
 				return result;
 			}
 		}
@@ -222,8 +222,8 @@ public class RevealedHandButton : lotus.Observer
 			get
 			{
 				nint intPtr = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
-				nint num = *(nint*)intPtr;
-				Il2CppSystem.Object result = ((num == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(num));
+				nint fieldValue = *(nint*)intPtr;
+				Il2CppSystem.Object result = ((fieldValue == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(fieldValue));
 				return result;
 			}
 			set
@@ -242,9 +242,9 @@ public class RevealedHandButton : lotus.Observer
 		{
 			get
 			{
-				nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
-				nint num2 = *(nint*)num;
-				RevealedHandButton result = ((num2 == 0) ? null : Il2CppObjectPool.Get<RevealedHandButton>(num2));
+				nint fieldPointer = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
+				nint fieldValue = *(nint*)fieldPointer;
+				RevealedHandButton result = ((fieldValue == 0) ? null : Il2CppObjectPool.Get<RevealedHandButton>(fieldValue));
 				return result;
 			}
 			set

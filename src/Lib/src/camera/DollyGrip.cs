@@ -56,15 +56,15 @@ public class DollyGrip : MonoBehaviour
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Reads the raw reference stored at the field's offset inside the native object. A
 			// value of zero means the native field holds null, so no wrapper is built for it.
-			nint num = *(nint*)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_namedDollyAnimations));
+			nint fieldValue = *(nint*)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_namedDollyAnimations));
 			Il2CppSystem.Collections.Generic.Dictionary<string, NamedDollyAnimation> result;
-			if (num == (nint)0)
+			if (fieldValue == (nint)0)
 			{
 				result = null;
 			}
 			else
 			{
-				result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<string, NamedDollyAnimation>>(num);
+				result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<string, NamedDollyAnimation>>(fieldValue);
 			}
 			return result;
 		}
@@ -92,20 +92,20 @@ public class DollyGrip : MonoBehaviour
 		// matching the method's single string parameter.
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(animName);
-		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PlayDollyAnimation_Public_IEnumerator_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
+		nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PlayDollyAnimation_Public_IEnumerator_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
 		// Any exception thrown on the native side comes back through ex and is rethrown here
 		// before the return value is used.
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 		Il2CppSystem.Collections.IEnumerator result;
 		// A zero return maps to null; otherwise a wrapper is fetched from the object pool for that
 		// pointer.
-		if (num == (nint)0)
+		if (returnValue == (nint)0)
 		{
 			result = null;
 		}
 		else
 		{
-			result = Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(num);
+			result = Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(returnValue);
 		}
 		return result;
 	}
@@ -142,7 +142,7 @@ public class DollyGrip : MonoBehaviour
 		nint ex;
 		// The constructor takes no parameters, so a null argument array is passed.
 		IntPtr* ptr = null;
-		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
+		nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 
@@ -215,15 +215,15 @@ public class DollyGrip : MonoBehaviour
 			get
 			{
 				nint ptr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
-				nint num = *(nint*)ptr;
+				nint fieldValue = *(nint*)ptr;
 				object result;
-				if (num == (nint)0)
+				if (fieldValue == (nint)0)
 				{
 					result = null;
 				}
 				else
 				{
-					result = Il2CppObjectPool.Get<Il2CppSystem.Object>(num);
+					result = Il2CppObjectPool.Get<Il2CppSystem.Object>(fieldValue);
 				}
 				return (Il2CppSystem.Object)result;
 			}
@@ -242,15 +242,15 @@ public class DollyGrip : MonoBehaviour
 			get
 			{
 				nint ptr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
-				nint num = *(nint*)ptr;
+				nint fieldValue = *(nint*)ptr;
 				DollyGrip result;
-				if (num == (nint)0)
+				if (fieldValue == (nint)0)
 				{
 					result = null;
 				}
 				else
 				{
-					result = Il2CppObjectPool.Get<DollyGrip>(num);
+					result = Il2CppObjectPool.Get<DollyGrip>(fieldValue);
 				}
 				return result;
 			}
@@ -295,11 +295,11 @@ public class DollyGrip : MonoBehaviour
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint ex;
 			IntPtr* ptr = null;
-			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
+			nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			// The native invoke returns a boxed bool, so the result is unboxed and read rather
 			// than treated as a reference.
-			return *(bool*)IL2CPP.il2cpp_object_unbox(num);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(returnValue);
 		}
 
 		public unsafe Il2CppSystem.Object System_Collections_Generic_IEnumerator_System_Object__Current
@@ -311,16 +311,16 @@ public class DollyGrip : MonoBehaviour
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint ex;
 				IntPtr* ptr = null;
-				nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
+				nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
 				Il2CppException.RaiseExceptionIfNecessary(ex);
 				Il2CppSystem.Object result;
-				if (num == (nint)0)
+				if (returnValue == (nint)0)
 				{
 					result = null;
 				}
 				else
 				{
-					result = Il2CppObjectPool.Get<Il2CppSystem.Object>(num);
+					result = Il2CppObjectPool.Get<Il2CppSystem.Object>(returnValue);
 				}
 				return result;
 			}
@@ -346,16 +346,16 @@ public class DollyGrip : MonoBehaviour
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint ex;
 				IntPtr* ptr = null;
-				nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
+				nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
 				Il2CppException.RaiseExceptionIfNecessary(ex);
 				Il2CppSystem.Object result;
-				if (num == (nint)0)
+				if (returnValue == (nint)0)
 				{
 					result = null;
 				}
 				else
 				{
-					result = Il2CppObjectPool.Get<Il2CppSystem.Object>(num);
+					result = Il2CppObjectPool.Get<Il2CppSystem.Object>(returnValue);
 				}
 				return result;
 			}

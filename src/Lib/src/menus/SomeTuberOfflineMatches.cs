@@ -31,12 +31,12 @@ namespace lib.src.menus
                 IntPtr exception;
                 // The getter takes no arguments, so a null argument array is passed.
                 IntPtr* intPtr = null;
-                IntPtr num = IL2CPP.il2cpp_runtime_invoke(SomeTuberOfflineMatches.NativeMethodInfoPtr_get_MatchSetsToLoad_Private_get_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+                IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(SomeTuberOfflineMatches.NativeMethodInfoPtr_get_MatchSetsToLoad_Private_get_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
                 // Rethrows any exception raised on the native side as a managed exception.
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // A zero result maps to null; otherwise a managed wrapper for that native pointer
                 // is returned.
-                return num != IntPtr.Zero ? Il2CppObjectPool.Get<Il2CppStringArray>(num) : null;
+                return returnValue != IntPtr.Zero ? Il2CppObjectPool.Get<Il2CppStringArray>(returnValue) : null;
             }
             [CallerCount(1)]
             [CachedScanResults(RefRangeStart = 362812, RefRangeEnd = 362813, XrefRangeStart = 362811, XrefRangeEnd = 362812, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -71,9 +71,9 @@ namespace lib.src.menus
             IntPtr* intPtr = null;
             // The native call builds and returns the combined collection; this wrapper keeps no
             // copy of it.
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(SomeTuberOfflineMatches.NativeMethodInfoPtr_Get_Public_TuberOfflineMatches_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+            IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(SomeTuberOfflineMatches.NativeMethodInfoPtr_Get_Public_TuberOfflineMatches_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
-            return num != IntPtr.Zero ? Il2CppObjectPool.Get<tuber.client.match.canis.TuberOfflineMatches>(num) : null;
+            return returnValue != IntPtr.Zero ? Il2CppObjectPool.Get<tuber.client.match.canis.TuberOfflineMatches>(returnValue) : null;
         }
 
         [CallerCount(1)]
@@ -125,8 +125,8 @@ namespace lib.src.menus
                 // to the object pointer.
                 IntPtr fieldObjPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SomeTuberOfflineMatches.NativeFieldInfoPtr__matchSetsToLoad);
                 // Reads the stored reference directly, without going through the property getter.
-                IntPtr num = *(IntPtr*)fieldObjPtr;
-                return num != IntPtr.Zero ? Il2CppObjectPool.Get<Il2CppStringArray>(num) : null;
+                IntPtr fieldValue = *(IntPtr*)fieldObjPtr;
+                return fieldValue != IntPtr.Zero ? Il2CppObjectPool.Get<Il2CppStringArray>(fieldValue) : null;
             }
             set
             {
@@ -157,8 +157,8 @@ namespace lib.src.menus
             get
             {
                 IntPtr fieldObjPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SomeTuberOfflineMatches.NativeFieldInfoPtr_combinedOfflineMatches);
-                IntPtr num = *(IntPtr*)fieldObjPtr;
-                return num != IntPtr.Zero ? Il2CppObjectPool.Get<tuber.client.match.canis.TuberOfflineMatches>(num) : null;
+                IntPtr fieldValue = *(IntPtr*)fieldObjPtr;
+                return fieldValue != IntPtr.Zero ? Il2CppObjectPool.Get<tuber.client.match.canis.TuberOfflineMatches>(fieldValue) : null;
             }
             set
             {

@@ -47,11 +47,11 @@ public class SetPlayerPrefAttributeCommand : FailableCommand
     {
         // The method is resolved through the object's virtual table, so an override in a native
         // subclass runs instead of this class's body.
-        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_execute_Protected_Virtual_IEnumerator_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+        IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_execute_Protected_Virtual_IEnumerator_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // A zero pointer maps to null instead of a wrapper, so callers must handle execute
         // returning no enumerator.
-        Il2CppSystem.Collections.IEnumerator result = ((obj == default(IntPtr)) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(obj));
+        Il2CppSystem.Collections.IEnumerator result = ((returnValue == default(IntPtr)) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(returnValue));
         return result;
     }
 
@@ -90,8 +90,8 @@ public class SetPlayerPrefAttributeCommand : FailableCommand
         {
             IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_value);
             // A zero pointer in the field is returned as null rather than wrapped.
-            IntPtr obj = *(IntPtr*)(void*)intPtr;
-            Il2CppSystem.Object result = ((obj == default(IntPtr)) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(obj));
+            IntPtr fieldValue = *(IntPtr*)(void*)intPtr;
+            Il2CppSystem.Object result = ((fieldValue == default(IntPtr)) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(fieldValue));
             return result;
         }
         set
@@ -145,9 +145,9 @@ public class SetPlayerPrefAttributeCommand : FailableCommand
         {
             // The native method returns a boxed bool; it is unboxed here, so a zero return pointer
             // would fail on the read below.
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__execute_b__0_Internal_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+            IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__execute_b__0_Internal_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+            return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(returnValue);
         }
 
         [CallerCount(0)]
@@ -191,8 +191,8 @@ public class SetPlayerPrefAttributeCommand : FailableCommand
             get
             {
                 IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_message);
-                IntPtr obj = *(IntPtr*)(void*)intPtr;
-                SetPlayerPreference result = ((obj == default(IntPtr)) ? null : Il2CppObjectPool.Get<SetPlayerPreference>(obj));
+                IntPtr fieldValue = *(IntPtr*)(void*)intPtr;
+                SetPlayerPreference result = ((fieldValue == default(IntPtr)) ? null : Il2CppObjectPool.Get<SetPlayerPreference>(fieldValue));
                 return result;
             }
             set
@@ -248,10 +248,10 @@ public class SetPlayerPrefAttributeCommand : FailableCommand
         {
             // Each call resumes the native routine from the state it stopped in; a true result
             // means a new Current is ready, and false means execute has finished.
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+            IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The native result is a boxed bool and is unboxed before returning.
-            return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+            return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(returnValue);
         }
 
         public unsafe Il2CppSystem.Object System_Collections_Generic_IEnumerator_System_Object__Current
@@ -260,11 +260,11 @@ public class SetPlayerPrefAttributeCommand : FailableCommand
             [CachedScanResults(RefRangeStart = 25243, RefRangeEnd = 25256, XrefRangeStart = 25243, XrefRangeEnd = 25256, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             get
             {
-                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+                IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // A zero pointer is returned as null, so the routine can yield nothing at a step,
                 // for example to wait one frame.
-                Il2CppSystem.Object result = ((obj == default(IntPtr)) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(obj));
+                Il2CppSystem.Object result = ((returnValue == default(IntPtr)) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(returnValue));
                 return result;
             }
         }
@@ -285,9 +285,9 @@ public class SetPlayerPrefAttributeCommand : FailableCommand
             [CachedScanResults(RefRangeStart = 25243, RefRangeEnd = 25256, XrefRangeStart = 25243, XrefRangeEnd = 25256, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             get
             {
-                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+                IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                Il2CppSystem.Object result = ((obj == default(IntPtr)) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(obj));
+                Il2CppSystem.Object result = ((returnValue == default(IntPtr)) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(returnValue));
                 return result;
             }
         }
@@ -317,8 +317,8 @@ public class SetPlayerPrefAttributeCommand : FailableCommand
             get
             {
                 IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
-                IntPtr obj = *(IntPtr*)(void*)intPtr;
-                Il2CppSystem.Object result = ((obj == default(IntPtr)) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(obj));
+                IntPtr fieldValue = *(IntPtr*)(void*)intPtr;
+                Il2CppSystem.Object result = ((fieldValue == default(IntPtr)) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(fieldValue));
                 return result;
             }
             set
@@ -336,8 +336,8 @@ public class SetPlayerPrefAttributeCommand : FailableCommand
             get
             {
                 IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
-                IntPtr obj = *(IntPtr*)(void*)intPtr;
-                SetPlayerPrefAttributeCommand result = ((obj == default(IntPtr)) ? null : Il2CppObjectPool.Get<SetPlayerPrefAttributeCommand>(obj));
+                IntPtr fieldValue = *(IntPtr*)(void*)intPtr;
+                SetPlayerPrefAttributeCommand result = ((fieldValue == default(IntPtr)) ? null : Il2CppObjectPool.Get<SetPlayerPrefAttributeCommand>(fieldValue));
                 return result;
             }
             set
@@ -356,8 +356,8 @@ public class SetPlayerPrefAttributeCommand : FailableCommand
             get
             {
                 IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___8__1);
-                IntPtr obj = *(IntPtr*)(void*)intPtr;
-                __c__DisplayClass3_0 result = ((obj == default(IntPtr)) ? ((__c__DisplayClass3_0)null) : Il2CppObjectPool.Get<__c__DisplayClass3_0>(obj));
+                IntPtr fieldValue = *(IntPtr*)(void*)intPtr;
+                __c__DisplayClass3_0 result = ((fieldValue == default(IntPtr)) ? ((__c__DisplayClass3_0)null) : Il2CppObjectPool.Get<__c__DisplayClass3_0>(fieldValue));
                 return result;
             }
             set
@@ -376,8 +376,8 @@ public class SetPlayerPrefAttributeCommand : FailableCommand
             get
             {
                 IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__match_5__2);
-                IntPtr obj = *(IntPtr*)(void*)intPtr;
-                CanisMatch result = ((obj == default(IntPtr)) ? null : Il2CppObjectPool.Get<CanisMatch>(obj));
+                IntPtr fieldValue = *(IntPtr*)(void*)intPtr;
+                CanisMatch result = ((fieldValue == default(IntPtr)) ? null : Il2CppObjectPool.Get<CanisMatch>(fieldValue));
                 return result;
             }
             set

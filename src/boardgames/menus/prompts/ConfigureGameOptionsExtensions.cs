@@ -100,9 +100,9 @@ public static class ConfigureGameOptionsExtensions
             nint* ptr = stackalloc nint[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(o);
             nint intPtr;
-            nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetGameOptions_b__0_0_Internal_IEnumerable_1_Option_IConfigureGameOptions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+            nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetGameOptions_b__0_0_Internal_IEnumerable_1_Option_IConfigureGameOptions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            return (num == 0) ? null : Il2CppObjectPool.Get<IEnumerable<IConfigureGameOptions.Option>>(num);
+            return (returnValue == 0) ? null : Il2CppObjectPool.Get<IEnumerable<IConfigureGameOptions.Option>>(returnValue);
         }
 
         [CallerCount(0)]
@@ -145,13 +145,13 @@ public static class ConfigureGameOptionsExtensions
         nint intPtr;
         // Static native method, so no instance pointer is passed: the target argument to
         // il2cpp_runtime_invoke is 0 and the options object travels only in the argument array.
-        nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetGameOptions_Public_Static_IEnumerable_1_Option_IConfigureGameOptions_0, 0, (void**)ptr, out intPtr);
+        nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetGameOptions_Public_Static_IEnumerable_1_Option_IConfigureGameOptions_0, 0, (void**)ptr, out intPtr);
         // A managed exception thrown inside the runtime comes back through intPtr rather than
         // unwinding; this rethrows it on the managed side before the return value is read.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         // A zero native result maps to null instead of a wrapper, so callers must handle a null
         // sequence; a non-zero pointer is resolved through Il2CppObjectPool.
-        return (num == 0) ? null : Il2CppObjectPool.Get<IEnumerable<IConfigureGameOptions.Option>>(num);
+        return (returnValue == 0) ? null : Il2CppObjectPool.Get<IEnumerable<IConfigureGameOptions.Option>>(returnValue);
     }
 
     [CallerCount(31)]
@@ -165,9 +165,9 @@ public static class ConfigureGameOptionsExtensions
         // is passed through whatever ManagedStringToIl2Cpp produces for null.
         ptr[1] = IL2CPP.ManagedStringToIl2Cpp(optionName);
         nint intPtr;
-        nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetGameOptionOrThrow_Public_Static_Option_IConfigureGameOptions_String_0, 0, (void**)ptr, out intPtr);
+        nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetGameOptionOrThrow_Public_Static_Option_IConfigureGameOptions_String_0, 0, (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
-        return (num == 0) ? null : Il2CppObjectPool.Get<IConfigureGameOptions.Option>(num);
+        return (returnValue == 0) ? null : Il2CppObjectPool.Get<IConfigureGameOptions.Option>(returnValue);
     }
 
     [CallerCount(2)]
@@ -192,8 +192,8 @@ public static class ConfigureGameOptionsExtensions
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(gameOptions);
         ptr[1] = IL2CPP.ManagedStringToIl2Cpp(optionName);
         nint intPtr;
-        nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetGameOption_Public_Static_Option_IConfigureGameOptions_String_0, 0, (void**)ptr, out intPtr);
+        nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetGameOption_Public_Static_Option_IConfigureGameOptions_String_0, 0, (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
-        return (num == 0) ? null : Il2CppObjectPool.Get<IConfigureGameOptions.Option>(num);
+        return (returnValue == 0) ? null : Il2CppObjectPool.Get<IConfigureGameOptions.Option>(returnValue);
     }
 }

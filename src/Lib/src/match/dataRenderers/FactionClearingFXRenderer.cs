@@ -54,7 +54,7 @@ namespace lib.src.match.dataRenderers
         // The method is resolved through il2cpp_object_get_virtual_method on the live object, so a
         // native subclass override of start runs instead of this class's own body; calling the
         // method pointer directly would skip that override.
-        IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), FactionClearingFXRenderer.NativeMethodInfoPtr_start_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out zero);
+        IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), FactionClearingFXRenderer.NativeMethodInfoPtr_start_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out zero);
         // Any exception thrown inside native code comes back through the out pointer and is
         // rethrown here as a managed Il2CppException; without this check native failures would
         // pass silently.
@@ -69,15 +69,15 @@ namespace lib.src.match.dataRenderers
         IntPtr zero;
         // Init is private and non-virtual natively, so its method pointer is invoked directly
         // without a virtual lookup.
-        IntPtr num1 = IL2CPP.il2cpp_runtime_invoke(FactionClearingFXRenderer.NativeMethodInfoPtr_Init_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out zero);
+        IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(FactionClearingFXRenderer.NativeMethodInfoPtr_Init_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out zero);
         Il2CppException.RaiseExceptionIfNecessary(zero);
         Il2CppSystem.Collections.IEnumerator enumerator;
         // A zero pointer from native code means a null enumerator; Il2CppObjectPool.Get is only
         // called for non-zero pointers.
-        if (num1 == IntPtr.Zero)
+        if (returnValue == IntPtr.Zero)
           enumerator = null;
         else
-          enumerator = Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(num1);
+          enumerator = Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(returnValue);
         return enumerator;
       }
         
@@ -89,7 +89,7 @@ namespace lib.src.match.dataRenderers
         IntPtr zero;
         // Like start, dirtyUpdate is dispatched virtually on the native object so overrides in
         // derived native types take effect.
-        IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), FactionClearingFXRenderer.NativeMethodInfoPtr_dirtyUpdate_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out zero);
+        IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), FactionClearingFXRenderer.NativeMethodInfoPtr_dirtyUpdate_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out zero);
         Il2CppException.RaiseExceptionIfNecessary(zero);
       }
         
@@ -115,11 +115,11 @@ namespace lib.src.match.dataRenderers
         // A null ec is passed as a zero pointer rather than rejected, so the native predicate
         // decides how to treat a missing component.
         args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) ec);
-        IntPtr num = IL2CPP.il2cpp_runtime_invoke(FactionClearingFXRenderer.NativeMethodInfoPtr__dirtyUpdate_b__6_0_Private_Boolean_EntityComponent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out zero);
+        IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(FactionClearingFXRenderer.NativeMethodInfoPtr__dirtyUpdate_b__6_0_Private_Boolean_EntityComponent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out zero);
         Il2CppException.RaiseExceptionIfNecessary(zero);
         // The native call returns a boxed Boolean, so the value is read by unboxing it; a zero
         // result pointer here would be dereferenced and fault rather than yield false.
-        return *(bool*) IL2CPP.il2cpp_object_unbox(num);
+        return *(bool*) IL2CPP.il2cpp_object_unbox(returnValue);
       }
 
       /// <summary>
@@ -163,11 +163,11 @@ namespace lib.src.match.dataRenderers
         {
           // Il2CppObjectBaseToPtrNotNull throws if this wrapper has no native object, so no field
           // write is attempted through a zero base pointer.
-          IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+          IntPtr thisPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
           // Reference fields are written through il2cpp_gc_wbarrier_set_field so the native
           // garbage collector sees the new reference; a raw pointer store here could let the
           // referenced object be collected or moved unseen.
-          IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr) ((byte*) num + (int) IL2CPP.il2cpp_field_get_offset(FactionClearingFXRenderer.NativeFieldInfoPtr_fxPrefab)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) value));
+          IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, (IntPtr) ((byte*) thisPointer + (int) IL2CPP.il2cpp_field_get_offset(FactionClearingFXRenderer.NativeFieldInfoPtr_fxPrefab)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) value));
         }
       }
 
@@ -188,8 +188,8 @@ namespace lib.src.match.dataRenderers
         }
         set
         {
-          IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-          IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr) ((byte*) num + (int) IL2CPP.il2cpp_field_get_offset(FactionClearingFXRenderer.NativeFieldInfoPtr_container)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) value));
+          IntPtr thisPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+          IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, (IntPtr) ((byte*) thisPointer + (int) IL2CPP.il2cpp_field_get_offset(FactionClearingFXRenderer.NativeFieldInfoPtr_container)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) value));
         }
       }
 
@@ -211,8 +211,8 @@ namespace lib.src.match.dataRenderers
         }
         set
         {
-          IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-          IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr) ((byte*) num + (int) IL2CPP.il2cpp_field_get_offset(FactionClearingFXRenderer.NativeFieldInfoPtr_fxInstance)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) value));
+          IntPtr thisPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+          IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, (IntPtr) ((byte*) thisPointer + (int) IL2CPP.il2cpp_field_get_offset(FactionClearingFXRenderer.NativeFieldInfoPtr_fxInstance)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) value));
         }
       }
 
@@ -274,11 +274,11 @@ namespace lib.src.match.dataRenderers
         {
           IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
           IntPtr zero;
-          IntPtr num = IL2CPP.il2cpp_runtime_invoke(FactionClearingFXRenderer._Init_d__5.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out zero);
+          IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(FactionClearingFXRenderer._Init_d__5.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out zero);
           Il2CppException.RaiseExceptionIfNecessary(zero);
           // MoveNext returns a boxed Boolean that is unboxed here; true means the coroutine
           // yielded and should be resumed later.
-          return *(bool*) IL2CPP.il2cpp_object_unbox(num);
+          return *(bool*) IL2CPP.il2cpp_object_unbox(returnValue);
         }
         
         /// <summary>
@@ -293,13 +293,13 @@ namespace lib.src.match.dataRenderers
           {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr zero;
-            IntPtr num1 = IL2CPP.il2cpp_runtime_invoke(FactionClearingFXRenderer._Init_d__5.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out zero);
+            IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(FactionClearingFXRenderer._Init_d__5.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
             Il2CppSystem.Object @object;
-            if (num1 == IntPtr.Zero)
+            if (returnValue == IntPtr.Zero)
               @object = null;
             else
-              @object = Il2CppObjectPool.Get<Il2CppSystem.Object>(num1);
+              @object = Il2CppObjectPool.Get<Il2CppSystem.Object>(returnValue);
             return @object;
           }
         }
@@ -326,13 +326,13 @@ namespace lib.src.match.dataRenderers
           {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr zero;
-            IntPtr num1 = IL2CPP.il2cpp_runtime_invoke(FactionClearingFXRenderer._Init_d__5.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out zero);
+            IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(FactionClearingFXRenderer._Init_d__5.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
             Il2CppSystem.Object @object;
-            if (num1 == IntPtr.Zero)
+            if (returnValue == IntPtr.Zero)
               @object = null;
             else
-              @object = Il2CppObjectPool.Get<Il2CppSystem.Object>(num1);
+              @object = Il2CppObjectPool.Get<Il2CppSystem.Object>(returnValue);
             return @object;
           }
         }
@@ -380,8 +380,8 @@ namespace lib.src.match.dataRenderers
           }
           set
           {
-            IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr) ((byte*) num + (int) IL2CPP.il2cpp_field_get_offset(FactionClearingFXRenderer._Init_d__5.NativeFieldInfoPtr___2__current)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) value));
+            IntPtr thisPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, (IntPtr) ((byte*) thisPointer + (int) IL2CPP.il2cpp_field_get_offset(FactionClearingFXRenderer._Init_d__5.NativeFieldInfoPtr___2__current)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) value));
           }
         }
 
@@ -402,8 +402,8 @@ namespace lib.src.match.dataRenderers
           }
           set
           {
-            IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr) ((byte*) num + (int) IL2CPP.il2cpp_field_get_offset(FactionClearingFXRenderer._Init_d__5.NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) value));
+            IntPtr thisPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, (IntPtr) ((byte*) thisPointer + (int) IL2CPP.il2cpp_field_get_offset(FactionClearingFXRenderer._Init_d__5.NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) value));
           }
         }
 
@@ -425,8 +425,8 @@ namespace lib.src.match.dataRenderers
           }
           set
           {
-            IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr) ((byte*) num + (int) IL2CPP.il2cpp_field_get_offset(FactionClearingFXRenderer._Init_d__5.NativeFieldInfoPtr__parent_5__2)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) value));
+            IntPtr thisPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, (IntPtr) ((byte*) thisPointer + (int) IL2CPP.il2cpp_field_get_offset(FactionClearingFXRenderer._Init_d__5.NativeFieldInfoPtr__parent_5__2)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) value));
           }
         }
       }

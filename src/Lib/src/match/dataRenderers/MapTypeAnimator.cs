@@ -79,12 +79,12 @@ public class MapTypeAnimator : MonoBehaviour
     IntPtr ptr;
     // Start runs in native code and returns a native enumerator. The bridge does no work of its
     // own beyond marshalling.
-    IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
+    IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
     // A native exception is rethrown here as a managed one, so a null result is returned only when
     // the native call succeeds and produces no enumerator.
     Il2CppException.RaiseExceptionIfNecessary(ptr);
     // A zero pointer maps to null. Otherwise the pool returns the wrapper for that native object.
-    return (!(obj == IntPtr.Zero)) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(obj) : null;
+    return (!(returnValue == IntPtr.Zero)) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(returnValue) : null;
 	}
 
 	[CallerCount(233)]

@@ -64,13 +64,13 @@ namespace lib.src.match.dataRenderers
                 // Field address is object base plus the runtime-reported offset; the offset is
                 // read on every access rather than cached.
                 global::System.IntPtr objectPointer = (global::System.IntPtr) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::lib.src.match.dataRenderers.PendingBattleDiceAdvantageRenderer.NativeFieldInfoPtr_animator));
-                global::System.IntPtr obj = *(global::System.IntPtr*) objectPointer;
+                global::System.IntPtr fieldValue = *(global::System.IntPtr*) objectPointer;
                 global::UnityEngine.Animator result;
                 // A zero pointer maps to null rather than to a wrapper around nothing.
-                if (obj == global::System.IntPtr.Zero)
+                if (fieldValue == global::System.IntPtr.Zero)
                     result = (global::UnityEngine.Animator) null;
                 else
-                    result = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::UnityEngine.Animator>(obj);
+                    result = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::UnityEngine.Animator>(fieldValue);
                 return result;
             }
 

@@ -155,13 +155,13 @@ namespace lib.src.match.dataRenderers
                 // Field holds a reference to a native Image; its address is computed from the
                 // runtime offset.
                 global::System.IntPtr objectPointer = (global::System.IntPtr) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::lib.src.match.dataRenderers.PlayerImageRenderer.NativeFieldInfoPtr_image));
-                global::System.IntPtr obj = *(global::System.IntPtr*) objectPointer;
+                global::System.IntPtr fieldValue = *(global::System.IntPtr*) objectPointer;
                 global::UnityEngine.UI.Image result;
                 // A zero field yields null instead of a wrapper around a zero pointer.
-                if (obj == global::System.IntPtr.Zero)
+                if (fieldValue == global::System.IntPtr.Zero)
                     result = (global::UnityEngine.UI.Image) null;
                 else
-                    result = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::UnityEngine.UI.Image>(obj);
+                    result = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::UnityEngine.UI.Image>(fieldValue);
                 return result;
             }
 

@@ -257,8 +257,8 @@ public class PlotImageRenderer : Observer
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // Awake is not virtual, so the method pointer is invoked directly; the null argument array
         // matches its empty parameter list.
-        IL2CPP.il2cpp_runtime_invoke(PlotImageRenderer.NativeMethodInfoPtr_Awake_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var obj);
-        Il2CppException.RaiseExceptionIfNecessary(obj);
+        IL2CPP.il2cpp_runtime_invoke(PlotImageRenderer.NativeMethodInfoPtr_Awake_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     [CallerCount(0)]
@@ -268,8 +268,8 @@ public class PlotImageRenderer : Observer
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // Start is dispatched through the object's virtual table, so a native subclass override
         // runs instead of this class's own method.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlotImageRenderer.NativeMethodInfoPtr_Start_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var obj);
-        Il2CppException.RaiseExceptionIfNecessary(obj);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlotImageRenderer.NativeMethodInfoPtr_Start_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     [CallerCount(0)]
@@ -277,8 +277,8 @@ public class PlotImageRenderer : Observer
     public unsafe void OnEnable()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IL2CPP.il2cpp_runtime_invoke(PlotImageRenderer.NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var obj);
-        Il2CppException.RaiseExceptionIfNecessary(obj);
+        IL2CPP.il2cpp_runtime_invoke(PlotImageRenderer.NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     [CallerCount(0)]
@@ -288,8 +288,8 @@ public class PlotImageRenderer : Observer
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // DirtyUpdate also goes through the virtual table, so a subclass override is honoured; any
         // exception thrown on the native side is rethrown as a managed exception on the next line.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlotImageRenderer.NativeMethodInfoPtr_DirtyUpdate_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var obj);
-        Il2CppException.RaiseExceptionIfNecessary(obj);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlotImageRenderer.NativeMethodInfoPtr_DirtyUpdate_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     [CallerCount(0)]
@@ -297,8 +297,8 @@ public class PlotImageRenderer : Observer
     public unsafe void OnDestroy()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IL2CPP.il2cpp_runtime_invoke(PlotImageRenderer.NativeMethodInfoPtr_OnDestroy_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var obj);
-        Il2CppException.RaiseExceptionIfNecessary(obj);
+        IL2CPP.il2cpp_runtime_invoke(PlotImageRenderer.NativeMethodInfoPtr_OnDestroy_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     [CallerCount(85)]
@@ -306,8 +306,8 @@ public class PlotImageRenderer : Observer
     public unsafe PlotImageRenderer()
       : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PlotImageRenderer>.NativeClassPtr))
     {
-        IL2CPP.il2cpp_runtime_invoke(PlotImageRenderer.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var obj);
-        Il2CppException.RaiseExceptionIfNecessary(obj);
+        IL2CPP.il2cpp_runtime_invoke(PlotImageRenderer.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     /// <summary>

@@ -102,11 +102,11 @@ namespace Lib.src.match.dataRenderers
         {
             get
             {
-                int num;
+                int fieldValue;
                 // The runtime writes the value into the local's address. Its size must match the
                 // native field type, an int here.
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(TokenFaceRenderer.NativeFieldInfoPtr_Bomb, (void*)(&num));
-                return num;
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(TokenFaceRenderer.NativeFieldInfoPtr_Bomb, (void*)(&fieldValue));
+                return fieldValue;
             }
         }
 
@@ -114,9 +114,9 @@ namespace Lib.src.match.dataRenderers
         {
             get
             {
-                int num;
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(TokenFaceRenderer.NativeFieldInfoPtr_Extortion, (void*)(&num));
-                return num;
+                int fieldValue;
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(TokenFaceRenderer.NativeFieldInfoPtr_Extortion, (void*)(&fieldValue));
+                return fieldValue;
             }
         }
 
@@ -124,9 +124,9 @@ namespace Lib.src.match.dataRenderers
         {
             get
             {
-                int num;
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(TokenFaceRenderer.NativeFieldInfoPtr_Raid, (void*)(&num));
-                return num;
+                int fieldValue;
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(TokenFaceRenderer.NativeFieldInfoPtr_Raid, (void*)(&fieldValue));
+                return fieldValue;
             }
         }
 
@@ -134,9 +134,9 @@ namespace Lib.src.match.dataRenderers
         {
             get
             {
-                int num;
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(TokenFaceRenderer.NativeFieldInfoPtr_Snare, (void*)(&num));
-                return num;
+                int fieldValue;
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(TokenFaceRenderer.NativeFieldInfoPtr_Snare, (void*)(&fieldValue));
+                return fieldValue;
             }
         }
 

@@ -86,10 +86,10 @@ public class GoalsPromptBehaviour : PromptBehaviour<tuber.client.prompt.prompts.
 			// The field offset is read from the runtime on every access rather than cached, so the
 			// address always follows the native layout.
 			IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nuint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_providerInstantiator));
-			nint num = *(IntPtr*)ptr;
+			nint fieldValue = *(IntPtr*)ptr;
 			// A zero pointer maps to null; otherwise the object pool returns the managed wrapper
 			// for that native object.
-			return (num != 0) ? Il2CppObjectPool.Get<ProviderInstantiator>(num) : null;
+			return (fieldValue != 0) ? Il2CppObjectPool.Get<ProviderInstantiator>(fieldValue) : null;
 		}
 		set
 		{
@@ -105,8 +105,8 @@ public class GoalsPromptBehaviour : PromptBehaviour<tuber.client.prompt.prompts.
 		get
 		{
 			IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nuint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_model));
-			nint num = *(IntPtr*)ptr;
-			return (num != 0) ? Il2CppObjectPool.Get<ObjectivesData>(num) : null;
+			nint fieldValue = *(IntPtr*)ptr;
+			return (fieldValue != 0) ? Il2CppObjectPool.Get<ObjectivesData>(fieldValue) : null;
 		}
 		set
 		{

@@ -54,8 +54,8 @@ public class MoveOrBattlePromptBehaviour : PromptBehaviour<lib.src.match.prompt.
 			get
 			{
 				IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nuint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_button));
-				nint num = *(IntPtr*)ptr;
-				return (num != 0) ? Il2CppObjectPool.Get<Button>(num) : null;
+				nint fieldValue = *(IntPtr*)ptr;
+				return (fieldValue != 0) ? Il2CppObjectPool.Get<Button>(fieldValue) : null;
 			}
 			set
 			{
@@ -171,8 +171,8 @@ public class MoveOrBattlePromptBehaviour : PromptBehaviour<lib.src.match.prompt.
 		get
 		{
 			IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nuint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_choiceButtons));
-			nint num = *(IntPtr*)ptr;
-			return (num != 0) ? Il2CppObjectPool.Get<Il2CppReferenceArray<StringButton>>(num) : null;
+			nint fieldValue = *(IntPtr*)ptr;
+			return (fieldValue != 0) ? Il2CppObjectPool.Get<Il2CppReferenceArray<StringButton>>(fieldValue) : null;
 		}
 		set
 		{
@@ -190,8 +190,8 @@ public class MoveOrBattlePromptBehaviour : PromptBehaviour<lib.src.match.prompt.
 		get
 		{
 			IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nuint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_choiceIDs));
-			nint num = *(IntPtr*)ptr;
-			return (num != 0) ? Il2CppObjectPool.Get<List<string>>(num) : null;
+			nint fieldValue = *(IntPtr*)ptr;
+			return (fieldValue != 0) ? Il2CppObjectPool.Get<List<string>>(fieldValue) : null;
 		}
 		set
 		{

@@ -172,11 +172,11 @@ public class RiverfolkSetPricesPromptBehaviour : MinimizablePrompt<RiverfolkSetP
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 360166, XrefRangeEnd = 360179, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe RiverfolkSetPricesPromptBehaviour() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<RiverfolkSetPricesPromptBehaviour>.NativeClassPtr))
     {
-        IntPtr num;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out num);
+        IntPtr exception;
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
         // A native exception is reported through the out pointer rather than thrown. This turns it
         // into a managed exception, so failures are not silently ignored.
-        Il2CppException.RaiseExceptionIfNecessary(num);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     /// <summary>
@@ -196,9 +196,9 @@ public class RiverfolkSetPricesPromptBehaviour : MinimizablePrompt<RiverfolkSetP
     public unsafe void updateTutorialDoinkers()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr num;
-        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_updateTutorialDoinkers_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out num);
-        Il2CppException.RaiseExceptionIfNecessary(num);
+        IntPtr exception;
+        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_updateTutorialDoinkers_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -206,11 +206,11 @@ public class RiverfolkSetPricesPromptBehaviour : MinimizablePrompt<RiverfolkSetP
     public override unsafe void initialize()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr num;
+        IntPtr exception;
         // The virtual slot is resolved against the object's actual native class before invoking.
         // This makes native overrides of initialize run, matching the managed override keyword.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_initialize_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out num);
-        Il2CppException.RaiseExceptionIfNecessary(num);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_initialize_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     /// <summary>
@@ -222,9 +222,9 @@ public class RiverfolkSetPricesPromptBehaviour : MinimizablePrompt<RiverfolkSetP
     public unsafe void Event_ToggleChanged()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr num;
-        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Event_ToggleChanged_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out num);
-        Il2CppException.RaiseExceptionIfNecessary(num);
+        IntPtr exception;
+        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Event_ToggleChanged_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     /// <summary>
@@ -236,9 +236,9 @@ public class RiverfolkSetPricesPromptBehaviour : MinimizablePrompt<RiverfolkSetP
     public unsafe void Event_Resolve()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr num;
-        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Event_Resolve_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out num);
-        Il2CppException.RaiseExceptionIfNecessary(num);
+        IntPtr exception;
+        var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Event_Resolve_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     [Serializable]
@@ -290,9 +290,9 @@ public class RiverfolkSetPricesPromptBehaviour : MinimizablePrompt<RiverfolkSetP
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 517, RefRangeEnd = 3729, XrefRangeStart = 517, XrefRangeEnd = 3729, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe __c() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<RiverfolkSetPricesPromptBehaviour.__c>.NativeClassPtr))
         {
-            IntPtr num;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(RiverfolkSetPricesPromptBehaviour.__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            IntPtr exception;
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(RiverfolkSetPricesPromptBehaviour.__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -480,13 +480,13 @@ public class RiverfolkSetPricesPromptBehaviour : MinimizablePrompt<RiverfolkSetP
         public unsafe bool _initialize_b__11_0(Il2CppSystem.Collections.Generic.KeyValuePair<RiverfolkService, int> pair)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr num;
+            IntPtr exception;
             // The runtime expects an array of argument pointers. A single stack slot is enough for
             // this one-parameter call, and it lives only for the duration of the call.
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(pair));
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(RiverfolkSetPricesPromptBehaviour.__c.NativeMethodInfoPtr__initialize_b__11_0_Internal_Boolean_KeyValuePair_2_RiverfolkService_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, out num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(RiverfolkSetPricesPromptBehaviour.__c.NativeMethodInfoPtr__initialize_b__11_0_Internal_Boolean_KeyValuePair_2_RiverfolkService_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             // The bool result comes back boxed. Unboxing reads its value, which assumes the call
             // returned a non-zero box, and that holds only when no exception was raised.
             return *(bool*) IL2CPP.il2cpp_object_unbox(intPtr);
@@ -497,11 +497,11 @@ public class RiverfolkSetPricesPromptBehaviour : MinimizablePrompt<RiverfolkSetP
         public unsafe bool _initialize_b__11_1(Il2CppSystem.Collections.Generic.KeyValuePair<RiverfolkService, int> pair)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr num;
+            IntPtr exception;
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(pair));
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(RiverfolkSetPricesPromptBehaviour.__c.NativeMethodInfoPtr__initialize_b__11_1_Internal_Boolean_KeyValuePair_2_RiverfolkService_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, out num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(RiverfolkSetPricesPromptBehaviour.__c.NativeMethodInfoPtr__initialize_b__11_1_Internal_Boolean_KeyValuePair_2_RiverfolkService_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(bool*) IL2CPP.il2cpp_object_unbox(intPtr);
         }
 
@@ -510,11 +510,11 @@ public class RiverfolkSetPricesPromptBehaviour : MinimizablePrompt<RiverfolkSetP
         public unsafe bool _initialize_b__11_2(Il2CppSystem.Collections.Generic.KeyValuePair<RiverfolkService, int> pair)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr num;
+            IntPtr exception;
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(pair));
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(RiverfolkSetPricesPromptBehaviour.__c.NativeMethodInfoPtr__initialize_b__11_2_Internal_Boolean_KeyValuePair_2_RiverfolkService_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, out num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(RiverfolkSetPricesPromptBehaviour.__c.NativeMethodInfoPtr__initialize_b__11_2_Internal_Boolean_KeyValuePair_2_RiverfolkService_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(bool*) IL2CPP.il2cpp_object_unbox(intPtr);
         }
 
@@ -522,11 +522,11 @@ public class RiverfolkSetPricesPromptBehaviour : MinimizablePrompt<RiverfolkSetP
         public unsafe bool _Event_ToggleChanged_b__12_0(Toggle toggle)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr num;
+            IntPtr exception;
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(toggle);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(RiverfolkSetPricesPromptBehaviour.__c.NativeMethodInfoPtr__Event_ToggleChanged_b__12_0_Internal_Boolean_Toggle_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, out num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(RiverfolkSetPricesPromptBehaviour.__c.NativeMethodInfoPtr__Event_ToggleChanged_b__12_0_Internal_Boolean_Toggle_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(bool*) IL2CPP.il2cpp_object_unbox(intPtr);
         }
 
@@ -534,11 +534,11 @@ public class RiverfolkSetPricesPromptBehaviour : MinimizablePrompt<RiverfolkSetP
         public unsafe bool _Event_ToggleChanged_b__12_1(Toggle toggle)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr num;
+            IntPtr exception;
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(toggle);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(RiverfolkSetPricesPromptBehaviour.__c.NativeMethodInfoPtr__Event_ToggleChanged_b__12_1_Internal_Boolean_Toggle_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, out num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(RiverfolkSetPricesPromptBehaviour.__c.NativeMethodInfoPtr__Event_ToggleChanged_b__12_1_Internal_Boolean_Toggle_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(bool*) IL2CPP.il2cpp_object_unbox(intPtr);
         }
 
@@ -546,11 +546,11 @@ public class RiverfolkSetPricesPromptBehaviour : MinimizablePrompt<RiverfolkSetP
         public unsafe bool _Event_ToggleChanged_b__12_2(Toggle toggle)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr num;
+            IntPtr exception;
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(toggle);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(RiverfolkSetPricesPromptBehaviour.__c.NativeMethodInfoPtr__Event_ToggleChanged_b__12_2_Internal_Boolean_Toggle_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, out num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(RiverfolkSetPricesPromptBehaviour.__c.NativeMethodInfoPtr__Event_ToggleChanged_b__12_2_Internal_Boolean_Toggle_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(bool*) IL2CPP.il2cpp_object_unbox(intPtr);
         }
     }

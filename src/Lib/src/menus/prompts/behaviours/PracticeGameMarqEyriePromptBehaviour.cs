@@ -20,35 +20,35 @@ namespace lib.src.menus.prompts.behaviours
         public unsafe void Event_PlayMarquise() {
             // Throws early if this wrapper holds no native object.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr obj;
+            IntPtr exception;
             IntPtr* param_00 = null;
             // The native method takes no arguments, so the argument array is null; any native
-            // exception comes back in obj rather than being thrown.
-            IntPtr method_result = IL2CPP.il2cpp_runtime_invoke(PracticeGameMarqEyriePromptBehaviour.NativeMethodInfoPtr_Event_PlayMarquise_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_00, out obj);
+            // exception comes back through the out pointer rather than being thrown.
+            IntPtr method_result = IL2CPP.il2cpp_runtime_invoke(PracticeGameMarqEyriePromptBehaviour.NativeMethodInfoPtr_Event_PlayMarquise_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_00, out exception);
             // Rethrows a native exception as a managed one; without this, a failure in the native
             // call would go unnoticed.
-            Il2CppException.RaiseExceptionIfNecessary(obj);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 363123, XrefRangeEnd = 363130, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe void Event_PlayEyrie() {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr obj;
+            IntPtr exception;
             IntPtr* param_00 = null;
-            IntPtr method_result = IL2CPP.il2cpp_runtime_invoke(PracticeGameMarqEyriePromptBehaviour.NativeMethodInfoPtr_Event_PlayEyrie_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_00, out obj);
-            Il2CppException.RaiseExceptionIfNecessary(obj);
+            IntPtr method_result = IL2CPP.il2cpp_runtime_invoke(PracticeGameMarqEyriePromptBehaviour.NativeMethodInfoPtr_Event_PlayEyrie_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_00, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 363130, XrefRangeEnd = 363133, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe PracticeGameMarqEyriePromptBehaviour()
             : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PracticeGameMarqEyriePromptBehaviour>.NativeClassPtr)) {
-            IntPtr obj;
+            IntPtr exception;
             IntPtr* param_00 = null;
             // Runs the native constructor on the object just allocated.
-            IntPtr method_result = IL2CPP.il2cpp_runtime_invoke(PracticeGameMarqEyriePromptBehaviour.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_00, out obj);
-            Il2CppException.RaiseExceptionIfNecessary(obj);
+            IntPtr method_result = IL2CPP.il2cpp_runtime_invoke(PracticeGameMarqEyriePromptBehaviour.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_00, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>

@@ -39,7 +39,7 @@ namespace lib.tuber_client.src.match.sequences.unique
     public unsafe RemoveBombSequence(SequenceID id, string name, IList<Command> sequence)
       : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<RemoveBombSequence>.NativeClassPtr))
     {
-      nint num1;
+      nint exception;
       // The argument slots must follow the native constructor's parameter order: id, name, then
       // the command list.
       nint* intPtr1 = stackalloc nint[3];
@@ -48,10 +48,10 @@ namespace lib.tuber_client.src.match.sequences.unique
       // pointer.
       intPtr1[1] = IL2CPP.ManagedStringToIl2Cpp(name);
       intPtr1[2] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) sequence);
-      IL2CPP.il2cpp_runtime_invoke(RemoveBombSequence.NativeMethodInfoPtr__ctor_Public_Void_SequenceID_String_IList_1_Command_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr1, out num1);
+      IL2CPP.il2cpp_runtime_invoke(RemoveBombSequence.NativeMethodInfoPtr__ctor_Public_Void_SequenceID_String_IList_1_Command_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr1, out exception);
       // A native exception is reported through the out pointer rather than thrown, so it has to be
       // checked and rethrown here or a failed constructor would go unnoticed.
-      Il2CppException.RaiseExceptionIfNecessary(num1);
+      Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     [CallerCount(0)]
@@ -66,11 +66,11 @@ namespace lib.tuber_client.src.match.sequences.unique
       // The method is resolved virtually against this object's native class, so an override in a
       // native subclass runs instead of this class's own body. Calling the stored method pointer
       // directly would skip such overrides.
-      nint num1 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), RemoveBombSequence.NativeMethodInfoPtr_executeSequence_Protected_Virtual_IEnumerator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, out zero);
+      nint returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), RemoveBombSequence.NativeMethodInfoPtr_executeSequence_Protected_Virtual_IEnumerator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, out zero);
       Il2CppException.RaiseExceptionIfNecessary(zero);
       // A zero pointer means the native method returned null, and it maps to null instead of a
       // wrapper around address zero.
-      return num1 == 0L ? null : Il2CppObjectPool.Get<IEnumerator>(num1);
+      return returnValue == 0L ? null : Il2CppObjectPool.Get<IEnumerator>(returnValue);
     }
 
     [CallerCount(0)]
@@ -82,11 +82,11 @@ namespace lib.tuber_client.src.match.sequences.unique
       nint* param = (nint*) null;
       // Invoked directly with no virtual lookup, so this always runs this class's own body, which
       // executeSequence's override can use to reach the base implementation.
-      nint num1 = IL2CPP.il2cpp_runtime_invoke(RemoveBombSequence.NativeMethodInfoPtr___n__0_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, out zero);
+      nint returnValue = IL2CPP.il2cpp_runtime_invoke(RemoveBombSequence.NativeMethodInfoPtr___n__0_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, out zero);
       Il2CppException.RaiseExceptionIfNecessary(zero);
       // Same null mapping as executeSequence: a zero result gives null, anything else a pooled
       // wrapper.
-      return num1 == 0L ? null : Il2CppObjectPool.Get<IEnumerator>(num1);
+      return returnValue == 0L ? null : Il2CppObjectPool.Get<IEnumerator>(returnValue);
     }
 
     /// <summary>
@@ -106,11 +106,11 @@ namespace lib.tuber_client.src.match.sequences.unique
     {
       get
       {
-        float num;
+        float fieldValue;
         // Copies the four-byte native float into the local; the field has to be a float on the
         // native side or the value read is meaningless.
-        IL2CPP.il2cpp_field_static_get_value(RemoveBombSequence.NativeFieldInfoPtr_Timeout, (void*) &num);
-        return num;
+        IL2CPP.il2cpp_field_static_get_value(RemoveBombSequence.NativeFieldInfoPtr_Timeout, (void*) &fieldValue);
+        return fieldValue;
       }
     }
 
@@ -173,11 +173,11 @@ namespace lib.tuber_client.src.match.sequences.unique
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr zero = IntPtr.Zero;
         nint* param = (nint*) null;
-        nint num = IL2CPP.il2cpp_runtime_invoke(RemoveBombSequence._executeSequence_d__2.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, out zero);
+        nint returnValue = IL2CPP.il2cpp_runtime_invoke(RemoveBombSequence._executeSequence_d__2.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, out zero);
         Il2CppException.RaiseExceptionIfNecessary(zero);
         // The native call returns the bool boxed as an object, so it has to be unboxed before
         // reading; reading the returned pointer itself as a bool would give the wrong value.
-        return *(bool*) IL2CPP.il2cpp_object_unbox(num);
+        return *(bool*) IL2CPP.il2cpp_object_unbox(returnValue);
       }
 
       /// <summary>
@@ -192,9 +192,9 @@ namespace lib.tuber_client.src.match.sequences.unique
           IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
           IntPtr zero = IntPtr.Zero;
           nint* param = (nint*) null;
-          nint num = IL2CPP.il2cpp_runtime_invoke(RemoveBombSequence._executeSequence_d__2.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, out zero);
+          nint returnValue = IL2CPP.il2cpp_runtime_invoke(RemoveBombSequence._executeSequence_d__2.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, out zero);
           Il2CppException.RaiseExceptionIfNecessary(zero);
-          return num == 0L ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(num);
+          return returnValue == 0L ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(returnValue);
         }
       }
 
@@ -220,9 +220,9 @@ namespace lib.tuber_client.src.match.sequences.unique
           IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
           IntPtr zero = IntPtr.Zero;
           nint* param = (nint*) null;
-          nint num = IL2CPP.il2cpp_runtime_invoke(RemoveBombSequence._executeSequence_d__2.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, out zero);
+          nint returnValue = IL2CPP.il2cpp_runtime_invoke(RemoveBombSequence._executeSequence_d__2.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, out zero);
           Il2CppException.RaiseExceptionIfNecessary(zero);
-          return num == 0L ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(num);
+          return returnValue == 0L ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(returnValue);
         }
       }
 
@@ -237,8 +237,8 @@ namespace lib.tuber_client.src.match.sequences.unique
         {
           // Field offsets are fetched from the runtime on every access instead of being
           // hard-coded, so the layout always follows the loaded native class.
-          nint num = (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(RemoveBombSequence._executeSequence_d__2.NativeFieldInfoPtr___1__state));
-          return *(int*) num;
+          nint fieldPointer = (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(RemoveBombSequence._executeSequence_d__2.NativeFieldInfoPtr___1__state));
+          return *(int*) fieldPointer;
         }
         set
         {
@@ -261,11 +261,11 @@ namespace lib.tuber_client.src.match.sequences.unique
         }
         set
         {
-          nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+          nint thisPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
           // The store goes through the runtime's write barrier instead of a raw pointer write so
           // the native garbage collector sees the new reference; a plain store could let the
           // collector miss or free the object the field now holds.
-          IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr) ((byte*) num + IL2CPP.il2cpp_field_get_offset(RemoveBombSequence._executeSequence_d__2.NativeFieldInfoPtr___2__current)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+          IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, (IntPtr) ((byte*) thisPointer + IL2CPP.il2cpp_field_get_offset(RemoveBombSequence._executeSequence_d__2.NativeFieldInfoPtr___2__current)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
         }
       }
 
@@ -280,8 +280,8 @@ namespace lib.tuber_client.src.match.sequences.unique
         }
         set
         {
-          nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-          IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr) ((byte*) num + IL2CPP.il2cpp_field_get_offset(RemoveBombSequence._executeSequence_d__2.NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+          nint thisPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+          IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, (IntPtr) ((byte*) thisPointer + IL2CPP.il2cpp_field_get_offset(RemoveBombSequence._executeSequence_d__2.NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
         }
       }
 
@@ -300,8 +300,8 @@ namespace lib.tuber_client.src.match.sequences.unique
         }
         set
         {
-          nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-          IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr) ((byte*) num + IL2CPP.il2cpp_field_get_offset(RemoveBombSequence._executeSequence_d__2.NativeFieldInfoPtr__faceRenderer_5__2)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+          nint thisPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+          IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, (IntPtr) ((byte*) thisPointer + IL2CPP.il2cpp_field_get_offset(RemoveBombSequence._executeSequence_d__2.NativeFieldInfoPtr__faceRenderer_5__2)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
         }
       }
 
@@ -312,8 +312,8 @@ namespace lib.tuber_client.src.match.sequences.unique
       {
         get
         {
-          nint num = (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(RemoveBombSequence._executeSequence_d__2.NativeFieldInfoPtr__startTime_5__3));
-          return *(float*) num;
+          nint fieldPointer = (nint) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(RemoveBombSequence._executeSequence_d__2.NativeFieldInfoPtr__startTime_5__3));
+          return *(float*) fieldPointer;
         }
         set
         {
