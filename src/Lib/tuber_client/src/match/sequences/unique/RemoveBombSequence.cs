@@ -244,8 +244,7 @@ namespace lib.tuber_client.src.match.sequences.unique
         {
           // Writing the state changes where MoveNext resumes, so setting an arbitrary value can
           // skip steps or end the coroutine.
-          int num = value;
-          *(int*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(RemoveBombSequence._executeSequence_d__2.NativeFieldInfoPtr___1__state)) = num;
+          *(int*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(RemoveBombSequence._executeSequence_d__2.NativeFieldInfoPtr___1__state)) = value;
         }
       }
 
@@ -317,8 +316,7 @@ namespace lib.tuber_client.src.match.sequences.unique
         }
         set
         {
-          float num = value;
-          *(float*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(RemoveBombSequence._executeSequence_d__2.NativeFieldInfoPtr__startTime_5__3)) = num;
+          *(float*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(RemoveBombSequence._executeSequence_d__2.NativeFieldInfoPtr__startTime_5__3)) = value;
         }
       }
     }
