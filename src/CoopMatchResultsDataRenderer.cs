@@ -33,7 +33,7 @@ public class CoopMatchResultsDataRenderer : VersionedSubscriber<CoopWinnerPlayer
             // The write goes through the GC write barrier, because a plain store into the slot
             // could leave the collector unaware of the new reference. Assigning null stores a zero
             // pointer.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer.ToPointer() + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_namePlatePrefab)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer.ToPointer() + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_namePlatePrefab)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -50,7 +50,7 @@ public class CoopMatchResultsDataRenderer : VersionedSubscriber<CoopWinnerPlayer
             nint pointer = this.Pointer;
             // Same barrier-protected store as namePlatePrefab, aimed at the
             // victoryPointLaurelPrefab slot.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer.ToPointer() + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_victoryPointLaurelPrefab)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer.ToPointer() + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_victoryPointLaurelPrefab)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -67,7 +67,7 @@ public class CoopMatchResultsDataRenderer : VersionedSubscriber<CoopWinnerPlayer
             nint pointer = this.Pointer;
             // Barrier-protected store into the textContainer slot. A null value clears the
             // reference.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer.ToPointer() + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_textContainer)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer.ToPointer() + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_textContainer)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -84,7 +84,7 @@ public class CoopMatchResultsDataRenderer : VersionedSubscriber<CoopWinnerPlayer
             nint pointer = this.Pointer;
             // Barrier-protected store into the laurelContainer slot. A null value clears the
             // reference.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer.ToPointer() + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_laurelContainer)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer.ToPointer() + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_laurelContainer)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
     [Il2CppInterop.Common.Attributes.CallerCount(0)]

@@ -100,7 +100,7 @@ public unsafe partial class CorvidPlotSelectPromptBehaviour : global::solnerex.c
 			// The store goes through the garbage collector write barrier rather than a plain
 			// pointer write, so the native collector tracks the new reference. The target object
 			// itself must not be null, while the value may be.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((IntPtr)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bomb)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((IntPtr)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bomb)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -121,7 +121,7 @@ public unsafe partial class CorvidPlotSelectPromptBehaviour : global::solnerex.c
 		set
 		{
 			var pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((IntPtr)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bombCount)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((IntPtr)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bombCount)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -138,7 +138,7 @@ public unsafe partial class CorvidPlotSelectPromptBehaviour : global::solnerex.c
 		set
 		{
 			var pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((IntPtr)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_extortion)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((IntPtr)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_extortion)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -155,7 +155,7 @@ public unsafe partial class CorvidPlotSelectPromptBehaviour : global::solnerex.c
 		set
 		{
 			var pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((IntPtr)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_extortionCount)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((IntPtr)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_extortionCount)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -172,7 +172,7 @@ public unsafe partial class CorvidPlotSelectPromptBehaviour : global::solnerex.c
 		set
 		{
 			var pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((IntPtr)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_raid)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((IntPtr)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_raid)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -189,7 +189,7 @@ public unsafe partial class CorvidPlotSelectPromptBehaviour : global::solnerex.c
 		set
 		{
 			var pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((IntPtr)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_raidCount)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((IntPtr)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_raidCount)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -206,7 +206,7 @@ public unsafe partial class CorvidPlotSelectPromptBehaviour : global::solnerex.c
 		set
 		{
 			var pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((IntPtr)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_snare)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((IntPtr)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_snare)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -223,7 +223,7 @@ public unsafe partial class CorvidPlotSelectPromptBehaviour : global::solnerex.c
 		set
 		{
 			var pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((IntPtr)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_snareCount)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((IntPtr)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_snareCount)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -244,7 +244,7 @@ public unsafe partial class CorvidPlotSelectPromptBehaviour : global::solnerex.c
 		set
 		{
 			var pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((IntPtr)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cancelButton)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((IntPtr)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cancelButton)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -267,7 +267,7 @@ public unsafe partial class CorvidPlotSelectPromptBehaviour : global::solnerex.c
 		set
 		{
 			var pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((IntPtr)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bombDoinker)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((IntPtr)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bombDoinker)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -284,7 +284,7 @@ public unsafe partial class CorvidPlotSelectPromptBehaviour : global::solnerex.c
 		set
 		{
 			var pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((IntPtr)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_extortionDoinker)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((IntPtr)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_extortionDoinker)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -301,7 +301,7 @@ public unsafe partial class CorvidPlotSelectPromptBehaviour : global::solnerex.c
 		set
 		{
 			var pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((IntPtr)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_raidDoinker)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((IntPtr)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_raidDoinker)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -318,7 +318,7 @@ public unsafe partial class CorvidPlotSelectPromptBehaviour : global::solnerex.c
 		set
 		{
 			var pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((IntPtr)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_snareDoinker)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((IntPtr)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_snareDoinker)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 }

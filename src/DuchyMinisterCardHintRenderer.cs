@@ -42,7 +42,7 @@ public class DuchyMinisterCardHintRenderer : MonoBehaviour
             nint pointer = this.Pointer;
             // The store goes through the GC write barrier so the collector sees the new reference.
             // Null clears the slot.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer.ToPointer() + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hint)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer.ToPointer() + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hint)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 

@@ -100,7 +100,7 @@ public class RevealMinistersButton: MonoBehaviour
             // The field holds a managed reference, so the store goes through the GC write barrier
             // rather than a raw pointer write; a null value stores a zero pointer, which the
             // getter maps back to null.
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, (IntPtr) ((byte*) thisPointer + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(RevealMinistersButton.NativeFieldInfoPtr_revealCommand)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) value));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, (IntPtr) ((byte*) thisPointer + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(RevealMinistersButton.NativeFieldInfoPtr_revealCommand)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -231,7 +231,7 @@ public class RevealMinistersButton: MonoBehaviour
                 IntPtr thisPointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Same write-barrier rule as the button's command field: the current yielded
                 // object is a managed reference and must not be written with a plain store.
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, (IntPtr) ((byte*) thisPointer + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(RevealMinistersButton._showCardPilePrompt_d__3.NativeFieldInfoPtr___2__current)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) value));
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, (IntPtr) ((byte*) thisPointer + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(RevealMinistersButton._showCardPilePrompt_d__3.NativeFieldInfoPtr___2__current)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -246,7 +246,7 @@ public class RevealMinistersButton: MonoBehaviour
                 IntPtr thisPointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // The back reference to the owning button is a managed reference too, so it is
                 // also set through the write barrier.
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, (IntPtr) ((byte*) thisPointer + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(RevealMinistersButton._showCardPilePrompt_d__3.NativeFieldInfoPtr___4__this)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) value));
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, (IntPtr) ((byte*) thisPointer + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(RevealMinistersButton._showCardPilePrompt_d__3.NativeFieldInfoPtr___4__this)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
     }

@@ -114,7 +114,7 @@ namespace lib.src.match.dataRenderers
         IntPtr* args = stackalloc IntPtr[1];
         // A null ec is passed as a zero pointer rather than rejected, so the native predicate
         // decides how to treat a missing component.
-        args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) ec);
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr(ec);
         IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(FactionClearingFXRenderer.NativeMethodInfoPtr__dirtyUpdate_b__6_0_Private_Boolean_EntityComponent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out zero);
         Il2CppException.RaiseExceptionIfNecessary(zero);
         // The native call returns a boxed Boolean, so the value is read by unboxing it; a zero
@@ -167,7 +167,7 @@ namespace lib.src.match.dataRenderers
           // Reference fields are written through il2cpp_gc_wbarrier_set_field so the native
           // garbage collector sees the new reference; a raw pointer store here could let the
           // referenced object be collected or moved unseen.
-          IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, (IntPtr) ((byte*) thisPointer + (int) IL2CPP.il2cpp_field_get_offset(FactionClearingFXRenderer.NativeFieldInfoPtr_fxPrefab)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) value));
+          IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, (IntPtr) ((byte*) thisPointer + (int) IL2CPP.il2cpp_field_get_offset(FactionClearingFXRenderer.NativeFieldInfoPtr_fxPrefab)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
       }
 
@@ -189,7 +189,7 @@ namespace lib.src.match.dataRenderers
         set
         {
           IntPtr thisPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-          IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, (IntPtr) ((byte*) thisPointer + (int) IL2CPP.il2cpp_field_get_offset(FactionClearingFXRenderer.NativeFieldInfoPtr_container)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) value));
+          IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, (IntPtr) ((byte*) thisPointer + (int) IL2CPP.il2cpp_field_get_offset(FactionClearingFXRenderer.NativeFieldInfoPtr_container)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
       }
 
@@ -212,7 +212,7 @@ namespace lib.src.match.dataRenderers
         set
         {
           IntPtr thisPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-          IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, (IntPtr) ((byte*) thisPointer + (int) IL2CPP.il2cpp_field_get_offset(FactionClearingFXRenderer.NativeFieldInfoPtr_fxInstance)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) value));
+          IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, (IntPtr) ((byte*) thisPointer + (int) IL2CPP.il2cpp_field_get_offset(FactionClearingFXRenderer.NativeFieldInfoPtr_fxInstance)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
       }
 
@@ -381,7 +381,7 @@ namespace lib.src.match.dataRenderers
           set
           {
             IntPtr thisPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, (IntPtr) ((byte*) thisPointer + (int) IL2CPP.il2cpp_field_get_offset(FactionClearingFXRenderer._Init_d__5.NativeFieldInfoPtr___2__current)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, (IntPtr) ((byte*) thisPointer + (int) IL2CPP.il2cpp_field_get_offset(FactionClearingFXRenderer._Init_d__5.NativeFieldInfoPtr___2__current)), IL2CPP.Il2CppObjectBaseToPtr(value));
           }
         }
 
@@ -403,7 +403,7 @@ namespace lib.src.match.dataRenderers
           set
           {
             IntPtr thisPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, (IntPtr) ((byte*) thisPointer + (int) IL2CPP.il2cpp_field_get_offset(FactionClearingFXRenderer._Init_d__5.NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, (IntPtr) ((byte*) thisPointer + (int) IL2CPP.il2cpp_field_get_offset(FactionClearingFXRenderer._Init_d__5.NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
           }
         }
 
@@ -426,7 +426,7 @@ namespace lib.src.match.dataRenderers
           set
           {
             IntPtr thisPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, (IntPtr) ((byte*) thisPointer + (int) IL2CPP.il2cpp_field_get_offset(FactionClearingFXRenderer._Init_d__5.NativeFieldInfoPtr__parent_5__2)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, (IntPtr) ((byte*) thisPointer + (int) IL2CPP.il2cpp_field_get_offset(FactionClearingFXRenderer._Init_d__5.NativeFieldInfoPtr__parent_5__2)), IL2CPP.Il2CppObjectBaseToPtr(value));
           }
         }
       }

@@ -99,7 +99,7 @@ namespace lib.src.match.dataRenderers
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Reference fields have to be written through the GC write barrier; a plain store
                 // could let the collector miss the new reference.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((ulong)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(FlagSuitRenderer.NativeFieldInfoPtr_flagParticleSystem)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((ulong)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(FlagSuitRenderer.NativeFieldInfoPtr_flagParticleSystem)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
         
@@ -125,7 +125,7 @@ namespace lib.src.match.dataRenderers
             set
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((ulong)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(FlagSuitRenderer.NativeFieldInfoPtr_overrides)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((ulong)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(FlagSuitRenderer.NativeFieldInfoPtr_overrides)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
         

@@ -93,7 +93,7 @@ namespace lib.src.match.dataRenderers
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // The store goes through the GC write barrier because the field holds a managed
                 // reference. Assigning null clears the field.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((ulong)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(MapAnimationControllerPair.NativeFieldInfoPtr_animationController)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((ulong)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(MapAnimationControllerPair.NativeFieldInfoPtr_animationController)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
     }

@@ -78,7 +78,7 @@ namespace lib.canis.src.match.prompt {
             }
             set {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ClockworkDifficultyDescriptionSource.NativeFieldInfoPtr_difficultyDescription)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ClockworkDifficultyDescriptionSource.NativeFieldInfoPtr_difficultyDescription)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 

@@ -45,7 +45,7 @@ namespace lib.tuber_client.src.match.dataRenderers
             set
             {
                 System.IntPtr thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                System.IntPtr fieldIntPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value);
+                System.IntPtr fieldIntPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
                 // Writes through the runtime's write barrier so the garbage collector sees the new
                 // reference; a null value stores zero and clears the label.
                 IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (System.IntPtr)((byte*)thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_recruitText)), fieldIntPtr);

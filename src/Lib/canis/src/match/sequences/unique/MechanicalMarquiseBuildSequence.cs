@@ -41,11 +41,11 @@ namespace lib.canis.src.match.sequences.unique {
             // Three argument slots, in the native constructor's parameter order: id, name, command
             // list.
             IntPtr* intPtr2 = stackalloc IntPtr[3];
-            *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)id);
+            *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(id);
             // The managed string is copied into a new IL2CPP string; a null name passes a null
             // pointer.
             intPtr2[1] = IL2CPP.ManagedStringToIl2Cpp(name);
-            intPtr2[2] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)sequence);
+            intPtr2[2] = IL2CPP.Il2CppObjectBaseToPtr(sequence);
             // The native object is already allocated by the chained constructor, so this call only
             // runs the game's constructor body on it.
             IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(MechanicalMarquiseBuildSequence.NativeMethodInfoPtr__ctor_Public_Void_SequenceID_String_IList_1_Command_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
@@ -245,7 +245,7 @@ namespace lib.canis.src.match.sequences.unique {
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     // Reference fields are written through the GC write barrier so the collector
                     // sees the new reference; a plain pointer store could leave it unseen.
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(MechanicalMarquiseBuildSequence._executeSequence_d__1.NativeFieldInfoPtr___2__current)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(MechanicalMarquiseBuildSequence._executeSequence_d__1.NativeFieldInfoPtr___2__current)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -266,7 +266,7 @@ namespace lib.canis.src.match.sequences.unique {
                 }
                 set {
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(MechanicalMarquiseBuildSequence._executeSequence_d__1.NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(MechanicalMarquiseBuildSequence._executeSequence_d__1.NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
         }

@@ -43,11 +43,11 @@ namespace lib.tuber_client.src.match.sequences.unique
       // The argument slots must follow the native constructor's parameter order: id, name, then
       // the command list.
       nint* intPtr1 = stackalloc nint[3];
-      *intPtr1 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) id);
+      *intPtr1 = IL2CPP.Il2CppObjectBaseToPtr(id);
       // The managed string is copied into a native string; a null name is passed on as a null
       // pointer.
       intPtr1[1] = IL2CPP.ManagedStringToIl2Cpp(name);
-      intPtr1[2] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) sequence);
+      intPtr1[2] = IL2CPP.Il2CppObjectBaseToPtr(sequence);
       IL2CPP.il2cpp_runtime_invoke(RemoveBombSequence.NativeMethodInfoPtr__ctor_Public_Void_SequenceID_String_IList_1_Command_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr1, out exception);
       // A native exception is reported through the out pointer rather than thrown, so it has to be
       // checked and rethrown here or a failed constructor would go unnoticed.
@@ -264,7 +264,7 @@ namespace lib.tuber_client.src.match.sequences.unique
           // The store goes through the runtime's write barrier instead of a raw pointer write so
           // the native garbage collector sees the new reference; a plain store could let the
           // collector miss or free the object the field now holds.
-          IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, (IntPtr) ((byte*) thisPointer + IL2CPP.il2cpp_field_get_offset(RemoveBombSequence._executeSequence_d__2.NativeFieldInfoPtr___2__current)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+          IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, (IntPtr) ((byte*) thisPointer + IL2CPP.il2cpp_field_get_offset(RemoveBombSequence._executeSequence_d__2.NativeFieldInfoPtr___2__current)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
       }
 
@@ -280,7 +280,7 @@ namespace lib.tuber_client.src.match.sequences.unique
         set
         {
           nint thisPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-          IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, (IntPtr) ((byte*) thisPointer + IL2CPP.il2cpp_field_get_offset(RemoveBombSequence._executeSequence_d__2.NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+          IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, (IntPtr) ((byte*) thisPointer + IL2CPP.il2cpp_field_get_offset(RemoveBombSequence._executeSequence_d__2.NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
       }
 
@@ -300,7 +300,7 @@ namespace lib.tuber_client.src.match.sequences.unique
         set
         {
           nint thisPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-          IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, (IntPtr) ((byte*) thisPointer + IL2CPP.il2cpp_field_get_offset(RemoveBombSequence._executeSequence_d__2.NativeFieldInfoPtr__faceRenderer_5__2)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+          IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, (IntPtr) ((byte*) thisPointer + IL2CPP.il2cpp_field_get_offset(RemoveBombSequence._executeSequence_d__2.NativeFieldInfoPtr__faceRenderer_5__2)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
       }
 
