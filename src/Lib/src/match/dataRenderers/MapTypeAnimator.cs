@@ -76,13 +76,13 @@ public class MapTypeAnimator : MonoBehaviour
     // This call throws if the wrapper no longer points at a native object, so a dead wrapper fails
     // here before the invoke.
     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-    IntPtr ptr;
+    IntPtr exception;
     // Start runs in native code and returns a native enumerator. The bridge does no work of its
     // own beyond marshalling.
-    IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
+    IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
     // A native exception is rethrown here as a managed one, so a null result is returned only when
     // the native call succeeds and produces no enumerator.
-    Il2CppException.RaiseExceptionIfNecessary(ptr);
+    Il2CppException.RaiseExceptionIfNecessary(exception);
     // A zero pointer maps to null. Otherwise the pool returns the wrapper for that native object.
     return (!(returnValue == IntPtr.Zero)) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(returnValue) : null;
 	}
@@ -91,8 +91,8 @@ public class MapTypeAnimator : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 357467L, RefRangeEnd = 357700L, XrefRangeStart = 357467L, XrefRangeEnd = 357700L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe MapTypeAnimator() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MapTypeAnimator>.NativeClassPtr))
 	{
-  IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ptr);
-  Il2CppException.RaiseExceptionIfNecessary(ptr);
+  IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception);
+  Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>
@@ -145,8 +145,8 @@ public class MapTypeAnimator : MonoBehaviour
 		[CachedScanResults(RefRangeStart = 517L, RefRangeEnd = 3729L, XrefRangeStart = 517L, XrefRangeEnd = 3729L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe __c__DisplayClass2_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass2_0>.NativeClassPtr))
 		{
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ptr);
-		Il2CppException.RaiseExceptionIfNecessary(ptr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
@@ -159,8 +159,8 @@ public class MapTypeAnimator : MonoBehaviour
 		// parameter. A null pair is passed as a zero pointer, and the native side decides what
 		// that means.
 		ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(pair);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Start_b__0_Internal_Boolean_MapAnimationControllerPair_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var ptr2);
-		Il2CppException.RaiseExceptionIfNecessary(ptr2);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Start_b__0_Internal_Boolean_MapAnimationControllerPair_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The native call returns the bool boxed, so it is unboxed and read in place. A null
 		// return would make this dereference fail instead of yielding false.
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -277,9 +277,9 @@ public class MapTypeAnimator : MonoBehaviour
 		public unsafe void System_IDisposable_Dispose()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			IntPtr exception;
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
@@ -287,9 +287,9 @@ public class MapTypeAnimator : MonoBehaviour
 		public unsafe bool MoveNext()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			IntPtr exception;
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 
@@ -300,9 +300,9 @@ public class MapTypeAnimator : MonoBehaviour
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr ptr;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
-				Il2CppException.RaiseExceptionIfNecessary(ptr);
+				IntPtr exception;
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return (!(intPtr == IntPtr.Zero)) ? Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr) : null;
 			}
 		}
@@ -312,9 +312,9 @@ public class MapTypeAnimator : MonoBehaviour
 		public unsafe void System_Collections_IEnumerator_Reset()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			IntPtr exception;
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		public unsafe Il2CppSystem.Object Current
@@ -324,9 +324,9 @@ public class MapTypeAnimator : MonoBehaviour
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr ptr;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
-				Il2CppException.RaiseExceptionIfNecessary(ptr);
+				IntPtr exception;
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return (!(intPtr == IntPtr.Zero)) ? Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr) : null;
 			}
 		}

@@ -76,12 +76,12 @@ namespace lib.src.match.dataRenderers
 
             set
             {
-                global::System.IntPtr ptr1 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                global::System.IntPtr ptr2 = (global::System.IntPtr) ((byte*) ptr1 + (int) global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::lib.src.match.dataRenderers.PendingBattleDiceAdvantageRenderer.NativeFieldInfoPtr_animator));
-                global::System.IntPtr ptr3 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
+                global::System.IntPtr thisPointer = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                global::System.IntPtr fieldPointer = (global::System.IntPtr) ((byte*) thisPointer + (int) global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::lib.src.match.dataRenderers.PendingBattleDiceAdvantageRenderer.NativeFieldInfoPtr_animator));
+                global::System.IntPtr valuePointer = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
                 // Stores through the GC write barrier so the collector sees the new reference; a
                 // plain pointer write could skip that.
-                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(ptr1, ptr2, ptr3);
+                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, fieldPointer, valuePointer);
             }
         }
 

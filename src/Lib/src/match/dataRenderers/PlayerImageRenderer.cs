@@ -98,13 +98,13 @@ namespace lib.src.match.dataRenderers
 
             set
             {
-                global::System.IntPtr ptr1 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                global::System.IntPtr ptr2 = (global::System.IntPtr) ((byte*) ptr1 + (int) global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::lib.src.match.dataRenderers.PlayerImageRenderer.NativeFieldInfoPtr_assetPathFormat));
+                global::System.IntPtr thisPointer = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                global::System.IntPtr fieldPointer = (global::System.IntPtr) ((byte*) thisPointer + (int) global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::lib.src.match.dataRenderers.PlayerImageRenderer.NativeFieldInfoPtr_assetPathFormat));
                 // The managed value is turned into a new native string before being stored.
-                global::System.IntPtr ptr3 = global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value);
+                global::System.IntPtr valuePointer = global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value);
                 // Write barrier keeps the collector aware of the new string reference held by the
                 // object.
-                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(ptr1, ptr2, ptr3);
+                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, fieldPointer, valuePointer);
             }
         }
 
@@ -120,11 +120,11 @@ namespace lib.src.match.dataRenderers
 
             set
             {
-                global::System.IntPtr ptr1 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                global::System.IntPtr ptr2 = (global::System.IntPtr) ((byte*) ptr1 + (int) global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::lib.src.match.dataRenderers.PlayerImageRenderer.NativeFieldInfoPtr_cropName));
+                global::System.IntPtr thisPointer = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                global::System.IntPtr fieldPointer = (global::System.IntPtr) ((byte*) thisPointer + (int) global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::lib.src.match.dataRenderers.PlayerImageRenderer.NativeFieldInfoPtr_cropName));
                 // Converted to a native string first so the field never holds a managed reference.
-                global::System.IntPtr ptr3 = global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value);
-                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(ptr1, ptr2, ptr3);
+                global::System.IntPtr valuePointer = global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value);
+                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, fieldPointer, valuePointer);
             }
         }
 
@@ -139,12 +139,12 @@ namespace lib.src.match.dataRenderers
 
             set
             {
-                global::System.IntPtr ptr1 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                global::System.IntPtr ptr2 = (global::System.IntPtr) ((byte*) ptr1 + (int) global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::lib.src.match.dataRenderers.PlayerImageRenderer.NativeFieldInfoPtr_fallbackName));
+                global::System.IntPtr thisPointer = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                global::System.IntPtr fieldPointer = (global::System.IntPtr) ((byte*) thisPointer + (int) global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::lib.src.match.dataRenderers.PlayerImageRenderer.NativeFieldInfoPtr_fallbackName));
                 // Conversion precedes the barrier write so the stored pointer refers to a native
                 // string.
-                global::System.IntPtr ptr3 = global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value);
-                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(ptr1, ptr2, ptr3);
+                global::System.IntPtr valuePointer = global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value);
+                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, fieldPointer, valuePointer);
             }
         }
 
@@ -167,13 +167,13 @@ namespace lib.src.match.dataRenderers
 
             set
             {
-                global::System.IntPtr ptr1 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                global::System.IntPtr ptr2 = (global::System.IntPtr) ((byte*) ptr1 + (int) global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::lib.src.match.dataRenderers.PlayerImageRenderer.NativeFieldInfoPtr_image));
+                global::System.IntPtr thisPointer = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                global::System.IntPtr fieldPointer = (global::System.IntPtr) ((byte*) thisPointer + (int) global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::lib.src.match.dataRenderers.PlayerImageRenderer.NativeFieldInfoPtr_image));
                 // The native pointer behind the managed wrapper is what gets stored.
-                global::System.IntPtr ptr3 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
+                global::System.IntPtr valuePointer = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
                 // Write barrier is needed because this is a managed-heap reference inside the
                 // native object.
-                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(ptr1, ptr2, ptr3);
+                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, fieldPointer, valuePointer);
             }
         }
 
@@ -189,11 +189,11 @@ namespace lib.src.match.dataRenderers
 
             set
             {
-                global::System.IntPtr ptr1 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                global::System.IntPtr ptr2 = (global::System.IntPtr) ((byte*) ptr1 + (int) global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::lib.src.match.dataRenderers.PlayerImageRenderer.NativeFieldInfoPtr_imageFormat));
+                global::System.IntPtr thisPointer = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                global::System.IntPtr fieldPointer = (global::System.IntPtr) ((byte*) thisPointer + (int) global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::lib.src.match.dataRenderers.PlayerImageRenderer.NativeFieldInfoPtr_imageFormat));
                 // New native string created from the value before it is stored.
-                global::System.IntPtr ptr3 = global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value);
-                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(ptr1, ptr2, ptr3);
+                global::System.IntPtr valuePointer = global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value);
+                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, fieldPointer, valuePointer);
             }
         }
     }

@@ -21,8 +21,8 @@ namespace lib.src.match.prompt
         {
             // Runs the native parameterless constructor on the object just allocated by the
             // chained constructor.
-            IL2CPP.il2cpp_runtime_invoke(VagabotMarksmanBannerVictoryPointsController.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr ptr);
-            Il2CppException.RaiseExceptionIfNecessary(ptr);
+            IL2CPP.il2cpp_runtime_invoke(VagabotMarksmanBannerVictoryPointsController.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
 
@@ -32,8 +32,8 @@ namespace lib.src.match.prompt
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Runs the native Awake, which Unity calls when the component wakes.
-            IL2CPP.il2cpp_runtime_invoke(VagabotMarksmanBannerVictoryPointsController.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr ptr);
-            Il2CppException.RaiseExceptionIfNecessary(ptr);
+            IL2CPP.il2cpp_runtime_invoke(VagabotMarksmanBannerVictoryPointsController.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         public VagabotMarksmanBannerVictoryPointsController(IntPtr pointer) : base(pointer)

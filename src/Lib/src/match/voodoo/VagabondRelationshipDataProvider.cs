@@ -113,9 +113,9 @@ namespace lib.src.match.voodoo
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var intPtr = (IntPtr) 0;
-                IntPtr* array = stackalloc IntPtr[1];
-                *array = IL2CPP.Il2CppObjectBaseToPtr(a);
-                var intPtr3 = IL2CPP.il2cpp_runtime_invoke(__c__DisplayClass1_0.NativeMethodInfoPtr__ProvideData_b__0_Internal_Boolean_EntityComponent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) array, out intPtr);
+                IntPtr* args = stackalloc IntPtr[1];
+                *args = IL2CPP.Il2CppObjectBaseToPtr(a);
+                var intPtr3 = IL2CPP.il2cpp_runtime_invoke(__c__DisplayClass1_0.NativeMethodInfoPtr__ProvideData_b__0_Internal_Boolean_EntityComponent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // The native call returns a boxed bool, which must be unboxed. The result pointer
                 // is read only after the exception check.
@@ -158,12 +158,12 @@ namespace lib.src.match.voodoo
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var intPtr = (IntPtr) 0;
             // Arguments are passed as one pointer per parameter, in declaration order.
-            IntPtr* array = stackalloc IntPtr[1];
-            *array = IL2CPP.Il2CppObjectBaseToPtr(context);
+            IntPtr* args = stackalloc IntPtr[1];
+            *args = IL2CPP.Il2CppObjectBaseToPtr(context);
             var intPtr2 = IL2CPP.il2cpp_runtime_invoke(
                 IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),
                     VagabondRelationshipDataProvider.NativeMethodInfoPtr_ProvideData_Public_Virtual_EntityComponent_EntityInitializationContext_0),
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) array, out intPtr);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out intPtr);
             // Check for a native exception before touching the returned pointer, which is not
             // meaningful after a throw.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);

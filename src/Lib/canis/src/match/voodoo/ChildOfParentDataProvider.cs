@@ -81,13 +81,13 @@ public class ChildOfParentDataProvider : EntityViewDataProvider
     public unsafe override EntityComponent ProvideData(EntityInitializationContext context)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr ptr = default(IntPtr);
+        IntPtr exception = default(IntPtr);
         IntPtr* intPtr = stackalloc IntPtr[1];
         *intPtr = IL2CPP.Il2CppObjectBaseToPtr(context);
         // Resolves the override on the object's runtime class, so a subclass in the native runtime
         // gets its own ProvideData; the call is not bound to this class's method.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ProvideData_Public_Virtual_EntityComponent_EntityInitializationContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
-        Il2CppException.RaiseExceptionIfNecessary(ptr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ProvideData_Public_Virtual_EntityComponent_EntityInitializationContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
         return (intPtr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<EntityComponent>(intPtr2) : null;
     }
 
@@ -106,11 +106,11 @@ public class ChildOfParentDataProvider : EntityViewDataProvider
     public unsafe bool _ProvideData_b__2_0(EntityComponent child)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr ptr = default(IntPtr);
+        IntPtr exception = default(IntPtr);
         IntPtr* intPtr = stackalloc IntPtr[1];
         *intPtr = IL2CPP.Il2CppObjectBaseToPtr(child);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ProvideData_b__2_0_Private_Boolean_EntityComponent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
-        Il2CppException.RaiseExceptionIfNecessary(ptr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ProvideData_b__2_0_Private_Boolean_EntityComponent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
         // The native result is a boxed bool that is unboxed here; unlike ProvideData there is no
         // null check on the result before it is read.
         return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);

@@ -22,17 +22,17 @@ namespace lib.src.match.sequences.messageCommands
         [CachedScanResults(RefRangeStart = 359222, RefRangeEnd = 359258, XrefRangeStart = 359222, XrefRangeEnd = 359258, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe MarkForOutrageCommand(tuber.canis.messages.MarkForOutrage message) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MarkForOutrageCommand>.NativeClassPtr))
         {
-            IntPtr ptr;
+            IntPtr exception;
             // One-slot argument array for the native constructor. A null message is passed as a
             // zero pointer, so null reaches the native side unchanged.
             IntPtr* intPtr = stackalloc IntPtr[1];
             *intPtr = ((message != null) ? IL2CPP.Il2CppObjectBaseToPtr(message) : IntPtr.Zero);
             // The native object already exists from the chained constructor; this call runs the
             // native constructor body on it with the message argument.
-            IL2CPP.il2cpp_runtime_invoke(MarkForOutrageCommand.NativeMethodInfoPtr__ctor_Public_Void_MarkForOutrage_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
+            IL2CPP.il2cpp_runtime_invoke(MarkForOutrageCommand.NativeMethodInfoPtr__ctor_Public_Void_MarkForOutrage_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
             // Rethrows any exception raised by the native call as a managed exception, so failures
             // are not silently lost.
-            Il2CppException.RaiseExceptionIfNecessary(ptr);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
@@ -40,11 +40,11 @@ namespace lib.src.match.sequences.messageCommands
         public unsafe override IEnumerator execute()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ptr;
+            IntPtr exception;
             // Dispatches through the object's virtual table, so a native override of execute is
             // the one that runs.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), MarkForOutrageCommand.NativeMethodInfoPtr_execute_Protected_Virtual_IEnumerator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ptr);
-            Il2CppException.RaiseExceptionIfNecessary(ptr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), MarkForOutrageCommand.NativeMethodInfoPtr_execute_Protected_Virtual_IEnumerator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             // A zero pointer maps to null. Otherwise the pooled wrapper for that native enumerator
             // is returned.
             return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<IEnumerator>(intPtr);
@@ -112,8 +112,8 @@ namespace lib.src.match.sequences.messageCommands
             public unsafe void System_IDisposable_Dispose()
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_runtime_invoke(MarkForOutrageCommand._execute_d__2.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out IntPtr ptr);
-                Il2CppException.RaiseExceptionIfNecessary(ptr);
+                IL2CPP.il2cpp_runtime_invoke(MarkForOutrageCommand._execute_d__2.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out IntPtr exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
             [CallerCount(0)]
@@ -121,8 +121,8 @@ namespace lib.src.match.sequences.messageCommands
             public unsafe bool MoveNext()
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MarkForOutrageCommand._execute_d__2.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out IntPtr ptr);
-                Il2CppException.RaiseExceptionIfNecessary(ptr);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MarkForOutrageCommand._execute_d__2.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out IntPtr exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The native MoveNext result comes back boxed, so it is unboxed here to read the
                 // bool.
                 return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -135,8 +135,8 @@ namespace lib.src.match.sequences.messageCommands
                 get
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MarkForOutrageCommand._execute_d__2.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out IntPtr ptr);
-                    Il2CppException.RaiseExceptionIfNecessary(ptr);
+                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MarkForOutrageCommand._execute_d__2.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out IntPtr exception);
+                    Il2CppException.RaiseExceptionIfNecessary(exception);
                     return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr);
                 }
             }
@@ -146,8 +146,8 @@ namespace lib.src.match.sequences.messageCommands
             public unsafe void System_Collections_IEnumerator_Reset()
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_runtime_invoke(MarkForOutrageCommand._execute_d__2.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out IntPtr ptr);
-                Il2CppException.RaiseExceptionIfNecessary(ptr);
+                IL2CPP.il2cpp_runtime_invoke(MarkForOutrageCommand._execute_d__2.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out IntPtr exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
             public unsafe global::Il2CppSystem.Object System_Collections_IEnumerator_Current
@@ -157,8 +157,8 @@ namespace lib.src.match.sequences.messageCommands
                 get
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MarkForOutrageCommand._execute_d__2.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out IntPtr ptr);
-                    Il2CppException.RaiseExceptionIfNecessary(ptr);
+                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MarkForOutrageCommand._execute_d__2.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out IntPtr exception);
+                    Il2CppException.RaiseExceptionIfNecessary(exception);
                     return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr);
                 }
             }

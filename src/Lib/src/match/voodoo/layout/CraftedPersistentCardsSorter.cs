@@ -48,12 +48,12 @@ namespace lib.src.match.voodoo.layout
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var intPtr = (IntPtr) 0;
-            IntPtr* array = stackalloc IntPtr[1];
-            *array = IL2CPP.Il2CppObjectBaseToPtr(views);
+            IntPtr* args = stackalloc IntPtr[1];
+            *args = IL2CPP.Il2CppObjectBaseToPtr(views);
             var intPtr2 = IL2CPP.il2cpp_runtime_invoke(
                 CraftedPersistentCardsSorter
                     .NativeMethodInfoPtr_SortViews_Public_Virtual_Final_New_Void_List_1_UnitView_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) array, out intPtr);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -67,13 +67,13 @@ namespace lib.src.match.voodoo.layout
         {
             var intPtr = (IntPtr) 0;
             // The two views go in this order. Swapping them would flip the sign of the result.
-            IntPtr* array = stackalloc IntPtr[2];
-            *array = IL2CPP.Il2CppObjectBaseToPtr(view1);
-            array[1] =
+            IntPtr* args = stackalloc IntPtr[2];
+            *args = IL2CPP.Il2CppObjectBaseToPtr(view1);
+            args[1] =
                 IL2CPP.Il2CppObjectBaseToPtr(view2);
             var intPtr2 = IL2CPP.il2cpp_runtime_invoke(
                 CraftedPersistentCardsSorter.NativeMethodInfoPtr_compare_Private_Static_Int32_UnitView_UnitView_0,
-                (IntPtr) 0, (void**) array, out intPtr);
+                (IntPtr) 0, (void**) args, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // The int comes back boxed and is unboxed only after the exception check.
             return *(int*) IL2CPP.il2cpp_object_unbox(intPtr2);

@@ -67,8 +67,8 @@ public class FundsSorter : global::UnityEngine.MonoBehaviour
             // Instance fields are reached by adding the native field offset to the object's base
             // address.
             IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_comparer));
-            IntPtr ptr2 = *(IntPtr*)ptr;
-            return (ptr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Comparison<global::lotus.UnitView>>(ptr2);
+            IntPtr fieldValue = *(IntPtr*)ptr;
+            return (fieldValue == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Comparison<global::lotus.UnitView>>(fieldValue);
         }
         set
         {
@@ -92,16 +92,16 @@ public class FundsSorter : global::UnityEngine.MonoBehaviour
     {
         // Throws on a null wrapper before any native call is made.
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr ptr;
+        IntPtr exception;
         IntPtr* intPtr = stackalloc IntPtr[1];
         *intPtr = IL2CPP.Il2CppObjectBaseToPtr(views);
         IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(
             NativeMethodInfoPtr_SortViews_Public_Virtual_Final_New_Void_List_1_UnitView_0, 
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this), 
             (void**)intPtr, 
-            out ptr);
+            out exception);
         // Rethrows any exception the native call reported as a managed exception.
-        Il2CppException.RaiseExceptionIfNecessary(ptr);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     [CallerCount(0)]
@@ -110,7 +110,7 @@ public class FundsSorter : global::UnityEngine.MonoBehaviour
     {
         // Static method, so the instance argument is IntPtr.Zero and the two views are packed as
         // consecutive pointer slots.
-        IntPtr ptr;
+        IntPtr exception;
         IntPtr* intPtr = stackalloc IntPtr[2];
         *intPtr = IL2CPP.Il2CppObjectBaseToPtr(view1);
         *(IntPtr*)((byte*)intPtr + sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(view2);
@@ -118,8 +118,8 @@ public class FundsSorter : global::UnityEngine.MonoBehaviour
             NativeMethodInfoPtr_compare_Private_Static_Int32_UnitView_UnitView_0, 
             IntPtr.Zero, 
             (void**)intPtr, 
-            out ptr);
-        Il2CppException.RaiseExceptionIfNecessary(ptr);
+            out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
         // The native result is a boxed Int32 and must be unboxed; it follows the Comparison sign
         // convention, negative when view1 sorts first.
         return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -129,15 +129,15 @@ public class FundsSorter : global::UnityEngine.MonoBehaviour
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 364157, XrefRangeEnd = 364171, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe FundsSorter() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FundsSorter>.NativeClassPtr))
     {
-        IntPtr ptr;
+        IntPtr exception;
         // No arguments, so a null argument array is passed.
         IntPtr* intPtr = null;
         IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(
             NativeMethodInfoPtr__ctor_Public_Void_0, 
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this), 
             (void**)intPtr, 
-            out ptr);
-        Il2CppException.RaiseExceptionIfNecessary(ptr);
+            out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     /// <summary>

@@ -24,7 +24,7 @@ public class ITuberViewSorter : Il2CppObjectBase
     public unsafe virtual void SortViews(Il2CppSystem.Collections.Generic.List<global::lotus.UnitView> views)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr ptr;
+        IntPtr exception;
         IntPtr* intPtr = stackalloc IntPtr[1];
         *intPtr = IL2CPP.Il2CppObjectBaseToPtr(views);
         // Resolves the implementation from the object's runtime class, so any native implementer's
@@ -35,8 +35,8 @@ public class ITuberViewSorter : Il2CppObjectBase
                 NativeMethodInfoPtr_SortViews_Public_Abstract_Virtual_New_Void_List_1_UnitView_0), 
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this), 
             (void**)intPtr, 
-            out ptr);
-        Il2CppException.RaiseExceptionIfNecessary(ptr);
+            out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     static ITuberViewSorter()

@@ -28,8 +28,8 @@ public class MinisterLayoutRefresher : Observer
         get
         {
             IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pile));
-            IntPtr ptr2 = *(IntPtr*)ptr;
-            return (ptr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<tuber.client.match.voodoo.TuberLayoutPile>(ptr2);
+            IntPtr fieldValue = *(IntPtr*)ptr;
+            return (fieldValue == IntPtr.Zero) ? null : Il2CppObjectPool.Get<tuber.client.match.voodoo.TuberLayoutPile>(fieldValue);
         }
         set
         {
@@ -50,14 +50,14 @@ public class MinisterLayoutRefresher : Observer
     [CachedScanResults(RefRangeStart = 358002, RefRangeEnd = 358087, XrefRangeStart = 358002, XrefRangeEnd = 358087, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe MinisterLayoutRefresher() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MinisterLayoutRefresher>.NativeClassPtr))
     {
-        IntPtr ptr;
+        IntPtr exception;
         IntPtr* intPtr = null;
         IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(
             NativeMethodInfoPtr__ctor_Public_Void_0, 
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this), 
             (void**)intPtr, 
-            out ptr);
-        Il2CppException.RaiseExceptionIfNecessary(ptr);
+            out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     [CallerCount(0)]
@@ -65,7 +65,7 @@ public class MinisterLayoutRefresher : Observer
     public override unsafe void DirtyUpdate()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr ptr;
+        IntPtr exception;
         IntPtr* intPtr = null;
         // Looks up the override in the object's own vtable before invoking it.
         IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(
@@ -74,8 +74,8 @@ public class MinisterLayoutRefresher : Observer
                 NativeMethodInfoPtr_DirtyUpdate_Public_Virtual_Void_0), 
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this), 
             (void**)intPtr, 
-            out ptr);
-        Il2CppException.RaiseExceptionIfNecessary(ptr);
+            out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     static MinisterLayoutRefresher()

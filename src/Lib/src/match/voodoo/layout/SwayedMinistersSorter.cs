@@ -95,10 +95,10 @@ public class SwayedMinistersSorter : MonoBehaviour
 		public unsafe __c()
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c>.NativeClassPtr))
 		{
-			IntPtr ptr = default(IntPtr);
-			IntPtr* ptr2 = null;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			IntPtr exception = default(IntPtr);
+			IntPtr* args = null;
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
@@ -108,16 +108,16 @@ public class SwayedMinistersSorter : MonoBehaviour
 			// This call only checks that the wrapper still points at a native object, throwing
 			// before anything is invoked.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr = default(IntPtr);
-			IntPtr* ptr2 = stackalloc IntPtr[1]
+			IntPtr exception = default(IntPtr);
+			IntPtr* args = stackalloc IntPtr[1]
 			{
 				IL2CPP.Il2CppObjectBaseToPtr(a)
 			};
-			IntPtr ptr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__compare_b__2_0_Internal_Boolean_EntityComponent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__compare_b__2_0_Internal_Boolean_EntityComponent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The native call returns a boxed bool; it is unboxed and read in place, so the result
 			// pointer must be non-null, which holds once no exception was raised.
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr3);
+			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(returnValue);
 		}
 
 		[CallerCount(0)]
@@ -125,14 +125,14 @@ public class SwayedMinistersSorter : MonoBehaviour
 		public unsafe bool _compare_b__2_1(EntityComponent a)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr = default(IntPtr);
-			IntPtr* ptr2 = stackalloc IntPtr[1]
+			IntPtr exception = default(IntPtr);
+			IntPtr* args = stackalloc IntPtr[1]
 			{
 				IL2CPP.Il2CppObjectBaseToPtr(a)
 			};
-			IntPtr ptr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__compare_b__2_1_Internal_Boolean_EntityComponent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr3);
+			IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__compare_b__2_1_Internal_Boolean_EntityComponent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(returnValue);
 		}
 
 		public __c(nint pointer)
@@ -230,30 +230,30 @@ public class SwayedMinistersSorter : MonoBehaviour
 	public unsafe virtual void SortViews(Il2CppSystem.Collections.Generic.List<UnitView> views)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr ptr = default(IntPtr);
-		IntPtr* ptr2 = stackalloc IntPtr[1]
+		IntPtr exception = default(IntPtr);
+		IntPtr* args = stackalloc IntPtr[1]
 		{
 			IL2CPP.Il2CppObjectBaseToPtr(views)
 		};
-		IntPtr ptr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SortViews_Public_Virtual_Final_New_Void_List_1_UnitView_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
-		Il2CppException.RaiseExceptionIfNecessary(ptr);
+		IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SortViews_Public_Virtual_Final_New_Void_List_1_UnitView_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 364230, XrefRangeEnd = 364263)]
 	public unsafe static int compare(UnitView view1, UnitView view2)
 	{
-		IntPtr ptr = default(IntPtr);
-		IntPtr* ptr2 = stackalloc IntPtr[2]
+		IntPtr exception = default(IntPtr);
+		IntPtr* args = stackalloc IntPtr[2]
 		{
 			IL2CPP.Il2CppObjectBaseToPtr(view1),
 			IL2CPP.Il2CppObjectBaseToPtr(view2)
 		};
-		IntPtr ptr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_compare_Private_Static_Int32_UnitView_UnitView_0, IntPtr.Zero, (void**)ptr2, out ptr);
-		Il2CppException.RaiseExceptionIfNecessary(ptr);
+		IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_compare_Private_Static_Int32_UnitView_UnitView_0, IntPtr.Zero, (void**)args, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// Follows the usual comparison contract as the native code implements it: negative, zero
 		// or positive for view1 before, equal to or after view2.
-		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(ptr3);
+		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(returnValue);
 	}
 
 	[CallerCount(0)]
@@ -261,10 +261,10 @@ public class SwayedMinistersSorter : MonoBehaviour
 	public unsafe SwayedMinistersSorter()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SwayedMinistersSorter>.NativeClassPtr))
 	{
-		IntPtr ptr = default(IntPtr);
-		IntPtr* ptr2 = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
-		Il2CppException.RaiseExceptionIfNecessary(ptr);
+		IntPtr exception = default(IntPtr);
+		IntPtr* args = null;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	static SwayedMinistersSorter()

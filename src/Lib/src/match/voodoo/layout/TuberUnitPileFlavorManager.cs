@@ -64,10 +64,10 @@ public class TuberUnitPileFlavorManager : MonoBehaviour
 	public unsafe void Start()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr ptr = default(IntPtr);
-		IntPtr* ptr2 = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
-		Il2CppException.RaiseExceptionIfNecessary(ptr);
+		IntPtr exception = default(IntPtr);
+		IntPtr* args = null;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(233)]
@@ -75,10 +75,10 @@ public class TuberUnitPileFlavorManager : MonoBehaviour
 	public unsafe TuberUnitPileFlavorManager()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TuberUnitPileFlavorManager>.NativeClassPtr))
 	{
-		IntPtr ptr = default(IntPtr);
-		IntPtr* ptr2 = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
-		Il2CppException.RaiseExceptionIfNecessary(ptr);
+		IntPtr exception = default(IntPtr);
+		IntPtr* args = null;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	static TuberUnitPileFlavorManager()
