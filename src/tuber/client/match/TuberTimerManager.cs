@@ -128,7 +128,7 @@ namespace tuber.client.match
             get
             {
                 // The field offset is read from the native field info on every access. The slot
-                // holds a raw object pointer, and a zero pointer becomes null, as line 95 shows.
+                // holds a raw object pointer, and a zero pointer becomes null.
                 var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_accountTimers);
                 var returnValue = *(System.IntPtr*) ptr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<Canis.utils.ids.AccountID, solnerex.core.data.composition.DataComposition>>(*(System.IntPtr*) ptr);
                 return returnValue;

@@ -183,8 +183,8 @@ namespace lib.src.match.prompt.behaviours
                 IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerInformationPromptBehaviour.NativeMethodInfoPtr_get_CurrentIndex_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // The native call returns a boxed int. Unboxing gives a pointer to the value
-                // inside the box, which is read once. This is reached only when line 157 did not
-                // throw.
+                // inside the box, which is read once. This is reached only when the exception check
+                // above did not throw.
                 return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
             }
         }
