@@ -55,7 +55,7 @@ public partial class BuyRiverfolkServicesCommand
         {
             // Called without a virtual lookup because the explicit interface implementation is
             // sealed. Disposing ends the iterator on the native side.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out IntPtr ex);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out IntPtr ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
         }
 
@@ -65,7 +65,7 @@ public partial class BuyRiverfolkServicesCommand
         {
             // Each call advances the native iterator by one step. True means a new current value
             // is available.
-            nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out IntPtr ex);
+            nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out IntPtr ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
             // The boxed bool result is read as a single byte, and nonzero means true.
             return *(byte*)(void*)IL2CPP.il2cpp_object_unbox(num) != 0;
@@ -79,7 +79,7 @@ public partial class BuyRiverfolkServicesCommand
             {
                 // Returns the generic Current. After MoveNext returns true, it matches the value
                 // read through tg.
-                nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out IntPtr ex);
+                nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out IntPtr ex);
                 Il2CppException.RaiseExceptionIfNecessary(ex);
                 nint num2 = num;
                 // A null yielded value comes back as null rather than as a wrapper around a zero
@@ -94,7 +94,7 @@ public partial class BuyRiverfolkServicesCommand
         {
             // Forwards to the native iterator's Reset. The outcome on the native side is surfaced
             // only through the exception check that follows.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out IntPtr ex);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out IntPtr ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
         }
 
@@ -105,7 +105,7 @@ public partial class BuyRiverfolkServicesCommand
             get
             {
                 // Returns the non-generic Current, from the same state as tf.
-                nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out IntPtr ex);
+                nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out IntPtr ex);
                 Il2CppException.RaiseExceptionIfNecessary(ex);
                 nint num2 = num;
                 return (num == (nint)0) ? null! : Il2CppObjectPool.Get<Il2CppSystem.Object>(num2);
@@ -124,12 +124,12 @@ public partial class BuyRiverfolkServicesCommand
             {
                 // The state field drives where MoveNext resumes. Writing it from outside changes
                 // which step of idle runs next.
-                nint num = (nint)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
+                nint num = (nint)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
                 return *(int*)(void*)num;
             }
             set
             {
-                nint num = (nint)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
+                nint num = (nint)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
                 *(int*)(void*)num = value;
             }
         }
@@ -138,15 +138,15 @@ public partial class BuyRiverfolkServicesCommand
         {
             get
             {
-                nint num = (nint)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
+                nint num = (nint)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
                 nint num2 = *(nint*)num;
                 return (num2 == (nint)0) ? null! : Il2CppObjectPool.Get<Il2CppSystem.Object>(num2);
             }
             set
             {
                 // The yielded value is a reference, so it is written through the write barrier.
-                nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)(void*)((byte*)num + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+                nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)(void*)((byte*)num + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -156,16 +156,16 @@ public partial class BuyRiverfolkServicesCommand
             {
                 // Holds the command that owns this iterator. A null value means no owner is
                 // linked.
-                nint num = (nint)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
+                nint num = (nint)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
                 nint num2 = *(nint*)num;
                 return (num2 == (nint)0) ? null! : Il2CppObjectPool.Get<BuyRiverfolkServicesCommand>(num2);
             }
             set
             {
-                nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Replacing the owner makes later steps act on the new command's prompt and
                 // choices.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)(void*)((byte*)num + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)(void*)((byte*)num + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
     }

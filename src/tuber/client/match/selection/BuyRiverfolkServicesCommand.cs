@@ -57,10 +57,10 @@ public partial class BuyRiverfolkServicesCommand : TuberSelectionCommand<IArchet
     {
         // Throws on a collected or null native object before any pointer is dereferenced, so a
         // dead wrapper fails in managed code and not inside the runtime.
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // Resolves the virtual override on the actual native object, so a subclass's idle runs
         // instead of this class's base slot.
-        nint num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_idle_Protected_Virtual_IEnumerator_0), ((Il2CppObjectBase)this).Pointer, (void**)null, out IntPtr exc);
+        nint num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_idle_Protected_Virtual_IEnumerator_0), this.Pointer, (void**)null, out IntPtr exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         nint num2 = num;
         // A zero native result maps to null. Any other value is wrapped through the pool, so
@@ -72,9 +72,9 @@ public partial class BuyRiverfolkServicesCommand : TuberSelectionCommand<IArchet
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 412430, XrefRangeEnd = 412449, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public override unsafe void exitNode()
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // Dispatches virtually, like idle, so a native override of exitNode is honored.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_exitNode_Protected_Virtual_Void_0), ((Il2CppObjectBase)this).Pointer, (void**)null, out IntPtr exc);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_exitNode_Protected_Virtual_Void_0), this.Pointer, (void**)null, out IntPtr exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -82,12 +82,12 @@ public partial class BuyRiverfolkServicesCommand : TuberSelectionCommand<IArchet
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 412449, XrefRangeEnd = 412480, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public override unsafe bool submitSelection(EntityID entityId)
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // The single argument slot holds the native pointer of entityId. A null entityId passes a
         // zero pointer, and the native method decides how to handle it.
         nint* ptr = stackalloc nint[(int)1];
-        *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)entityId);
-        nint num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_submitSelection_Protected_Virtual_Boolean_EntityID_0), ((Il2CppObjectBase)this).Pointer, (void**)ptr, out IntPtr exc);
+        *ptr = IL2CPP.Il2CppObjectBaseToPtr(entityId);
+        nint num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_submitSelection_Protected_Virtual_Boolean_EntityID_0), this.Pointer, (void**)ptr, out IntPtr exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The boxed native bool is read as one byte, and any nonzero byte counts as true.
         return *(byte*)(void*)IL2CPP.il2cpp_object_unbox(num) != 0;
@@ -97,12 +97,12 @@ public partial class BuyRiverfolkServicesCommand : TuberSelectionCommand<IArchet
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 412480, XrefRangeEnd = 412486, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe bool _idle_b__4_0(EntityComponent c)
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint* ptr = stackalloc nint[(int)1];
-        *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)c);
+        *ptr = IL2CPP.Il2CppObjectBaseToPtr(c);
         // Invoked directly by handle with no virtual lookup, because the target is a private,
         // non-virtual method.
-        nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__idle_b__4_0_Private_Boolean_EntityComponent_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out IntPtr exc);
+        nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__idle_b__4_0_Private_Boolean_EntityComponent_0, this.Pointer, (void**)ptr, out IntPtr exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(byte*)(void*)IL2CPP.il2cpp_object_unbox(num) != 0;
     }
@@ -119,17 +119,17 @@ public partial class BuyRiverfolkServicesCommand : TuberSelectionCommand<IArchet
         {
             // Field values are read at the runtime-reported offset from the object's base, not
             // from a fixed layout, so changes in the native layout are absorbed here.
-            nint num = (nint)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_prompt));
+            nint num = (nint)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_prompt));
             nint num2 = *(nint*)num;
             return (num2 == (nint)0) ? null! : Il2CppObjectPool.Get<tuber.client.match.prompt.prompts.BuyRiverfolkServicesPrompt>(num2);
         }
         set
         {
-            nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Reference fields are written through the GC write barrier so the native collector
             // sees the new reference. A raw pointer store could let the value be collected while
             // still in use.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)(void*)((byte*)num + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_prompt)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)(void*)((byte*)num + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_prompt)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -137,16 +137,16 @@ public partial class BuyRiverfolkServicesCommand : TuberSelectionCommand<IArchet
     {
         get
         {
-            nint num = (nint)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_temporaryChoices));
+            nint num = (nint)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_temporaryChoices));
             nint num2 = *(nint*)num;
             return (num2 == (nint)0) ? null! : Il2CppObjectPool.Get<List<EntityComponent>>(num2);
         }
         set
         {
-            nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Assigning null clears the native list reference. The wrapped list is shared with the
             // game, not copied.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)(void*)((byte*)num + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_temporaryChoices)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)(void*)((byte*)num + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_temporaryChoices)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -154,13 +154,13 @@ public partial class BuyRiverfolkServicesCommand : TuberSelectionCommand<IArchet
     {
         get
         {
-            nint num = (nint)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_undoChoiceIndex));
+            nint num = (nint)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_undoChoiceIndex));
             return *(int*)(void*)num;
         }
         set
         {
             // An int field holds no reference, so a plain store with no write barrier is enough.
-            nint num = (nint)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_undoChoiceIndex));
+            nint num = (nint)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_undoChoiceIndex));
             *(int*)(void*)num = value;
         }
     }

@@ -24,10 +24,10 @@ namespace tuber.client.match.selection
       // One slot per native argument; the invoke call reads the argument array through this
       // pointer, so its length must match the parameter count.
       IntPtr* intPtr = stackalloc IntPtr[1];
-      *intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) activeLocalPlayer);
+      *intPtr = IL2CPP.Il2CppObjectBaseToPtr(activeLocalPlayer);
       // Resolves the override on the native object's runtime class, so a subclass's native
       // moveCamera runs instead of this type's body.
-      IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), ChooseClearingToMoveToSelectionCommand.NativeMethodInfoPtr_moveCamera_Protected_Virtual_IEnumerator_AccountID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, out IntPtr exception);
+      IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ChooseClearingToMoveToSelectionCommand.NativeMethodInfoPtr_moveCamera_Protected_Virtual_IEnumerator_AccountID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, out IntPtr exception);
       // Turns a native exception into a managed throw before the return value is read, so a failed
       // call never wraps a garbage pointer.
       Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -44,7 +44,7 @@ namespace tuber.client.match.selection
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr* intPtr = stackalloc IntPtr[1];
-      *intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) activeLocalPlayer);
+      *intPtr = IL2CPP.Il2CppObjectBaseToPtr(activeLocalPlayer);
       // Unlike moveCamera, this invokes the stored method directly with no virtual lookup, so it
       // always reaches this class's own native body even when moveCamera is overridden.
       IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ChooseClearingToMoveToSelectionCommand.NativeMethodInfoPtr___n__0_Private_IEnumerator_AccountID_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, out IntPtr exception);
@@ -104,8 +104,8 @@ namespace tuber.client.match.selection
       /// </summary>
       public unsafe int __1__state
       {
-        get => *(int*) ((ulong) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (ulong) IL2CPP.il2cpp_field_get_offset(ChooseClearingToMoveToSelectionCommand._moveCamera_d__1.NativeFieldInfoPtr___1__state));
-        set => *(int*) ((ulong) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (ulong) IL2CPP.il2cpp_field_get_offset(ChooseClearingToMoveToSelectionCommand._moveCamera_d__1.NativeFieldInfoPtr___1__state)) = value;
+        get => *(int*) ((ulong) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong) IL2CPP.il2cpp_field_get_offset(ChooseClearingToMoveToSelectionCommand._moveCamera_d__1.NativeFieldInfoPtr___1__state));
+        set => *(int*) ((ulong) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong) IL2CPP.il2cpp_field_get_offset(ChooseClearingToMoveToSelectionCommand._moveCamera_d__1.NativeFieldInfoPtr___1__state)) = value;
       }
 
       private static readonly IntPtr NativeFieldInfoPtr___2__current;
@@ -114,17 +114,17 @@ namespace tuber.client.match.selection
       {
         get
         {
-          IntPtr fieldValue = *(IntPtr*) ((ulong) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (ulong) IL2CPP.il2cpp_field_get_offset(ChooseClearingToMoveToSelectionCommand._moveCamera_d__1.NativeFieldInfoPtr___2__current));
+          IntPtr fieldValue = *(IntPtr*) ((ulong) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong) IL2CPP.il2cpp_field_get_offset(ChooseClearingToMoveToSelectionCommand._moveCamera_d__1.NativeFieldInfoPtr___2__current));
           return fieldValue == IntPtr.Zero ? (Il2CppSystem.Object) null : Il2CppObjectPool.Get<Il2CppSystem.Object>(fieldValue);
         }
         set
         {
           // A null value is stored as a zero pointer, which clears the field.
-          IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+          IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
           // Reference fields are written through the GC write barrier so the native collector sees
           // the new reference; a raw pointer store here could let the object be collected while
           // still in use.
-          IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr) ((ulong) instance + (ulong) IL2CPP.il2cpp_field_get_offset(ChooseClearingToMoveToSelectionCommand._moveCamera_d__1.NativeFieldInfoPtr___2__current)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+          IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr) ((ulong) instance + (ulong) IL2CPP.il2cpp_field_get_offset(ChooseClearingToMoveToSelectionCommand._moveCamera_d__1.NativeFieldInfoPtr___2__current)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
       }
 
@@ -134,13 +134,13 @@ namespace tuber.client.match.selection
       {
         get
         {
-          IntPtr fieldValue = *(IntPtr*) ((ulong) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (ulong) IL2CPP.il2cpp_field_get_offset(ChooseClearingToMoveToSelectionCommand._moveCamera_d__1.NativeFieldInfoPtr___4__this));
+          IntPtr fieldValue = *(IntPtr*) ((ulong) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong) IL2CPP.il2cpp_field_get_offset(ChooseClearingToMoveToSelectionCommand._moveCamera_d__1.NativeFieldInfoPtr___4__this));
           return fieldValue == IntPtr.Zero ? (ChooseClearingToMoveToSelectionCommand) null : Il2CppObjectPool.Get<ChooseClearingToMoveToSelectionCommand>(fieldValue);
         }
         set
         {
-          IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-          IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr) ((ulong) instance + (ulong) IL2CPP.il2cpp_field_get_offset(ChooseClearingToMoveToSelectionCommand._moveCamera_d__1.NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+          IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+          IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr) ((ulong) instance + (ulong) IL2CPP.il2cpp_field_get_offset(ChooseClearingToMoveToSelectionCommand._moveCamera_d__1.NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
       }
 
@@ -150,13 +150,13 @@ namespace tuber.client.match.selection
       {
         get
         {
-          IntPtr fieldValue = *(IntPtr*) ((ulong) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (ulong) IL2CPP.il2cpp_field_get_offset(ChooseClearingToMoveToSelectionCommand._moveCamera_d__1.NativeFieldInfoPtr_activeLocalPlayer));
+          IntPtr fieldValue = *(IntPtr*) ((ulong) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong) IL2CPP.il2cpp_field_get_offset(ChooseClearingToMoveToSelectionCommand._moveCamera_d__1.NativeFieldInfoPtr_activeLocalPlayer));
           return fieldValue == IntPtr.Zero ? (AccountID) null : Il2CppObjectPool.Get<AccountID>(fieldValue);
         }
         set
         {
-          IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-          IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr) ((ulong) instance + (ulong) IL2CPP.il2cpp_field_get_offset(ChooseClearingToMoveToSelectionCommand._moveCamera_d__1.NativeFieldInfoPtr_activeLocalPlayer)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+          IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+          IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (IntPtr) ((ulong) instance + (ulong) IL2CPP.il2cpp_field_get_offset(ChooseClearingToMoveToSelectionCommand._moveCamera_d__1.NativeFieldInfoPtr_activeLocalPlayer)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
       }
 
@@ -172,8 +172,8 @@ namespace tuber.client.match.selection
       [CachedScanResults(RefRangeStart = 5426, RefRangeEnd = 25182, XrefRangeStart = 5426, XrefRangeEnd = 25182, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
       public unsafe void System_IDisposable_Dispose()
       {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-        IL2CPP.il2cpp_runtime_invoke(ChooseClearingToMoveToSelectionCommand._moveCamera_d__1.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out IntPtr exception);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IL2CPP.il2cpp_runtime_invoke(ChooseClearingToMoveToSelectionCommand._moveCamera_d__1.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out IntPtr exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
       }
 
@@ -183,10 +183,10 @@ namespace tuber.client.match.selection
       [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 412486, XrefRangeEnd = 412492, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
       public unsafe bool MoveNext()
       {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // The native bool result arrives boxed and is unboxed below; this relies on MoveNext never
         // returning a null object.
-        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ChooseClearingToMoveToSelectionCommand._moveCamera_d__1.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out IntPtr exception);
+        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ChooseClearingToMoveToSelectionCommand._moveCamera_d__1.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out IntPtr exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return *(bool*) (IntPtr) IL2CPP.il2cpp_object_unbox(obj);
       }
@@ -201,8 +201,8 @@ namespace tuber.client.match.selection
       {
         [CallerCount(13)] [CachedScanResults(RefRangeStart = 25243, RefRangeEnd = 25256, XrefRangeStart = 25243, XrefRangeEnd = 25256, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)] get
         {
-          IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-          IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ChooseClearingToMoveToSelectionCommand._moveCamera_d__1.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out IntPtr exception);
+          IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+          IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ChooseClearingToMoveToSelectionCommand._moveCamera_d__1.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out IntPtr exception);
           Il2CppException.RaiseExceptionIfNecessary(exception);
           return obj == IntPtr.Zero ? (Il2CppSystem.Object) null : Il2CppObjectPool.Get<Il2CppSystem.Object>(obj);
         }
@@ -218,8 +218,8 @@ namespace tuber.client.match.selection
       [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 412492, XrefRangeEnd = 412497, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
       public unsafe void System_Collections_IEnumerator_Reset()
       {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-        IL2CPP.il2cpp_runtime_invoke(ChooseClearingToMoveToSelectionCommand._moveCamera_d__1.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out IntPtr exception);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IL2CPP.il2cpp_runtime_invoke(ChooseClearingToMoveToSelectionCommand._moveCamera_d__1.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out IntPtr exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
       }
 
@@ -229,8 +229,8 @@ namespace tuber.client.match.selection
       {
         [CallerCount(13)] [CachedScanResults(RefRangeStart = 25243, RefRangeEnd = 25256, XrefRangeStart = 25243, XrefRangeEnd = 25256, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)] get
         {
-          IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-          IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ChooseClearingToMoveToSelectionCommand._moveCamera_d__1.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out IntPtr exception);
+          IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+          IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ChooseClearingToMoveToSelectionCommand._moveCamera_d__1.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out IntPtr exception);
           Il2CppException.RaiseExceptionIfNecessary(exception);
           return obj == IntPtr.Zero ? (Il2CppSystem.Object) null : Il2CppObjectPool.Get<Il2CppSystem.Object>(obj);
         }

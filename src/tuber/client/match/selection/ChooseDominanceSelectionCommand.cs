@@ -19,10 +19,10 @@ namespace tuber.client.match.selection {
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 412510, XrefRangeEnd = 412518, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public override unsafe void exitNode() {
-      IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       // Virtual dispatch through the native object, so a native subclass's exitNode override is
       // the one that runs.
-      IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), ChooseDominanceSelectionCommand.NativeMethodInfoPtr_exitNode_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out IntPtr exception);
+      IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ChooseDominanceSelectionCommand.NativeMethodInfoPtr_exitNode_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out IntPtr exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

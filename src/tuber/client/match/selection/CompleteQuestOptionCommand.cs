@@ -214,7 +214,7 @@ namespace tuber.client.match.selection
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     // Pointer stores into a native object go through the GC write barrier so the
                     // collector sees the new reference. A null value is stored as a zero pointer.
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CompleteQuestOptionCommand._idle_d__3.NativeFieldInfoPtr___2__current)), (value == null) ? IntPtr.Zero : ((Il2CppObjectBase)value).Pointer);
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CompleteQuestOptionCommand._idle_d__3.NativeFieldInfoPtr___2__current)), (value == null) ? IntPtr.Zero : value.Pointer);
                 }
             }
 
@@ -243,7 +243,7 @@ namespace tuber.client.match.selection
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     // This uses the same write-barrier rule as __2__current. It sets which command
                     // instance the coroutine works on.
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CompleteQuestOptionCommand._idle_d__3.NativeFieldInfoPtr___4__this)), (value == null) ? IntPtr.Zero : ((Il2CppObjectBase)value).Pointer);
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CompleteQuestOptionCommand._idle_d__3.NativeFieldInfoPtr___4__this)), (value == null) ? IntPtr.Zero : value.Pointer);
                 }
             }
         }

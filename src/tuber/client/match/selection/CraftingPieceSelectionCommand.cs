@@ -21,7 +21,7 @@ public class CraftingPieceSelectionCommand : TuberSelectionCommand<solnerex.core
             // Reads the raw object reference at the field's offset inside the native object; the
             // offset is looked up on each access from the field handle resolved in the static
             // constructor.
-            IntPtr num = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(CraftingPieceSelectionCommand.NativeFieldInfoPtr_prompt));
+            IntPtr num = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(CraftingPieceSelectionCommand.NativeFieldInfoPtr_prompt));
             // A zero pointer means the native field is unset; the getter returns null in that case
             // instead of wrapping an empty handle.
             if (!(num == IntPtr.Zero))
@@ -35,12 +35,12 @@ public class CraftingPieceSelectionCommand : TuberSelectionCommand<solnerex.core
         }
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr num = intPtr + (int)IL2CPP.il2cpp_field_get_offset(CraftingPieceSelectionCommand.NativeFieldInfoPtr_prompt);
             // Writes go through the GC write barrier instead of a raw pointer store so the native
             // collector sees the new reference; a plain store could let the prompt be collected
             // while still referenced.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, num, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, num, IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -50,7 +50,7 @@ public class CraftingPieceSelectionCommand : TuberSelectionCommand<solnerex.core
         {
             // Same layout rule as the prompt field: the list reference lives at a runtime-resolved
             // offset within this object.
-            IntPtr num = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(CraftingPieceSelectionCommand.NativeFieldInfoPtr_temporaryChoices));
+            IntPtr num = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(CraftingPieceSelectionCommand.NativeFieldInfoPtr_temporaryChoices));
             if (!(num == IntPtr.Zero))
             {
                 return Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<EntityComponent>>(num);
@@ -59,7 +59,7 @@ public class CraftingPieceSelectionCommand : TuberSelectionCommand<solnerex.core
         }
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr num = intPtr + (int)IL2CPP.il2cpp_field_get_offset(CraftingPieceSelectionCommand.NativeFieldInfoPtr_temporaryChoices);
             // A null value stores a zero pointer, which the getter reads back as null, so clearing
             // the list is done by assigning null.
@@ -71,11 +71,11 @@ public class CraftingPieceSelectionCommand : TuberSelectionCommand<solnerex.core
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 413462, XrefRangeEnd = 413467, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe override Il2CppSystem.Collections.IEnumerator idle()
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr;
         // Resolves the virtual method against this object's actual native class before invoking,
         // so a native subclass override runs instead of this class's own body.
-        IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), CraftingPieceSelectionCommand.NativeMethodInfoPtr_idle_Protected_Virtual_IEnumerator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out intPtr);
+        IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CraftingPieceSelectionCommand.NativeMethodInfoPtr_idle_Protected_Virtual_IEnumerator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
         // Any exception thrown on the native side comes back through the out pointer and is
         // rethrown here as a managed exception before the result is used.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -101,13 +101,13 @@ public class CraftingPieceSelectionCommand : TuberSelectionCommand<solnerex.core
     [CachedScanResults(RefRangeStart = 32405, RefRangeEnd = 32523, XrefRangeStart = 32405, XrefRangeEnd = 32523, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe override bool submitSelection(EntityID entityId)
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // The native invoke takes an array of argument pointers; one slot holds the entity id, and
         // the array lives on the stack only for this call.
         IntPtr* ptr = stackalloc IntPtr[1];
-        *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)entityId);
+        *ptr = IL2CPP.Il2CppObjectBaseToPtr(entityId);
         IntPtr intPtr;
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), CraftingPieceSelectionCommand.NativeMethodInfoPtr_submitSelection_Protected_Virtual_Boolean_EntityID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CraftingPieceSelectionCommand.NativeMethodInfoPtr_submitSelection_Protected_Virtual_Boolean_EntityID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         // The native call returns a boxed bool; unboxing assumes a non-null result, so a native
         // method that returned no object would fault here rather than yield false.
@@ -118,11 +118,11 @@ public class CraftingPieceSelectionCommand : TuberSelectionCommand<solnerex.core
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 413467, XrefRangeEnd = 413486, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe override void exitNode()
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr;
         // Dispatched virtually like the other overrides, so a native subclass's exitNode runs when
         // one exists.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), CraftingPieceSelectionCommand.NativeMethodInfoPtr_exitNode_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out intPtr);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CraftingPieceSelectionCommand.NativeMethodInfoPtr_exitNode_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -174,7 +174,7 @@ public class CraftingPieceSelectionCommand : TuberSelectionCommand<solnerex.core
         {
             get
             {
-                IntPtr num = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(CraftingPieceSelectionCommand.__c__DisplayClass3_0.NativeFieldInfoPtr_id));
+                IntPtr num = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(CraftingPieceSelectionCommand.__c__DisplayClass3_0.NativeFieldInfoPtr_id));
                 if (!(num == IntPtr.Zero))
                 {
                     return Il2CppObjectPool.Get<EntityID>(num);
@@ -184,9 +184,9 @@ public class CraftingPieceSelectionCommand : TuberSelectionCommand<solnerex.core
             }
             set
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr num = intPtr + (int)IL2CPP.il2cpp_field_get_offset(CraftingPieceSelectionCommand.__c__DisplayClass3_0.NativeFieldInfoPtr_id);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, num, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, num, IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -195,7 +195,7 @@ public class CraftingPieceSelectionCommand : TuberSelectionCommand<solnerex.core
         public unsafe __c__DisplayClass3_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CraftingPieceSelectionCommand.__c__DisplayClass3_0>.NativeClassPtr))
         {
             IntPtr intPtr;
-            IL2CPP.il2cpp_runtime_invoke(CraftingPieceSelectionCommand.__c__DisplayClass3_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out intPtr);
+            IL2CPP.il2cpp_runtime_invoke(CraftingPieceSelectionCommand.__c__DisplayClass3_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -203,11 +203,11 @@ public class CraftingPieceSelectionCommand : TuberSelectionCommand<solnerex.core
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 413341, XrefRangeEnd = 413346, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe bool _idle_b__0(EntityComponent c)
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* ptr = stackalloc IntPtr[1];
-            *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)c);
+            *ptr = IL2CPP.Il2CppObjectBaseToPtr(c);
             IntPtr intPtr;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CraftingPieceSelectionCommand.__c__DisplayClass3_0.NativeMethodInfoPtr__idle_b__0_Internal_Boolean_EntityComponent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CraftingPieceSelectionCommand.__c__DisplayClass3_0.NativeMethodInfoPtr__idle_b__0_Internal_Boolean_EntityComponent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // Assumes the native filter always returns a boxed bool; a null result would fault on
             // unbox.
@@ -245,11 +245,11 @@ public class CraftingPieceSelectionCommand : TuberSelectionCommand<solnerex.core
             {
                 // The state is a plain int stored inline, so it is read and written directly
                 // without a write barrier, unlike the reference fields.
-                return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(CraftingPieceSelectionCommand._idle_d__3.NativeFieldInfoPtr___1__state));
+                return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(CraftingPieceSelectionCommand._idle_d__3.NativeFieldInfoPtr___1__state));
             }
             set
             {
-                *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(CraftingPieceSelectionCommand._idle_d__3.NativeFieldInfoPtr___1__state)) = value;
+                *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(CraftingPieceSelectionCommand._idle_d__3.NativeFieldInfoPtr___1__state)) = value;
             }
         }
 
@@ -257,7 +257,7 @@ public class CraftingPieceSelectionCommand : TuberSelectionCommand<solnerex.core
         {
             get
             {
-                IntPtr num = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(CraftingPieceSelectionCommand._idle_d__3.NativeFieldInfoPtr___2__current));
+                IntPtr num = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(CraftingPieceSelectionCommand._idle_d__3.NativeFieldInfoPtr___2__current));
                 if (!(num == IntPtr.Zero))
                 {
                     return Il2CppObjectPool.Get<Il2CppSystem.Object>(num);
@@ -266,7 +266,7 @@ public class CraftingPieceSelectionCommand : TuberSelectionCommand<solnerex.core
             }
             set
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr num = intPtr + (int)IL2CPP.il2cpp_field_get_offset(CraftingPieceSelectionCommand._idle_d__3.NativeFieldInfoPtr___2__current);
                 IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, num, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase?)value));
             }
@@ -276,7 +276,7 @@ public class CraftingPieceSelectionCommand : TuberSelectionCommand<solnerex.core
         {
             get
             {
-                IntPtr num = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(CraftingPieceSelectionCommand._idle_d__3.NativeFieldInfoPtr___4__this));
+                IntPtr num = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(CraftingPieceSelectionCommand._idle_d__3.NativeFieldInfoPtr___4__this));
                 if (!(num == IntPtr.Zero))
                 {
                     return Il2CppObjectPool.Get<CraftingPieceSelectionCommand>(num);
@@ -285,9 +285,9 @@ public class CraftingPieceSelectionCommand : TuberSelectionCommand<solnerex.core
             }
             set
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr num = intPtr + (int)IL2CPP.il2cpp_field_get_offset(CraftingPieceSelectionCommand._idle_d__3.NativeFieldInfoPtr___4__this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, num, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, num, IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -295,11 +295,11 @@ public class CraftingPieceSelectionCommand : TuberSelectionCommand<solnerex.core
         [CachedScanResults(RefRangeStart = 5426, RefRangeEnd = 25182, XrefRangeStart = 5426, XrefRangeEnd = 25182, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe void System_IDisposable_Dispose()
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr;
             // Calls the native Dispose directly, not through virtual lookup, because the handle
             // points at this sealed class's own method.
-            IL2CPP.il2cpp_runtime_invoke(CraftingPieceSelectionCommand._idle_d__3.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out intPtr);
+            IL2CPP.il2cpp_runtime_invoke(CraftingPieceSelectionCommand._idle_d__3.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -307,10 +307,10 @@ public class CraftingPieceSelectionCommand : TuberSelectionCommand<solnerex.core
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 413346, XrefRangeEnd = 413447, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe bool MoveNext()
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr;
             // Advances the native iterator; false means the idle loop has finished.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CraftingPieceSelectionCommand._idle_d__3.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CraftingPieceSelectionCommand._idle_d__3.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
         }
@@ -321,11 +321,11 @@ public class CraftingPieceSelectionCommand : TuberSelectionCommand<solnerex.core
             [CachedScanResults(RefRangeStart = 25243, RefRangeEnd = 25256, XrefRangeStart = 25243, XrefRangeEnd = 25256, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             get
             {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr;
                 // Both Current accessors share the same cached scan ranges but call separate
                 // native getter handles resolved in the static constructor.
-                IntPtr num = IL2CPP.il2cpp_runtime_invoke(CraftingPieceSelectionCommand._idle_d__3.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out intPtr);
+                IntPtr num = IL2CPP.il2cpp_runtime_invoke(CraftingPieceSelectionCommand._idle_d__3.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 Il2CppSystem.Object result;
                 // A zero pointer from the native getter is reported as null.
@@ -345,11 +345,11 @@ public class CraftingPieceSelectionCommand : TuberSelectionCommand<solnerex.core
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 413447, XrefRangeEnd = 413452, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe void System_Collections_IEnumerator_Reset()
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr;
             // Forwards Reset to the native iterator; whatever the native method throws is rethrown
             // here.
-            IL2CPP.il2cpp_runtime_invoke(CraftingPieceSelectionCommand._idle_d__3.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out intPtr);
+            IL2CPP.il2cpp_runtime_invoke(CraftingPieceSelectionCommand._idle_d__3.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -359,9 +359,9 @@ public class CraftingPieceSelectionCommand : TuberSelectionCommand<solnerex.core
             [CachedScanResults(RefRangeStart = 25243, RefRangeEnd = 25256, XrefRangeStart = 25243, XrefRangeEnd = 25256, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             get
             {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr;
-                IntPtr num = IL2CPP.il2cpp_runtime_invoke(CraftingPieceSelectionCommand._idle_d__3.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out intPtr);
+                IntPtr num = IL2CPP.il2cpp_runtime_invoke(CraftingPieceSelectionCommand._idle_d__3.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 Il2CppSystem.Object result;
                 if (num == IntPtr.Zero)

@@ -68,7 +68,7 @@ public class EyrieExhaustDecreeCardSelectionCommand : TuberSelectionCommand<soln
             {
                 // A null value is converted to a zero pointer, which clears the native static
                 // field.
-                IL2CPP.il2cpp_field_static_set_value(__c.NativeFieldInfoPtr___9, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                IL2CPP.il2cpp_field_static_set_value(__c.NativeFieldInfoPtr___9, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -95,7 +95,7 @@ public class EyrieExhaustDecreeCardSelectionCommand : TuberSelectionCommand<soln
             }
             set
             {
-                IL2CPP.il2cpp_field_static_set_value(__c.NativeFieldInfoPtr___9__4_1, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                IL2CPP.il2cpp_field_static_set_value(__c.NativeFieldInfoPtr___9__4_1, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -122,7 +122,7 @@ public class EyrieExhaustDecreeCardSelectionCommand : TuberSelectionCommand<soln
             }
             set
             {
-                IL2CPP.il2cpp_field_static_set_value(__c.NativeFieldInfoPtr___9__6_0, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                IL2CPP.il2cpp_field_static_set_value(__c.NativeFieldInfoPtr___9__6_0, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -401,7 +401,7 @@ public class EyrieExhaustDecreeCardSelectionCommand : TuberSelectionCommand<soln
     {
         IntPtr obj;
         IntPtr* intPtr = stackalloc IntPtr[1];
-        *intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)entityId);
+        *intPtr = IL2CPP.Il2CppObjectBaseToPtr(entityId);
         // Resolved through the object's virtual table, so a native subclass override runs instead
         // of this class's own method.
         IntPtr obj2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), EyrieExhaustDecreeCardSelectionCommand.NativeMethodInfoPtr_submitSelection_Protected_Virtual_Boolean_EntityID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out obj);
@@ -415,7 +415,7 @@ public class EyrieExhaustDecreeCardSelectionCommand : TuberSelectionCommand<soln
     {
         IntPtr obj;
         IntPtr* intPtr = stackalloc IntPtr[1];
-        *intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)s);
+        *intPtr = IL2CPP.Il2CppObjectBaseToPtr(s);
         IntPtr obj2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__autoAdvance_b__4_0_Private_ValueTuple_2_Suits_EntityComponent_EntityID_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out obj);
         Il2CppException.RaiseExceptionIfNecessary(obj);
         // The tuple wrapper is built from the returned pointer, so its contents are the boxed
@@ -522,7 +522,7 @@ public class EyrieExhaustDecreeCardSelectionCommand : TuberSelectionCommand<soln
         {
             IntPtr intPtr = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(EyrieExhaustDecreeCardSelectionCommand.NativeFieldInfoPtr_availableSuits);
             IntPtr intPtr2 = this.Pointer;
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr2, intPtr, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr2, intPtr, IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -550,7 +550,7 @@ public class EyrieExhaustDecreeCardSelectionCommand : TuberSelectionCommand<soln
         {
             IntPtr intPtr = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(EyrieExhaustDecreeCardSelectionCommand.NativeFieldInfoPtr_prompt);
             IntPtr intPtr2 = this.Pointer;
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr2, intPtr, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr2, intPtr, IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -579,7 +579,7 @@ public class EyrieExhaustDecreeCardSelectionCommand : TuberSelectionCommand<soln
         {
             IntPtr intPtr = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(EyrieExhaustDecreeCardSelectionCommand.NativeFieldInfoPtr_temporaryChoices);
             IntPtr intPtr2 = this.Pointer;
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr2, intPtr, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr2, intPtr, IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 

@@ -54,7 +54,7 @@ public class TuberSelectionResponder : MonoBehaviour
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -82,7 +82,7 @@ public class TuberSelectionResponder : MonoBehaviour
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__43_0, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__43_0, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -107,7 +107,7 @@ public class TuberSelectionResponder : MonoBehaviour
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c>.NativeClassPtr))
 		{
 			IntPtr result = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, null, ref result);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, ref result);
 			Il2CppException.RaiseExceptionIfNecessary(result);
 		}
 
@@ -115,12 +115,12 @@ public class TuberSelectionResponder : MonoBehaviour
 		[CachedScanResults(RefRangeStart = 5426, RefRangeEnd = 25182, XrefRangeStart = 5426, XrefRangeEnd = 25182, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe void __ctor_b__43_0(global::Canis.utils.ids.EntityID entityId)
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			// One argument slot for the entity id passed to the lambda body.
 			void** ptr = stackalloc void*[1];
-			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)entityId);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor_b__43_0_Internal_Void_EntityID_0, ((Il2CppObjectBase)this).Pointer, ptr, ref intPtr);
+			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(entityId);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor_b__43_0_Internal_Void_EntityID_0, this.Pointer, ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -303,7 +303,7 @@ public class TuberSelectionResponder : MonoBehaviour
 			// Writes through the garbage collector's write barrier rather than a raw store, so the
 			// collector sees the new reference. A plain pointer write here could let the
 			// referenced object be collected or missed.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((byte*)(void*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_selection)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((byte*)(void*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_selection)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -316,9 +316,9 @@ public class TuberSelectionResponder : MonoBehaviour
 		[CachedScanResults(RefRangeStart = 419744, RefRangeEnd = 419747, XrefRangeStart = 419744, XrefRangeEnd = 419744, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		get
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HasSelection_Public_get_Boolean_0, ((Il2CppObjectBase)this).Pointer, null, ref intPtr);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HasSelection_Public_get_Boolean_0, this.Pointer, null, ref intPtr);
 			// Turns a native exception into a managed one before the boxed result is touched, so a
 			// failed call never reads an invalid return value.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -349,7 +349,7 @@ public class TuberSelectionResponder : MonoBehaviour
 		set
 		{
 			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((byte*)(void*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_entitiesProvider)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((byte*)(void*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_entitiesProvider)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -373,7 +373,7 @@ public class TuberSelectionResponder : MonoBehaviour
 		set
 		{
 			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((byte*)(void*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cachedChoice)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((byte*)(void*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cachedChoice)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -387,9 +387,9 @@ public class TuberSelectionResponder : MonoBehaviour
 		[CachedScanResults(RefRangeStart = 37424, RefRangeEnd = 37438, XrefRangeStart = 37424, XrefRangeEnd = 37438, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		get
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CachedChoice_Public_get_ISelectionNode_0, ((Il2CppObjectBase)this).Pointer, null, ref intPtr);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CachedChoice_Public_get_ISelectionNode_0, this.Pointer, null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			global::solnerex.core.match.selection.ISelectionNode result;
 			if (!(value == IntPtr.Zero))
@@ -424,7 +424,7 @@ public class TuberSelectionResponder : MonoBehaviour
 		set
 		{
 			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((byte*)(void*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_selectionCommand)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((byte*)(void*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_selectionCommand)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -437,9 +437,9 @@ public class TuberSelectionResponder : MonoBehaviour
 		[CachedScanResults(RefRangeStart = 252683, RefRangeEnd = 252689, XrefRangeStart = 252683, XrefRangeEnd = 252689, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		get
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SelectionCommand_Public_get_TuberSelectionCommand_0, ((Il2CppObjectBase)this).Pointer, null, ref intPtr);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SelectionCommand_Public_get_TuberSelectionCommand_0, this.Pointer, null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			TuberSelectionCommand result;
 			if (!(value == IntPtr.Zero))
@@ -474,7 +474,7 @@ public class TuberSelectionResponder : MonoBehaviour
 		set
 		{
 			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((byte*)(void*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_interruptableCommand)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((byte*)(void*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_interruptableCommand)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -518,7 +518,7 @@ public class TuberSelectionResponder : MonoBehaviour
 		set
 		{
 			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((byte*)(void*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnAttemptSubmitSelection)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((byte*)(void*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnAttemptSubmitSelection)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -549,9 +549,9 @@ public class TuberSelectionResponder : MonoBehaviour
 		[CallerCount(0)]
 		get
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Version_Public_Virtual_Final_New_get_UInt64_0, ((Il2CppObjectBase)this).Pointer, null, ref intPtr);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Version_Public_Virtual_Final_New_get_UInt64_0, this.Pointer, null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(UInt64*)(void*)IL2CPP.il2cpp_object_unbox(value);
 		}
@@ -561,9 +561,9 @@ public class TuberSelectionResponder : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 419759, XrefRangeEnd = 419765, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void Start()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, this.Pointer, null, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -571,9 +571,9 @@ public class TuberSelectionResponder : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 419765, XrefRangeEnd = 419834, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void LateUpdate()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LateUpdate_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LateUpdate_Private_Void_0, this.Pointer, null, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -581,9 +581,9 @@ public class TuberSelectionResponder : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 419970, RefRangeEnd = 419972, XrefRangeStart = 419963, XrefRangeEnd = 419970, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe bool ValidateAdvance()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ValidateAdvance_Public_Boolean_0, ((Il2CppObjectBase)this).Pointer, null, ref intPtr);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ValidateAdvance_Public_Boolean_0, this.Pointer, null, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(Boolean*)(void*)IL2CPP.il2cpp_object_unbox(value);
 	}
@@ -592,9 +592,9 @@ public class TuberSelectionResponder : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 419952, RefRangeEnd = 419963, XrefRangeStart = 419921, XrefRangeEnd = 419952, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe bool ValidateCancel()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ValidateCancel_Public_Boolean_0, ((Il2CppObjectBase)this).Pointer, null, ref intPtr);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ValidateCancel_Public_Boolean_0, this.Pointer, null, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(Boolean*)(void*)IL2CPP.il2cpp_object_unbox(value);
 	}
@@ -603,13 +603,13 @@ public class TuberSelectionResponder : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 419913, RefRangeEnd = 419921, XrefRangeStart = 419851, XrefRangeEnd = 419913, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe bool ValidateSelection(global::Canis.utils.ids.EntityID entityID)
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		// One slot holds the single argument. The native invoke reads arguments as an array of
 		// pointers, so the count must match the native signature.
 		void** ptr = stackalloc void*[1];
-		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)entityID);
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ValidateSelection_Public_Boolean_EntityID_0, ((Il2CppObjectBase)this).Pointer, ptr, ref intPtr);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(entityID);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ValidateSelection_Public_Boolean_EntityID_0, this.Pointer, ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(Boolean*)(void*)IL2CPP.il2cpp_object_unbox(value);
 	}
@@ -618,9 +618,9 @@ public class TuberSelectionResponder : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 420002, RefRangeEnd = 420003, XrefRangeStart = 420001, XrefRangeEnd = 420002, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe bool SelectionExists()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SelectionExists_Public_Boolean_0, ((Il2CppObjectBase)this).Pointer, null, ref intPtr);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SelectionExists_Public_Boolean_0, this.Pointer, null, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(Boolean*)(void*)IL2CPP.il2cpp_object_unbox(value);
 	}
@@ -629,9 +629,9 @@ public class TuberSelectionResponder : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 420004, RefRangeEnd = 420007, XrefRangeStart = 420003, XrefRangeEnd = 420004, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe bool AttemptCancel()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AttemptCancel_Public_Boolean_0, ((Il2CppObjectBase)this).Pointer, null, ref intPtr);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AttemptCancel_Public_Boolean_0, this.Pointer, null, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(Boolean*)(void*)IL2CPP.il2cpp_object_unbox(value);
 	}
@@ -640,11 +640,11 @@ public class TuberSelectionResponder : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 419979, RefRangeEnd = 419994, XrefRangeStart = 419978, XrefRangeEnd = 419979, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe bool AttemptSubmitSelection(global::Canis.utils.ids.EntityID entityId)
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		void** ptr = stackalloc void*[1];
-		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)entityId);
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AttemptSubmitSelection_Public_Boolean_EntityID_0, ((Il2CppObjectBase)this).Pointer, ptr, ref intPtr);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(entityId);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AttemptSubmitSelection_Public_Boolean_EntityID_0, this.Pointer, ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(Boolean*)(void*)IL2CPP.il2cpp_object_unbox(value);
 	}
@@ -653,9 +653,9 @@ public class TuberSelectionResponder : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 419838, RefRangeEnd = 419839, XrefRangeStart = 419834, XrefRangeEnd = 419838, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe global::System.String Kind()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Kind_Public_String_0, ((Il2CppObjectBase)this).Pointer, null, ref intPtr);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Kind_Public_String_0, this.Pointer, null, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// The native string is copied into a managed string; a zero pointer comes back as null.
 		return IL2CPP.Il2CppStringToManaged(value);
@@ -665,9 +665,9 @@ public class TuberSelectionResponder : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 420052, RefRangeEnd = 420057, XrefRangeStart = 420030, XrefRangeEnd = 420052, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe bool AttemptAdvance()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AttemptAdvance_Public_Boolean_0, ((Il2CppObjectBase)this).Pointer, null, ref intPtr);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AttemptAdvance_Public_Boolean_0, this.Pointer, null, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(Boolean*)(void*)IL2CPP.il2cpp_object_unbox(value);
 	}
@@ -676,9 +676,9 @@ public class TuberSelectionResponder : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 420151, XrefRangeEnd = 420152, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void OnDestroy()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDestroy_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDestroy_Private_Void_0, this.Pointer, null, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -686,9 +686,9 @@ public class TuberSelectionResponder : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 420152, XrefRangeEnd = 420165, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe bool AdvanceWouldEndTurn()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AdvanceWouldEndTurn_Public_Boolean_0, ((Il2CppObjectBase)this).Pointer, null, ref intPtr);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AdvanceWouldEndTurn_Public_Boolean_0, this.Pointer, null, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(Boolean*)(void*)IL2CPP.il2cpp_object_unbox(value);
 	}
@@ -697,11 +697,11 @@ public class TuberSelectionResponder : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 420165, RefRangeEnd = 420166, XrefRangeStart = 420165, XrefRangeEnd = 420165, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void SetPhaseStateOverride(Il2CppSystem.Nullable<global::tuber_canis.data.PhaseButtonTypes> phase)
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		void** ptr = stackalloc void*[1];
-		*ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)phase));
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPhaseStateOverride_Public_Void_Nullable_1_PhaseButtonTypes_0, ((Il2CppObjectBase)this).Pointer, ptr, ref intPtr);
+		*ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(phase));
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPhaseStateOverride_Public_Void_Nullable_1_PhaseButtonTypes_0, this.Pointer, ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -709,9 +709,9 @@ public class TuberSelectionResponder : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 420201, RefRangeEnd = 420210, XrefRangeStart = 420166, XrefRangeEnd = 420201, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe global::tuber_canis.data.PhaseButtonTypes GetCurrentPhaseState()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCurrentPhaseState_Public_PhaseButtonTypes_0, ((Il2CppObjectBase)this).Pointer, null, ref intPtr);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCurrentPhaseState_Public_PhaseButtonTypes_0, this.Pointer, null, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// The boxed enum is unboxed and read as the enum type. This depends on the managed enum
 		// having the same underlying size as the native one.
@@ -722,11 +722,11 @@ public class TuberSelectionResponder : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 420017, RefRangeEnd = 420018, XrefRangeStart = 420016, XrefRangeEnd = 420017, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe bool AttemptUndoOrAdvance(global::solnerex.core.match.selection.ISelectionNode node)
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		void** ptr = stackalloc void*[1];
-		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)node);
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AttemptUndoOrAdvance_Public_Boolean_ISelectionNode_0, ((Il2CppObjectBase)this).Pointer, ptr, ref intPtr);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(node);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AttemptUndoOrAdvance_Public_Boolean_ISelectionNode_0, this.Pointer, ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(Boolean*)(void*)IL2CPP.il2cpp_object_unbox(value);
 	}
@@ -735,11 +735,11 @@ public class TuberSelectionResponder : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 420024, RefRangeEnd = 420030, XrefRangeStart = 420023, XrefRangeEnd = 420024, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe bool AttemptAdvance(global::solnerex.core.match.selection.ISelectionNode node)
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		void** ptr = stackalloc void*[1];
-		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)node);
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AttemptAdvance_Public_Boolean_ISelectionNode_0, ((Il2CppObjectBase)this).Pointer, ptr, ref intPtr);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(node);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AttemptAdvance_Public_Boolean_ISelectionNode_0, this.Pointer, ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(Boolean*)(void*)IL2CPP.il2cpp_object_unbox(value);
 	}
@@ -748,9 +748,9 @@ public class TuberSelectionResponder : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 420020, RefRangeEnd = 420023, XrefRangeStart = 420018, XrefRangeEnd = 420020, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe bool AttemptUndoOrAdvance()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AttemptUndoOrAdvance_Public_Boolean_0, ((Il2CppObjectBase)this).Pointer, null, ref intPtr);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AttemptUndoOrAdvance_Public_Boolean_0, this.Pointer, null, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(Boolean*)(void*)IL2CPP.il2cpp_object_unbox(value);
 	}
@@ -759,9 +759,9 @@ public class TuberSelectionResponder : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 420011, RefRangeEnd = 420016, XrefRangeStart = 420007, XrefRangeEnd = 420011, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe bool MayAdvance()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MayAdvance_Public_Boolean_0, ((Il2CppObjectBase)this).Pointer, null, ref intPtr);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MayAdvance_Public_Boolean_0, this.Pointer, null, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(Boolean*)(void*)IL2CPP.il2cpp_object_unbox(value);
 	}
@@ -770,9 +770,9 @@ public class TuberSelectionResponder : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 419998, RefRangeEnd = 420001, XrefRangeStart = 419994, XrefRangeEnd = 419998, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe bool MayCancel()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MayCancel_Public_Boolean_0, ((Il2CppObjectBase)this).Pointer, null, ref intPtr);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MayCancel_Public_Boolean_0, this.Pointer, null, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(Boolean*)(void*)IL2CPP.il2cpp_object_unbox(value);
 	}
@@ -781,9 +781,9 @@ public class TuberSelectionResponder : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 419977, RefRangeEnd = 419978, XrefRangeStart = 419972, XrefRangeEnd = 419977, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe bool FiltersActive()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FiltersActive_Public_Boolean_0, ((Il2CppObjectBase)this).Pointer, null, ref intPtr);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FiltersActive_Public_Boolean_0, this.Pointer, null, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(Boolean*)(void*)IL2CPP.il2cpp_object_unbox(value);
 	}
@@ -802,7 +802,7 @@ public class TuberSelectionResponder : MonoBehaviour
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TuberSelectionResponder>.NativeClassPtr))
 	{
 		IntPtr result = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, null, ref result);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, ref result);
 		Il2CppException.RaiseExceptionIfNecessary(result);
 	}
 
@@ -811,11 +811,11 @@ public class TuberSelectionResponder : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 419752, RefRangeEnd = 419753, XrefRangeStart = 419747, XrefRangeEnd = 419752, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void add_OnAttemptSubmitSelection(Il2CppSystem.Action<global::Canis.utils.ids.EntityID> value)
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		void** ptr = stackalloc void*[1];
-		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_OnAttemptSubmitSelection_Public_add_Void_Action_1_EntityID_0, ((Il2CppObjectBase)this).Pointer, ptr, ref intPtr);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_OnAttemptSubmitSelection_Public_add_Void_Action_1_EntityID_0, this.Pointer, ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -824,11 +824,11 @@ public class TuberSelectionResponder : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 419758, RefRangeEnd = 419759, XrefRangeStart = 419753, XrefRangeEnd = 419758, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void remove_OnAttemptSubmitSelection(Il2CppSystem.Action<global::Canis.utils.ids.EntityID> value)
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		void** ptr = stackalloc void*[1];
-		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_OnAttemptSubmitSelection_Public_rem_Void_Action_1_EntityID_0, ((Il2CppObjectBase)this).Pointer, ptr, ref intPtr);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_OnAttemptSubmitSelection_Public_rem_Void_Action_1_EntityID_0, this.Pointer, ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 }
