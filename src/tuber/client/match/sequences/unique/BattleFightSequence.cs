@@ -33,16 +33,16 @@ public class BattleFightSequence : TuberGenericSequence
             // The field offset is looked up from the runtime on every access rather than cached,
             // so the read always matches the loaded class layout. The field holds a native object
             // pointer, which the pool turns into a managed wrapper.
-            nint pointer = *(IntPtr*)(((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_battleType));
+            nint pointer = *(IntPtr*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_battleType));
             return Il2CppObjectPool.Get<BattleTypeManager>(pointer);
         }
         set
         {
-            nint pointer = ((Il2CppObjectBase)this).Pointer;
+            nint pointer = this.Pointer;
             // Reference fields must be written through the runtime's write barrier, not a raw
             // pointer store, so the garbage collector learns about the new reference. A null value
             // writes a zero pointer, clearing the field.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_battleType)), ((Il2CppObjectBase)(object)value)?.Pointer ?? 0);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_battleType)), value?.Pointer ?? 0);
         }
     }
 
@@ -60,7 +60,7 @@ public class BattleFightSequence : TuberGenericSequence
         {
             // A null array stores a zero pointer into the static field, leaving it empty for every
             // instance.
-            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_BasicDamageModFlavors, (void*)(((Il2CppObjectBase)(object)value)?.Pointer ?? 0));
+            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_BasicDamageModFlavors, (void*)(value?.Pointer ?? 0));
         }
     }
 
@@ -101,12 +101,12 @@ public class BattleFightSequence : TuberGenericSequence
         {
             get
             {
-                nint num = (nint)(((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
+                nint num = (nint)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
                 return *(int*)num;
             }
             set
             {
-                nint num = (nint)(((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
+                nint num = (nint)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
                 *(int*)num = value;
             }
         }
@@ -115,7 +115,7 @@ public class BattleFightSequence : TuberGenericSequence
         {
             get
             {
-                nint num = (nint)(((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
+                nint num = (nint)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
                 return Il2CppObjectPool.Get<Il2CppSystem.Object>(*(nint*)num);
             }
             set
@@ -132,7 +132,7 @@ public class BattleFightSequence : TuberGenericSequence
         {
             get
             {
-                nint num = (nint)(((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_renderer));
+                nint num = (nint)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_renderer));
                 return Il2CppObjectPool.Get<tuber.client.match.battle.ICombatDamageRenderer>(*(nint*)num);
             }
             set
@@ -149,7 +149,7 @@ public class BattleFightSequence : TuberGenericSequence
         {
             get
             {
-                nint num = (nint)(((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___7__wrap1));
+                nint num = (nint)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___7__wrap1));
                 return Il2CppObjectPool.Get<Il2CppStringArray>(*(nint*)num);
             }
             set
@@ -170,12 +170,12 @@ public class BattleFightSequence : TuberGenericSequence
         {
             get
             {
-                nint num = (nint)(((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___7__wrap2));
+                nint num = (nint)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___7__wrap2));
                 return *(int*)num;
             }
             set
             {
-                nint num = (nint)(((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___7__wrap2));
+                nint num = (nint)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___7__wrap2));
                 *(int*)num = value;
             }
         }
@@ -203,9 +203,9 @@ public class BattleFightSequence : TuberGenericSequence
         [CachedScanResults(RefRangeStart = 5426, RefRangeEnd = 25182, XrefRangeStart = 5426, XrefRangeEnd = 25182, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe void System_IDisposable_Dispose()
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
             // A native exception is rethrown here as a managed exception, so callers see failures
             // from the native Dispose as ordinary throws rather than a silently ignored error
             // pointer.
@@ -216,9 +216,9 @@ public class BattleFightSequence : TuberGenericSequence
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 406495, XrefRangeEnd = 406505, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe bool MoveNext()
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // The native call returns the bool boxed as an object; unboxing yields a pointer to
             // the raw value, which is read directly. A null return would make this read invalid,
@@ -232,9 +232,9 @@ public class BattleFightSequence : TuberGenericSequence
             [CachedScanResults(RefRangeStart = 25243, RefRangeEnd = 25256, XrefRangeStart = 25243, XrefRangeEnd = 25256, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             get
             {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = default(IntPtr);
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 IntPtr intPtr3 = intPtr2;
                 Il2CppSystem.Object result;
@@ -252,9 +252,9 @@ public class BattleFightSequence : TuberGenericSequence
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 406505, XrefRangeEnd = 406510, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe void System_Collections_IEnumerator_Reset()
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -264,9 +264,9 @@ public class BattleFightSequence : TuberGenericSequence
             [CachedScanResults(RefRangeStart = 25243, RefRangeEnd = 25256, XrefRangeStart = 25243, XrefRangeEnd = 25256, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             get
             {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = default(IntPtr);
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 IntPtr intPtr3 = intPtr2;
                 Il2CppSystem.Object result;
@@ -344,12 +344,12 @@ public class BattleFightSequence : TuberGenericSequence
         {
             get
             {
-                nint num = (nint)(((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
+                nint num = (nint)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
                 return *(int*)num;
             }
             set
             {
-                nint num = (nint)(((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
+                nint num = (nint)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
                 *(int*)num = value;
             }
         }
@@ -358,7 +358,7 @@ public class BattleFightSequence : TuberGenericSequence
         {
             get
             {
-                nint num = (nint)(((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
+                nint num = (nint)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
                 return Il2CppObjectPool.Get<Il2CppSystem.Object>(*(nint*)num);
             }
             set
@@ -375,7 +375,7 @@ public class BattleFightSequence : TuberGenericSequence
         {
             get
             {
-                nint num = (nint)(((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
+                nint num = (nint)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
                 return Il2CppObjectPool.Get<BattleFightSequence>(*(nint*)num);
             }
             set
@@ -392,7 +392,7 @@ public class BattleFightSequence : TuberGenericSequence
         {
             get
             {
-                nint num = (nint)(((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_animationCommands));
+                nint num = (nint)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_animationCommands));
                 return Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<solnerex.core.commands.Command>>(*(nint*)num);
             }
             set
@@ -413,12 +413,12 @@ public class BattleFightSequence : TuberGenericSequence
         {
             get
             {
-                nint num = (nint)(((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__inBattleScene_5__2));
+                nint num = (nint)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__inBattleScene_5__2));
                 return *(byte*)num != 0;
             }
             set
             {
-                nint num = (nint)(((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__inBattleScene_5__2));
+                nint num = (nint)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__inBattleScene_5__2));
                 *(byte*)num = (byte)(value ? 1u : 0u);
             }
         }
@@ -427,7 +427,7 @@ public class BattleFightSequence : TuberGenericSequence
         {
             get
             {
-                nint num = (nint)(((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__beforeDice_5__3));
+                nint num = (nint)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__beforeDice_5__3));
                 return Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<solnerex.core.commands.Command>>(*(nint*)num);
             }
             set
@@ -444,7 +444,7 @@ public class BattleFightSequence : TuberGenericSequence
         {
             get
             {
-                nint num = (nint)(((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__dice_5__4));
+                nint num = (nint)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__dice_5__4));
                 return Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<solnerex.core.commands.Command>>(*(nint*)num);
             }
             set
@@ -461,7 +461,7 @@ public class BattleFightSequence : TuberGenericSequence
         {
             get
             {
-                nint num = (nint)(((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__afterDice_5__5));
+                nint num = (nint)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__afterDice_5__5));
                 return Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<solnerex.core.commands.Command>>(*(nint*)num);
             }
             set
@@ -483,7 +483,7 @@ public class BattleFightSequence : TuberGenericSequence
         {
             get
             {
-                nint ptr = (nint)(((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___7__wrap5));
+                nint ptr = (nint)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___7__wrap5));
                 return new Il2CppSystem.Collections.Generic.List<solnerex.core.commands.Command>.Enumerator(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Collections.Generic.List<solnerex.core.commands.Command>.Enumerator>.NativeClassPtr, ptr));
             }
         }
@@ -492,7 +492,7 @@ public class BattleFightSequence : TuberGenericSequence
         {
             get
             {
-                nint num = (nint)(((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__cmd_5__7));
+                nint num = (nint)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__cmd_5__7));
                 return Il2CppObjectPool.Get<solnerex.core.commands.Command>(*(nint*)num);
             }
             set
@@ -509,7 +509,7 @@ public class BattleFightSequence : TuberGenericSequence
         {
             get
             {
-                nint num = (nint)(((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__battleEntityManager_5__8));
+                nint num = (nint)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__battleEntityManager_5__8));
                 return Il2CppObjectPool.Get<tuber.client.match.battle.BattleEntityManager>(*(nint*)num);
             }
             set
@@ -526,7 +526,7 @@ public class BattleFightSequence : TuberGenericSequence
         {
             get
             {
-                nint num = (nint)(((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__battleCombatDamageRenderer_5__9));
+                nint num = (nint)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__battleCombatDamageRenderer_5__9));
                 return Il2CppObjectPool.Get<tuber.client.match.battle.QuickBattleCombatDamageRenderer>(*(nint*)num);
             }
             set
@@ -543,7 +543,7 @@ public class BattleFightSequence : TuberGenericSequence
         {
             get
             {
-                nint num = (nint)(((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__battleCombatDamageRenderer_5__10));
+                nint num = (nint)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__battleCombatDamageRenderer_5__10));
                 return Il2CppObjectPool.Get<tuber.client.match.battle.BattleCombatDamageRenderer>(*(nint*)num);
             }
             set
@@ -588,9 +588,9 @@ public class BattleFightSequence : TuberGenericSequence
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 406510, XrefRangeEnd = 406527, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe void System_IDisposable_Dispose()
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -598,9 +598,9 @@ public class BattleFightSequence : TuberGenericSequence
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 406527, XrefRangeEnd = 406660, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe bool MoveNext()
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return *(bool*)(nint)IL2CPP.il2cpp_object_unbox(intPtr2);
         }
@@ -609,9 +609,9 @@ public class BattleFightSequence : TuberGenericSequence
         [CachedScanResults(RefRangeStart = 406663, RefRangeEnd = 406664, XrefRangeStart = 406660, XrefRangeEnd = 406663, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe void __m__Finally1()
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___m__Finally1_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___m__Finally1_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -619,9 +619,9 @@ public class BattleFightSequence : TuberGenericSequence
         [CachedScanResults(RefRangeStart = 406667, RefRangeEnd = 406668, XrefRangeStart = 406664, XrefRangeEnd = 406667, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe void __m__Finally2()
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___m__Finally2_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___m__Finally2_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -629,9 +629,9 @@ public class BattleFightSequence : TuberGenericSequence
         [CachedScanResults(RefRangeStart = 406671, RefRangeEnd = 406672, XrefRangeStart = 406668, XrefRangeEnd = 406671, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe void __m__Finally3()
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___m__Finally3_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___m__Finally3_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -641,9 +641,9 @@ public class BattleFightSequence : TuberGenericSequence
             [CachedScanResults(RefRangeStart = 25243, RefRangeEnd = 25256, XrefRangeStart = 25243, XrefRangeEnd = 25256, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             get
             {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = default(IntPtr);
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 IntPtr intPtr3 = intPtr2;
                 Il2CppSystem.Object result;
@@ -661,9 +661,9 @@ public class BattleFightSequence : TuberGenericSequence
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 406672, XrefRangeEnd = 406677, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe void System_Collections_IEnumerator_Reset()
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -673,9 +673,9 @@ public class BattleFightSequence : TuberGenericSequence
             [CachedScanResults(RefRangeStart = 25243, RefRangeEnd = 25256, XrefRangeStart = 25243, XrefRangeEnd = 25256, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             get
             {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = default(IntPtr);
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 IntPtr intPtr3 = intPtr2;
                 Il2CppSystem.Object result;
@@ -720,14 +720,14 @@ public class BattleFightSequence : TuberGenericSequence
         // Arguments go to the native constructor as an array of pointers in declared order: id,
         // name, then the command list. A null id or sequence passes a zero pointer.
         void** ptr = stackalloc void*[3];
-        *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)id);
+        *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(id);
         // The managed string is converted into a native string, because the runtime cannot read
         // managed strings directly.
         ptr[1] = (void*)IL2CPP.ManagedStringToIl2Cpp(name);
-        ptr[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)sequence);
+        ptr[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(sequence);
         // The native object was already allocated by the chained constructor; this call runs its
         // constructor body on that object.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_SequenceID_String_IList_1_Command_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_SequenceID_String_IList_1_Command_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -735,13 +735,13 @@ public class BattleFightSequence : TuberGenericSequence
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 406681, XrefRangeEnd = 406687, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public override unsafe Il2CppSystem.Collections.IEnumerator runAnimationCommands(Il2CppSystem.Collections.Generic.List<solnerex.core.commands.Command> animationCommands)
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
         void** ptr = stackalloc void*[1];
-        *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)animationCommands);
+        *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(animationCommands);
         // The method is resolved through the object's virtual table first, so a subclass override
         // in native code runs instead of this class's own body.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_runAnimationCommands_Protected_Virtual_IEnumerator_List_1_Command_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_runAnimationCommands_Protected_Virtual_IEnumerator_List_1_Command_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         IntPtr intPtr2 = intPtr;
         Il2CppSystem.Collections.IEnumerator result;
@@ -762,7 +762,7 @@ public class BattleFightSequence : TuberGenericSequence
     {
         IntPtr exc = default(IntPtr);
         void** ptr = stackalloc void*[1];
-        *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)renderer);
+        *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(renderer);
         // The native method is static, so a zero pointer is passed as the instance.
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateBasicDamage_Private_Static_IEnumerator_ICombatDamageRenderer_0, default(IntPtr), (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);

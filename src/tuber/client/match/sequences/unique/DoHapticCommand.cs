@@ -47,7 +47,7 @@ namespace tuber.client.match.sequences.unique
 				// The store goes through the write barrier so the native garbage collector sees
 				// the new reference; writing the pointer directly could let the referenced message
 				// be collected while still in use.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_message), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_message), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -59,7 +59,7 @@ namespace tuber.client.match.sequences.unique
 			// One slot per native parameter; the message is passed as its native pointer, and a
 			// null message becomes a zero pointer.
 			IntPtr* parameters = stackalloc IntPtr[1];
-			*parameters = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)message);
+			*parameters = IL2CPP.Il2CppObjectBaseToPtr(message);
 			// The native object was already allocated by the chained constructor; this call runs
 			// the native constructor body on it.
 			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_DoHaptic_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out intPtr);

@@ -61,11 +61,11 @@ namespace tuber.client.match.sequences.unique
 			IntPtr intPtr;
 			// Three slots in native signature order: id, name, command list.
 			IntPtr* parameters = stackalloc IntPtr[3];
-			*parameters = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)id);
+			*parameters = IL2CPP.Il2CppObjectBaseToPtr(id);
 			parameters[1] = IL2CPP.ManagedStringToIl2Cpp(name);
 			// The list is passed as its native pointer; only a native-backed list can be passed
 			// here.
-			parameters[2] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)sequence);
+			parameters[2] = IL2CPP.Il2CppObjectBaseToPtr(sequence);
 			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_SequenceID_String_IList_1_Command_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}

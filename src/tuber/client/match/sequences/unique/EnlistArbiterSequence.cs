@@ -26,9 +26,9 @@ namespace tuber.client.match.sequences.unique
             // of the call.
             IntPtr* intPtr2 = stackalloc IntPtr[3];
 
-            *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)id);
+            *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(id);
             *(intPtr2 + 1) = IL2CPP.ManagedStringToIl2Cpp(name);
-            *(intPtr2 + 2) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)sequence);
+            *(intPtr2 + 2) = IL2CPP.Il2CppObjectBaseToPtr(sequence);
 
             // Arguments travel as one array of native pointers in the parameter order of the
             // native constructor: SequenceID, then string, then command list. A null managed
@@ -50,7 +50,7 @@ namespace tuber.client.match.sequences.unique
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr intPtr;
             IntPtr* intPtr2 = stackalloc IntPtr[1];
-            *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)animationCommands);
+            *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(animationCommands);
 
             // The method pointer is resolved against the runtime type of this object before the
             // call, so an override in a native subclass runs instead of this class's own body.
@@ -128,7 +128,7 @@ namespace tuber.client.match.sequences.unique
                     // Reference fields are written through the collector's write barrier rather
                     // than a raw store, so the runtime keeps tracking the new object; a plain
                     // pointer write could let it be collected while still referenced.
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (IntPtr)((byte*)(void*)this.Pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(tuber.client.match.sequences.unique.EnlistArbiterSequence._runAnimationCommands_d__1.NativeFieldInfoPtr___2__current)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (IntPtr)((byte*)(void*)this.Pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(tuber.client.match.sequences.unique.EnlistArbiterSequence._runAnimationCommands_d__1.NativeFieldInfoPtr___2__current)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -142,7 +142,7 @@ namespace tuber.client.match.sequences.unique
                 }
                 set
                 {
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (IntPtr)((byte*)(void*)this.Pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(tuber.client.match.sequences.unique.EnlistArbiterSequence._runAnimationCommands_d__1.NativeFieldInfoPtr_animationCommands)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (IntPtr)((byte*)(void*)this.Pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(tuber.client.match.sequences.unique.EnlistArbiterSequence._runAnimationCommands_d__1.NativeFieldInfoPtr_animationCommands)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -156,7 +156,7 @@ namespace tuber.client.match.sequences.unique
                 }
                 set
                 {
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (IntPtr)((byte*)(void*)this.Pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(tuber.client.match.sequences.unique.EnlistArbiterSequence._runAnimationCommands_d__1.NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (IntPtr)((byte*)(void*)this.Pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(tuber.client.match.sequences.unique.EnlistArbiterSequence._runAnimationCommands_d__1.NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -170,7 +170,7 @@ namespace tuber.client.match.sequences.unique
                 }
                 set
                 {
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (IntPtr)((byte*)(void*)this.Pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(tuber.client.match.sequences.unique.EnlistArbiterSequence._runAnimationCommands_d__1.NativeFieldInfoPtr__toEnqueue_5__2)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (IntPtr)((byte*)(void*)this.Pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(tuber.client.match.sequences.unique.EnlistArbiterSequence._runAnimationCommands_d__1.NativeFieldInfoPtr__toEnqueue_5__2)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -184,7 +184,7 @@ namespace tuber.client.match.sequences.unique
                 }
                 set
                 {
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (IntPtr)((byte*)(void*)this.Pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(tuber.client.match.sequences.unique.EnlistArbiterSequence._runAnimationCommands_d__1.NativeFieldInfoPtr__toPlay_5__3)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (IntPtr)((byte*)(void*)this.Pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(tuber.client.match.sequences.unique.EnlistArbiterSequence._runAnimationCommands_d__1.NativeFieldInfoPtr__toPlay_5__3)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -214,7 +214,7 @@ namespace tuber.client.match.sequences.unique
                 }
                 set
                 {
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (IntPtr)((byte*)(void*)this.Pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(tuber.client.match.sequences.unique.EnlistArbiterSequence._runAnimationCommands_d__1.NativeFieldInfoPtr__command_5__5)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (IntPtr)((byte*)(void*)this.Pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(tuber.client.match.sequences.unique.EnlistArbiterSequence._runAnimationCommands_d__1.NativeFieldInfoPtr__command_5__5)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -228,7 +228,7 @@ namespace tuber.client.match.sequences.unique
                 }
                 set
                 {
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (IntPtr)((byte*)(void*)this.Pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(tuber.client.match.sequences.unique.EnlistArbiterSequence._runAnimationCommands_d__1.NativeFieldInfoPtr__context_5__6)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (IntPtr)((byte*)(void*)this.Pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(tuber.client.match.sequences.unique.EnlistArbiterSequence._runAnimationCommands_d__1.NativeFieldInfoPtr__context_5__6)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
