@@ -44,12 +44,12 @@ public class EventsForSelectCardPromptHasResult : solnerex.core.ui.prompt.behavi
     public unsafe void Update()
     {
         // Throws before any native call when the wrapper no longer points at a native object.
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
         IntPtr* intPtr = null;
         // Update takes no arguments, so a null argument array is passed; the return value is
         // unused.
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(EventsForSelectCardPromptHasResult.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtr, out exc);
+        IntPtr value = IL2CPP.il2cpp_runtime_invoke(EventsForSelectCardPromptHasResult.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
         // Turns a native exception captured in exc into a managed throw; without it native
         // failures would pass silently.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -62,7 +62,7 @@ public class EventsForSelectCardPromptHasResult : solnerex.core.ui.prompt.behavi
     {
         IntPtr exc = default(IntPtr);
         IntPtr* intPtr = null;
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(EventsForSelectCardPromptHasResult.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtr, out exc);
+        IntPtr value = IL2CPP.il2cpp_runtime_invoke(EventsForSelectCardPromptHasResult.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -77,7 +77,7 @@ public class EventsForSelectCardPromptHasResult : solnerex.core.ui.prompt.behavi
         {
             // Field address is object base plus the native field offset; the offset is read at
             // runtime, so native layout changes need no edit here.
-            IntPtr intPtr = (IntPtr)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(EventsForSelectCardPromptHasResult.NativeFieldInfoPtr_onHasResult));
+            IntPtr intPtr = (IntPtr)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EventsForSelectCardPromptHasResult.NativeFieldInfoPtr_onHasResult));
             IntPtr value = *(IntPtr*)(void*)intPtr;
             solnerex.core.util.BoolUnityEvents result;
             // A zero pointer maps to null rather than a wrapper around nothing.
@@ -90,10 +90,10 @@ public class EventsForSelectCardPromptHasResult : solnerex.core.ui.prompt.behavi
         }
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Object references are stored through the GC write barrier so the native collector
             // sees the new reference; a raw pointer write here could let it be collected.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(EventsForSelectCardPromptHasResult.NativeFieldInfoPtr_onHasResult)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(EventsForSelectCardPromptHasResult.NativeFieldInfoPtr_onHasResult)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -103,7 +103,7 @@ public class EventsForSelectCardPromptHasResult : solnerex.core.ui.prompt.behavi
         {
             // Boxing copies the current nullable value, so the returned object does not follow
             // later changes to the field.
-            IntPtr intPtr = (IntPtr)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(EventsForSelectCardPromptHasResult.NativeFieldInfoPtr_cachedHasResult));
+            IntPtr intPtr = (IntPtr)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EventsForSelectCardPromptHasResult.NativeFieldInfoPtr_cachedHasResult));
             return new Il2CppSystem.Nullable<bool>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Nullable<bool>>.NativeClassPtr, intPtr));
         }
     }

@@ -40,14 +40,14 @@ public sealed class FactionPrefabAssociation : Il2CppSystem.ValueType
     [CallerCount(0)]
     public unsafe bool Matches(Il2CppSystem.ValueTuple<tuber_canis.data.Factions, tuber_canis.data.VagabondCharacters> characterTuple)
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
         // One argument slot; value types are passed as a pointer to their unboxed data.
         void** param = stackalloc void*[1];
-        *(IntPtr*)param = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)characterTuple));
+        *(IntPtr*)param = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(characterTuple));
         // The instance is unboxed because a native value-type method receives its data pointer as
         // this, not the boxed object.
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(FactionPrefabAssociation.NativeMethodInfoPtr_Matches_Public_Boolean_ValueTuple_2_Factions_VagabondCharacters_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)), param, out exc);
+        IntPtr value = IL2CPP.il2cpp_runtime_invoke(FactionPrefabAssociation.NativeMethodInfoPtr_Matches_Public_Boolean_ValueTuple_2_Factions_VagabondCharacters_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), param, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The native result comes back boxed; its data is read directly as a bool.
         return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(value);
@@ -72,12 +72,12 @@ public sealed class FactionPrefabAssociation : Il2CppSystem.ValueType
         {
             // Enum fields are read and written in place at the field offset; no write barrier is
             // needed because they hold no object reference.
-            IntPtr intPtr = (IntPtr)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(FactionPrefabAssociation.NativeFieldInfoPtr_faction));
+            IntPtr intPtr = (IntPtr)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FactionPrefabAssociation.NativeFieldInfoPtr_faction));
             return *(tuber_canis.data.Factions*)(void*)intPtr;
         }
         set
         {
-            *(tuber_canis.data.Factions*)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(FactionPrefabAssociation.NativeFieldInfoPtr_faction)) = value;
+            *(tuber_canis.data.Factions*)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FactionPrefabAssociation.NativeFieldInfoPtr_faction)) = value;
         }
     }
 
@@ -85,12 +85,12 @@ public sealed class FactionPrefabAssociation : Il2CppSystem.ValueType
     {
         get
         {
-            IntPtr intPtr = (IntPtr)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(FactionPrefabAssociation.NativeFieldInfoPtr_character));
+            IntPtr intPtr = (IntPtr)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FactionPrefabAssociation.NativeFieldInfoPtr_character));
             return *(tuber_canis.data.VagabondCharacters*)(void*)intPtr;
         }
         set
         {
-            *(tuber_canis.data.VagabondCharacters*)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(FactionPrefabAssociation.NativeFieldInfoPtr_character)) = value;
+            *(tuber_canis.data.VagabondCharacters*)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FactionPrefabAssociation.NativeFieldInfoPtr_character)) = value;
         }
     }
 
@@ -98,7 +98,7 @@ public sealed class FactionPrefabAssociation : Il2CppSystem.ValueType
     {
         get
         {
-            IntPtr intPtr = (IntPtr)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(FactionPrefabAssociation.NativeFieldInfoPtr_gameObj));
+            IntPtr intPtr = (IntPtr)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FactionPrefabAssociation.NativeFieldInfoPtr_gameObj));
             IntPtr value = *(IntPtr*)(void*)intPtr;
             UnityEngine.GameObject result;
             // A zero pointer gives null instead of a wrapper over an empty reference.
@@ -111,10 +111,10 @@ public sealed class FactionPrefabAssociation : Il2CppSystem.ValueType
         }
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Reference fields go through the write barrier so the collector tracks the stored
             // GameObject.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(FactionPrefabAssociation.NativeFieldInfoPtr_gameObj)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(FactionPrefabAssociation.NativeFieldInfoPtr_gameObj)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -122,7 +122,7 @@ public sealed class FactionPrefabAssociation : Il2CppSystem.ValueType
     {
         get
         {
-            IntPtr intPtr = (IntPtr)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(FactionPrefabAssociation.NativeFieldInfoPtr_mozObj));
+            IntPtr intPtr = (IntPtr)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FactionPrefabAssociation.NativeFieldInfoPtr_mozObj));
             IntPtr value = *(IntPtr*)(void*)intPtr;
             UnityEngine.GameObject result;
             // Same null mapping as gameObj; the two object fields are independent and either may
@@ -136,8 +136,8 @@ public sealed class FactionPrefabAssociation : Il2CppSystem.ValueType
         }
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(FactionPrefabAssociation.NativeFieldInfoPtr_mozObj)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(FactionPrefabAssociation.NativeFieldInfoPtr_mozObj)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 }

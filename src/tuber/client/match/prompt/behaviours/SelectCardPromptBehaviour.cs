@@ -303,7 +303,7 @@ namespace tuber.client.match.prompt.behaviours
                 // Reference fields are stored through the GC write barrier so the native collector
                 // tracks the new reference; a plain pointer write could let it be collected. A
                 // null value stores a zero pointer.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)(void*)pointer + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dismissButton)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)(void*)pointer + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dismissButton)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -349,7 +349,7 @@ namespace tuber.client.match.prompt.behaviours
             {
                 IntPtr pointer = (IntPtr)(void*)((Il2CppObjectBase)this).Pointer;
                 // Reference store through the write barrier; a null value clears the field.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)(void*)pointer + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_noCardsObject)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)(void*)pointer + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_noCardsObject)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -367,7 +367,7 @@ namespace tuber.client.match.prompt.behaviours
             {
                 IntPtr pointer = (IntPtr)(void*)((Il2CppObjectBase)this).Pointer;
                 // Reference store through the write barrier; a null value clears the field.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)(void*)pointer + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_views)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)(void*)pointer + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_views)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -384,7 +384,7 @@ namespace tuber.client.match.prompt.behaviours
             {
                 IntPtr pointer = (IntPtr)(void*)((Il2CppObjectBase)this).Pointer;
                 // Reference store through the write barrier; a null value clears the field.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)(void*)pointer + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_viewManager)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)(void*)pointer + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_viewManager)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -401,7 +401,7 @@ namespace tuber.client.match.prompt.behaviours
             {
                 IntPtr pointer = (IntPtr)(void*)((Il2CppObjectBase)this).Pointer;
                 // Reference store through the write barrier; a null value clears the field.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)(void*)pointer + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_selectionResponder)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)(void*)pointer + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_selectionResponder)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -419,7 +419,7 @@ namespace tuber.client.match.prompt.behaviours
             {
                 IntPtr pointer = (IntPtr)(void*)((Il2CppObjectBase)this).Pointer;
                 // Reference store through the write barrier; a null value clears the field.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)(void*)pointer + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_layout)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)(void*)pointer + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_layout)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -437,7 +437,7 @@ namespace tuber.client.match.prompt.behaviours
             {
                 IntPtr pointer = (IntPtr)(void*)((Il2CppObjectBase)this).Pointer;
                 // Reference store through the write barrier; a null value clears the field.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)(void*)pointer + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_visible)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)(void*)pointer + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_visible)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -454,7 +454,7 @@ namespace tuber.client.match.prompt.behaviours
             {
                 IntPtr pointer = (IntPtr)(void*)((Il2CppObjectBase)this).Pointer;
                 // Reference store through the write barrier; a null value clears the field.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)(void*)pointer + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_canvas)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)(void*)pointer + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_canvas)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -486,7 +486,7 @@ namespace tuber.client.match.prompt.behaviours
             {
                 IntPtr pointer = (IntPtr)(void*)((Il2CppObjectBase)this).Pointer;
                 // Reference store through the write barrier; a null value clears the field.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)(void*)pointer + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cameraControlProvider)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)(void*)pointer + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cameraControlProvider)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -648,7 +648,7 @@ namespace tuber.client.match.prompt.behaviours
                 set
                 {
                     IntPtr pointer = (IntPtr)(void*)((Il2CppObjectBase)this).Pointer;
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)(void*)pointer + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)(void*)pointer + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -665,7 +665,7 @@ namespace tuber.client.match.prompt.behaviours
                 {
                     IntPtr pointer = (IntPtr)(void*)((Il2CppObjectBase)this).Pointer;
                     // Reference store through the write barrier; a null value clears the field.
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)(void*)pointer + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)(void*)pointer + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
         }

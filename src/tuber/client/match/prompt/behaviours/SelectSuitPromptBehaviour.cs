@@ -21,7 +21,7 @@ public class SelectSuitPromptBehaviour : MinimizablePrompt<SelectSuitPrompt>
         {
             // The field's address is the object's native pointer plus the offset the runtime
             // reports; a null wrapper throws before any read.
-            nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(SelectSuitPromptBehaviour.NativeFieldInfoPtr_entities));
+            nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SelectSuitPromptBehaviour.NativeFieldInfoPtr_entities));
             nint objectPointer = *(nint*)fieldAddress;
             // A zero pointer means the native field is unset and maps to null; otherwise the pool
             // hands back a wrapper for that native object.
@@ -29,10 +29,10 @@ public class SelectSuitPromptBehaviour : MinimizablePrompt<SelectSuitPrompt>
         }
         set
         {
-            nint pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+            nint pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Writes go through the GC write barrier rather than a raw store, so the native
             // collector sees the new reference. A null value stores a zero pointer.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(SelectSuitPromptBehaviour.NativeFieldInfoPtr_entities)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(SelectSuitPromptBehaviour.NativeFieldInfoPtr_entities)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -40,15 +40,15 @@ public class SelectSuitPromptBehaviour : MinimizablePrompt<SelectSuitPrompt>
     {
         get
         {
-            nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(SelectSuitPromptBehaviour.NativeFieldInfoPtr_tempPile));
+            nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SelectSuitPromptBehaviour.NativeFieldInfoPtr_tempPile));
             nint objectPointer = *(nint*)fieldAddress;
             return objectPointer == 0 ? null : Il2CppObjectPool.Get<solnerex.core.match.EntityComponent>(objectPointer);
         }
         set
         {
-            nint pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+            nint pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Same barrier rule as for entities.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(SelectSuitPromptBehaviour.NativeFieldInfoPtr_tempPile)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(SelectSuitPromptBehaviour.NativeFieldInfoPtr_tempPile)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -56,15 +56,15 @@ public class SelectSuitPromptBehaviour : MinimizablePrompt<SelectSuitPrompt>
     {
         get
         {
-            nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(SelectSuitPromptBehaviour.NativeFieldInfoPtr_layoutPile));
+            nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SelectSuitPromptBehaviour.NativeFieldInfoPtr_layoutPile));
             nint objectPointer = *(nint*)fieldAddress;
             return objectPointer == 0 ? null : Il2CppObjectPool.Get<tuber.client.match.voodoo.TuberLayoutPile>(objectPointer);
         }
         set
         {
-            nint pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+            nint pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Same barrier rule as for entities.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(SelectSuitPromptBehaviour.NativeFieldInfoPtr_layoutPile)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(SelectSuitPromptBehaviour.NativeFieldInfoPtr_layoutPile)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -82,10 +82,10 @@ public class SelectSuitPromptBehaviour : MinimizablePrompt<SelectSuitPrompt>
     [CallerCount(0)]
     public unsafe void Event_Cancel()
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default(IntPtr);
         // Called directly, with no virtual lookup, and with no arguments.
-        IntPtr num = IL2CPP.il2cpp_runtime_invoke(SelectSuitPromptBehaviour.NativeMethodInfoPtr_Event_Cancel_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out intPtr);
+        IntPtr num = IL2CPP.il2cpp_runtime_invoke(SelectSuitPromptBehaviour.NativeMethodInfoPtr_Event_Cancel_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
         // Native failures are rethrown here, so callers see them as managed exceptions.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
@@ -100,7 +100,7 @@ public class SelectSuitPromptBehaviour : MinimizablePrompt<SelectSuitPrompt>
         : this(IL2CPP.il2cpp_object_new((nint)Il2CppClassPointerStore<SelectSuitPromptBehaviour>.NativeClassPtr))
     {
         IntPtr intPtr = default(IntPtr);
-        IntPtr num = IL2CPP.il2cpp_runtime_invoke(SelectSuitPromptBehaviour.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out intPtr);
+        IntPtr num = IL2CPP.il2cpp_runtime_invoke(SelectSuitPromptBehaviour.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -136,11 +136,11 @@ public class SelectSuitPromptBehaviour : MinimizablePrompt<SelectSuitPrompt>
     [CallerCount(0)]
     public override unsafe void initialize()
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default(IntPtr);
         // The method is looked up on the object's actual native class, so a native override runs
         // instead of this class's own version.
-        IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), SelectSuitPromptBehaviour.NativeMethodInfoPtr_initialize_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out intPtr);
+        IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SelectSuitPromptBehaviour.NativeMethodInfoPtr_initialize_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
         // A native exception caught by the invoke is rethrown here as a managed exception.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
@@ -149,9 +149,9 @@ public class SelectSuitPromptBehaviour : MinimizablePrompt<SelectSuitPrompt>
     [CallerCount(0)]
     public override unsafe void OnDestroy()
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default(IntPtr);
-        IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), SelectSuitPromptBehaviour.NativeMethodInfoPtr_OnDestroy_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out intPtr);
+        IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SelectSuitPromptBehaviour.NativeMethodInfoPtr_OnDestroy_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
         // A native exception during teardown also surfaces as a managed exception.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }

@@ -128,7 +128,7 @@ namespace tuber.client.match.prompt.prompts
                 // A null value writes IntPtr.Zero; the write goes through the IL2CPP GC write
                 // barrier so the native collector sees the new reference, and a plain pointer
                 // store would skip that.
-                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (global::System.IntPtr)((byte*)this.Pointer.ToPointer() + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__PromptData_k__BackingField)), ((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value)?.Pointer ?? global::System.IntPtr.Zero);
+                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (global::System.IntPtr)((byte*)this.Pointer.ToPointer() + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__PromptData_k__BackingField)), value?.Pointer ?? global::System.IntPtr.Zero);
             }
         }
 
@@ -145,7 +145,7 @@ namespace tuber.client.match.prompt.prompts
 
             set
             {
-                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (global::System.IntPtr)((byte*)this.Pointer.ToPointer() + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__PrefabLookupTags_k__BackingField)), ((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value)?.Pointer ?? global::System.IntPtr.Zero);
+                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (global::System.IntPtr)((byte*)this.Pointer.ToPointer() + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__PrefabLookupTags_k__BackingField)), value?.Pointer ?? global::System.IntPtr.Zero);
             }
         }
 
@@ -180,7 +180,7 @@ namespace tuber.client.match.prompt.prompts
 
             set
             {
-                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (global::System.IntPtr)((byte*)this.Pointer.ToPointer() + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Choices_k__BackingField)), ((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value)?.Pointer ?? global::System.IntPtr.Zero);
+                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (global::System.IntPtr)((byte*)this.Pointer.ToPointer() + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Choices_k__BackingField)), value?.Pointer ?? global::System.IntPtr.Zero);
             }
         }
 

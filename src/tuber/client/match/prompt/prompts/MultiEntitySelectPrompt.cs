@@ -270,7 +270,7 @@ namespace tuber.client.match.prompt.prompts
 				// The interface value is cast to Il2CppObjectBase to obtain its native pointer. A
 				// managed implementation that is not an Il2CppObjectBase makes this cast throw
 				// InvalidCastException.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(MultiEntitySelectPrompt.NativeFieldInfoPtr__Result_k__BackingField), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(MultiEntitySelectPrompt.NativeFieldInfoPtr__Result_k__BackingField), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 		public bool Dismissable
@@ -411,7 +411,7 @@ namespace tuber.client.match.prompt.prompts
 			// il2cpp_runtime_invoke expects an array of argument pointers. A one-slot stack buffer
 			// holds the single argument and is freed when the method returns.
 			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)otherPrompt);
+			*ptr = IL2CPP.Il2CppObjectBaseToPtr(otherPrompt);
 			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(MultiEntitySelectPrompt.NativeMethodInfoPtr_YieldsTo_Public_Virtual_Final_New_Boolean_IPrompt_0, intPtr, (void**)ptr, out var exc);
 			if (exc != IntPtr.Zero)
 			{

@@ -148,9 +148,9 @@ namespace tuber.client.match.prompt.prompts
           : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SelectSuitPrompt>.NativeClassPtr))
         {
             IntPtr* num1 = stackalloc IntPtr[3];
-            *num1 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) data);
-            num1[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) choices);
-            num1[2] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) prefabTags);
+            *num1 = IL2CPP.Il2CppObjectBaseToPtr(data);
+            num1[1] = IL2CPP.Il2CppObjectBaseToPtr(choices);
+            num1[2] = IL2CPP.Il2CppObjectBaseToPtr(prefabTags);
             // The three arguments go in the order of the native constructor's parameters: data,
             // choices, prefabTags; swapping them passes the wrong object to each slot. Null
             // arguments are passed as zero pointers, not rejected here.
@@ -202,11 +202,11 @@ namespace tuber.client.match.prompt.prompts
             get
             {
                 // The offset is looked up on every access instead of being cached.
-                return *(bool*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (long) IL2CPP.il2cpp_field_get_offset(SelectSuitPrompt.NativeFieldInfoPtr__Resolved_k__BackingField)));
+                return *(bool*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long) IL2CPP.il2cpp_field_get_offset(SelectSuitPrompt.NativeFieldInfoPtr__Resolved_k__BackingField)));
             }
             set
             {
-                *(bool*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (long) IL2CPP.il2cpp_field_get_offset(SelectSuitPrompt.NativeFieldInfoPtr__Resolved_k__BackingField))) = value;
+                *(bool*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long) IL2CPP.il2cpp_field_get_offset(SelectSuitPrompt.NativeFieldInfoPtr__Resolved_k__BackingField))) = value;
             }
         }
 
@@ -218,15 +218,15 @@ namespace tuber.client.match.prompt.prompts
         {
             get
             {
-                IntPtr num = *(IntPtr*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (long) IL2CPP.il2cpp_field_get_offset(SelectSuitPrompt.NativeFieldInfoPtr__PromptData_k__BackingField)));
+                IntPtr num = *(IntPtr*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long) IL2CPP.il2cpp_field_get_offset(SelectSuitPrompt.NativeFieldInfoPtr__PromptData_k__BackingField)));
                 return !(num == IntPtr.Zero) ? Il2CppObjectPool.Get<solnerex.core.data.composition.DataComposition>(num) : (solnerex.core.data.composition.DataComposition) null;
             }
             set
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // The write barrier tells the native garbage collector about the new reference;
                 // storing the pointer with a plain write could let the collector miss it.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr) ((byte*) intPtr + (long) IL2CPP.il2cpp_field_get_offset(SelectSuitPrompt.NativeFieldInfoPtr__PromptData_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr) ((byte*) intPtr + (long) IL2CPP.il2cpp_field_get_offset(SelectSuitPrompt.NativeFieldInfoPtr__PromptData_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -234,13 +234,13 @@ namespace tuber.client.match.prompt.prompts
         {
             get
             {
-                IntPtr num = *(IntPtr*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (long) IL2CPP.il2cpp_field_get_offset(SelectSuitPrompt.NativeFieldInfoPtr__PrefabLookupTags_k__BackingField)));
+                IntPtr num = *(IntPtr*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long) IL2CPP.il2cpp_field_get_offset(SelectSuitPrompt.NativeFieldInfoPtr__PrefabLookupTags_k__BackingField)));
                 return !(num == IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<string>>(num) : (Il2CppSystem.Collections.Generic.IEnumerable<string>) null;
             }
             set
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr) ((byte*) intPtr + (long) IL2CPP.il2cpp_field_get_offset(SelectSuitPrompt.NativeFieldInfoPtr__PrefabLookupTags_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr) ((byte*) intPtr + (long) IL2CPP.il2cpp_field_get_offset(SelectSuitPrompt.NativeFieldInfoPtr__PrefabLookupTags_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -248,13 +248,13 @@ namespace tuber.client.match.prompt.prompts
         {
             get
             {
-                IntPtr num = *(IntPtr*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (long) IL2CPP.il2cpp_field_get_offset(SelectSuitPrompt.NativeFieldInfoPtr__Result_k__BackingField)));
+                IntPtr num = *(IntPtr*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long) IL2CPP.il2cpp_field_get_offset(SelectSuitPrompt.NativeFieldInfoPtr__Result_k__BackingField)));
                 return !(num == IntPtr.Zero) ? Il2CppObjectPool.Get<Canis.utils.ids.EntityID>(num) : (Canis.utils.ids.EntityID) null;
             }
             set
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr) ((byte*) intPtr + (long) IL2CPP.il2cpp_field_get_offset(SelectSuitPrompt.NativeFieldInfoPtr__Result_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr) ((byte*) intPtr + (long) IL2CPP.il2cpp_field_get_offset(SelectSuitPrompt.NativeFieldInfoPtr__Result_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -262,13 +262,13 @@ namespace tuber.client.match.prompt.prompts
         {
             get
             {
-                IntPtr num = *(IntPtr*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (long) IL2CPP.il2cpp_field_get_offset(SelectSuitPrompt.NativeFieldInfoPtr__Choices_k__BackingField)));
+                IntPtr num = *(IntPtr*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long) IL2CPP.il2cpp_field_get_offset(SelectSuitPrompt.NativeFieldInfoPtr__Choices_k__BackingField)));
                 return !(num == IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IReadOnlyList<solnerex.core.match.EntityComponent>>(num) : (Il2CppSystem.Collections.Generic.IReadOnlyList<solnerex.core.match.EntityComponent>) null;
             }
             set
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr) ((byte*) intPtr + (long) IL2CPP.il2cpp_field_get_offset(SelectSuitPrompt.NativeFieldInfoPtr__Choices_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr) ((byte*) intPtr + (long) IL2CPP.il2cpp_field_get_offset(SelectSuitPrompt.NativeFieldInfoPtr__Choices_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -276,11 +276,11 @@ namespace tuber.client.match.prompt.prompts
         {
             get
             {
-                return *(bool*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (long) IL2CPP.il2cpp_field_get_offset(SelectSuitPrompt.NativeFieldInfoPtr__TheySeenMe_k__BackingField)));
+                return *(bool*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long) IL2CPP.il2cpp_field_get_offset(SelectSuitPrompt.NativeFieldInfoPtr__TheySeenMe_k__BackingField)));
             }
             set
             {
-                *(bool*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (long) IL2CPP.il2cpp_field_get_offset(SelectSuitPrompt.NativeFieldInfoPtr__TheySeenMe_k__BackingField))) = value;
+                *(bool*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long) IL2CPP.il2cpp_field_get_offset(SelectSuitPrompt.NativeFieldInfoPtr__TheySeenMe_k__BackingField))) = value;
             }
         }
 
@@ -330,7 +330,7 @@ namespace tuber.client.match.prompt.prompts
             public unsafe __c()
               : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SelectSuitPrompt.__c>.NativeClassPtr))
             {
-                IL2CPP.il2cpp_runtime_invoke(SelectSuitPrompt.__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out IntPtr exc);
+                IL2CPP.il2cpp_runtime_invoke(SelectSuitPrompt.__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out IntPtr exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -339,11 +339,11 @@ namespace tuber.client.match.prompt.prompts
             public unsafe Il2CppSystem.Nullable<tuber_canis.data.Suits> __ctor_b__17_0(
               solnerex.core.match.EntityComponent c)
             {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr num1;
                 IntPtr* num2 = stackalloc IntPtr[1];
-                *num2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) c);
-                IntPtr num3 = IL2CPP.il2cpp_runtime_invoke(SelectSuitPrompt.__c.NativeMethodInfoPtr___ctor_b__17_0_Internal_Nullable_1_Suits_EntityComponent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) num2, out num1);
+                *num2 = IL2CPP.Il2CppObjectBaseToPtr(c);
+                IntPtr num3 = IL2CPP.il2cpp_runtime_invoke(SelectSuitPrompt.__c.NativeMethodInfoPtr___ctor_b__17_0_Internal_Nullable_1_Suits_EntityComponent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) num2, out num1);
                 Il2CppException.RaiseExceptionIfNecessary(num1);
                 // The returned pointer is wrapped as a Nullable of Suits; a choice without a suit
                 // gives a Nullable with no value rather than a managed null.
@@ -370,7 +370,7 @@ namespace tuber.client.match.prompt.prompts
                 set
                 {
                     // A null value stores a zero pointer into the static field.
-                    IL2CPP.il2cpp_field_static_set_value(SelectSuitPrompt.__c.NativeFieldInfoPtr___9, (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+                    IL2CPP.il2cpp_field_static_set_value(SelectSuitPrompt.__c.NativeFieldInfoPtr___9, (void*) IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -386,7 +386,7 @@ namespace tuber.client.match.prompt.prompts
                 }
                 set
                 {
-                    IL2CPP.il2cpp_field_static_set_value(SelectSuitPrompt.__c.NativeFieldInfoPtr___9__17_0, (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+                    IL2CPP.il2cpp_field_static_set_value(SelectSuitPrompt.__c.NativeFieldInfoPtr___9__17_0, (void*) IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 

@@ -45,10 +45,10 @@ namespace tuber.client.match.prompt.prompts
             // Four slots, one per constructor argument, in the order the native constructor
             // declares them; reordering them would pass the wrong object to each parameter.
             IntPtr* arguments = stackalloc IntPtr[4];
-            arguments[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)data);
-            arguments[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)choices);
-            arguments[2] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)filters);
-            arguments[3] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)nextNode);
+            arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(data);
+            arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(choices);
+            arguments[2] = IL2CPP.Il2CppObjectBaseToPtr(filters);
+            arguments[3] = IL2CPP.Il2CppObjectBaseToPtr(nextNode);
             IntPtr exception = IntPtr.Zero;
             IL2CPP.il2cpp_runtime_invoke(constructorMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
             // A native exception is rethrown here as a managed one, so a failed construction never
@@ -75,7 +75,7 @@ namespace tuber.client.match.prompt.prompts
             IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* arguments = stackalloc IntPtr[1];
             // A null entityID becomes a zero pointer and is passed through as is.
-            arguments[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)entityID);
+            arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(entityID);
             IntPtr exception = IntPtr.Zero;
             IL2CPP.il2cpp_runtime_invoke(setResultMethodInfo, self, (void**)arguments, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -99,7 +99,7 @@ namespace tuber.client.match.prompt.prompts
                 // Writes go through the GC write barrier so the native collector sees the new
                 // reference; a plain store could let the object be collected while still
                 // referenced.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(filtersFieldInfo), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(filtersFieldInfo), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -114,7 +114,7 @@ namespace tuber.client.match.prompt.prompts
             set
             {
                 IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(nextNodeFieldInfo), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(nextNodeFieldInfo), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -132,7 +132,7 @@ namespace tuber.client.match.prompt.prompts
             set
             {
                 IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(relicDataFieldInfo), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(relicDataFieldInfo), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
     }
