@@ -65,7 +65,7 @@ public partial class BattleEntityManager : global::voodoo.VersionedDataComponent
 			// Reference fields are written through the GC write barrier rather than a raw pointer
 			// store, so the native collector sees the new reference; a plain store could let it
 			// free an object that is still reachable.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_leftPlayers)), ((Il2CppObjectBase)value)?.Pointer ?? IntPtr.Zero);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_leftPlayers)), value?.Pointer ?? IntPtr.Zero);
 		}
 	}
 
@@ -83,7 +83,7 @@ public partial class BattleEntityManager : global::voodoo.VersionedDataComponent
 		set
 		{
 			nint pointer = base.Pointer;
-			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rightPlayers)), ((Il2CppObjectBase)value)?.Pointer ?? IntPtr.Zero);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rightPlayers)), value?.Pointer ?? IntPtr.Zero);
 		}
 	}
 
@@ -101,7 +101,7 @@ public partial class BattleEntityManager : global::voodoo.VersionedDataComponent
 		set
 		{
 			nint pointer = base.Pointer;
-			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_leftVsAvatarAnchor)), ((Il2CppObjectBase)value)?.Pointer ?? IntPtr.Zero);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_leftVsAvatarAnchor)), value?.Pointer ?? IntPtr.Zero);
 		}
 	}
 
@@ -119,7 +119,7 @@ public partial class BattleEntityManager : global::voodoo.VersionedDataComponent
 		set
 		{
 			nint pointer = base.Pointer;
-			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_leftVsLizardAvatarAnchor)), ((Il2CppObjectBase)value)?.Pointer ?? IntPtr.Zero);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_leftVsLizardAvatarAnchor)), value?.Pointer ?? IntPtr.Zero);
 		}
 	}
 
@@ -137,7 +137,7 @@ public partial class BattleEntityManager : global::voodoo.VersionedDataComponent
 		set
 		{
 			nint pointer = base.Pointer;
-			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rightVsAvatarAnchor)), ((Il2CppObjectBase)value)?.Pointer ?? IntPtr.Zero);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rightVsAvatarAnchor)), value?.Pointer ?? IntPtr.Zero);
 		}
 	}
 
@@ -155,7 +155,7 @@ public partial class BattleEntityManager : global::voodoo.VersionedDataComponent
 		set
 		{
 			nint pointer = base.Pointer;
-			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rightVsLizardAvatarAnchor)), ((Il2CppObjectBase)value)?.Pointer ?? IntPtr.Zero);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rightVsLizardAvatarAnchor)), value?.Pointer ?? IntPtr.Zero);
 		}
 	}
 
@@ -173,7 +173,7 @@ public partial class BattleEntityManager : global::voodoo.VersionedDataComponent
 		set
 		{
 			nint pointer = base.Pointer;
-			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_leftCasualtyPile)), ((Il2CppObjectBase)value)?.Pointer ?? IntPtr.Zero);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_leftCasualtyPile)), value?.Pointer ?? IntPtr.Zero);
 		}
 	}
 
@@ -191,7 +191,7 @@ public partial class BattleEntityManager : global::voodoo.VersionedDataComponent
 		set
 		{
 			nint pointer = base.Pointer;
-			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rightCasualtyPile)), ((Il2CppObjectBase)value)?.Pointer ?? IntPtr.Zero);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rightCasualtyPile)), value?.Pointer ?? IntPtr.Zero);
 		}
 	}
 
@@ -209,7 +209,7 @@ public partial class BattleEntityManager : global::voodoo.VersionedDataComponent
 		set
 		{
 			nint pointer = base.Pointer;
-			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_leftWarriorPile)), ((Il2CppObjectBase)value)?.Pointer ?? IntPtr.Zero);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_leftWarriorPile)), value?.Pointer ?? IntPtr.Zero);
 		}
 	}
 
@@ -227,7 +227,7 @@ public partial class BattleEntityManager : global::voodoo.VersionedDataComponent
 		set
 		{
 			nint pointer = base.Pointer;
-			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rightWarriorPile)), ((Il2CppObjectBase)value)?.Pointer ?? IntPtr.Zero);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rightWarriorPile)), value?.Pointer ?? IntPtr.Zero);
 		}
 	}
 
@@ -245,7 +245,7 @@ public partial class BattleEntityManager : global::voodoo.VersionedDataComponent
 		set
 		{
 			nint pointer = base.Pointer;
-			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_warriorPilesAnimator)), ((Il2CppObjectBase)value)?.Pointer ?? IntPtr.Zero);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_warriorPilesAnimator)), value?.Pointer ?? IntPtr.Zero);
 		}
 	}
 
@@ -263,7 +263,7 @@ public partial class BattleEntityManager : global::voodoo.VersionedDataComponent
 		set
 		{
 			nint pointer = base.Pointer;
-			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_buildingsPile)), ((Il2CppObjectBase)value)?.Pointer ?? IntPtr.Zero);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_buildingsPile)), value?.Pointer ?? IntPtr.Zero);
 		}
 	}
 
@@ -281,7 +281,7 @@ public partial class BattleEntityManager : global::voodoo.VersionedDataComponent
 		set
 		{
 			nint pointer = base.Pointer;
-			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_clearing)), ((Il2CppObjectBase)value)?.Pointer ?? IntPtr.Zero);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_clearing)), value?.Pointer ?? IntPtr.Zero);
 		}
 	}
 
@@ -299,7 +299,7 @@ public partial class BattleEntityManager : global::voodoo.VersionedDataComponent
 		set
 		{
 			nint pointer = base.Pointer;
-			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rightArm)), ((Il2CppObjectBase)value)?.Pointer ?? IntPtr.Zero);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rightArm)), value?.Pointer ?? IntPtr.Zero);
 		}
 	}
 
@@ -317,7 +317,7 @@ public partial class BattleEntityManager : global::voodoo.VersionedDataComponent
 		set
 		{
 			nint pointer = base.Pointer;
-			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_leftVsAvatar)), ((Il2CppObjectBase)value)?.Pointer ?? IntPtr.Zero);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_leftVsAvatar)), value?.Pointer ?? IntPtr.Zero);
 		}
 	}
 
@@ -335,7 +335,7 @@ public partial class BattleEntityManager : global::voodoo.VersionedDataComponent
 		set
 		{
 			nint pointer = base.Pointer;
-			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rightVsAvatar)), ((Il2CppObjectBase)value)?.Pointer ?? IntPtr.Zero);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rightVsAvatar)), value?.Pointer ?? IntPtr.Zero);
 		}
 	}
 
@@ -353,7 +353,7 @@ public partial class BattleEntityManager : global::voodoo.VersionedDataComponent
 		set
 		{
 			nint pointer = base.Pointer;
-			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_unitProvider)), ((Il2CppObjectBase)value)?.Pointer ?? IntPtr.Zero);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_unitProvider)), value?.Pointer ?? IntPtr.Zero);
 		}
 	}
 
@@ -371,7 +371,7 @@ public partial class BattleEntityManager : global::voodoo.VersionedDataComponent
 		set
 		{
 			nint pointer = base.Pointer;
-			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_updateManager)), ((Il2CppObjectBase)value)?.Pointer ?? IntPtr.Zero);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_updateManager)), value?.Pointer ?? IntPtr.Zero);
 		}
 	}
 
@@ -419,7 +419,7 @@ public partial class BattleEntityManager : global::voodoo.VersionedDataComponent
 		set
 		{
 			nint pointer = base.Pointer;
-			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__EntitiesProvider_k__BackingField)), ((Il2CppObjectBase)value)?.Pointer ?? IntPtr.Zero);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__EntitiesProvider_k__BackingField)), value?.Pointer ?? IntPtr.Zero);
 		}
 	}
 

@@ -44,7 +44,7 @@ public partial class BattleEntityManager
 			set
 			{
 				nint pointer = base.Pointer;
-				IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current)), ((Il2CppObjectBase)value)?.Pointer ?? IntPtr.Zero);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current)), value?.Pointer ?? IntPtr.Zero);
 			}
 		}
 
@@ -58,7 +58,7 @@ public partial class BattleEntityManager
 			set
 			{
 				nint pointer = base.Pointer;
-				IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), ((Il2CppObjectBase)value)?.Pointer ?? IntPtr.Zero);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), value?.Pointer ?? IntPtr.Zero);
 			}
 		}
 
@@ -76,7 +76,7 @@ public partial class BattleEntityManager
 			set
 			{
 				nint pointer = base.Pointer;
-				IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__arbiter_5__2)), ((Il2CppObjectBase)value)?.Pointer ?? IntPtr.Zero);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__arbiter_5__2)), value?.Pointer ?? IntPtr.Zero);
 			}
 		}
 

@@ -39,7 +39,7 @@ public partial class BattleEntityManager
 			set
 			{
 				nint pointer = base.Pointer;
-				IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current)), ((Il2CppObjectBase)value)?.Pointer ?? IntPtr.Zero);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current)), value?.Pointer ?? IntPtr.Zero);
 			}
 		}
 
@@ -53,7 +53,7 @@ public partial class BattleEntityManager
 			set
 			{
 				nint pointer = base.Pointer;
-				IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), ((Il2CppObjectBase)value)?.Pointer ?? IntPtr.Zero);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), value?.Pointer ?? IntPtr.Zero);
 			}
 		}
 
@@ -71,7 +71,7 @@ public partial class BattleEntityManager
 			set
 			{
 				nint pointer = base.Pointer;
-				IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__createdDefenders_5__2)), ((Il2CppObjectBase)value)?.Pointer ?? IntPtr.Zero);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__createdDefenders_5__2)), value?.Pointer ?? IntPtr.Zero);
 			}
 		}
 
@@ -89,7 +89,7 @@ public partial class BattleEntityManager
 			set
 			{
 				nint pointer = base.Pointer;
-				IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__anims_5__3)), ((Il2CppObjectBase)value)?.Pointer ?? IntPtr.Zero);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__anims_5__3)), value?.Pointer ?? IntPtr.Zero);
 			}
 		}
 
@@ -118,7 +118,7 @@ public partial class BattleEntityManager
 			set
 			{
 				nint pointer = base.Pointer;
-				IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__attacker_5__5)), ((Il2CppObjectBase)value)?.Pointer ?? IntPtr.Zero);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__attacker_5__5)), value?.Pointer ?? IntPtr.Zero);
 			}
 		}
 

@@ -30,7 +30,7 @@ public partial class BattleEntityManager
 			{
 				// A static reference is written through the runtime setter rather than at an
 				// offset, since static fields have no instance address.
-				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9, (void*)(((Il2CppObjectBase)value)?.Pointer ?? IntPtr.Zero));
+				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9, (void*)(value?.Pointer ?? IntPtr.Zero));
 			}
 		}
 
@@ -48,7 +48,7 @@ public partial class BattleEntityManager
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__35_0, (void*)(((Il2CppObjectBase)value)?.Pointer ?? IntPtr.Zero));
+				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__35_0, (void*)(value?.Pointer ?? IntPtr.Zero));
 			}
 		}
 

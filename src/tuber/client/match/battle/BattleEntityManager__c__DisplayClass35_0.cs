@@ -28,7 +28,7 @@ public partial class BattleEntityManager
 			set
 			{
 				nint pointer = base.Pointer;
-				IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_child)), ((Il2CppObjectBase)value)?.Pointer ?? IntPtr.Zero);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_child)), value?.Pointer ?? IntPtr.Zero);
 			}
 		}
 

@@ -24,7 +24,7 @@ public partial class BattleEntityManager
 			set
 			{
 				nint pointer = base.Pointer;
-				IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_clearingEntity)), ((Il2CppObjectBase)value)?.Pointer ?? IntPtr.Zero);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_clearingEntity)), value?.Pointer ?? IntPtr.Zero);
 			}
 		}
 

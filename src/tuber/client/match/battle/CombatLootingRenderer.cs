@@ -32,11 +32,11 @@ public class CombatLootingRenderer : VersionedView<IAttribute<Il2CppSystem.Nulla
 			{
 				// The field offset is looked up from the cached field handle on every access, and
 				// the int is read straight from the native object's memory at that offset.
-				return *(int*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset((nint)NativeFieldInfoPtr___1__state));
+				return *(int*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset((nint)NativeFieldInfoPtr___1__state));
 			}
 			set
 			{
-				*(int*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset((nint)NativeFieldInfoPtr___1__state)) = value;
+				*(int*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset((nint)NativeFieldInfoPtr___1__state)) = value;
 			}
 		}
 
@@ -44,18 +44,18 @@ public class CombatLootingRenderer : VersionedView<IAttribute<Il2CppSystem.Nulla
 		{
 			get
 			{
-				nint num = *(nint*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset((nint)NativeFieldInfoPtr___2__current));
+				nint num = *(nint*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset((nint)NativeFieldInfoPtr___2__current));
 				// A zero pointer comes back as null instead of a wrapper, so a coroutine that has
 				// not yet yielded reports no current value.
 				return (num != 0) ? Il2CppObjectPool.Get<Il2CppSystem.Object>(num) : null;
 			}
 			set
 			{
-				nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+				nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// The pointer field is written through the GC write barrier rather than a raw
 				// store, so the collector sees the new reference; a plain pointer write here could
 				// let the referenced object be collected or moved unnoticed.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (nint)((byte*)(void*)value2 + (int)IL2CPP.il2cpp_field_get_offset((nint)NativeFieldInfoPtr___2__current)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (nint)((byte*)(void*)value2 + (int)IL2CPP.il2cpp_field_get_offset((nint)NativeFieldInfoPtr___2__current)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -63,13 +63,13 @@ public class CombatLootingRenderer : VersionedView<IAttribute<Il2CppSystem.Nulla
 		{
 			get
 			{
-				nint num = *(nint*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset((nint)NativeFieldInfoPtr___4__this));
+				nint num = *(nint*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset((nint)NativeFieldInfoPtr___4__this));
 				return (num != 0) ? Il2CppObjectPool.Get<CombatLootingRenderer>(num) : null;
 			}
 			set
 			{
-				nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (nint)((byte*)(void*)value2 + (int)IL2CPP.il2cpp_field_get_offset((nint)NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+				nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (nint)((byte*)(void*)value2 + (int)IL2CPP.il2cpp_field_get_offset((nint)NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -81,13 +81,13 @@ public class CombatLootingRenderer : VersionedView<IAttribute<Il2CppSystem.Nulla
 		{
 			get
 			{
-				nint num = *(nint*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset((nint)NativeFieldInfoPtr__entitiesProvider_5__2));
+				nint num = *(nint*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset((nint)NativeFieldInfoPtr__entitiesProvider_5__2));
 				return (num != 0) ? Il2CppObjectPool.Get<TuberEntitiesProvider>(num) : null;
 			}
 			set
 			{
-				nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (nint)((byte*)(void*)value2 + (int)IL2CPP.il2cpp_field_get_offset((nint)NativeFieldInfoPtr__entitiesProvider_5__2)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+				nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (nint)((byte*)(void*)value2 + (int)IL2CPP.il2cpp_field_get_offset((nint)NativeFieldInfoPtr__entitiesProvider_5__2)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -145,9 +145,9 @@ public class CombatLootingRenderer : VersionedView<IAttribute<Il2CppSystem.Nulla
 		{
 			// Checks the object pointer is not null before the native call; the same check is
 			// repeated for the argument below.
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			// Turns a native exception raised during dispose into a managed one, so callers never
 			// see a silent failure.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -157,9 +157,9 @@ public class CombatLootingRenderer : VersionedView<IAttribute<Il2CppSystem.Nulla
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 438313, XrefRangeEnd = 438320)]
 		public unsafe bool MoveNext()
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// MoveNext gets back a boxed bool, so it is unboxed here; the result is read only
 			// after any managed exception has been raised, so a failed step never returns a value.
@@ -172,9 +172,9 @@ public class CombatLootingRenderer : VersionedView<IAttribute<Il2CppSystem.Nulla
 			[CallerCount(13)]
 			get
 			{
-				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc;
-				nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out exc);
+				nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// A zero result maps to null, which is the value before the first step and after
 				// the coroutine ends.
@@ -186,9 +186,9 @@ public class CombatLootingRenderer : VersionedView<IAttribute<Il2CppSystem.Nulla
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 438320, XrefRangeEnd = 438325)]
 		public unsafe void System_Collections_IEnumerator_Reset()
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -198,9 +198,9 @@ public class CombatLootingRenderer : VersionedView<IAttribute<Il2CppSystem.Nulla
 			[CallerCount(13)]
 			get
 			{
-				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc;
-				nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out exc);
+				nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return (intPtr != 0) ? Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr) : null;
 			}
@@ -224,14 +224,14 @@ public class CombatLootingRenderer : VersionedView<IAttribute<Il2CppSystem.Nulla
 	{
 		get
 		{
-			nint num = *(nint*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset((nint)NativeFieldInfoPtr_onLooting));
+			nint num = *(nint*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset((nint)NativeFieldInfoPtr_onLooting));
 			return (num != 0) ? Il2CppObjectPool.Get<BoolUnityEvents>(num) : null;
 		}
 		set
 		{
-			nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Setting null stores a zero pointer, which the getter returns as null.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (nint)((byte*)(void*)value2 + (int)IL2CPP.il2cpp_field_get_offset((nint)NativeFieldInfoPtr_onLooting)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (nint)((byte*)(void*)value2 + (int)IL2CPP.il2cpp_field_get_offset((nint)NativeFieldInfoPtr_onLooting)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -257,11 +257,11 @@ public class CombatLootingRenderer : VersionedView<IAttribute<Il2CppSystem.Nulla
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 438334, XrefRangeEnd = 438339)]
 	public unsafe IEnumerator Initialize()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc;
 		// Initialize is non-virtual, so it calls the method handle directly instead of resolving
 		// it through the object's virtual table.
-		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out exc);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return (intPtr != 0) ? Il2CppObjectPool.Get<IEnumerator>(intPtr) : null;
 	}
@@ -270,11 +270,11 @@ public class CombatLootingRenderer : VersionedView<IAttribute<Il2CppSystem.Nulla
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 438325, XrefRangeEnd = 438334)]
 	public override unsafe void Start()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc;
 		// Start is resolved through the object's virtual table on each call, so an override in a
 		// derived native type runs instead of this class's own body.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_Start_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Start_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -282,11 +282,11 @@ public class CombatLootingRenderer : VersionedView<IAttribute<Il2CppSystem.Nulla
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 438339, XrefRangeEnd = 438346)]
 	public override unsafe void dirtyUpdate()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc;
 		// dirtyUpdate is dispatched virtually like Start, so the most derived native
 		// implementation handles each update.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_dirtyUpdate_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_dirtyUpdate_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -298,7 +298,7 @@ public class CombatLootingRenderer : VersionedView<IAttribute<Il2CppSystem.Nulla
 		IntPtr exc;
 		// Any exception thrown by the native constructor is raised here as a managed exception
 		// once the wrapper has been built.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 }

@@ -18,7 +18,7 @@ namespace tuber.client.match.battle
                 // The field address is the native object pointer plus the offset the runtime
                 // reports for the field, so it stays correct even if the native layout changes, as
                 // long as the field name still resolves.
-                IntPtr fieldAddress = (IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(EnableAfterBattleAmbush.NativeFieldInfoPtr_gameObjectsToEnable));
+                IntPtr fieldAddress = (IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(EnableAfterBattleAmbush.NativeFieldInfoPtr_gameObjectsToEnable));
                 // The field holds a raw native pointer; zero means the native field is unset, and
                 // the getter returns null rather than wrapping it.
                 IntPtr valuePtr = *(IntPtr*)fieldAddress;
@@ -28,13 +28,13 @@ namespace tuber.client.match.battle
             }
             set
             {
-                IntPtr objectPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+                IntPtr objectPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr fieldAddress = (IntPtr)((byte*)objectPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(EnableAfterBattleAmbush.NativeFieldInfoPtr_gameObjectsToEnable));
                 // The write goes through the IL2CPP GC write barrier instead of a raw pointer
                 // store, so the native collector sees the new reference; a plain store could let
                 // the array be collected while still referenced. A null value stores a zero
                 // pointer.
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, fieldAddress, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, fieldAddress, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -56,10 +56,10 @@ namespace tuber.client.match.battle
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 438354, XrefRangeEnd = 438358, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public override unsafe void dirtyUpdate()
         {
-            IntPtr self = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+            IntPtr self = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The virtual slot is resolved on the actual native object, so an override in a native
             // subclass runs instead of the base method.
-            IntPtr method = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), NativeMethodInfoPtr_dirtyUpdate_Protected_Virtual_Void_0);
+            IntPtr method = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_dirtyUpdate_Protected_Virtual_Void_0);
             IntPtr exception;
             Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(method, self, (void**)null, out exception);
             // A native exception is reported through the out pointer rather than thrown, so it
@@ -72,7 +72,7 @@ namespace tuber.client.match.battle
         public unsafe EnableAfterBattleAmbush() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<EnableAfterBattleAmbush>.NativeClassPtr))
         {
             IntPtr exception;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)null, out exception);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -157,8 +157,8 @@ namespace tuber.client.match.battle
         /// </summary>
         private unsafe IntPtr InvokeGetter(IntPtr methodInfo)
         {
-            IntPtr self = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-            IntPtr method = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), methodInfo);
+            IntPtr self = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr method = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), methodInfo);
             IntPtr exception;
             IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(method, self, (void**)null, out exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -192,14 +192,14 @@ namespace tuber.client.match.battle
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
         public virtual unsafe Il2CppSystem.Collections.IEnumerator UpdateCombatDamage(string damageFlavor)
         {
-            IntPtr self = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+            IntPtr self = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // One slot, because the native method takes exactly the damage kind as its single
             // argument.
             IntPtr* args = stackalloc IntPtr[1];
             // The managed string is converted into a new native string before the call; a null
             // string is passed as a zero pointer.
             args[0] = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(damageFlavor);
-            IntPtr method = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), ICombatDamageRenderer.NativeMethodInfoPtr_UpdateCombatDamage_Public_Abstract_Virtual_New_IEnumerator_String_0);
+            IntPtr method = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), ICombatDamageRenderer.NativeMethodInfoPtr_UpdateCombatDamage_Public_Abstract_Virtual_New_IEnumerator_String_0);
             IntPtr exception;
             IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(method, self, (void**)args, out exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -55,12 +55,12 @@ public class ClockworkTraitLayout : VersionedView<ReadOnlyVersionedList<solnerex
 		{
 			// The first null check throws on a proxy whose native pointer is gone, before any
 			// argument is marshalled.
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception;
 			void** args = null;
 			// get_PileSize is invoked directly, not through virtual lookup, so a native override
 			// would not be reached. The boxed Int32 result is unboxed in place.
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PileSize_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), args, out exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PileSize_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The unbox assumes a non-null boxed result. If an exception was raised, the line
 			// above has already thrown.
@@ -72,26 +72,26 @@ public class ClockworkTraitLayout : VersionedView<ReadOnlyVersionedList<solnerex
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 398889, XrefRangeEnd = 398893, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public override unsafe void Start()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exception;
 		void** args = null;
 		// Start is resolved against the object's runtime class, so a native subclass override runs
 		// instead of this class's body.
-		nint method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), NativeMethodInfoPtr_Start_Protected_Virtual_Void_0);
-		IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), args, out exception);
+		nint method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Start_Protected_Virtual_Void_0);
+		IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(0)]
     public virtual unsafe void FindModel()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exception;
 		void** args = null;
 		// The method name marks it abstract in the native metadata, so the virtual lookup is what
 		// finds a concrete implementation.
-		nint method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), NativeMethodInfoPtr_FindModel_Protected_Abstract_Virtual_New_Void_0);
-		IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), args, out exception);
+		nint method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_FindModel_Protected_Abstract_Virtual_New_Void_0);
+		IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -99,13 +99,13 @@ public class ClockworkTraitLayout : VersionedView<ReadOnlyVersionedList<solnerex
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 398893, XrefRangeEnd = 398897, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public override unsafe void dirtyUpdate()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exception;
 		void** args = null;
 		// dirtyUpdate is also dispatched virtually, unlike Layout and UpdatePosition, which are
 		// final in the native metadata and invoked directly.
-		nint method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), NativeMethodInfoPtr_dirtyUpdate_Protected_Virtual_Void_0);
-		IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), args, out exception);
+		nint method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_dirtyUpdate_Protected_Virtual_Void_0);
+		IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -113,13 +113,13 @@ public class ClockworkTraitLayout : VersionedView<ReadOnlyVersionedList<solnerex
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 398897, XrefRangeEnd = 398952, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public virtual unsafe void Layout(Il2CppSystem.Collections.Generic.List<lotus.UnitView> views)
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exception;
 		nint* args = stackalloc nint[1];
 		// A null list goes through as a zero pointer. Whether native Layout accepts that is up to
 		// the native side.
-		args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)views);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Layout_Public_Virtual_Final_New_Void_List_1_UnitView_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, out exception);
+		args[0] = IL2CPP.Il2CppObjectBaseToPtr(views);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Layout_Public_Virtual_Final_New_Void_List_1_UnitView_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -127,14 +127,14 @@ public class ClockworkTraitLayout : VersionedView<ReadOnlyVersionedList<solnerex
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 398952, XrefRangeEnd = 398958, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public virtual unsafe void UpdatePosition(lotus.UnitView view, lotus.UnitPosition position)
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exception;
 		// Arguments go in the order of the native signature: the view first, then the position.
 		// Swapping them passes the wrong object types to native code.
 		nint* args = stackalloc nint[2];
-		args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)view);
-		args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)position);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdatePosition_Public_Virtual_Final_New_Void_UnitView_UnitPosition_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, out exception);
+		args[0] = IL2CPP.Il2CppObjectBaseToPtr(view);
+		args[1] = IL2CPP.Il2CppObjectBaseToPtr(position);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdatePosition_Public_Virtual_Final_New_Void_UnitView_UnitPosition_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -142,14 +142,14 @@ public class ClockworkTraitLayout : VersionedView<ReadOnlyVersionedList<solnerex
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 398978, XrefRangeEnd = 398982, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public virtual unsafe Il2CppSystem.Collections.IEnumerator OnPrepareToReceiveEntities(lotus.MoveContext context)
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exception;
 		nint* args = stackalloc nint[1];
-		args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)context);
+		args[0] = IL2CPP.Il2CppObjectBaseToPtr(context);
 		// The native method is an iterator, so this call only builds the state machine and no
 		// preparation runs yet. The work happens as the returned enumerator is advanced, usually
 		// by a coroutine.
-		nint val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnPrepareToReceiveEntities_Public_Virtual_Final_New_IEnumerator_MoveContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, out exception);
+		nint val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnPrepareToReceiveEntities_Public_Virtual_Final_New_IEnumerator_MoveContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// A zero pointer maps to null, so callers have to handle a null enumerator before they
 		// start a coroutine with it.
@@ -160,12 +160,12 @@ public class ClockworkTraitLayout : VersionedView<ReadOnlyVersionedList<solnerex
 	[CachedScanResults(RefRangeStart = 5426, RefRangeEnd = 25182, XrefRangeStart = 5426, XrefRangeEnd = 25182, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public virtual unsafe void OnViewsRemoved(Il2CppSystem.Collections.Generic.List<lotus.UnitView> views)
     {
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exception;
 		nint* args = stackalloc nint[1];
 		// A removed list passed as null is forwarded as a zero pointer, not rejected here.
-		args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)views);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnViewsRemoved_Public_Virtual_Final_New_Void_List_1_UnitView_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, out exception);
+		args[0] = IL2CPP.Il2CppObjectBaseToPtr(views);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnViewsRemoved_Public_Virtual_Final_New_Void_List_1_UnitView_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -173,12 +173,12 @@ public class ClockworkTraitLayout : VersionedView<ReadOnlyVersionedList<solnerex
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 398982, XrefRangeEnd = 399009, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void OnDrawGizmos()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exception;
 		void** args = null;
 		// OnDrawGizmos is private in the native class. This wrapper exposes it, but the engine
 		// calls the native method itself.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDrawGizmos_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), args, out exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDrawGizmos_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -189,7 +189,7 @@ public class ClockworkTraitLayout : VersionedView<ReadOnlyVersionedList<solnerex
 	{
 		nint exception;
 		void** args = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), args, out exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -242,16 +242,16 @@ public class ClockworkTraitLayout : VersionedView<ReadOnlyVersionedList<solnerex
 		{
 			// Fields are read at the offset the native runtime reports, so layout changes on the
 			// native side need no change here.
-			nint* ptr = (nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_slotPrototype));
+			nint* ptr = (nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_slotPrototype));
             nint val = *ptr;
             return (val == 0) ? null : Il2CppObjectPool.Get<Transform>(val);
 		}
 		set
 		{
-            nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+            nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Reference writes must go through the GC write barrier. A raw pointer store could let
 			// the collector miss the new reference and free a live object.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (nint)(value2 + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_slotPrototype)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (nint)(value2 + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_slotPrototype)), IL2CPP.Il2CppObjectBaseToPtr(value));
 
 		}
 	}
@@ -261,7 +261,7 @@ public class ClockworkTraitLayout : VersionedView<ReadOnlyVersionedList<solnerex
     {
         get
         {
-            nint* ptr = (nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_slots));
+            nint* ptr = (nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_slots));
             nint val = *ptr;
             // The list is the native list itself, so mutating it changes the layout's slots
             // directly.
@@ -269,8 +269,8 @@ public class ClockworkTraitLayout : VersionedView<ReadOnlyVersionedList<solnerex
         }
         set
         {
-            nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (nint)(value2 + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_slots)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+            nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (nint)(value2 + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_slots)), IL2CPP.Il2CppObjectBaseToPtr(value));
 
         }
     }
@@ -283,11 +283,11 @@ public class ClockworkTraitLayout : VersionedView<ReadOnlyVersionedList<solnerex
 		{
             // pileSize is a value type, so it is read and written raw without a barrier. This
             // backing field is separate from the PileSize property, which calls native code.
-            int* ptr = (int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pileSize));
+            int* ptr = (int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pileSize));
             return *ptr;
 		}
 		set{
-			*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pileSize)) = value;
+			*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pileSize)) = value;
 		}
 	}
 
@@ -296,16 +296,16 @@ public class ClockworkTraitLayout : VersionedView<ReadOnlyVersionedList<solnerex
 	{
 		get
 		{
-			nint* ptr = (nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_container));
+			nint* ptr = (nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_container));
             nint val = *ptr;
             return (val == 0) ? null : Il2CppObjectPool.Get<lotus.ContainerView>(val);
 		}
 		set
 		{
-            nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+            nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Assigning null stores a zero pointer through the barrier, which clears the container
 			// reference.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (nint)(value2 + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_container)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (nint)(value2 + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_container)), IL2CPP.Il2CppObjectBaseToPtr(value));
 
 		}
 	}
@@ -338,22 +338,22 @@ public class ClockworkTraitLayout : VersionedView<ReadOnlyVersionedList<solnerex
 		[CachedScanResults(RefRangeStart = 5426, RefRangeEnd = 25182, XrefRangeStart = 5426, XrefRangeEnd = 25182, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe void System_IDisposable_Dispose()
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception;
 			void** args = null;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), args, out exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe bool MoveNext()
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception;
 			void** args = null;
 			// The returned bool is true while more steps remain. Current is meaningful only after
 			// it returns true.
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), args, out exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(bool*)IL2CPP.il2cpp_object_unbox(result);
         }
@@ -364,10 +364,10 @@ public class ClockworkTraitLayout : VersionedView<ReadOnlyVersionedList<solnerex
 			[CachedScanResults(RefRangeStart = 25243, RefRangeEnd = 25256, XrefRangeStart = 25243, XrefRangeEnd = 25256, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			get
 			{
-				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint exception;
 				void** args = null;
-				nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), args, out exception);
+				nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return (ptr == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(ptr);
 			
@@ -378,12 +378,12 @@ public class ClockworkTraitLayout : VersionedView<ReadOnlyVersionedList<solnerex
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 398884, XrefRangeEnd = 398889, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe void System_Collections_IEnumerator_Reset()
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception;
 			void** args = null;
 			// Compiler-built iterators normally throw from Reset. Any such exception is rethrown
 			// in managed code by the next line.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), args, out exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -397,10 +397,10 @@ public class ClockworkTraitLayout : VersionedView<ReadOnlyVersionedList<solnerex
 			[CachedScanResults(RefRangeStart = 25243, RefRangeEnd = 25256, XrefRangeStart = 25243, XrefRangeEnd = 25256, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			get
 			{
-				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint exception;
 				void** args = null;
-				nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), args, out exception);
+				nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return (ptr == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(ptr);
 			}
@@ -436,7 +436,7 @@ public class ClockworkTraitLayout : VersionedView<ReadOnlyVersionedList<solnerex
 		{
 			get
 			{
-				int* ptr = (int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
+				int* ptr = (int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
 				// The state is -2 before the first step, non-negative while suspended and -1 when
 				// finished, by the C# iterator convention. Writing it by hand changes where
 				// MoveNext resumes.
@@ -444,7 +444,7 @@ public class ClockworkTraitLayout : VersionedView<ReadOnlyVersionedList<solnerex
 			}
 			set
 			{
-				*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state)) = value;
+				*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state)) = value;
 			}
 		}
 
@@ -453,16 +453,16 @@ public class ClockworkTraitLayout : VersionedView<ReadOnlyVersionedList<solnerex
 		{
 			get
 			{
-				nint* ptr = (nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
+				nint* ptr = (nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
                 nint val = *ptr;
                 return (val == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(val);
 			}
 			set
 			{
-                nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+                nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// The current value is a reference, so it is also written through the write
 				// barrier.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (nint)(value2 + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (nint)(value2 + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current)), IL2CPP.Il2CppObjectBaseToPtr(value));
 
 			}
 		}

@@ -39,9 +39,9 @@ public partial class VagabondSatchelLayout
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 5426, RefRangeEnd = 25182, XrefRangeStart = 5426, XrefRangeEnd = 25182, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe void System_IDisposable_Dispose()
     {
-      IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
+      IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr exception;
-      IL2CPP.il2cpp_runtime_invoke(VagabondSatchelLayout._OnPrepareToReceiveEntities_d__16.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) null, out exception);
+      IL2CPP.il2cpp_runtime_invoke(VagabondSatchelLayout._OnPrepareToReceiveEntities_d__16.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -49,11 +49,11 @@ public partial class VagabondSatchelLayout
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
     public unsafe bool MoveNext()
     {
-      IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
+      IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr exception;
       // Each MoveNext call advances the native iterator by one step, and its result is returned as
       // a boxed bool.
-      IntPtr local2 = IL2CPP.il2cpp_runtime_invoke(VagabondSatchelLayout._OnPrepareToReceiveEntities_d__16.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) null, out exception);
+      IntPtr local2 = IL2CPP.il2cpp_runtime_invoke(VagabondSatchelLayout._OnPrepareToReceiveEntities_d__16.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
       // A false result means the sequence has finished, and the current value should not be read
       // after that.
@@ -71,9 +71,9 @@ public partial class VagabondSatchelLayout
       [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 25243, RefRangeEnd = 25256, XrefRangeStart = 25243, XrefRangeEnd = 25256, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
       get
       {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception;
-        IntPtr local2 = IL2CPP.il2cpp_runtime_invoke(VagabondSatchelLayout._OnPrepareToReceiveEntities_d__16.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) null, out exception);
+        IntPtr local2 = IL2CPP.il2cpp_runtime_invoke(VagabondSatchelLayout._OnPrepareToReceiveEntities_d__16.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return local2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(local2);
       }
@@ -84,11 +84,11 @@ public partial class VagabondSatchelLayout
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 400528, XrefRangeEnd = 400533, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe void System_Collections_IEnumerator_Reset()
     {
-      IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
+      IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr exception;
       // Reset goes straight to the native method, which decides whether resetting is supported; if
       // it throws, the error is raised again in managed code.
-      IL2CPP.il2cpp_runtime_invoke(VagabondSatchelLayout._OnPrepareToReceiveEntities_d__16.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) null, out exception);
+      IL2CPP.il2cpp_runtime_invoke(VagabondSatchelLayout._OnPrepareToReceiveEntities_d__16.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -103,9 +103,9 @@ public partial class VagabondSatchelLayout
       [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 25243, RefRangeEnd = 25256, XrefRangeStart = 25243, XrefRangeEnd = 25256, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
       get
       {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception;
-        IntPtr local2 = IL2CPP.il2cpp_runtime_invoke(VagabondSatchelLayout._OnPrepareToReceiveEntities_d__16.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) null, out exception);
+        IntPtr local2 = IL2CPP.il2cpp_runtime_invoke(VagabondSatchelLayout._OnPrepareToReceiveEntities_d__16.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return local2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(local2);
       }
@@ -145,11 +145,11 @@ public partial class VagabondSatchelLayout
       {
         // The state value reflects the iterator's current stage, and writing it directly changes
         // where the next MoveNext resumes.
-        return *(int*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(VagabondSatchelLayout._OnPrepareToReceiveEntities_d__16.NativeFieldInfoPtr___1__state));
+        return *(int*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(VagabondSatchelLayout._OnPrepareToReceiveEntities_d__16.NativeFieldInfoPtr___1__state));
       }
       set
       {
-        *(int*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(VagabondSatchelLayout._OnPrepareToReceiveEntities_d__16.NativeFieldInfoPtr___1__state)) = value;
+        *(int*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(VagabondSatchelLayout._OnPrepareToReceiveEntities_d__16.NativeFieldInfoPtr___1__state)) = value;
       }
     }
 
@@ -159,16 +159,16 @@ public partial class VagabondSatchelLayout
       {
         // The current value is read directly from the field, without the getter method, and a zero
         // reference comes back as null.
-        IntPtr pointer = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(VagabondSatchelLayout._OnPrepareToReceiveEntities_d__16.NativeFieldInfoPtr___2__current));
+        IntPtr pointer = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(VagabondSatchelLayout._OnPrepareToReceiveEntities_d__16.NativeFieldInfoPtr___2__current));
         IntPtr value = *(IntPtr*) pointer;
         return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(value);
       }
       set
       {
-        IntPtr pointer1 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
+        IntPtr pointer1 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // Writing the current value goes through the write barrier, so the native garbage
         // collector keeps the new object alive.
-        IL2CPP.il2cpp_gc_wbarrier_set_field(pointer1, (IntPtr) ((byte*) pointer1 + (int) IL2CPP.il2cpp_field_get_offset(VagabondSatchelLayout._OnPrepareToReceiveEntities_d__16.NativeFieldInfoPtr___2__current)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) value));
+        IL2CPP.il2cpp_gc_wbarrier_set_field(pointer1, (IntPtr) ((byte*) pointer1 + (int) IL2CPP.il2cpp_field_get_offset(VagabondSatchelLayout._OnPrepareToReceiveEntities_d__16.NativeFieldInfoPtr___2__current)), IL2CPP.Il2CppObjectBaseToPtr(value));
       }
     }
   }

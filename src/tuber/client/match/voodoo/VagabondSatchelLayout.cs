@@ -82,9 +82,9 @@ public partial class VagabondSatchelLayout : VersionedView<ReadOnlyVersionedList
     {
       // This first call only forces the null-object check early, so a destroyed or empty wrapper
       // fails before any native work begins.
-      IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
+      IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr exception;
-      IntPtr result = IL2CPP.il2cpp_runtime_invoke(VagabondSatchelLayout.NativeMethodInfoPtr_get_PileSize_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) null, out exception);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(VagabondSatchelLayout.NativeMethodInfoPtr_get_PileSize_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
       // The native invoke returns value types boxed, so the int is read from the unboxed payload.
       return *(int*) IL2CPP.il2cpp_object_unbox(result);
@@ -96,12 +96,12 @@ public partial class VagabondSatchelLayout : VersionedView<ReadOnlyVersionedList
   [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 400533, XrefRangeEnd = 400552, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
   public override unsafe void Start()
   {
-    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
+    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
     IntPtr exception;
     // Start is resolved through the object's virtual table, so a native subclass override runs
     // instead of this class's own body.
-    IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), VagabondSatchelLayout.NativeMethodInfoPtr_Start_Protected_Virtual_Void_0);
-    IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) null, out exception);
+    IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), VagabondSatchelLayout.NativeMethodInfoPtr_Start_Protected_Virtual_Void_0);
+    IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
     Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
@@ -110,12 +110,12 @@ public partial class VagabondSatchelLayout : VersionedView<ReadOnlyVersionedList
   [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 400552, XrefRangeEnd = 400556, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
   public override unsafe void dirtyUpdate()
   {
-    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
+    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
     IntPtr exception;
     // dirtyUpdate is dispatched virtually for the same reason, so the most derived native
     // implementation handles the refresh.
-    IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), VagabondSatchelLayout.NativeMethodInfoPtr_dirtyUpdate_Protected_Virtual_Void_0);
-    IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) null, out exception);
+    IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), VagabondSatchelLayout.NativeMethodInfoPtr_dirtyUpdate_Protected_Virtual_Void_0);
+    IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
     Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
@@ -124,17 +124,17 @@ public partial class VagabondSatchelLayout : VersionedView<ReadOnlyVersionedList
   [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 400556, XrefRangeEnd = 400623, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
   public virtual unsafe void Layout(Il2CppSystem.Collections.Generic.List<lotus.UnitView> views)
   {
-    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
+    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
     IntPtr exception;
     // The argument array lives on the stack and holds one native pointer for each parameter, in
     // declaration order.
     IntPtr* args = stackalloc IntPtr[1];
     // A null list is passed as a zero pointer without any check, and the native side decides how
     // to treat it.
-    args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) views);
+    args[0] = IL2CPP.Il2CppObjectBaseToPtr(views);
     // Unlike Start, Layout is invoked through its fixed handle without virtual lookup, so a native
     // override of Layout is bypassed.
-    IL2CPP.il2cpp_runtime_invoke(VagabondSatchelLayout.NativeMethodInfoPtr_Layout_Public_Virtual_Final_New_Void_List_1_UnitView_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) args, out exception);
+    IL2CPP.il2cpp_runtime_invoke(VagabondSatchelLayout.NativeMethodInfoPtr_Layout_Public_Virtual_Final_New_Void_List_1_UnitView_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
     Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
@@ -143,14 +143,14 @@ public partial class VagabondSatchelLayout : VersionedView<ReadOnlyVersionedList
   [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 400623, XrefRangeEnd = 400629, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
   public virtual unsafe void UpdatePosition(lotus.UnitView view, lotus.UnitPosition position)
   {
-    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
+    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
     IntPtr exception;
     IntPtr* args = stackalloc IntPtr[2];
-    args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) view);
+    args[0] = IL2CPP.Il2CppObjectBaseToPtr(view);
     // The position is passed by object pointer, so whatever the native side changes on it is
     // visible to the caller afterwards.
-    args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) position);
-    IL2CPP.il2cpp_runtime_invoke(VagabondSatchelLayout.NativeMethodInfoPtr_UpdatePosition_Public_Virtual_Final_New_Void_UnitView_UnitPosition_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) args, out exception);
+    args[1] = IL2CPP.Il2CppObjectBaseToPtr(position);
+    IL2CPP.il2cpp_runtime_invoke(VagabondSatchelLayout.NativeMethodInfoPtr_UpdatePosition_Public_Virtual_Final_New_Void_UnitView_UnitPosition_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
     Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
@@ -159,13 +159,13 @@ public partial class VagabondSatchelLayout : VersionedView<ReadOnlyVersionedList
   [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 400649, XrefRangeEnd = 400653, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
   public virtual unsafe Il2CppSystem.Collections.IEnumerator OnPrepareToReceiveEntities(lotus.MoveContext context)
   {
-    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
+    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
     IntPtr exception;
     IntPtr* args = stackalloc IntPtr[1];
-    args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) context);
+    args[0] = IL2CPP.Il2CppObjectBaseToPtr(context);
     // The native method returns its iterator object; no work past the first step happens until the
     // caller advances it.
-    IntPtr obj = IL2CPP.il2cpp_runtime_invoke(VagabondSatchelLayout.NativeMethodInfoPtr_OnPrepareToReceiveEntities_Public_Virtual_Final_New_IEnumerator_MoveContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) args, out exception);
+    IntPtr obj = IL2CPP.il2cpp_runtime_invoke(VagabondSatchelLayout.NativeMethodInfoPtr_OnPrepareToReceiveEntities_Public_Virtual_Final_New_IEnumerator_MoveContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
     Il2CppException.RaiseExceptionIfNecessary(exception);
     // A zero pointer maps to null instead of a wrapper, so callers must handle a missing iterator.
     return obj == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(obj);
@@ -176,12 +176,12 @@ public partial class VagabondSatchelLayout : VersionedView<ReadOnlyVersionedList
   [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 5426, RefRangeEnd = 25182, XrefRangeStart = 5426, XrefRangeEnd = 25182, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
   public virtual unsafe void OnViewsRemoved(Il2CppSystem.Collections.Generic.List<lotus.UnitView> views)
   {
-    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
+    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
     IntPtr exception;
     IntPtr* args = stackalloc IntPtr[1];
-    args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) views);
+    args[0] = IL2CPP.Il2CppObjectBaseToPtr(views);
     // Like Layout, this call skips virtual dispatch and always runs this class's native body.
-    IL2CPP.il2cpp_runtime_invoke(VagabondSatchelLayout.NativeMethodInfoPtr_OnViewsRemoved_Public_Virtual_Final_New_Void_List_1_UnitView_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) args, out exception);
+    IL2CPP.il2cpp_runtime_invoke(VagabondSatchelLayout.NativeMethodInfoPtr_OnViewsRemoved_Public_Virtual_Final_New_Void_List_1_UnitView_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
     Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
@@ -190,11 +190,11 @@ public partial class VagabondSatchelLayout : VersionedView<ReadOnlyVersionedList
   [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 400653, XrefRangeEnd = 400680, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
   public unsafe void OnDrawGizmos()
   {
-    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
+    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
     IntPtr exception;
     // OnDrawGizmos is private on the native side, and calling it through this wrapper runs it
     // outside the engine's usual editor callback.
-    IL2CPP.il2cpp_runtime_invoke(VagabondSatchelLayout.NativeMethodInfoPtr_OnDrawGizmos_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) null, out exception);
+    IL2CPP.il2cpp_runtime_invoke(VagabondSatchelLayout.NativeMethodInfoPtr_OnDrawGizmos_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
     Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
@@ -207,7 +207,7 @@ public partial class VagabondSatchelLayout : VersionedView<ReadOnlyVersionedList
     // The native object is allocated by the chained constructor before this line, and the native
     // constructor then runs on that allocation.
     IntPtr exception;
-    IL2CPP.il2cpp_runtime_invoke(VagabondSatchelLayout.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) null, out exception);
+    IL2CPP.il2cpp_runtime_invoke(VagabondSatchelLayout.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
     Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
@@ -225,7 +225,7 @@ public partial class VagabondSatchelLayout : VersionedView<ReadOnlyVersionedList
     {
       // The field's address is the object's base pointer plus the offset the runtime reports, and
       // that offset is looked up again on every access.
-      IntPtr pointer = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(VagabondSatchelLayout.NativeFieldInfoPtr_slotPrototype));
+      IntPtr pointer = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(VagabondSatchelLayout.NativeFieldInfoPtr_slotPrototype));
       IntPtr value = *(IntPtr*) pointer;
       // A zero reference comes back as null; otherwise the object pool returns a wrapper for that
       // native object.
@@ -233,10 +233,10 @@ public partial class VagabondSatchelLayout : VersionedView<ReadOnlyVersionedList
     }
     set
     {
-      IntPtr pointer1 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
+      IntPtr pointer1 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       // Reference fields are written through the write barrier so the native garbage collector
       // sees the new reference; a plain store could let the object be collected.
-      IL2CPP.il2cpp_gc_wbarrier_set_field(pointer1, (IntPtr) ((byte*) pointer1 + (int) IL2CPP.il2cpp_field_get_offset(VagabondSatchelLayout.NativeFieldInfoPtr_slotPrototype)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) value));
+      IL2CPP.il2cpp_gc_wbarrier_set_field(pointer1, (IntPtr) ((byte*) pointer1 + (int) IL2CPP.il2cpp_field_get_offset(VagabondSatchelLayout.NativeFieldInfoPtr_slotPrototype)), IL2CPP.Il2CppObjectBaseToPtr(value));
     }
   }
 
@@ -250,11 +250,11 @@ public partial class VagabondSatchelLayout : VersionedView<ReadOnlyVersionedList
     {
       // Reading goes straight through the object pointer, so the value always reflects the native
       // field at the moment it is read.
-      return *(int*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(VagabondSatchelLayout.NativeFieldInfoPtr_baseSlots));
+      return *(int*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(VagabondSatchelLayout.NativeFieldInfoPtr_baseSlots));
     }
     set
     {
-      *(int*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(VagabondSatchelLayout.NativeFieldInfoPtr_baseSlots)) = value;
+      *(int*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(VagabondSatchelLayout.NativeFieldInfoPtr_baseSlots)) = value;
     }
   }
 
@@ -262,11 +262,11 @@ public partial class VagabondSatchelLayout : VersionedView<ReadOnlyVersionedList
   {
     get
     {
-      return *(int*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(VagabondSatchelLayout.NativeFieldInfoPtr_slotsPerSack));
+      return *(int*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(VagabondSatchelLayout.NativeFieldInfoPtr_slotsPerSack));
     }
     set
     {
-      *(int*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(VagabondSatchelLayout.NativeFieldInfoPtr_slotsPerSack)) = value;
+      *(int*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(VagabondSatchelLayout.NativeFieldInfoPtr_slotsPerSack)) = value;
     }
   }
 
@@ -274,14 +274,14 @@ public partial class VagabondSatchelLayout : VersionedView<ReadOnlyVersionedList
   {
     get
     {
-      IntPtr pointer = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(VagabondSatchelLayout.NativeFieldInfoPtr_overburdenedIndicator));
+      IntPtr pointer = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(VagabondSatchelLayout.NativeFieldInfoPtr_overburdenedIndicator));
       IntPtr value = *(IntPtr*) pointer;
       return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<UnityEngine.GameObject>(value);
     }
     set
     {
-      IntPtr pointer1 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
-      IL2CPP.il2cpp_gc_wbarrier_set_field(pointer1, (IntPtr) ((byte*) pointer1 + (int) IL2CPP.il2cpp_field_get_offset(VagabondSatchelLayout.NativeFieldInfoPtr_overburdenedIndicator)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) value));
+      IntPtr pointer1 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+      IL2CPP.il2cpp_gc_wbarrier_set_field(pointer1, (IntPtr) ((byte*) pointer1 + (int) IL2CPP.il2cpp_field_get_offset(VagabondSatchelLayout.NativeFieldInfoPtr_overburdenedIndicator)), IL2CPP.Il2CppObjectBaseToPtr(value));
     }
   }
 
@@ -289,14 +289,14 @@ public partial class VagabondSatchelLayout : VersionedView<ReadOnlyVersionedList
   {
     get
     {
-      IntPtr pointer = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(VagabondSatchelLayout.NativeFieldInfoPtr_overburdenedCount));
+      IntPtr pointer = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(VagabondSatchelLayout.NativeFieldInfoPtr_overburdenedCount));
       IntPtr value = *(IntPtr*) pointer;
       return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<TMPro.TextMeshProUGUI>(value);
     }
     set
     {
-      IntPtr pointer1 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
-      IL2CPP.il2cpp_gc_wbarrier_set_field(pointer1, (IntPtr) ((byte*) pointer1 + (int) IL2CPP.il2cpp_field_get_offset(VagabondSatchelLayout.NativeFieldInfoPtr_overburdenedCount)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) value));
+      IntPtr pointer1 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+      IL2CPP.il2cpp_gc_wbarrier_set_field(pointer1, (IntPtr) ((byte*) pointer1 + (int) IL2CPP.il2cpp_field_get_offset(VagabondSatchelLayout.NativeFieldInfoPtr_overburdenedCount)), IL2CPP.Il2CppObjectBaseToPtr(value));
     }
   }
 
@@ -308,15 +308,15 @@ public partial class VagabondSatchelLayout : VersionedView<ReadOnlyVersionedList
   {
     get
     {
-      IntPtr pointer = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(VagabondSatchelLayout.NativeFieldInfoPtr_slots));
+      IntPtr pointer = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(VagabondSatchelLayout.NativeFieldInfoPtr_slots));
       IntPtr value = *(IntPtr*) pointer;
       return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<UnityEngine.Transform>>(value);
     }
     set
     {
-      IntPtr pointer1 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
+      IntPtr pointer1 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       // Assigning null stores a zero reference, so the native code then sees no slot list at all.
-      IL2CPP.il2cpp_gc_wbarrier_set_field(pointer1, (IntPtr) ((byte*) pointer1 + (int) IL2CPP.il2cpp_field_get_offset(VagabondSatchelLayout.NativeFieldInfoPtr_slots)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) value));
+      IL2CPP.il2cpp_gc_wbarrier_set_field(pointer1, (IntPtr) ((byte*) pointer1 + (int) IL2CPP.il2cpp_field_get_offset(VagabondSatchelLayout.NativeFieldInfoPtr_slots)), IL2CPP.Il2CppObjectBaseToPtr(value));
     }
   }
 
@@ -328,11 +328,11 @@ public partial class VagabondSatchelLayout : VersionedView<ReadOnlyVersionedList
   {
     get
     {
-      return *(int*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(VagabondSatchelLayout.NativeFieldInfoPtr_pileSize));
+      return *(int*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(VagabondSatchelLayout.NativeFieldInfoPtr_pileSize));
     }
     set
     {
-      *(int*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(VagabondSatchelLayout.NativeFieldInfoPtr_pileSize)) = value;
+      *(int*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(VagabondSatchelLayout.NativeFieldInfoPtr_pileSize)) = value;
     }
   }
 
@@ -340,14 +340,14 @@ public partial class VagabondSatchelLayout : VersionedView<ReadOnlyVersionedList
   {
     get
     {
-      IntPtr pointer = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(VagabondSatchelLayout.NativeFieldInfoPtr_container));
+      IntPtr pointer = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(VagabondSatchelLayout.NativeFieldInfoPtr_container));
       IntPtr value = *(IntPtr*) pointer;
       return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<lotus.ContainerView>(value);
     }
     set
     {
-      IntPtr pointer1 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
-      IL2CPP.il2cpp_gc_wbarrier_set_field(pointer1, (IntPtr) ((byte*) pointer1 + (int) IL2CPP.il2cpp_field_get_offset(VagabondSatchelLayout.NativeFieldInfoPtr_container)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) value));
+      IntPtr pointer1 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+      IL2CPP.il2cpp_gc_wbarrier_set_field(pointer1, (IntPtr) ((byte*) pointer1 + (int) IL2CPP.il2cpp_field_get_offset(VagabondSatchelLayout.NativeFieldInfoPtr_container)), IL2CPP.Il2CppObjectBaseToPtr(value));
     }
   }
 
@@ -357,11 +357,11 @@ public partial class VagabondSatchelLayout : VersionedView<ReadOnlyVersionedList
     {
       // The enum is read at the same offset as the native field, so it depends on both sides using
       // the same underlying integer size.
-      return *(tuber_canis.data.Factions*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(VagabondSatchelLayout.NativeFieldInfoPtr_faction));
+      return *(tuber_canis.data.Factions*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(VagabondSatchelLayout.NativeFieldInfoPtr_faction));
     }
     set
     {
-      *(tuber_canis.data.Factions*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(VagabondSatchelLayout.NativeFieldInfoPtr_faction)) = value;
+      *(tuber_canis.data.Factions*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(VagabondSatchelLayout.NativeFieldInfoPtr_faction)) = value;
     }
   }
 }
