@@ -292,14 +292,14 @@ namespace tuber.client.match.prompt.behaviours
             get
             {
                 // The field address is the object pointer plus the offset looked up at class init.
-                IntPtr val = (IntPtr)((byte*)(void*)((Il2CppObjectBase)this).Pointer + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dismissButton));
+                IntPtr val = (IntPtr)((byte*)(void*)this.Pointer + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dismissButton));
                 IntPtr val2 = *(IntPtr*)(void*)val;
                 // A zero pointer in the field reads back as null.
                 return (val2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<UnityEngine.UI.Button>(val2);
             }
             set
             {
-                IntPtr pointer = (IntPtr)(void*)((Il2CppObjectBase)this).Pointer;
+                IntPtr pointer = (IntPtr)(void*)this.Pointer;
                 // Reference fields are stored through the GC write barrier so the native collector
                 // tracks the new reference; a plain pointer write could let it be collected. A
                 // null value stores a zero pointer.
@@ -311,13 +311,13 @@ namespace tuber.client.match.prompt.behaviours
         {
             get
             {
-                IntPtr val = (IntPtr)((byte*)(void*)((Il2CppObjectBase)this).Pointer + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_disableMoz));
+                IntPtr val = (IntPtr)((byte*)(void*)this.Pointer + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_disableMoz));
                 // The native bool is one byte; nonzero reads as true.
                 return *(byte*)(void*)val != 0;
             }
             set
             {
-                *(sbyte*)((byte*)(void*)((Il2CppObjectBase)this).Pointer + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_disableMoz)) = (sbyte)(value ? 1 : 0);
+                *(sbyte*)((byte*)(void*)this.Pointer + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_disableMoz)) = (sbyte)(value ? 1 : 0);
             }
         }
 
@@ -325,14 +325,14 @@ namespace tuber.client.match.prompt.behaviours
         {
             get
             {
-                IntPtr val = (IntPtr)((byte*)(void*)((Il2CppObjectBase)this).Pointer + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_countPerPage));
+                IntPtr val = (IntPtr)((byte*)(void*)this.Pointer + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_countPerPage));
                 // Writes to this field go straight to native memory, and no native method runs on
                 // change.
                 return *(int*)(void*)val;
             }
             set
             {
-                *(int*)((byte*)(void*)((Il2CppObjectBase)this).Pointer + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_countPerPage)) = value;
+                *(int*)((byte*)(void*)this.Pointer + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_countPerPage)) = value;
             }
         }
 
@@ -340,14 +340,14 @@ namespace tuber.client.match.prompt.behaviours
         {
             get
             {
-                IntPtr val = (IntPtr)((byte*)(void*)((Il2CppObjectBase)this).Pointer + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_noCardsObject));
+                IntPtr val = (IntPtr)((byte*)(void*)this.Pointer + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_noCardsObject));
                 // A zero pointer in the field reads back as null.
                 IntPtr val2 = *(IntPtr*)(void*)val;
                 return (val2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<UnityEngine.GameObject>(val2);
             }
             set
             {
-                IntPtr pointer = (IntPtr)(void*)((Il2CppObjectBase)this).Pointer;
+                IntPtr pointer = (IntPtr)(void*)this.Pointer;
                 // Reference store through the write barrier; a null value clears the field.
                 IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)(void*)pointer + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_noCardsObject)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
@@ -357,7 +357,7 @@ namespace tuber.client.match.prompt.behaviours
         {
             get
             {
-                IntPtr val = (IntPtr)((byte*)(void*)((Il2CppObjectBase)this).Pointer + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_views));
+                IntPtr val = (IntPtr)((byte*)(void*)this.Pointer + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_views));
                 // A zero pointer reads as null; otherwise the same native list is wrapped, so
                 // changes through it are seen natively.
                 IntPtr val2 = *(IntPtr*)(void*)val;
@@ -365,7 +365,7 @@ namespace tuber.client.match.prompt.behaviours
             }
             set
             {
-                IntPtr pointer = (IntPtr)(void*)((Il2CppObjectBase)this).Pointer;
+                IntPtr pointer = (IntPtr)(void*)this.Pointer;
                 // Reference store through the write barrier; a null value clears the field.
                 IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)(void*)pointer + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_views)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
@@ -375,14 +375,14 @@ namespace tuber.client.match.prompt.behaviours
         {
             get
             {
-                IntPtr val = (IntPtr)((byte*)(void*)((Il2CppObjectBase)this).Pointer + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_viewManager));
+                IntPtr val = (IntPtr)((byte*)(void*)this.Pointer + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_viewManager));
                 IntPtr val2 = *(IntPtr*)(void*)val;
                 // A zero pointer in the field reads back as null.
                 return (val2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<ViewManager>(val2);
             }
             set
             {
-                IntPtr pointer = (IntPtr)(void*)((Il2CppObjectBase)this).Pointer;
+                IntPtr pointer = (IntPtr)(void*)this.Pointer;
                 // Reference store through the write barrier; a null value clears the field.
                 IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)(void*)pointer + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_viewManager)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
@@ -392,14 +392,14 @@ namespace tuber.client.match.prompt.behaviours
         {
             get
             {
-                IntPtr val = (IntPtr)((byte*)(void*)((Il2CppObjectBase)this).Pointer + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_selectionResponder));
+                IntPtr val = (IntPtr)((byte*)(void*)this.Pointer + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_selectionResponder));
                 IntPtr val2 = *(IntPtr*)(void*)val;
                 // A zero pointer in the field reads back as null.
                 return (val2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<TuberSelectionResponder>(val2);
             }
             set
             {
-                IntPtr pointer = (IntPtr)(void*)((Il2CppObjectBase)this).Pointer;
+                IntPtr pointer = (IntPtr)(void*)this.Pointer;
                 // Reference store through the write barrier; a null value clears the field.
                 IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)(void*)pointer + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_selectionResponder)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
@@ -409,7 +409,7 @@ namespace tuber.client.match.prompt.behaviours
         {
             get
             {
-                IntPtr val = (IntPtr)((byte*)(void*)((Il2CppObjectBase)this).Pointer + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_layout));
+                IntPtr val = (IntPtr)((byte*)(void*)this.Pointer + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_layout));
                 IntPtr val2 = *(IntPtr*)(void*)val;
                 // The field is typed as an interface; the pool wraps whatever native object it
                 // points to.
@@ -417,7 +417,7 @@ namespace tuber.client.match.prompt.behaviours
             }
             set
             {
-                IntPtr pointer = (IntPtr)(void*)((Il2CppObjectBase)this).Pointer;
+                IntPtr pointer = (IntPtr)(void*)this.Pointer;
                 // Reference store through the write barrier; a null value clears the field.
                 IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)(void*)pointer + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_layout)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
@@ -427,7 +427,7 @@ namespace tuber.client.match.prompt.behaviours
         {
             get
             {
-                IntPtr val = (IntPtr)((byte*)(void*)((Il2CppObjectBase)this).Pointer + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_visible));
+                IntPtr val = (IntPtr)((byte*)(void*)this.Pointer + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_visible));
                 IntPtr val2 = *(IntPtr*)(void*)val;
                 // A zero pointer reads as null; otherwise the native list is wrapped, not copied
                 // into a new list.
@@ -435,7 +435,7 @@ namespace tuber.client.match.prompt.behaviours
             }
             set
             {
-                IntPtr pointer = (IntPtr)(void*)((Il2CppObjectBase)this).Pointer;
+                IntPtr pointer = (IntPtr)(void*)this.Pointer;
                 // Reference store through the write barrier; a null value clears the field.
                 IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)(void*)pointer + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_visible)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
@@ -445,14 +445,14 @@ namespace tuber.client.match.prompt.behaviours
         {
             get
             {
-                IntPtr val = (IntPtr)((byte*)(void*)((Il2CppObjectBase)this).Pointer + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_canvas));
+                IntPtr val = (IntPtr)((byte*)(void*)this.Pointer + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_canvas));
                 IntPtr val2 = *(IntPtr*)(void*)val;
                 // A zero pointer in the field reads back as null.
                 return (val2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<UnityEngine.Canvas>(val2);
             }
             set
             {
-                IntPtr pointer = (IntPtr)(void*)((Il2CppObjectBase)this).Pointer;
+                IntPtr pointer = (IntPtr)(void*)this.Pointer;
                 // Reference store through the write barrier; a null value clears the field.
                 IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)(void*)pointer + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_canvas)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
@@ -462,14 +462,14 @@ namespace tuber.client.match.prompt.behaviours
         {
             get
             {
-                IntPtr val = (IntPtr)((byte*)(void*)((Il2CppObjectBase)this).Pointer + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_originalPlaneDistance));
+                IntPtr val = (IntPtr)((byte*)(void*)this.Pointer + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_originalPlaneDistance));
                 // The float is read raw from native memory; no conversion or validation is
                 // applied.
                 return *(float*)(void*)val;
             }
             set
             {
-                *(float*)((byte*)(void*)((Il2CppObjectBase)this).Pointer + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_originalPlaneDistance)) = value;
+                *(float*)((byte*)(void*)this.Pointer + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_originalPlaneDistance)) = value;
             }
         }
 
@@ -477,14 +477,14 @@ namespace tuber.client.match.prompt.behaviours
         {
             get
             {
-                IntPtr val = (IntPtr)((byte*)(void*)((Il2CppObjectBase)this).Pointer + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cameraControlProvider));
+                IntPtr val = (IntPtr)((byte*)(void*)this.Pointer + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cameraControlProvider));
                 IntPtr val2 = *(IntPtr*)(void*)val;
                 // A zero pointer in the field reads back as null.
                 return (val2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<CameraControlProvider>(val2);
             }
             set
             {
-                IntPtr pointer = (IntPtr)(void*)((Il2CppObjectBase)this).Pointer;
+                IntPtr pointer = (IntPtr)(void*)this.Pointer;
                 // Reference store through the write barrier; a null value clears the field.
                 IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)(void*)pointer + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cameraControlProvider)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
@@ -494,13 +494,13 @@ namespace tuber.client.match.prompt.behaviours
         {
             get
             {
-                IntPtr val = (IntPtr)((byte*)(void*)((Il2CppObjectBase)this).Pointer + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentPage));
+                IntPtr val = (IntPtr)((byte*)(void*)this.Pointer + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentPage));
                 // This is a raw read; no range check against pagesLength is made here.
                 return *(int*)(void*)val;
             }
             set
             {
-                *(int*)((byte*)(void*)((Il2CppObjectBase)this).Pointer + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentPage)) = value;
+                *(int*)((byte*)(void*)this.Pointer + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentPage)) = value;
             }
         }
 
@@ -511,12 +511,12 @@ namespace tuber.client.match.prompt.behaviours
         {
             get
             {
-                IntPtr val = (IntPtr)((byte*)(void*)((Il2CppObjectBase)this).Pointer + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Version_k__BackingField));
+                IntPtr val = (IntPtr)((byte*)(void*)this.Pointer + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Version_k__BackingField));
                 return *(ulong*)(void*)val;
             }
             set
             {
-                *(ulong*)((byte*)(void*)((Il2CppObjectBase)this).Pointer + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Version_k__BackingField)) = value;
+                *(ulong*)((byte*)(void*)this.Pointer + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Version_k__BackingField)) = value;
             }
         }
 
@@ -626,13 +626,13 @@ namespace tuber.client.match.prompt.behaviours
             {
                 get
                 {
-                    IntPtr val = (IntPtr)((byte*)(void*)((Il2CppObjectBase)this).Pointer + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
+                    IntPtr val = (IntPtr)((byte*)(void*)this.Pointer + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
                     // The iterator's position; the native MoveNext reads and advances it.
                     return *(int*)(void*)val;
                 }
                 set
                 {
-                    *(int*)((byte*)(void*)((Il2CppObjectBase)this).Pointer + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state)) = value;
+                    *(int*)((byte*)(void*)this.Pointer + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state)) = value;
                 }
             }
 
@@ -640,14 +640,14 @@ namespace tuber.client.match.prompt.behaviours
             {
                 get
                 {
-                    IntPtr val = (IntPtr)((byte*)(void*)((Il2CppObjectBase)this).Pointer + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
+                    IntPtr val = (IntPtr)((byte*)(void*)this.Pointer + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
                     IntPtr val2 = *(IntPtr*)(void*)val;
                     // Holds the last value yielded, or null when the pointer is zero.
                     return (val2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Object>(val2);
                 }
                 set
                 {
-                    IntPtr pointer = (IntPtr)(void*)((Il2CppObjectBase)this).Pointer;
+                    IntPtr pointer = (IntPtr)(void*)this.Pointer;
                     IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)(void*)pointer + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
@@ -656,14 +656,14 @@ namespace tuber.client.match.prompt.behaviours
             {
                 get
                 {
-                    IntPtr val = (IntPtr)((byte*)(void*)((Il2CppObjectBase)this).Pointer + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
+                    IntPtr val = (IntPtr)((byte*)(void*)this.Pointer + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
                     IntPtr val2 = *(IntPtr*)(void*)val;
                     // The behaviour the iterator acts on; null if the field was never set.
                     return (val2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<SelectCardPromptBehaviour>(val2);
                 }
                 set
                 {
-                    IntPtr pointer = (IntPtr)(void*)((Il2CppObjectBase)this).Pointer;
+                    IntPtr pointer = (IntPtr)(void*)this.Pointer;
                     // Reference store through the write barrier; a null value clears the field.
                     IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)(void*)pointer + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
