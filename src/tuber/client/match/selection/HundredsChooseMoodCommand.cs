@@ -65,11 +65,11 @@ public class HundredsChooseMoodCommand : TuberSelectCardPromptEntityListSelectio
             // il2cpp_object_get_virtual_method resolves the override on the native object's
             // runtime type, so a native subclass override runs instead of this class's body.
             // Caching the method pointer alone would always call this class's version.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_PrefabFlavorContext_Protected_Virtual_get_PrefabFlavorContext_0), (System.IntPtr)((IntPtr*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out exc);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_PrefabFlavorContext_Protected_Virtual_get_PrefabFlavorContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
             // A native exception is only written into exc; this call rethrows it as a managed
             // exception, so the result pointer is never read when the call has failed.
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return new solnerex.core.prefabs.implementations.byflavor.PrefabFlavorContext((System.IntPtr)(long)intPtr2);
+            return new solnerex.core.prefabs.implementations.byflavor.PrefabFlavorContext(intPtr2);
         }
     }
 
@@ -79,7 +79,7 @@ public class HundredsChooseMoodCommand : TuberSelectCardPromptEntityListSelectio
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
         IntPtr* intPtr = null;
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_getTemporaryEntities_Protected_Virtual_List_1_EntityComponent_0), (System.IntPtr)((IntPtr*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out exc);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_getTemporaryEntities_Protected_Virtual_List_1_EntityComponent_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         IntPtr ptr = intPtr2;
         // A zero pointer maps to null. Otherwise Il2CppObjectPool hands back a wrapper for the
@@ -93,7 +93,7 @@ public class HundredsChooseMoodCommand : TuberSelectCardPromptEntityListSelectio
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
         IntPtr* intPtr = null;
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_getPromptScope_Protected_Virtual_TuberModalScope_0), (System.IntPtr)((IntPtr*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out exc);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_getPromptScope_Protected_Virtual_TuberModalScope_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // TuberModalScope comes back boxed like any value-type result. It is copied out of the
         // unboxed data, so the caller never holds a reference into the box.
@@ -107,7 +107,7 @@ public class HundredsChooseMoodCommand : TuberSelectCardPromptEntityListSelectio
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
         IntPtr* intPtr = null;
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_postPromptDisplayed_Protected_Virtual_IEnumerator_0), (System.IntPtr)((IntPtr*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out exc);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_postPromptDisplayed_Protected_Virtual_IEnumerator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         IntPtr ptr = intPtr2;
         return (intPtr2 == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(ptr);
@@ -120,7 +120,7 @@ public class HundredsChooseMoodCommand : TuberSelectCardPromptEntityListSelectio
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
         IntPtr* intPtr = null;
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_postPromptResolved_Protected_Virtual_Void_0), (System.IntPtr)((IntPtr*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out exc);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_postPromptResolved_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -132,7 +132,7 @@ public class HundredsChooseMoodCommand : TuberSelectCardPromptEntityListSelectio
         IntPtr exc = default(IntPtr);
         IntPtr* ptr = stackalloc nint[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(entityId);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_submitSelection_Protected_Virtual_Boolean_EntityID_0), (System.IntPtr)((IntPtr*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_submitSelection_Protected_Virtual_Boolean_EntityID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // il2cpp_runtime_invoke returns value-type results boxed. The bool is read through
         // il2cpp_object_unbox, and the boxed object itself is dropped.
@@ -146,7 +146,7 @@ public class HundredsChooseMoodCommand : TuberSelectCardPromptEntityListSelectio
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
         IntPtr* intPtr = null;
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_exitNode_Protected_Virtual_Void_0), (System.IntPtr)((IntPtr*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out exc);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_exitNode_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -158,7 +158,7 @@ public class HundredsChooseMoodCommand : TuberSelectCardPromptEntityListSelectio
         IntPtr exc = default(IntPtr);
         IntPtr* ptr = stackalloc nint[1];
         *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(overrideStage));
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_showTutorialActions_Protected_Virtual_IEnumerator_Nullable_1_Int32_0), (System.IntPtr)((IntPtr*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_showTutorialActions_Protected_Virtual_IEnumerator_Nullable_1_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         IntPtr ptr2 = intPtr;
         return (intPtr == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(ptr2);
@@ -174,11 +174,11 @@ public class HundredsChooseMoodCommand : TuberSelectCardPromptEntityListSelectio
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(s);
         // The method info is invoked directly, with no virtual lookup, because this private helper
         // cannot be overridden.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor_b__6_0_Private_ValueTuple_2_Boolean_EntityComponent_EntityID_0, (System.IntPtr)((IntPtr*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor_b__6_0_Private_ValueTuple_2_Boolean_EntityComponent_EntityID_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The ValueTuple result is wrapped around the returned pointer as is. No null check is
         // made here, unlike the reference-returning wrappers.
-        return new Il2CppSystem.ValueTuple<bool, solnerex.core.match.EntityComponent>((System.IntPtr)(long)intPtr);
+        return new Il2CppSystem.ValueTuple<bool, solnerex.core.match.EntityComponent>(intPtr);
     }
 
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -189,7 +189,7 @@ public class HundredsChooseMoodCommand : TuberSelectCardPromptEntityListSelectio
         IntPtr exc = default(IntPtr);
         IntPtr* ptr = stackalloc nint[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(mood);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor_b__6_1_Private_Boolean_EntityComponent_0, (System.IntPtr)((IntPtr*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor_b__6_1_Private_Boolean_EntityComponent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(bool*)(IL2CPP.il2cpp_object_unbox(intPtr));
     }
@@ -202,7 +202,7 @@ public class HundredsChooseMoodCommand : TuberSelectCardPromptEntityListSelectio
         IntPtr exc = default(IntPtr);
         IntPtr* ptr = stackalloc nint[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(te);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__postPromptDisplayed_b__9_0_Private_Boolean_EntityComponent_0, (System.IntPtr)((IntPtr*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__postPromptDisplayed_b__9_0_Private_Boolean_EntityComponent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(bool*)(IL2CPP.il2cpp_object_unbox(intPtr));
     }
@@ -215,7 +215,7 @@ public class HundredsChooseMoodCommand : TuberSelectCardPromptEntityListSelectio
         IntPtr exc = default(IntPtr);
         IntPtr* ptr = stackalloc nint[1];
         *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(overrideStage));
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___n__0_Private_IEnumerator_Nullable_1_Int32_0, (System.IntPtr)((IntPtr*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___n__0_Private_IEnumerator_Nullable_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         IntPtr ptr2 = intPtr;
         return (intPtr == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(ptr2);
@@ -229,7 +229,7 @@ public class HundredsChooseMoodCommand : TuberSelectCardPromptEntityListSelectio
         IntPtr exc = default(IntPtr);
         IntPtr* ptr = stackalloc nint[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(ec);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__postPromptResolved_b__10_0_Private_Boolean_EntityComponent_0, (System.IntPtr)((IntPtr*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__postPromptResolved_b__10_0_Private_Boolean_EntityComponent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(bool*)(IL2CPP.il2cpp_object_unbox(intPtr));
     }
@@ -378,7 +378,7 @@ public class HundredsChooseMoodCommand : TuberSelectCardPromptEntityListSelectio
         {
             IntPtr exc = default(IntPtr);
             IntPtr* intPtr = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, (System.IntPtr)((IntPtr*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -390,7 +390,7 @@ public class HundredsChooseMoodCommand : TuberSelectCardPromptEntityListSelectio
             IntPtr exc = default(IntPtr);
             IntPtr* ptr = stackalloc nint[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(ec);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__submitSelection_b__0_Internal_Boolean_EntityComponent_0, (System.IntPtr)((IntPtr*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__submitSelection_b__0_Internal_Boolean_EntityComponent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(bool*)(IL2CPP.il2cpp_object_unbox(intPtr));
         }
@@ -483,7 +483,7 @@ public class HundredsChooseMoodCommand : TuberSelectCardPromptEntityListSelectio
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
                 IntPtr* intPtr = null;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, (System.IntPtr)((IntPtr*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out exc);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 IntPtr ptr = intPtr2;
                 return (intPtr2 == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(ptr);
@@ -516,7 +516,7 @@ public class HundredsChooseMoodCommand : TuberSelectCardPromptEntityListSelectio
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             IntPtr* intPtr = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, (System.IntPtr)((IntPtr*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -527,7 +527,7 @@ public class HundredsChooseMoodCommand : TuberSelectCardPromptEntityListSelectio
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             IntPtr* intPtr = null;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, (System.IntPtr)((IntPtr*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out exc);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(bool*)(IL2CPP.il2cpp_object_unbox(intPtr2));
         }
@@ -541,7 +541,7 @@ public class HundredsChooseMoodCommand : TuberSelectCardPromptEntityListSelectio
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
                 IntPtr* intPtr = null;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, (System.IntPtr)((IntPtr*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out exc);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 IntPtr ptr = intPtr2;
                 return (intPtr2 == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(ptr);
@@ -555,7 +555,7 @@ public class HundredsChooseMoodCommand : TuberSelectCardPromptEntityListSelectio
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             IntPtr* intPtr = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, (System.IntPtr)((IntPtr*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -641,7 +641,7 @@ public class HundredsChooseMoodCommand : TuberSelectCardPromptEntityListSelectio
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
                 IntPtr* intPtr = null;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, (System.IntPtr)((IntPtr*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out exc);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 IntPtr ptr = intPtr2;
                 return (intPtr2 == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(ptr);
@@ -655,7 +655,7 @@ public class HundredsChooseMoodCommand : TuberSelectCardPromptEntityListSelectio
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             IntPtr* intPtr = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, (System.IntPtr)((IntPtr*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -665,7 +665,7 @@ public class HundredsChooseMoodCommand : TuberSelectCardPromptEntityListSelectio
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             IntPtr* intPtr = null;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, (System.IntPtr)((IntPtr*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out exc);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(bool*)(IL2CPP.il2cpp_object_unbox(intPtr2));
         }
@@ -679,7 +679,7 @@ public class HundredsChooseMoodCommand : TuberSelectCardPromptEntityListSelectio
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
                 IntPtr* intPtr = null;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, (System.IntPtr)((IntPtr*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out exc);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 IntPtr ptr = intPtr2;
                 return (intPtr2 == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(ptr);
@@ -693,7 +693,7 @@ public class HundredsChooseMoodCommand : TuberSelectCardPromptEntityListSelectio
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             IntPtr* intPtr = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, (System.IntPtr)((IntPtr*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
