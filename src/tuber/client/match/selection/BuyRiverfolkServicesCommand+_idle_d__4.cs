@@ -81,10 +81,9 @@ public partial class BuyRiverfolkServicesCommand
                 // read through tg.
                 nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out IntPtr ex);
                 Il2CppException.RaiseExceptionIfNecessary(ex);
-                nint num2 = num;
                 // A null yielded value comes back as null rather than as a wrapper around a zero
                 // pointer.
-                return (num == (nint)0) ? null! : Il2CppObjectPool.Get<Il2CppSystem.Object>(num2);
+                return (num == (nint)0) ? null! : Il2CppObjectPool.Get<Il2CppSystem.Object>(num);
             }
         }
 
@@ -107,8 +106,7 @@ public partial class BuyRiverfolkServicesCommand
                 // Returns the non-generic Current, from the same state as tf.
                 nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out IntPtr ex);
                 Il2CppException.RaiseExceptionIfNecessary(ex);
-                nint num2 = num;
-                return (num == (nint)0) ? null! : Il2CppObjectPool.Get<Il2CppSystem.Object>(num2);
+                return (num == (nint)0) ? null! : Il2CppObjectPool.Get<Il2CppSystem.Object>(num);
             }
         }
 

@@ -62,10 +62,9 @@ public partial class BuyRiverfolkServicesCommand : TuberSelectionCommand<IArchet
         // instead of this class's base slot.
         nint num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_idle_Protected_Virtual_IEnumerator_0), this.Pointer, (void**)null, out IntPtr exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        nint num2 = num;
         // A zero native result maps to null. Any other value is wrapped through the pool, so
         // callers must handle a null enumerator.
-        return (num == (nint)0) ? null! : Il2CppObjectPool.Get<IEnumerator>(num2);
+        return (num == (nint)0) ? null! : Il2CppObjectPool.Get<IEnumerator>(num);
     }
 
     [CallerCount(0)]

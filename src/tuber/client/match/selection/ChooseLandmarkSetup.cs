@@ -61,10 +61,9 @@ namespace tuber.client.match.selection
             IntPtr* param = null;
             IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_getTemporaryEntities_Protected_Virtual_List_1_EntityComponent_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
-            IntPtr intPtr = value;
             // A zero pointer means the native method returned null, so null is passed on rather
             // than wrapped; otherwise the pool returns a managed wrapper for the native list.
-            return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<global::solnerex.core.match.EntityComponent>>(intPtr);
+            return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<global::solnerex.core.match.EntityComponent>>(value);
         }
 
         [CallerCount(0)]

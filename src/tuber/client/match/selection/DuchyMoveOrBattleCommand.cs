@@ -26,10 +26,9 @@ namespace tuber.client.match.selection
 				// Turns a native exception into a managed throw before the return pointer is used;
 				// without it a failed call would hand back a zero or stale pointer.
 				Il2CppException.RaiseExceptionIfNecessary(exception);
-				IntPtr intPtr2 = intPtr;
 				// A zero pointer becomes null; otherwise the pool reuses or creates the managed
 				// wrapper for that native dictionary.
-				return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppSystem.Nullable<int>>>(intPtr2);
+				return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppSystem.Nullable<int>>>(intPtr);
 			}
 		}
 
@@ -57,10 +56,9 @@ namespace tuber.client.match.selection
 			IntPtr exception;
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), DuchyMoveOrBattleCommand.NativeMethodInfoPtr_postPromptDisplayed_Protected_Virtual_IEnumerator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			IntPtr intPtr2 = intPtr;
 			// The returned enumerator stays native; it has to be driven by whatever loop runs
 			// native coroutines, and null means the call produced none.
-			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr2);
+			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr);
 		}
 
 		[CallerCount(0)]
@@ -75,8 +73,7 @@ namespace tuber.client.match.selection
 			// in a native subclass is the one that runs.
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), DuchyMoveOrBattleCommand.NativeMethodInfoPtr_showTutorialActions_Protected_Virtual_IEnumerator_Nullable_1_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			IntPtr intPtr2 = intPtr;
-			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr2);
+			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr);
 		}
 
 		[CallerCount(0)]
@@ -91,8 +88,7 @@ namespace tuber.client.match.selection
 			// body on this class runs even when a subclass overrides related members.
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(DuchyMoveOrBattleCommand.NativeMethodInfoPtr___n__0_Private_IEnumerator_Nullable_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			IntPtr intPtr2 = intPtr;
-			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr2);
+			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr);
 		}
 
 		/// <summary>
@@ -179,8 +175,7 @@ namespace tuber.client.match.selection
 					IntPtr exception;
 					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(DuchyMoveOrBattleCommand._postPromptDisplayed_d__5.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 					Il2CppException.RaiseExceptionIfNecessary(exception);
-					IntPtr intPtr2 = intPtr;
-					return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
+					return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr);
 				}
 			}
 
@@ -204,8 +199,7 @@ namespace tuber.client.match.selection
 					IntPtr exception;
 					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(DuchyMoveOrBattleCommand._postPromptDisplayed_d__5.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 					Il2CppException.RaiseExceptionIfNecessary(exception);
-					IntPtr intPtr2 = intPtr;
-					return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
+					return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr);
 				}
 			}
 
@@ -343,8 +337,7 @@ namespace tuber.client.match.selection
 					IntPtr exception;
 					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(DuchyMoveOrBattleCommand._showTutorialActions_d__6.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 					Il2CppException.RaiseExceptionIfNecessary(exception);
-					IntPtr intPtr2 = intPtr;
-					return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
+					return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr);
 				}
 			}
 
@@ -368,8 +361,7 @@ namespace tuber.client.match.selection
 					IntPtr exception;
 					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(DuchyMoveOrBattleCommand._showTutorialActions_d__6.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 					Il2CppException.RaiseExceptionIfNecessary(exception);
-					IntPtr intPtr2 = intPtr;
-					return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
+					return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr);
 				}
 			}
 

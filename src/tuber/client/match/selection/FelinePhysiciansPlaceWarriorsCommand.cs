@@ -161,10 +161,9 @@ namespace tuber.client.match.selection
                 void** intPtr = (void**)ptr;
                 IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__enterNode_b__0_Internal_IEnumerator_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                IntPtr intPtr3 = intPtr2;
                 // A null native result becomes null, otherwise the pooled wrapper for that pointer
                 // is returned.
-                return (intPtr2 == (IntPtr)0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr3);
+                return (intPtr2 == (IntPtr)0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr2);
             }
 
             [CallerCount(0)]
@@ -324,10 +323,9 @@ namespace tuber.client.match.selection
             // Virtual dispatch again, so a native override of getPromptData is the one that runs.
             IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_getPromptData_Protected_Virtual_DataComposition_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            IntPtr intPtr3 = intPtr2;
             // A zero pointer from the native call yields null; callers must handle a missing
             // prompt.
-            return (intPtr2 == (IntPtr)0) ? null : Il2CppObjectPool.Get<DataComposition>(intPtr3);
+            return (intPtr2 == (IntPtr)0) ? null : Il2CppObjectPool.Get<DataComposition>(intPtr2);
         }
 
         public HirelingControlSelectAPlayerCommand(IntPtr pointer)

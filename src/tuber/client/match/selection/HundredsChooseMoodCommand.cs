@@ -81,10 +81,9 @@ public class HundredsChooseMoodCommand : TuberSelectCardPromptEntityListSelectio
         IntPtr* intPtr = null;
         IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_getTemporaryEntities_Protected_Virtual_List_1_EntityComponent_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        IntPtr ptr = intPtr2;
         // A zero pointer maps to null. Otherwise Il2CppObjectPool hands back a wrapper for the
         // native list.
-        return (intPtr2 == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<solnerex.core.match.EntityComponent>>(ptr);
+        return (intPtr2 == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<solnerex.core.match.EntityComponent>>(intPtr2);
     }
 
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -109,8 +108,7 @@ public class HundredsChooseMoodCommand : TuberSelectCardPromptEntityListSelectio
         IntPtr* intPtr = null;
         IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_postPromptDisplayed_Protected_Virtual_IEnumerator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        IntPtr ptr = intPtr2;
-        return (intPtr2 == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(ptr);
+        return (intPtr2 == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr2);
     }
 
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -160,8 +158,7 @@ public class HundredsChooseMoodCommand : TuberSelectCardPromptEntityListSelectio
         *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(overrideStage));
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_showTutorialActions_Protected_Virtual_IEnumerator_Nullable_1_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        IntPtr ptr2 = intPtr;
-        return (intPtr == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(ptr2);
+        return (intPtr == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr);
     }
 
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -217,8 +214,7 @@ public class HundredsChooseMoodCommand : TuberSelectCardPromptEntityListSelectio
         *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(overrideStage));
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___n__0_Private_IEnumerator_Nullable_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        IntPtr ptr2 = intPtr;
-        return (intPtr == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(ptr2);
+        return (intPtr == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr);
     }
 
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -485,8 +481,7 @@ public class HundredsChooseMoodCommand : TuberSelectCardPromptEntityListSelectio
                 IntPtr* intPtr = null;
                 IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                IntPtr ptr = intPtr2;
-                return (intPtr2 == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(ptr);
+                return (intPtr2 == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
             }
         }
 
@@ -543,8 +538,7 @@ public class HundredsChooseMoodCommand : TuberSelectCardPromptEntityListSelectio
                 IntPtr* intPtr = null;
                 IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                IntPtr ptr = intPtr2;
-                return (intPtr2 == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(ptr);
+                return (intPtr2 == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
             }
         }
 
@@ -643,8 +637,7 @@ public class HundredsChooseMoodCommand : TuberSelectCardPromptEntityListSelectio
                 IntPtr* intPtr = null;
                 IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                IntPtr ptr = intPtr2;
-                return (intPtr2 == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(ptr);
+                return (intPtr2 == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
             }
         }
 
@@ -681,8 +674,7 @@ public class HundredsChooseMoodCommand : TuberSelectCardPromptEntityListSelectio
                 IntPtr* intPtr = null;
                 IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                IntPtr ptr = intPtr2;
-                return (intPtr2 == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(ptr);
+                return (intPtr2 == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
             }
         }
 

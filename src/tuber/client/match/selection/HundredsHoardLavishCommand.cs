@@ -31,10 +31,9 @@ namespace tuber.client.match.selection
 				// further override in the game runtime wins over this one.
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_NewItemID_Protected_Virtual_get_EntityID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				IntPtr objectPointer = intPtr;
 				// A zero pointer from the runtime maps to null. Any other value is wrapped via the
 				// object pool rather than by a new wrapper per call.
-				return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<EntityID>(objectPointer);
+				return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<EntityID>(intPtr);
 			}
 		}
 
@@ -53,8 +52,7 @@ namespace tuber.client.match.selection
 				IntPtr* arg = null;
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Flavors_Protected_Virtual_get_HashSet_1_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				IntPtr objectPointer = intPtr;
-				return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<HashSet<string>>(objectPointer);
+				return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<HashSet<string>>(intPtr);
 			}
 		}
 

@@ -36,8 +36,7 @@ namespace tuber.client.match.selection
 					IntPtr* arg = null;
 					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, out exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
-					IntPtr objectPointer = intPtr;
-					return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(objectPointer);
+					return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr);
 				}
 			}
 
@@ -52,8 +51,7 @@ namespace tuber.client.match.selection
 					IntPtr* arg = null;
 					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, out exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
-					IntPtr objectPointer = intPtr;
-					return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(objectPointer);
+					return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr);
 				}
 			}
 
@@ -237,10 +235,9 @@ namespace tuber.client.match.selection
 			IntPtr* arg = null;
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_idle_Protected_Virtual_IEnumerator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr objectPointer = intPtr;
 			// Returns the runtime's iterator object, which is normally the nested idle iterator,
 			// or null if the runtime returned none.
-			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<IEnumerator>(objectPointer);
+			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<IEnumerator>(intPtr);
 		}
 
 		[CallerCount(0)]

@@ -155,8 +155,7 @@ namespace tuber.client.match.selection
             // No arguments, so a null argument array is passed.
             IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_idle_Protected_Virtual_IEnumerator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            IntPtr intPtr4 = intPtr3;
-            return (intPtr3 != (IntPtr)0) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr4) : ((Il2CppSystem.Collections.IEnumerator)null);
+            return (intPtr3 != (IntPtr)0) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr3) : ((Il2CppSystem.Collections.IEnumerator)null);
         }
 
         /// <summary>
@@ -207,8 +206,7 @@ namespace tuber.client.match.selection
             IntPtr* intPtr2 = null;
             IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_getChoices_Protected_Abstract_Virtual_New_List_1_Nullable_1_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            IntPtr intPtr4 = intPtr3;
-            return (intPtr3 != (IntPtr)0) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Il2CppSystem.Nullable<int>>>(intPtr4) : ((Il2CppSystem.Collections.Generic.List<Il2CppSystem.Nullable<int>>)null);
+            return (intPtr3 != (IntPtr)0) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Il2CppSystem.Nullable<int>>>(intPtr3) : ((Il2CppSystem.Collections.Generic.List<Il2CppSystem.Nullable<int>>)null);
         }
 
         /// <summary>
@@ -223,8 +221,7 @@ namespace tuber.client.match.selection
             IntPtr* intPtr2 = null;
             IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_getPromptData_Protected_Virtual_New_DataComposition_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            IntPtr intPtr4 = intPtr3;
-            return (intPtr3 != (IntPtr)0) ? Il2CppObjectPool.Get<DataComposition>(intPtr4) : ((DataComposition)null);
+            return (intPtr3 != (IntPtr)0) ? Il2CppObjectPool.Get<DataComposition>(intPtr3) : ((DataComposition)null);
         }
 
         /// <summary>
@@ -255,8 +252,7 @@ namespace tuber.client.match.selection
             IntPtr* intPtr2 = null;
             IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_postPromptDisplayed_Protected_Virtual_New_IEnumerator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            IntPtr intPtr4 = intPtr3;
-            return (intPtr3 != (IntPtr)0) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr4) : ((Il2CppSystem.Collections.IEnumerator)null);
+            return (intPtr3 != (IntPtr)0) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr3) : ((Il2CppSystem.Collections.IEnumerator)null);
         }
 
         /// <summary>
@@ -374,8 +370,7 @@ namespace tuber.client.match.selection
                     IntPtr* intPtr2 = null;
                     IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                    IntPtr intPtr4 = intPtr3;
-                    return (intPtr3 != (IntPtr)0) ? Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr4) : ((Il2CppSystem.Object)null);
+                    return (intPtr3 != (IntPtr)0) ? Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr3) : ((Il2CppSystem.Object)null);
                 }
             }
 
@@ -401,8 +396,7 @@ namespace tuber.client.match.selection
                     IntPtr* intPtr2 = null;
                     IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                    IntPtr intPtr4 = intPtr3;
-                    return (intPtr3 != (IntPtr)0) ? Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr4) : ((Il2CppSystem.Object)null);
+                    return (intPtr3 != (IntPtr)0) ? Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr3) : ((Il2CppSystem.Object)null);
                 }
             }
 
@@ -541,8 +535,7 @@ namespace tuber.client.match.selection
                     IntPtr* intPtr2 = null;
                     IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                    IntPtr intPtr4 = intPtr3;
-                    return (intPtr3 != (IntPtr)0) ? Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr4) : ((Il2CppSystem.Object)null);
+                    return (intPtr3 != (IntPtr)0) ? Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr3) : ((Il2CppSystem.Object)null);
                 }
             }
 
@@ -568,8 +561,7 @@ namespace tuber.client.match.selection
                     IntPtr* intPtr2 = null;
                     IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                    IntPtr intPtr4 = intPtr3;
-                    return (intPtr3 != (IntPtr)0) ? Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr4) : ((Il2CppSystem.Object)null);
+                    return (intPtr3 != (IntPtr)0) ? Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr3) : ((Il2CppSystem.Object)null);
                 }
             }
 

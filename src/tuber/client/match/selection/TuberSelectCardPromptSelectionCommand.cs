@@ -261,9 +261,8 @@ namespace tuber.client.match.selection
 			IntPtr val2 = 0;
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), TuberSelectCardPromptSelectionCommand<T>.NativeMethodInfoPtr_getTemporaryEntities_Protected_Abstract_Virtual_New_List_1_EntityComponent_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, out val2);
 			Il2CppException.RaiseExceptionIfNecessary(val2);
-			IntPtr ptr = intPtr2;
 		    List<EntityComponent>? result;
-            result = ptr == 0 ? null! : Il2CppObjectPool.Get<List<EntityComponent>>(ptr);
+            result = intPtr2 == 0 ? null! : Il2CppObjectPool.Get<List<EntityComponent>>(intPtr2);
 			return result;
 		}
 
@@ -278,9 +277,8 @@ namespace tuber.client.match.selection
 			IntPtr val2 = 0;
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), TuberSelectCardPromptSelectionCommand<T>.NativeMethodInfoPtr_getPromptData_Protected_Virtual_New_DataComposition_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, out val2);
 			Il2CppException.RaiseExceptionIfNecessary(val2);
-			IntPtr ptr = intPtr2;
 		    DataComposition? result;
-            result = ptr == 0 ? null! : Il2CppObjectPool.Get<DataComposition>(ptr);
+            result = intPtr2 == 0 ? null! : Il2CppObjectPool.Get<DataComposition>(intPtr2);
 			return result;
 		}
 
@@ -312,9 +310,8 @@ namespace tuber.client.match.selection
             IntPtr val2 = 0;
             IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), TuberSelectCardPromptSelectionCommand<T>.NativeMethodInfoPtr_postPromptDisplayed_Protected_Virtual_New_IEnumerator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, out val2);
             Il2CppException.RaiseExceptionIfNecessary(val2);
-            IntPtr ptr = intPtr2;
             IEnumerator? result;
-            result = ptr == 0 ? null! : Il2CppObjectPool.Get<IEnumerator>(ptr);
+            result = intPtr2 == 0 ? null! : Il2CppObjectPool.Get<IEnumerator>(intPtr2);
             return result;
         }
 
@@ -500,10 +497,9 @@ namespace tuber.client.match.selection
 
                     IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TuberSelectCardPromptSelectionCommand<T>._idle_d__9.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, out val2);
                     Il2CppException.RaiseExceptionIfNecessary(val2);
-                    IntPtr ptr = intPtr2;
                     Object? result;
 
-                    result = ptr == 0 ? null! : Il2CppObjectPool.Get<Object>(ptr);
+                    result = intPtr2 == 0 ? null! : Il2CppObjectPool.Get<Object>(intPtr2);
 
                     return result;
                 }
@@ -533,10 +529,9 @@ namespace tuber.client.match.selection
 
                     IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TuberSelectCardPromptSelectionCommand<T>._idle_d__9.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, out val2);
                     Il2CppException.RaiseExceptionIfNecessary(val2);
-                    IntPtr ptr = intPtr2;
                     Object? result;
 
-                    result = ptr == 0 ? null! : Il2CppObjectPool.Get<Object>(ptr);
+                    result = intPtr2 == 0 ? null! : Il2CppObjectPool.Get<Object>(intPtr2);
 
                     return result;
                 }
@@ -670,10 +665,9 @@ namespace tuber.client.match.selection
 
                     IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TuberSelectCardPromptSelectionCommand<T>._postPromptDisplayed_d__16.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, out val2);
                     Il2CppException.RaiseExceptionIfNecessary(val2);
-                    IntPtr ptr = intPtr2;
                     Object? result;
 
-                    result = ptr == 0 ? null! : Il2CppObjectPool.Get<Object>(ptr);
+                    result = intPtr2 == 0 ? null! : Il2CppObjectPool.Get<Object>(intPtr2);
 
                     return result;
                 }
@@ -701,10 +695,9 @@ namespace tuber.client.match.selection
 
                     IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TuberSelectCardPromptSelectionCommand<T>._postPromptDisplayed_d__16.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, out val2);
                     Il2CppException.RaiseExceptionIfNecessary(val2);
-                    IntPtr ptr = intPtr2;
                     Object? result;
 
-                    result = ptr == 0 ? null! : Il2CppObjectPool.Get<Object>(ptr);
+                    result = intPtr2 == 0 ? null! : Il2CppObjectPool.Get<Object>(intPtr2);
 
                     return result;
                 }
