@@ -523,9 +523,8 @@ public partial class BattleEntityManager : global::voodoo.VersionedDataComponent
 			// A managed exception thrown inside the native call is turned into a managed exception
 			// here, so callers see the failure instead of a null result.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			IntPtr ptr = value;
 			// A zero return maps to null, so callers must handle a missing model.
-			return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<tuber.client.match.data.CombatInfoData>(ptr);
+			return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<tuber.client.match.data.CombatInfoData>(value);
 		}
 	}
 
@@ -541,8 +540,7 @@ public partial class BattleEntityManager : global::voodoo.VersionedDataComponent
 			IntPtr intPtr;
 			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LeftCasualtyPile_Public_Virtual_Final_New_get_ContainerView_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			IntPtr ptr = value;
-			return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<lotus.ContainerView>(ptr);
+			return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<lotus.ContainerView>(value);
 		}
 	}
 
@@ -555,8 +553,7 @@ public partial class BattleEntityManager : global::voodoo.VersionedDataComponent
 			IntPtr intPtr;
 			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RightCasualtyPile_Public_Virtual_Final_New_get_ContainerView_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			IntPtr ptr = value;
-			return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<lotus.ContainerView>(ptr);
+			return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<lotus.ContainerView>(value);
 		}
 	}
 
@@ -573,8 +570,7 @@ public partial class BattleEntityManager : global::voodoo.VersionedDataComponent
 			IntPtr intPtr;
 			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EntitiesProvider_Public_Virtual_Final_New_get_TuberEntitiesProvider_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			IntPtr ptr = value;
-			return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<tuber.client.match.behaviours.TuberEntitiesProvider>(ptr);
+			return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<tuber.client.match.behaviours.TuberEntitiesProvider>(value);
 		}
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -639,9 +635,8 @@ public partial class BattleEntityManager : global::voodoo.VersionedDataComponent
 		IntPtr intPtr;
 		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MaybeAddWarriors_Public_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
-		IntPtr ptr = value;
 		// A zero pointer from the runtime becomes null, so check the result before iterating it.
-		return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(ptr);
+		return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(value);
 	}
 
 	[CallerCount(1)]
@@ -652,8 +647,7 @@ public partial class BattleEntityManager : global::voodoo.VersionedDataComponent
 		IntPtr intPtr;
 		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MaybeAddArbiter_Public_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
-		IntPtr ptr = value;
-		return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(ptr);
+		return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(value);
 	}
 
 	/// <summary>

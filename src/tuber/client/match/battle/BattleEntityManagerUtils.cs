@@ -44,10 +44,9 @@ public static class BattleEntityManagerUtils
 		// pointer and the argument block must change together.
 		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddBattleEntity_Public_Static_ReferencedEntityID_IBattleEntityManager_EntityComponent_EntityComponent_0, IntPtr.Zero, (void**)intPtr2, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		IntPtr intPtr3 = ptr;
 		// A zero return pointer from the native method becomes null here, so callers must handle a
 		// missing ID as well as a thrown exception.
-		return (intPtr3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<ReferencedEntityID>(intPtr3);
+		return (ptr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<ReferencedEntityID>(ptr);
 	}
 
 	[Il2CppInterop.Common.Attributes.CallerCount(2)]
@@ -91,9 +90,8 @@ public static class BattleEntityManagerUtils
 		IntPtr exc;
 		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearingEntitySortOrder_Public_Static_Func_2_EntityComponent_Int32_IBattleEntityManager_0, IntPtr.Zero, (void**)intPtr2, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		IntPtr intPtr3 = ptr;
 		// The returned key selector may be null when the native side returns a zero pointer.
-		return (intPtr3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<EntityComponent, int>>(intPtr3);
+		return (ptr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<EntityComponent, int>>(ptr);
 	}
 
 	public static unsafe Il2CppStringArray VagabondPileNames
@@ -104,8 +102,7 @@ public static class BattleEntityManagerUtils
 			// The native call writes the field's pointer into this local, so it must be zeroed
 			// first; a zero result comes back as null rather than a wrapper.
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_VagabondPileNames, (void*)(&intPtr));
-			IntPtr intPtr2 = intPtr;
-			return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppStringArray>(intPtr2);
+			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppStringArray>(intPtr);
 		}
 		set
 		{
@@ -239,8 +236,7 @@ public static class BattleEntityManagerUtils
 			{
 				IntPtr intPtr = default(IntPtr);
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9, (void*)(&intPtr));
-				IntPtr intPtr2 = intPtr;
-				return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<__c>(intPtr2);
+				return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<__c>(intPtr);
 			}
 			set
 			{
@@ -257,8 +253,7 @@ public static class BattleEntityManagerUtils
 			{
 				IntPtr intPtr = default(IntPtr);
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__4_1, (void*)(&intPtr));
-				IntPtr intPtr2 = intPtr;
-				return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<EntityComponent, bool>>(intPtr2);
+				return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<EntityComponent, bool>>(intPtr);
 			}
 			set
 			{
@@ -370,8 +365,7 @@ public static class BattleEntityManagerUtils
 			IntPtr exc;
 			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__AddBattlePieces_b__2_Internal_IEnumerable_1_EntityComponent_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr intPtr3 = ptr;
-			return (intPtr3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<EntityComponent>>(intPtr3);
+			return (ptr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<EntityComponent>>(ptr);
 		}
 
 		public __c__DisplayClass4_1(IntPtr pointer)

@@ -40,10 +40,9 @@ public class QuickBattleCombatDamageRenderer : VersionedSubscriber<CombatInfoDat
 		// native method is not virtual.
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RollDamage_Public_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
-		IntPtr intPtr3 = intPtr2;
 		// A null native result maps to null; otherwise the pooled wrapper for that pointer is
 		// returned, so the same native enumerator yields the same wrapper object.
-		return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr3);
+		return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr2);
 	}
 
 	[CallerCount(1)]
@@ -60,8 +59,7 @@ public class QuickBattleCombatDamageRenderer : VersionedSubscriber<CombatInfoDat
 		// a native override is not picked up by this call.
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateCombatDamage_Public_Virtual_Final_New_IEnumerator_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)voidPtr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
-		IntPtr intPtr3 = intPtr2;
-		return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr3);
+		return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr2);
 	}
 
 	[CallerCount(19756)]
@@ -165,8 +163,7 @@ public class QuickBattleCombatDamageRenderer : VersionedSubscriber<CombatInfoDat
 				void* ptr = null;
 				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				IntPtr intPtr3 = intPtr2;
-				return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr3);
+				return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
 			}
 		}
 
@@ -192,8 +189,7 @@ public class QuickBattleCombatDamageRenderer : VersionedSubscriber<CombatInfoDat
 				void* ptr = null;
 				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				IntPtr intPtr3 = intPtr2;
-				return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr3);
+				return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
 			}
 		}
 
@@ -338,8 +334,7 @@ public class QuickBattleCombatDamageRenderer : VersionedSubscriber<CombatInfoDat
 				void* ptr = null;
 				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				IntPtr intPtr3 = intPtr2;
-				return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr3);
+				return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
 			}
 		}
 
@@ -365,8 +360,7 @@ public class QuickBattleCombatDamageRenderer : VersionedSubscriber<CombatInfoDat
 				void* ptr = null;
 				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				IntPtr intPtr3 = intPtr2;
-				return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr3);
+				return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
 			}
 		}
 

@@ -131,8 +131,7 @@ public partial class RunQuickBattleFlow : Command
                 IntPtr* exc = null;
                 IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc2);
                 Il2CppException.RaiseExceptionIfNecessary(exc2);
-                IntPtr pointer = intPtr;
-                return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(pointer);
+                return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr);
             }
         }
 
@@ -224,8 +223,7 @@ public partial class RunQuickBattleFlow : Command
                 IntPtr* exc = null;
                 IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc2);
                 Il2CppException.RaiseExceptionIfNecessary(exc2);
-                IntPtr pointer = intPtr;
-                return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(pointer);
+                return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr);
             }
         }
 

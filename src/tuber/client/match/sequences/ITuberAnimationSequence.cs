@@ -55,9 +55,8 @@ public class ITuberAnimationSequence : Il2CppObjectBase
 		nint* args = null;
 		nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_extractAnimationCommands_Public_Abstract_Virtual_New_List_1_Command_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		nint ptr = result;
 		// A null native list comes back as null rather than as an empty list.
-		return (result != default(nint)) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<solnerex.core.commands.Command>>(ptr) : null;
+		return (result != default(nint)) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<solnerex.core.commands.Command>>(result) : null;
 	}
 
 	[CallerCount(0)]
@@ -68,8 +67,7 @@ public class ITuberAnimationSequence : Il2CppObjectBase
 		nint* args = null;
 		nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_runAnimations_Public_Abstract_Virtual_New_IEnumerator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		nint ptr = result;
-		return (result != default(nint)) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(ptr) : null;
+		return (result != default(nint)) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(result) : null;
 	}
 
 	public ITuberAnimationSequence(nint pointer)

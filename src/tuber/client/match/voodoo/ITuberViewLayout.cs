@@ -68,10 +68,9 @@ public class ITuberViewLayout : Il2CppObjectBase
 		*intPtr = (void*)IL2CPP.Il2CppObjectBaseToPtr(context);
 		IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnPrepareToReceiveEntities_Public_Abstract_Virtual_New_IEnumerator_MoveContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
-		IntPtr intPtr2 = value;
 		// A null native result maps to null; otherwise the pool hands back a managed wrapper for
 		// the same native enumerator, which the caller can run as a coroutine.
-		return ((intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<IEnumerator>(intPtr2))!;
+		return ((value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<IEnumerator>(value))!;
 	}
 
 	[CallerCount(0)]

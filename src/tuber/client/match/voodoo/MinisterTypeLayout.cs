@@ -142,10 +142,9 @@ namespace tuber.client.match.voodoo
                 // A native exception comes back through the out pointer and is rethrown here as a
                 // managed exception. Without this call, failures would be silently ignored.
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                IntPtr intPtr3 = result;
                 // A zero native pointer maps to null. Otherwise the pool returns a wrapper for
                 // that native object.
-                return (intPtr3 == (IntPtr)0) ? null : Il2CppObjectPool.Get<TutorialEffects>(intPtr3);
+                return (result == (IntPtr)0) ? null : Il2CppObjectPool.Get<TutorialEffects>(result);
             }
         }
 
@@ -203,8 +202,7 @@ namespace tuber.client.match.voodoo
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(context);
             IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnPrepareToReceiveEntities_Public_Virtual_Final_New_IEnumerator_MoveContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            IntPtr intPtr2 = result;
-            return (intPtr2 == (IntPtr)0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr2);
+            return (result == (IntPtr)0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(result);
         }
 
         /// <summary>
@@ -243,8 +241,7 @@ namespace tuber.client.match.voodoo
             IntPtr* intPtr2 = null;
             IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetCardHint_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            IntPtr intPtr3 = result;
-            return (intPtr3 == (IntPtr)0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr3);
+            return (result == (IntPtr)0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(result);
         }
 
         [CallerCount(0)]
@@ -913,8 +910,7 @@ namespace tuber.client.match.voodoo
                     IntPtr* intPtr2 = null;
                     IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                    IntPtr intPtr3 = result;
-                    return (intPtr3 == (IntPtr)0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr3);
+                    return (result == (IntPtr)0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(result);
                 }
             }
 
@@ -940,8 +936,7 @@ namespace tuber.client.match.voodoo
                     IntPtr* intPtr2 = null;
                     IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                    IntPtr intPtr3 = result;
-                    return (intPtr3 == (IntPtr)0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr3);
+                    return (result == (IntPtr)0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(result);
                 }
             }
 
@@ -1068,8 +1063,7 @@ namespace tuber.client.match.voodoo
                     IntPtr* intPtr2 = null;
                     IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                    IntPtr intPtr3 = result;
-                    return (intPtr3 == (IntPtr)0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr3);
+                    return (result == (IntPtr)0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(result);
                 }
             }
 
@@ -1095,8 +1089,7 @@ namespace tuber.client.match.voodoo
                     IntPtr* intPtr2 = null;
                     IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                    IntPtr intPtr3 = result;
-                    return (intPtr3 == (IntPtr)0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr3);
+                    return (result == (IntPtr)0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(result);
                 }
             }
 

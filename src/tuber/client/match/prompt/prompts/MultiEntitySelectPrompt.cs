@@ -102,10 +102,9 @@ namespace tuber.client.match.prompt.prompts
 				{
 					throw new Il2CppException(exc);
 				}
-				nint obj = ptr;
 				// Il2CppObjectPool.Get is used instead of a constructor so that a native object
 				// can map to a pooled wrapper rather than a fresh one on every read.
-				return (obj == 0) ? null : Il2CppObjectPool.Get<DataComposition>(obj);
+				return (ptr == 0) ? null : Il2CppObjectPool.Get<DataComposition>(ptr);
 			}
 		}
 		/// <summary>
@@ -139,8 +138,7 @@ namespace tuber.client.match.prompt.prompts
 				{
 					throw new Il2CppException(exc);
 				}
-				nint obj = ptr;
-				return (obj == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<string>>(obj);
+				return (ptr == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<string>>(ptr);
 			}
 		}
 		public Il2CppSystem.Collections.Generic.IEnumerable<string> _PrefabLookupTags_k__BackingField
@@ -174,8 +172,7 @@ namespace tuber.client.match.prompt.prompts
 				{
 					throw new Il2CppException(exc);
 				}
-				nint obj = ptr;
-				return (obj == 0) ? null : Il2CppObjectPool.Get<ReadOnlyList<EntityComponent>>(obj);
+				return (ptr == 0) ? null : Il2CppObjectPool.Get<ReadOnlyList<EntityComponent>>(ptr);
 			}
 		}
 		public ReadOnlyList<EntityComponent> _Choices_k__BackingField
@@ -252,8 +249,7 @@ namespace tuber.client.match.prompt.prompts
 				{
 					throw new Il2CppException(exc);
 				}
-				nint obj = ptr;
-				return (obj == 0) ? null : Il2CppObjectPool.Get<IMultiEntitySelectPromptResult>(obj);
+				return (ptr == 0) ? null : Il2CppObjectPool.Get<IMultiEntitySelectPromptResult>(ptr);
 			}
 		}
 		public IMultiEntitySelectPromptResult _Result_k__BackingField

@@ -47,10 +47,9 @@ namespace tuber.client.match.prompt.prompts
 				// Turns a native exception reported through obj into a managed one; without it a
 				// failed call would silently return a zero pointer.
 				Il2CppException.RaiseExceptionIfNecessary(obj);
-				IntPtr arg = num;
 				// A zero pointer maps to null; otherwise the pool returns a managed wrapper for
 				// the native object.
-				return (arg == IntPtr.Zero) ? null : Il2CppObjectPool.Get<DataComposition>(arg);
+				return (num == IntPtr.Zero) ? null : Il2CppObjectPool.Get<DataComposition>(num);
 			}
 		}
 
@@ -63,8 +62,7 @@ namespace tuber.client.match.prompt.prompts
 				IntPtr obj;
 				IntPtr num = IL2CPP.il2cpp_runtime_invoke(PlayerInformationPrompt.NativeMethodInfoPtr_get_PrefabLookupTags_Public_Virtual_Final_New_get_IEnumerable_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out obj);
 				Il2CppException.RaiseExceptionIfNecessary(obj);
-				IntPtr arg = num;
-				return (arg == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<global::System.String>>(arg);
+				return (num == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<global::System.String>>(num);
 			}
 		}
 

@@ -70,10 +70,9 @@ namespace tuber.client.match.prompt.prompts
                 IntPtr num;
                 IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SelectSuitPrompt.NativeMethodInfoPtr_get_PromptData_Public_Virtual_Final_New_get_DataComposition_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
-                IntPtr obj = intPtr;
                 // A zero pointer means the native property returned null, so null is returned
                 // instead of asking the object pool for a wrapper.
-                return !(intPtr == IntPtr.Zero) ? Il2CppObjectPool.Get<solnerex.core.data.composition.DataComposition>(obj) : (solnerex.core.data.composition.DataComposition)null;
+                return !(intPtr == IntPtr.Zero) ? Il2CppObjectPool.Get<solnerex.core.data.composition.DataComposition>(intPtr) : (solnerex.core.data.composition.DataComposition)null;
             }
         }
 
@@ -86,8 +85,7 @@ namespace tuber.client.match.prompt.prompts
                 IntPtr num;
                 IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SelectSuitPrompt.NativeMethodInfoPtr_get_PrefabLookupTags_Public_Virtual_Final_New_get_IEnumerable_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
-                IntPtr obj = intPtr;
-                return !(intPtr == IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<string>>(obj) : (Il2CppSystem.Collections.Generic.IEnumerable<string>)null;
+                return !(intPtr == IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<string>>(intPtr) : (Il2CppSystem.Collections.Generic.IEnumerable<string>)null;
             }
         }
 
@@ -101,8 +99,7 @@ namespace tuber.client.match.prompt.prompts
                 IntPtr num;
                 IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SelectSuitPrompt.NativeMethodInfoPtr_get_Result_Public_Virtual_Final_New_get_EntityID_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
-                IntPtr obj = intPtr;
-                return !(intPtr == IntPtr.Zero) ? Il2CppObjectPool.Get<Canis.utils.ids.EntityID>(obj) : (Canis.utils.ids.EntityID)null;
+                return !(intPtr == IntPtr.Zero) ? Il2CppObjectPool.Get<Canis.utils.ids.EntityID>(intPtr) : (Canis.utils.ids.EntityID)null;
             }
 
             [global::Il2CppInterop.Common.Attributes.CallerCount(1)]
@@ -134,8 +131,7 @@ namespace tuber.client.match.prompt.prompts
                 IntPtr num;
                 IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SelectSuitPrompt.NativeMethodInfoPtr_get_Choices_Public_get_IReadOnlyList_1_EntityComponent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
-                IntPtr obj = intPtr;
-                return !(intPtr == IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IReadOnlyList<solnerex.core.match.EntityComponent>>(obj) : (Il2CppSystem.Collections.Generic.IReadOnlyList<solnerex.core.match.EntityComponent>)null;
+                return !(intPtr == IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IReadOnlyList<solnerex.core.match.EntityComponent>>(intPtr) : (Il2CppSystem.Collections.Generic.IReadOnlyList<solnerex.core.match.EntityComponent>)null;
             }
         }
 

@@ -172,10 +172,9 @@ namespace tuber.client.match.prompt.prompts
                 IntPtr untrackedException;
                 IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TuberEntities_Private_get_TuberEntities_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out untrackedException);
                 Il2CppException.RaiseExceptionIfNecessary(untrackedException);
-                var ptr = intPtr;
                 // A zero pointer maps to null. Any other pointer goes through the object pool, so
                 // the same native object keeps coming back as one shared wrapper.
-                return (ptr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<TuberEntities>(ptr);
+                return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<TuberEntities>(intPtr);
             }
         }
 
@@ -200,10 +199,9 @@ namespace tuber.client.match.prompt.prompts
             IntPtr untrackedException;
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetEnumerator_Public_Virtual_Final_New_IEnumerator_1_EntityID_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out untrackedException);
             Il2CppException.RaiseExceptionIfNecessary(untrackedException);
-            var ptr = intPtr;
             // The enumerator lives on the native side and walks live data, so changing the set
             // while enumerating is subject to the native collection's rules.
-            return (ptr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<EntityID>>(ptr);
+            return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<EntityID>>(intPtr);
         }
 
         [CallerCount(0)]
@@ -214,8 +212,7 @@ namespace tuber.client.match.prompt.prompts
             IntPtr untrackedException;
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out untrackedException);
             Il2CppException.RaiseExceptionIfNecessary(untrackedException);
-            var ptr = intPtr;
-            return (ptr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(ptr);
+            return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr);
         }
 
         /// <summary>

@@ -221,10 +221,9 @@ namespace tuber.client.match.sequences.unique
 					IntPtr intPtr = default(IntPtr);
 					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
-					IntPtr value = intPtr2;
 					if (!(intPtr2 == IntPtr.Zero))
 					{
-						return Il2CppObjectPool.Get<global::Il2CppSystem.Object>(value);
+						return Il2CppObjectPool.Get<global::Il2CppSystem.Object>(intPtr2);
 					}
 					return null;
 				}
@@ -250,10 +249,9 @@ namespace tuber.client.match.sequences.unique
 					IntPtr intPtr = default(IntPtr);
 					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
-					IntPtr value = intPtr2;
 					if (!(intPtr2 == IntPtr.Zero))
 					{
-						return Il2CppObjectPool.Get<global::Il2CppSystem.Object>(value);
+						return Il2CppObjectPool.Get<global::Il2CppSystem.Object>(intPtr2);
 					}
 					return null;
 				}

@@ -75,10 +75,9 @@ public class ElectricEyrieWarTaxSequence : TuberStingerPromptSequence
         nint exception;
         nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_getPromptData_Protected_Virtual_DataComposition_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
-        nint obj = intPtr;
         // A zero pointer from the runtime maps to null; otherwise the object pool supplies the
         // managed wrapper for that native object.
-        return (obj == 0) ? null : Il2CppObjectPool.Get<solnerex.core.data.composition.DataComposition>(obj);
+        return (intPtr == 0) ? null : Il2CppObjectPool.Get<solnerex.core.data.composition.DataComposition>(intPtr);
     }
 
     [CallerCount(0)]

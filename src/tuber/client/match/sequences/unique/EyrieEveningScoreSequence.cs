@@ -61,9 +61,8 @@ namespace tuber.client.match.sequences.unique {
       // Virtual dispatch on the native object with no arguments, hence the null argument array.
       System.IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), tuber.client.match.sequences.unique.EyrieEveningScoreSequence.NativeMethodInfoPtr_getPromptData_Protected_Virtual_DataComposition_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out var ex);
       Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ex);
-      System.IntPtr intPtr4 = intPtr3;
       // A zero pointer becomes null; any other pointer is wrapped through the object pool.
-      return (intPtr3 == System.IntPtr.Zero) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<solnerex.core.data.composition.DataComposition>(intPtr4);
+      return (intPtr3 == System.IntPtr.Zero) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<solnerex.core.data.composition.DataComposition>(intPtr3);
     }
     
     /// <summary>

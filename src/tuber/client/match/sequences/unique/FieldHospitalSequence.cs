@@ -54,10 +54,9 @@ namespace tuber.client.match.sequences.unique {
 					FieldHospitalSequence.NativeMethodInfoPtr_runAnimationCommands_Protected_Virtual_IEnumerator_List_1_Command_0),
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
-			IntPtr intPtr2 = num;
 			// A null native result maps to null, and any other value is wrapped through the object
 			// pool.
-			return (intPtr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr2) : null;
+			return (num != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(num) : null;
 		}
 		
 		private static readonly nint NativeMethodInfoPtr___n__0_Private_IEnumerator_List_1_Command_0;
@@ -71,8 +70,7 @@ namespace tuber.client.match.sequences.unique {
 			IntPtr num = IL2CPP.il2cpp_runtime_invoke(FieldHospitalSequence.NativeMethodInfoPtr___n__0_Private_IEnumerator_List_1_Command_0,
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
-			IntPtr intPtr2 = num;
-			return (intPtr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr2) : null;
+			return (num != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(num) : null;
 		}
 
 		/// <summary>
@@ -225,8 +223,7 @@ namespace tuber.client.match.sequences.unique {
 							.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0,
 						IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ex);
 					Il2CppException.RaiseExceptionIfNecessary(ex);
-					IntPtr intPtr = num;
-					return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr) : null;
+					return (num != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Object>(num) : null;
 				}
 			}
 			
@@ -256,8 +253,7 @@ namespace tuber.client.match.sequences.unique {
 							.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0,
 						IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ex);
 					Il2CppException.RaiseExceptionIfNecessary(ex);
-					IntPtr intPtr = num;
-					return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr) : null;
+					return (num != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Object>(num) : null;
 				}
 			}
 			

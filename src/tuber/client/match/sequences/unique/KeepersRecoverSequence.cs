@@ -62,9 +62,8 @@ public class KeepersRecoverSequence : TuberStingerPromptSequence
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_getPromptData_Protected_Virtual_DataComposition_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out nint exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		nint value2 = intPtr2;
 		// Returns null when the native side returns no composition.
-		return (intPtr2 == 0) ? null : Il2CppObjectPool.Get<DataComposition>(value2);
+		return (intPtr2 == 0) ? null : Il2CppObjectPool.Get<DataComposition>(intPtr2);
 	}
 
 	static KeepersRecoverSequence()

@@ -96,10 +96,9 @@ public class LizardEnvoysRecoverCardSequence : TuberStingerPromptSequence
 		void** ptr = null;
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LizardEnvoysRecoverCardSequence.NativeMethodInfoPtr_getPromptData_Protected_Virtual_DataComposition_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
-		IntPtr intPtr3 = intPtr2;
 		// A zero pointer maps to null, and a nonzero one goes through the object pool, so the same
 		// native object yields the same wrapper instead of a fresh one each call.
-		return (intPtr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<DataComposition>(intPtr3) : null;
+		return (intPtr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<DataComposition>(intPtr2) : null;
 	}
 
 	/// <summary>

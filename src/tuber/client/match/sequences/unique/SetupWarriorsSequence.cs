@@ -54,9 +54,8 @@ namespace tuber.client.match.sequences.unique
    // first; calling the base method pointer directly would skip any further override.
    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SetupWarriorsSequence.NativeMethodInfoPtr_runAnimationCommands_Protected_Virtual_IEnumerator_List_1_Command_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
    Il2CppException.RaiseExceptionIfNecessary(exc);
-   IntPtr intPtr2 = intPtr;
    // A zero pointer maps to null; otherwise the pool returns a wrapper for the native iterator.
-   return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr2) : null;
+   return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr) : null;
   }
 
   /// <summary>
@@ -114,8 +113,7 @@ namespace tuber.client.match.sequences.unique
      IntPtr exc;
      IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SetupWarriorsSequence._runAnimationCommands_d__1.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
      Il2CppException.RaiseExceptionIfNecessary(exc);
-     IntPtr intPtr2 = intPtr;
-     return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2) : null;
+     return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr) : null;
     }
    }
 
@@ -139,8 +137,7 @@ namespace tuber.client.match.sequences.unique
      IntPtr exc;
      IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SetupWarriorsSequence._runAnimationCommands_d__1.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
      Il2CppException.RaiseExceptionIfNecessary(exc);
-     IntPtr intPtr2 = intPtr;
-     return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2) : null;
+     return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr) : null;
     }
    }
 

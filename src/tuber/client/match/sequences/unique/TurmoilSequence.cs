@@ -197,8 +197,7 @@ namespace tuber.client.match.sequences.unique
                     var __fieldValue = (IntPtr)((byte*)__this + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
                     IntPtr __fieldObject = *(IntPtr*)__fieldValue;
                     global::Il2CppSystem.Object __fieldObjectValue = default;
-                    IntPtr pointer = __fieldObject;
-                    __fieldObjectValue = pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Object>(pointer);
+                    __fieldObjectValue = __fieldObject == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Object>(__fieldObject);
                     return __fieldObjectValue;
                 }
 
@@ -221,8 +220,7 @@ namespace tuber.client.match.sequences.unique
                     var __fieldValue = (IntPtr)((byte*)__this + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
                     IntPtr __fieldObject = *(IntPtr*)__fieldValue;
                     global::tuber.client.match.sequences.unique.TurmoilSequence __fieldObjectValue = default;
-                    IntPtr pointer = __fieldObject;
-                    __fieldObjectValue = pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::tuber.client.match.sequences.unique.TurmoilSequence>(pointer);
+                    __fieldObjectValue = __fieldObject == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::tuber.client.match.sequences.unique.TurmoilSequence>(__fieldObject);
                     return __fieldObjectValue;
                 }
 
@@ -242,8 +240,7 @@ namespace tuber.client.match.sequences.unique
                     var __fieldValue = (IntPtr)((byte*)__this + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__prompt_5__2));
                     IntPtr __fieldObject = *(IntPtr*)__fieldValue;
                     global::tuber.client.match.prompt.prompts.FlavoredDismissablePrompt __fieldObjectValue = default;
-                    IntPtr pointer = __fieldObject;
-                    __fieldObjectValue = pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::tuber.client.match.prompt.prompts.FlavoredDismissablePrompt>(pointer);
+                    __fieldObjectValue = __fieldObject == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::tuber.client.match.prompt.prompts.FlavoredDismissablePrompt>(__fieldObject);
                     return __fieldObjectValue;
                 }
 
@@ -267,8 +264,7 @@ namespace tuber.client.match.sequences.unique
                     var __fieldValue = (IntPtr)((byte*)__this + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__showPrompt_5__3));
                     IntPtr __fieldObject = *(IntPtr*)__fieldValue;
                     global::tuber.client.prompt.commands.DisplayTuberPrompt __fieldObjectValue = default;
-                    IntPtr pointer = __fieldObject;
-                    __fieldObjectValue = pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::tuber.client.prompt.commands.DisplayTuberPrompt>(pointer);
+                    __fieldObjectValue = __fieldObject == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::tuber.client.prompt.commands.DisplayTuberPrompt>(__fieldObject);
                     return __fieldObjectValue;
                 }
 
@@ -327,8 +323,7 @@ namespace tuber.client.match.sequences.unique
                     il2cpp_RetPtr = IL2CPP.il2cpp_runtime_invoke(il2cpp_NativeMethodInfoPtr_, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)il2cpp_args, out il2cpp_ExceptionPtr);
                     Il2CppException.RaiseExceptionIfNecessary(il2cpp_ExceptionPtr);
                     global::Il2CppSystem.Object __result = default;
-                    IntPtr __result_pointer = il2cpp_RetPtr;
-                    __result = __result_pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Object>(__result_pointer);
+                    __result = il2cpp_RetPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Object>(il2cpp_RetPtr);
                     var ret = __result;
                     return ret;
                 }
@@ -364,8 +359,7 @@ namespace tuber.client.match.sequences.unique
                     il2cpp_RetPtr = IL2CPP.il2cpp_runtime_invoke(il2cpp_NativeMethodInfoPtr_, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)il2cpp_args, out il2cpp_ExceptionPtr);
                     Il2CppException.RaiseExceptionIfNecessary(il2cpp_ExceptionPtr);
                     global::Il2CppSystem.Object __result = default;
-                    IntPtr __result_pointer = il2cpp_RetPtr;
-                    __result = __result_pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Object>(__result_pointer);
+                    __result = il2cpp_RetPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Object>(il2cpp_RetPtr);
                     var ret = __result;
                     return ret;
                 }

@@ -492,10 +492,9 @@ public class TutorialEventCommand : Command
 			// exception is rethrown on the next line.
 			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Message_Public_get_TutorialEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			nint value = num;
 			if (!((num == 0) ? true : false))
 			{
-				return Il2CppObjectPool.Get<TutorialEvent>(value);
+				return Il2CppObjectPool.Get<TutorialEvent>(num);
 			}
 			return null;
 		}
@@ -513,10 +512,9 @@ public class TutorialEventCommand : Command
 			// that getter still runs.
 			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CurrentAction_Public_get_MutableAttributes_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			nint value = num;
 			if (!((num == 0) ? true : false))
 			{
-				return Il2CppObjectPool.Get<MutableAttributes>(value);
+				return Il2CppObjectPool.Get<MutableAttributes>(num);
 			}
 			return null;
 		}
