@@ -55,9 +55,9 @@ namespace tuber.client.match.commands
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// A zero pointer means the native call returned null, which comes back as null rather
 			// than a wrapper around address zero.
-			bool flag = intPtr2 == IntPtr.Zero;
+			bool isNull = intPtr2 == IntPtr.Zero;
 			global::Il2CppSystem.Collections.IEnumerator result;
-			if (flag)
+			if (isNull)
 			{
 				result = null;
 			}
@@ -100,9 +100,9 @@ namespace tuber.client.match.commands
 				get
 				{
 					IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(GameInitializedSequence._executeSequence_d__1.NativeFieldInfoPtr___2__current));
-					bool flag = intPtr == IntPtr.Zero;
+					bool isNull = intPtr == IntPtr.Zero;
 					global::Il2CppSystem.Object result;
-					if (flag)
+					if (isNull)
 					{
 						result = null;
 					}
@@ -131,9 +131,9 @@ namespace tuber.client.match.commands
 				get
 				{
 					IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(GameInitializedSequence._executeSequence_d__1.NativeFieldInfoPtr__cameraLocationManager_5__2));
-					bool flag = intPtr == IntPtr.Zero;
+					bool isNull = intPtr == IntPtr.Zero;
 					CameraLocationManager result;
-					if (flag)
+					if (isNull)
 					{
 						result = null;
 					}
@@ -209,9 +209,9 @@ namespace tuber.client.match.commands
 					// reaches the null check below.
 					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GameInitializedSequence._executeSequence_d__1.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr2);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr2);
-					bool flag = intPtr == IntPtr.Zero;
+					bool isNull = intPtr == IntPtr.Zero;
 					global::Il2CppSystem.Object result;
-					if (flag)
+					if (isNull)
 					{
 						result = null;
 					}
@@ -247,9 +247,9 @@ namespace tuber.client.match.commands
 					// methods and return the same object.
 					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GameInitializedSequence._executeSequence_d__1.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr2);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr2);
-					bool flag = intPtr == IntPtr.Zero;
+					bool isNull = intPtr == IntPtr.Zero;
 					global::Il2CppSystem.Object result;
-					if (flag)
+					if (isNull)
 					{
 						result = null;
 					}

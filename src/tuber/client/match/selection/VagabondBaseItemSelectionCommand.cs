@@ -223,9 +223,9 @@ namespace tuber.client.match.selection
                 // The field offset is looked up from the cached field info each time, and the
                 // pointer stored at that offset is read.
                 nint value = *(nint*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(VagabondBaseItemSelectionCommand.NativeFieldInfoPtr_prompt));
-                bool flag = value == global::System.IntPtr.Zero;
+                bool isNull = value == global::System.IntPtr.Zero;
                 MultiEntitySelectPrompt result;
-                if (flag)
+                if (isNull)
                 {
                     result = null;
                 }
@@ -254,9 +254,9 @@ namespace tuber.client.match.selection
             get
             {
                 nint value = *(nint*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(VagabondBaseItemSelectionCommand.NativeFieldInfoPtr_temporaryChoices));
-                bool flag = value == global::System.IntPtr.Zero;
+                bool isNull = value == global::System.IntPtr.Zero;
                 List<EntityComponent> result;
-                if (flag)
+                if (isNull)
                 {
                     result = null;
                 }
@@ -281,9 +281,9 @@ namespace tuber.client.match.selection
             get
             {
                 nint value = *(nint*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(VagabondBaseItemSelectionCommand.NativeFieldInfoPtr_updateManager));
-                bool flag = value == global::System.IntPtr.Zero;
+                bool isNull = value == global::System.IntPtr.Zero;
                 UpdateManager result;
-                if (flag)
+                if (isNull)
                 {
                     result = null;
                 }
@@ -309,9 +309,9 @@ namespace tuber.client.match.selection
             get
             {
                 nint value = *(nint*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(VagabondBaseItemSelectionCommand.NativeFieldInfoPtr_hintedPreviousSelections));
-                bool flag = value == global::System.IntPtr.Zero;
+                bool isNull = value == global::System.IntPtr.Zero;
                 List<EntityID> result;
-                if (flag)
+                if (isNull)
                 {
                     result = null;
                 }
@@ -549,9 +549,9 @@ namespace tuber.client.match.selection
                 get
                 {
                     nint value = *(nint*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(VagabondBaseItemSelectionCommand._idle_d__14.NativeFieldInfoPtr___2__current));
-                    bool flag = value == global::System.IntPtr.Zero;
+                    bool isNull = value == global::System.IntPtr.Zero;
                     Il2CppSystem.Object result;
-                    if (flag)
+                    if (isNull)
                     {
                         result = null;
                     }
@@ -577,9 +577,9 @@ namespace tuber.client.match.selection
                 get
                 {
                     nint value = *(nint*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(VagabondBaseItemSelectionCommand._idle_d__14.NativeFieldInfoPtr___4__this));
-                    bool flag = value == global::System.IntPtr.Zero;
+                    bool isNull = value == global::System.IntPtr.Zero;
                     VagabondBaseItemSelectionCommand result;
-                    if (flag)
+                    if (isNull)
                     {
                         result = null;
                     }
@@ -605,9 +605,9 @@ namespace tuber.client.match.selection
                 get
                 {
                     nint value = *(nint*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(VagabondBaseItemSelectionCommand._idle_d__14.NativeFieldInfoPtr__filteredEntity_5__2));
-                    bool flag = value == global::System.IntPtr.Zero;
+                    bool isNull = value == global::System.IntPtr.Zero;
                     EntityID result;
-                    if (flag)
+                    if (isNull)
                     {
                         result = null;
                     }
@@ -782,9 +782,9 @@ namespace tuber.client.match.selection
                 get
                 {
                     nint value = *(nint*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(VagabondBaseItemSelectionCommand._moveCamera_d__18.NativeFieldInfoPtr___2__current));
-                    bool flag = value == global::System.IntPtr.Zero;
+                    bool isNull = value == global::System.IntPtr.Zero;
                     Il2CppSystem.Object result;
-                    if (flag)
+                    if (isNull)
                     {
                         result = null;
                     }

@@ -52,21 +52,21 @@ public class GeneralEventSequence : zen.src.match.sequences.VoodooSequence
         IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_executeSequence_Protected_Virtual_IEnumerator_0), this.Pointer, null, out ptr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
         IntPtr intPtr2 = (IntPtr)0;
-        Il2CppSystem.Collections.IEnumerator list;
+        Il2CppSystem.Collections.IEnumerator wrapper;
         intPtr2 = result;
         // A null native result maps to null rather than to a wrapper around a zero pointer, so
         // callers must check for null before iterating.
         if (result == IntPtr.Zero)
         {
-            list = null!;
+            wrapper = null!;
         }
         else
         {
             // The pool returns a managed wrapper for the native pointer. Later calls with the same
             // pointer may return the same wrapper.
-            list = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr2);
+            wrapper = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr2);
         }
-        return list;
+        return wrapper;
     }
 
     /// <summary>
@@ -118,17 +118,17 @@ public class GeneralEventSequence : zen.src.match.sequences.VoodooSequence
         IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_tuber_client_match_sequences_ITuberAnimationSequence_runAnimations_Private_Virtual_Final_New_IEnumerator_0, this.Pointer, null, out ptr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
         IntPtr intPtr2 = (IntPtr)0;
-        Il2CppSystem.Collections.IEnumerator list;
+        Il2CppSystem.Collections.IEnumerator wrapper;
         intPtr2 = result;
         if (result == IntPtr.Zero)
         {
-            list = null!;
+            wrapper = null!;
         }
         else
         {
-            list = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr2);
+            wrapper = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr2);
         }
-        return list;
+        return wrapper;
     }
 
     /// <summary>
@@ -199,17 +199,17 @@ public class GeneralEventSequence : zen.src.match.sequences.VoodooSequence
                 IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, this.Pointer, null, out ptr);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
                 IntPtr intPtr2 = (IntPtr)0;
-                Il2CppSystem.Object list;
+                Il2CppSystem.Object wrapper;
                 intPtr2 = result;
                 if (result == IntPtr.Zero)
                 {
-                    list = null;
+                    wrapper = null;
                 }
                 else
                 {
-                    list = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
+                    wrapper = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
                 }
-                return list;
+                return wrapper;
             }
         }
 
@@ -224,17 +224,17 @@ public class GeneralEventSequence : zen.src.match.sequences.VoodooSequence
                 IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, this.Pointer, null, out ptr);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
                 IntPtr intPtr2 = (IntPtr)0;
-                Il2CppSystem.Object list;
+                Il2CppSystem.Object wrapper;
                 intPtr2 = result;
                 if (result == IntPtr.Zero)
                 {
-                    list = null;
+                    wrapper = null;
                 }
                 else
                 {
-                    list = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
+                    wrapper = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
                 }
-                return list;
+                return wrapper;
             }
         }
 
@@ -291,16 +291,16 @@ public class GeneralEventSequence : zen.src.match.sequences.VoodooSequence
                 // back as null.
                 var structPtr = *(IntPtr*)((IntPtr)this.Pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
                 IntPtr ptr = structPtr;
-                Il2CppSystem.Object list;
+                Il2CppSystem.Object wrapper;
                 if (structPtr == IntPtr.Zero)
                 {
-                    list = null;
+                    wrapper = null;
                 }
                 else
                 {
-                    list = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Object>(ptr);
+                    wrapper = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Object>(ptr);
                 }
-                return list;
+                return wrapper;
             }
             // Object reference fields are written through the garbage collector's write barrier so
             // that the collector tracks the new reference. A plain memory write could leave the
@@ -317,16 +317,16 @@ public class GeneralEventSequence : zen.src.match.sequences.VoodooSequence
             {
                 var structPtr = *(IntPtr*)((IntPtr)this.Pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
                 IntPtr ptr = structPtr;
-                GeneralEventSequence list;
+                GeneralEventSequence wrapper;
                 if (structPtr == IntPtr.Zero)
                 {
-                    list = null;
+                    wrapper = null;
                 }
                 else
                 {
-                    list = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<GeneralEventSequence>(ptr);
+                    wrapper = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<GeneralEventSequence>(ptr);
                 }
-                return list;
+                return wrapper;
             }
             // Uses the write barrier for the same reason as the current value.
             set => Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (IntPtr)((byte*)this.Pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
@@ -378,17 +378,17 @@ public class GeneralEventSequence : zen.src.match.sequences.VoodooSequence
                 IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, this.Pointer, null, out ptr);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
                 IntPtr intPtr2 = (IntPtr)0;
-                Il2CppSystem.Object list;
+                Il2CppSystem.Object wrapper;
                 intPtr2 = result;
                 if (result == IntPtr.Zero)
                 {
-                    list = null;
+                    wrapper = null;
                 }
                 else
                 {
-                    list = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
+                    wrapper = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
                 }
-                return list;
+                return wrapper;
             }
         }
 
@@ -402,17 +402,17 @@ public class GeneralEventSequence : zen.src.match.sequences.VoodooSequence
                 IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, this.Pointer, null, out ptr);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
                 IntPtr intPtr2 = (IntPtr)0;
-                Il2CppSystem.Object list;
+                Il2CppSystem.Object wrapper;
                 intPtr2 = result;
                 if (result == IntPtr.Zero)
                 {
-                    list = null;
+                    wrapper = null;
                 }
                 else
                 {
-                    list = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
+                    wrapper = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
                 }
-                return list;
+                return wrapper;
             }
         }
         // Methods
@@ -465,16 +465,16 @@ public class GeneralEventSequence : zen.src.match.sequences.VoodooSequence
             {
                 var structPtr = *(IntPtr*)((IntPtr)this.Pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
                 IntPtr ptr = structPtr;
-                Il2CppSystem.Object list;
+                Il2CppSystem.Object wrapper;
                 if (structPtr == IntPtr.Zero)
                 {
-                    list = null;
+                    wrapper = null;
                 }
                 else
                 {
-                    list = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Object>(ptr);
+                    wrapper = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Object>(ptr);
                 }
-                return list;
+                return wrapper;
             }
             // Written through the write barrier so that the collector tracks the stored reference.
             set => Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (IntPtr)((byte*)this.Pointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));

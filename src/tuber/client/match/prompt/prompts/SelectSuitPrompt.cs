@@ -50,11 +50,11 @@ namespace tuber.client.match.prompt.prompts
                 // This first call only checks that the wrapper still points at a live native
                 // object and throws if it does not; its result is not used.
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr num;
-                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(SelectSuitPrompt.NativeMethodInfoPtr_get_Resolved_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
+                IntPtr exc;
+                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(SelectSuitPrompt.NativeMethodInfoPtr_get_Resolved_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
                 // A native exception is turned into a managed one here, before the return value is
                 // read, since the value is not valid after a failed call.
-                Il2CppException.RaiseExceptionIfNecessary(num);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The native bool comes back boxed, so it is unboxed and read through a pointer.
                 return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj);
             }
@@ -67,9 +67,9 @@ namespace tuber.client.match.prompt.prompts
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr num;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SelectSuitPrompt.NativeMethodInfoPtr_get_PromptData_Public_Virtual_Final_New_get_DataComposition_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
-                Il2CppException.RaiseExceptionIfNecessary(num);
+                IntPtr exc;
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SelectSuitPrompt.NativeMethodInfoPtr_get_PromptData_Public_Virtual_Final_New_get_DataComposition_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
                 // A zero pointer means the native property returned null, so null is returned
                 // instead of asking the object pool for a wrapper.
                 return !(intPtr == IntPtr.Zero) ? Il2CppObjectPool.Get<solnerex.core.data.composition.DataComposition>(intPtr) : (solnerex.core.data.composition.DataComposition)null;
@@ -82,9 +82,9 @@ namespace tuber.client.match.prompt.prompts
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr num;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SelectSuitPrompt.NativeMethodInfoPtr_get_PrefabLookupTags_Public_Virtual_Final_New_get_IEnumerable_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
-                Il2CppException.RaiseExceptionIfNecessary(num);
+                IntPtr exc;
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SelectSuitPrompt.NativeMethodInfoPtr_get_PrefabLookupTags_Public_Virtual_Final_New_get_IEnumerable_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
                 return !(intPtr == IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<string>>(intPtr) : (Il2CppSystem.Collections.Generic.IEnumerable<string>)null;
             }
         }
@@ -96,9 +96,9 @@ namespace tuber.client.match.prompt.prompts
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr num;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SelectSuitPrompt.NativeMethodInfoPtr_get_Result_Public_Virtual_Final_New_get_EntityID_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
-                Il2CppException.RaiseExceptionIfNecessary(num);
+                IntPtr exc;
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SelectSuitPrompt.NativeMethodInfoPtr_get_Result_Public_Virtual_Final_New_get_EntityID_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
                 return !(intPtr == IntPtr.Zero) ? Il2CppObjectPool.Get<Canis.utils.ids.EntityID>(intPtr) : (Canis.utils.ids.EntityID)null;
             }
 
@@ -107,13 +107,13 @@ namespace tuber.client.match.prompt.prompts
             set
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr num;
+                IntPtr exc;
                 // One pointer slot carries the value argument to the native setter; a null value
                 // becomes a zero pointer.
                 IntPtr* voidPtr = stackalloc IntPtr[1];
                 *voidPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
-                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(SelectSuitPrompt.NativeMethodInfoPtr_set_Result_Private_set_Void_EntityID_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)voidPtr, out num);
-                Il2CppException.RaiseExceptionIfNecessary(num);
+                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(SelectSuitPrompt.NativeMethodInfoPtr_set_Result_Private_set_Void_EntityID_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)voidPtr, out exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
 
@@ -128,9 +128,9 @@ namespace tuber.client.match.prompt.prompts
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr num;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SelectSuitPrompt.NativeMethodInfoPtr_get_Choices_Public_get_IReadOnlyList_1_EntityComponent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
-                Il2CppException.RaiseExceptionIfNecessary(num);
+                IntPtr exc;
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SelectSuitPrompt.NativeMethodInfoPtr_get_Choices_Public_get_IReadOnlyList_1_EntityComponent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
                 return !(intPtr == IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IReadOnlyList<solnerex.core.match.EntityComponent>>(intPtr) : (Il2CppSystem.Collections.Generic.IReadOnlyList<solnerex.core.match.EntityComponent>)null;
             }
         }
@@ -143,14 +143,14 @@ namespace tuber.client.match.prompt.prompts
           Il2CppSystem.Collections.Generic.IEnumerable<string> prefabTags)
           : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SelectSuitPrompt>.NativeClassPtr))
         {
-            IntPtr* num1 = stackalloc IntPtr[3];
-            *num1 = IL2CPP.Il2CppObjectBaseToPtr(data);
-            num1[1] = IL2CPP.Il2CppObjectBaseToPtr(choices);
-            num1[2] = IL2CPP.Il2CppObjectBaseToPtr(prefabTags);
+            IntPtr* args = stackalloc IntPtr[3];
+            *args = IL2CPP.Il2CppObjectBaseToPtr(data);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(choices);
+            args[2] = IL2CPP.Il2CppObjectBaseToPtr(prefabTags);
             // The three arguments go in the order of the native constructor's parameters: data,
             // choices, prefabTags; swapping them passes the wrong object to each slot. Null
             // arguments are passed as zero pointers, not rejected here.
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(SelectSuitPrompt.NativeMethodInfoPtr__ctor_Public_Void_DataComposition_List_1_EntityComponent_IEnumerable_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) num1, out IntPtr exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(SelectSuitPrompt.NativeMethodInfoPtr__ctor_Public_Void_DataComposition_List_1_EntityComponent_IEnumerable_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out IntPtr exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -172,9 +172,9 @@ namespace tuber.client.match.prompt.prompts
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr num;
-                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(SelectSuitPrompt.NativeMethodInfoPtr_get_TheySeenMe_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
-                Il2CppException.RaiseExceptionIfNecessary(num);
+                IntPtr exc;
+                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(SelectSuitPrompt.NativeMethodInfoPtr_get_TheySeenMe_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj);
             }
         }
@@ -336,14 +336,14 @@ namespace tuber.client.match.prompt.prompts
               solnerex.core.match.EntityComponent c)
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr num1;
-                IntPtr* num2 = stackalloc IntPtr[1];
-                *num2 = IL2CPP.Il2CppObjectBaseToPtr(c);
-                IntPtr num3 = IL2CPP.il2cpp_runtime_invoke(SelectSuitPrompt.__c.NativeMethodInfoPtr___ctor_b__17_0_Internal_Nullable_1_Suits_EntityComponent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) num2, out num1);
-                Il2CppException.RaiseExceptionIfNecessary(num1);
+                IntPtr exc;
+                IntPtr* args = stackalloc IntPtr[1];
+                *args = IL2CPP.Il2CppObjectBaseToPtr(c);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(SelectSuitPrompt.__c.NativeMethodInfoPtr___ctor_b__17_0_Internal_Nullable_1_Suits_EntityComponent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The returned pointer is wrapped as a Nullable of Suits; a choice without a suit
                 // gives a Nullable with no value rather than a managed null.
-                return new Il2CppSystem.Nullable<tuber_canis.data.Suits>(num3);
+                return new Il2CppSystem.Nullable<tuber_canis.data.Suits>(result);
             }
 
             public __c(IntPtr pointer)
