@@ -43,7 +43,7 @@ namespace tuber.client.match
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 398317, XrefRangeEnd = 398336, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe virtual solnerex.core.data.composition.DataComposition GetTimerForAccount(Canis.utils.ids.AccountID accountId)
         {
-            var il2cppMethodInfo = (IntPtr*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;
             var objArray0 = stackalloc IntPtr[1];
             // A null accountId is passed on as a zero pointer. What the native method does with it
@@ -68,7 +68,7 @@ namespace tuber.client.match
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 398336, XrefRangeEnd = 398342, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe virtual Il2CppSystem.Collections.IEnumerator DisplayTimer(Canis.messages.timer.DisplayTimer displayTimer)
         {
-            var il2cppMethodInfo = (IntPtr*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;
             var objArray0 = stackalloc IntPtr[1];
             objArray0[0] = IL2CPP.Il2CppObjectBaseToPtr(displayTimer);
@@ -91,7 +91,7 @@ namespace tuber.client.match
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 398342, XrefRangeEnd = 398370, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe virtual void HideTimer(Canis.utils.ids.TimerID timerID, Canis.utils.ids.AccountID accountID)
         {
-            var il2cppMethodInfo = (IntPtr*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;
             // The slot order has to match the native parameter order: timer id first, then account
             // id. Swapping them passes each id into the wrong parameter.
@@ -183,7 +183,7 @@ namespace tuber.client.match
             [CachedScanResults(RefRangeStart = 5426, RefRangeEnd = 25182, XrefRangeStart = 5426, XrefRangeEnd = 25182, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             public unsafe void System_IDisposable_Dispose()
             {
-                var il2cppMethodInfo = (IntPtr*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default;
                 var methodPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -193,7 +193,7 @@ namespace tuber.client.match
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 398300, XrefRangeEnd = 398312, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             public unsafe bool MoveNext()
             {
-                var il2cppMethodInfo = (IntPtr*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default;
                 var methodPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -212,7 +212,7 @@ namespace tuber.client.match
                 [CachedScanResults(RefRangeStart = 25243, RefRangeEnd = 25256, XrefRangeStart = 25243, XrefRangeEnd = 25256, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
                 get
                 {
-                    var il2cppMethodInfo = (IntPtr*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = default;
                     var methodPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -229,7 +229,7 @@ namespace tuber.client.match
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 398312, XrefRangeEnd = 398317, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             public unsafe void System_Collections_IEnumerator_Reset()
             {
-                var il2cppMethodInfo = (IntPtr*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default;
                 var methodPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -241,7 +241,7 @@ namespace tuber.client.match
                 [CachedScanResults(RefRangeStart = 25243, RefRangeEnd = 25256, XrefRangeStart = 25243, XrefRangeEnd = 25256, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
                 get
                 {
-                    var il2cppMethodInfo = (IntPtr*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = default;
                     var methodPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -152,12 +152,12 @@ namespace tuber.client.match.ui
 			// The two flags exclude each other. When both or neither direction matches, both are
 			// false. For example, a match only from shop to forge sets animatorParam true and
 			// forgeAnimatorParam false.
-			bool result = (!hasForgeableItem && hasForgingMaterial) ? true : false;
+			bool result = !hasForgeableItem && hasForgingMaterial;
 			if (this.animatorParam != null)
 			{
 				this.animator.SetBool(this.animatorParam, result);
 			}
-			bool forgeResult = (hasForgeableItem && !hasForgingMaterial) ? true : false;
+			bool forgeResult = hasForgeableItem && !hasForgingMaterial;
 			if (this.forgeAnimatorParam != null)
 			{
 				this.animator.SetBool(this.forgeAnimatorParam, forgeResult);

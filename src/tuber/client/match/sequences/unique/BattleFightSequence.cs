@@ -120,9 +120,8 @@ public class BattleFightSequence : TuberGenericSequence
             }
             set
             {
-                Il2CppObjectBase obj = (Il2CppObjectBase)this;
-                nint num = (nint)obj.Pointer;
-                nint field_ptr = (nint)(obj.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
+                nint num = this.Pointer;
+                nint field_ptr = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
                 Il2CppObjectBase obj2 = value;
                 IL2CPP.il2cpp_gc_wbarrier_set_field(num, field_ptr, (obj2 != null) ? obj2.Pointer : IntPtr.Zero);
             }
@@ -137,9 +136,8 @@ public class BattleFightSequence : TuberGenericSequence
             }
             set
             {
-                Il2CppObjectBase obj = (Il2CppObjectBase)this;
-                nint num = (nint)obj.Pointer;
-                nint field_ptr = (nint)(obj.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_renderer));
+                nint num = this.Pointer;
+                nint field_ptr = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_renderer);
                 Il2CppObjectBase obj2 = (Il2CppObjectBase)value;
                 IL2CPP.il2cpp_gc_wbarrier_set_field(num, field_ptr, (obj2 != null) ? obj2.Pointer : IntPtr.Zero);
             }
@@ -154,9 +152,8 @@ public class BattleFightSequence : TuberGenericSequence
             }
             set
             {
-                Il2CppObjectBase obj = (Il2CppObjectBase)this;
-                nint num = (nint)obj.Pointer;
-                nint field_ptr = (nint)(obj.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___7__wrap1));
+                nint num = this.Pointer;
+                nint field_ptr = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___7__wrap1);
                 Il2CppObjectBase obj2 = value;
                 IL2CPP.il2cpp_gc_wbarrier_set_field(num, field_ptr, (obj2 != null) ? obj2.Pointer : IntPtr.Zero);
             }
@@ -363,9 +360,8 @@ public class BattleFightSequence : TuberGenericSequence
             }
             set
             {
-                Il2CppObjectBase obj = (Il2CppObjectBase)this;
-                nint num = (nint)obj.Pointer;
-                nint field_ptr = (nint)(obj.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
+                nint num = this.Pointer;
+                nint field_ptr = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
                 Il2CppObjectBase obj2 = value;
                 IL2CPP.il2cpp_gc_wbarrier_set_field(num, field_ptr, (obj2 != null) ? obj2.Pointer : IntPtr.Zero);
             }
@@ -380,9 +376,8 @@ public class BattleFightSequence : TuberGenericSequence
             }
             set
             {
-                Il2CppObjectBase obj = (Il2CppObjectBase)this;
-                nint num = (nint)obj.Pointer;
-                nint field_ptr = (nint)(obj.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
+                nint num = this.Pointer;
+                nint field_ptr = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
                 Il2CppObjectBase obj2 = value;
                 IL2CPP.il2cpp_gc_wbarrier_set_field(num, field_ptr, (obj2 != null) ? obj2.Pointer : IntPtr.Zero);
             }
@@ -397,9 +392,8 @@ public class BattleFightSequence : TuberGenericSequence
             }
             set
             {
-                Il2CppObjectBase obj = (Il2CppObjectBase)this;
-                nint num = (nint)obj.Pointer;
-                nint field_ptr = (nint)(obj.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_animationCommands));
+                nint num = this.Pointer;
+                nint field_ptr = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_animationCommands);
                 Il2CppObjectBase obj2 = value;
                 IL2CPP.il2cpp_gc_wbarrier_set_field(num, field_ptr, (obj2 != null) ? obj2.Pointer : IntPtr.Zero);
             }
@@ -432,9 +426,8 @@ public class BattleFightSequence : TuberGenericSequence
             }
             set
             {
-                Il2CppObjectBase obj = (Il2CppObjectBase)this;
-                nint num = (nint)obj.Pointer;
-                nint field_ptr = (nint)(obj.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__beforeDice_5__3));
+                nint num = this.Pointer;
+                nint field_ptr = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__beforeDice_5__3);
                 Il2CppObjectBase obj2 = value;
                 IL2CPP.il2cpp_gc_wbarrier_set_field(num, field_ptr, (obj2 != null) ? obj2.Pointer : IntPtr.Zero);
             }
@@ -449,9 +442,8 @@ public class BattleFightSequence : TuberGenericSequence
             }
             set
             {
-                Il2CppObjectBase obj = (Il2CppObjectBase)this;
-                nint num = (nint)obj.Pointer;
-                nint field_ptr = (nint)(obj.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__dice_5__4));
+                nint num = this.Pointer;
+                nint field_ptr = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__dice_5__4);
                 Il2CppObjectBase obj2 = value;
                 IL2CPP.il2cpp_gc_wbarrier_set_field(num, field_ptr, (obj2 != null) ? obj2.Pointer : IntPtr.Zero);
             }
@@ -466,9 +458,8 @@ public class BattleFightSequence : TuberGenericSequence
             }
             set
             {
-                Il2CppObjectBase obj = (Il2CppObjectBase)this;
-                nint num = (nint)obj.Pointer;
-                nint field_ptr = (nint)(obj.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__afterDice_5__5));
+                nint num = this.Pointer;
+                nint field_ptr = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__afterDice_5__5);
                 Il2CppObjectBase obj2 = value;
                 IL2CPP.il2cpp_gc_wbarrier_set_field(num, field_ptr, (obj2 != null) ? obj2.Pointer : IntPtr.Zero);
             }
@@ -497,9 +488,8 @@ public class BattleFightSequence : TuberGenericSequence
             }
             set
             {
-                Il2CppObjectBase obj = (Il2CppObjectBase)this;
-                nint num = (nint)obj.Pointer;
-                nint field_ptr = (nint)(obj.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__cmd_5__7));
+                nint num = this.Pointer;
+                nint field_ptr = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__cmd_5__7);
                 Il2CppObjectBase obj2 = value;
                 IL2CPP.il2cpp_gc_wbarrier_set_field(num, field_ptr, (obj2 != null) ? obj2.Pointer : IntPtr.Zero);
             }
@@ -514,9 +504,8 @@ public class BattleFightSequence : TuberGenericSequence
             }
             set
             {
-                Il2CppObjectBase obj = (Il2CppObjectBase)this;
-                nint num = (nint)obj.Pointer;
-                nint field_ptr = (nint)(obj.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__battleEntityManager_5__8));
+                nint num = this.Pointer;
+                nint field_ptr = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__battleEntityManager_5__8);
                 Il2CppObjectBase obj2 = (Il2CppObjectBase)value;
                 IL2CPP.il2cpp_gc_wbarrier_set_field(num, field_ptr, (obj2 != null) ? obj2.Pointer : IntPtr.Zero);
             }
@@ -531,9 +520,8 @@ public class BattleFightSequence : TuberGenericSequence
             }
             set
             {
-                Il2CppObjectBase obj = (Il2CppObjectBase)this;
-                nint num = (nint)obj.Pointer;
-                nint field_ptr = (nint)(obj.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__battleCombatDamageRenderer_5__9));
+                nint num = this.Pointer;
+                nint field_ptr = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__battleCombatDamageRenderer_5__9);
                 Il2CppObjectBase obj2 = (Il2CppObjectBase)value;
                 IL2CPP.il2cpp_gc_wbarrier_set_field(num, field_ptr, (obj2 != null) ? obj2.Pointer : IntPtr.Zero);
             }
@@ -548,9 +536,8 @@ public class BattleFightSequence : TuberGenericSequence
             }
             set
             {
-                Il2CppObjectBase obj = (Il2CppObjectBase)this;
-                nint num = (nint)obj.Pointer;
-                nint field_ptr = (nint)(obj.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__battleCombatDamageRenderer_5__10));
+                nint num = this.Pointer;
+                nint field_ptr = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__battleCombatDamageRenderer_5__10);
                 Il2CppObjectBase obj2 = (Il2CppObjectBase)value;
                 IL2CPP.il2cpp_gc_wbarrier_set_field(num, field_ptr, (obj2 != null) ? obj2.Pointer : IntPtr.Zero);
             }

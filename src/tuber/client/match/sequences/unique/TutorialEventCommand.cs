@@ -96,7 +96,7 @@ public class TutorialEventCommand : Command
 				nint value = *(nint*)(nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
 				// A zero native pointer is returned as null. Anything else is wrapped through the
 				// object pool, so repeated reads can hand back the same managed wrapper.
-				if (!((value == 0) ? true : false))
+				if (value != 0)
 				{
 					return Il2CppObjectPool.Get<Il2CppSystem.Object>(value);
 				}
@@ -117,7 +117,7 @@ public class TutorialEventCommand : Command
 			get
 			{
 				nint value = *(nint*)(nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
-				if (!((value == 0) ? true : false))
+				if (value != 0)
 				{
 					return Il2CppObjectPool.Get<TutorialEventCommand>(value);
 				}
@@ -135,7 +135,7 @@ public class TutorialEventCommand : Command
 			get
 			{
 				nint value = *(nint*)(nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__tutorialEffects_5__2));
-				if (!((value == 0) ? true : false))
+				if (value != 0)
 				{
 					return Il2CppObjectPool.Get<TutorialEffects>(value);
 				}
@@ -165,7 +165,7 @@ public class TutorialEventCommand : Command
 			get
 			{
 				nint value = *(nint*)(nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__action_5__4));
-				if (!((value == 0) ? true : false))
+				if (value != 0)
 				{
 					return Il2CppObjectPool.Get<MutableAttributes>(value);
 				}
@@ -194,7 +194,7 @@ public class TutorialEventCommand : Command
 			get
 			{
 				nint value = *(nint*)(nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__selectionStageData_5__6));
-				if (!((value == 0) ? true : false))
+				if (value != 0)
 				{
 					return Il2CppObjectPool.Get<SelectionStageData>(value);
 				}
@@ -212,7 +212,7 @@ public class TutorialEventCommand : Command
 			get
 			{
 				nint value = *(nint*)(nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__vfxTags_5__7));
-				if (!((value == 0) ? true : false))
+				if (value != 0)
 				{
 					return Il2CppObjectPool.Get<List<string>>(value);
 				}
@@ -257,7 +257,7 @@ public class TutorialEventCommand : Command
 			get
 			{
 				nint value = *(nint*)(nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__fxData_5__10));
-				if (!((value == 0) ? true : false))
+				if (value != 0)
 				{
 					return Il2CppObjectPool.Get<EntityComponent>(value);
 				}
@@ -287,7 +287,7 @@ public class TutorialEventCommand : Command
 				// out, a failure would surface as a zero result and be mistaken for a null current
 				// value.
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				if (!((num == 0) ? true : false))
+				if (num != 0)
 				{
 					return Il2CppObjectPool.Get<Il2CppSystem.Object>(num);
 				}
@@ -307,7 +307,7 @@ public class TutorialEventCommand : Command
 				// only if the native implementations differ.
 				nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				if (!((num == 0) ? true : false))
+				if (num != 0)
 				{
 					return Il2CppObjectPool.Get<Il2CppSystem.Object>(num);
 				}
@@ -446,7 +446,7 @@ public class TutorialEventCommand : Command
 			// The field is read directly. This skips the native Message getter and any logic that
 			// getter may hold.
 			nint value = *(nint*)(nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_message));
-			if (!((value == 0) ? true : false))
+			if (value != 0)
 			{
 				return Il2CppObjectPool.Get<TutorialEvent>(value);
 			}
@@ -468,7 +468,7 @@ public class TutorialEventCommand : Command
 			// The field is read raw, the same way as message. CurrentAction goes through the
 			// native getter instead.
 			nint value = *(nint*)(nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentAction));
-			if (!((value == 0) ? true : false))
+			if (value != 0)
 			{
 				return Il2CppObjectPool.Get<MutableAttributes>(value);
 			}
@@ -492,7 +492,7 @@ public class TutorialEventCommand : Command
 			// exception is rethrown on the next line.
 			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Message_Public_get_TutorialEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			if (!((num == 0) ? true : false))
+			if (num != 0)
 			{
 				return Il2CppObjectPool.Get<TutorialEvent>(num);
 			}
@@ -512,7 +512,7 @@ public class TutorialEventCommand : Command
 			// that getter still runs.
 			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CurrentAction_Public_get_MutableAttributes_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			if (!((num == 0) ? true : false))
+			if (num != 0)
 			{
 				return Il2CppObjectPool.Get<MutableAttributes>(num);
 			}
@@ -547,7 +547,7 @@ public class TutorialEventCommand : Command
 		nint value = num;
 		// A null result means the native execute returned no sequence, and callers have to handle
 		// that case.
-		if (!((num == 0) ? true : false))
+		if (num != 0)
 		{
 			return Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(value);
 		}
