@@ -88,6 +88,9 @@ namespace tests
                 Burn(new object[] { 0, 1 });
                 Assert.Equal(8, renderer.scorchedEarthInstance.transform.childCount);
                 Assert.Equal(8, renderer.scorchedEarthInstance.transform.OfType<Transform>().Select(piece => piece.localPosition).Distinct().Count());
+                // The six edge pieces stand one in each hex direction, all as far from the centre.
+                var edges = Enumerable.Range(1, 6).Select(i => renderer.scorchedEarthInstance.transform.GetChild(i).localPosition);
+                Assert.Single(edges.Select(edge => System.MathF.Round(edge.x * edge.x + edge.y * edge.y, 2)).Distinct());
             }
             finally
             {
@@ -121,9 +124,10 @@ namespace tests
                 "new Player GamePlayer", "new Score ScoringState", "set Player.scoringState Score", "new Fetch PlayerFetch", "call Fetch.players.Add Seven Player",
                 "new Board GameBoard", "set Board.PlayerFetch Fetch", "new Game GameMatch", "set Game.board Board", "new GM GameManager", "set GM.match Game", "set TuberUtils.gm GM",
                 "new Provider TuberEntitiesProvider Match \"match\"",
-                "object Home", "add Home solnerex.core.match.EntityComponent", "add Home PlayerControlledComponent", "add Home TokenComponent",
-                "add Home PlayerPlacementComponent", "add Home EntityPlacementComponent", "add Home ClearingComponent",
-                "set Home/PlayerControlledComponent.controllingPlayerID Seven", "call Provider.Entities.Add Home",
+                "object Pawn", "add Pawn solnerex.core.match.EntityComponent", "add Pawn PlayerControlledComponent", "add Pawn TokenComponent",
+                "set Pawn/PlayerControlledComponent.controllingPlayerID Seven", "object Home", "add Home solnerex.core.match.EntityComponent",
+                "add Home ClearingComponent", "call Home/solnerex.core.match.EntityComponent.childer.children.Add Pawn",
+                "call Provider.Entities.Add Pawn", "call Provider.Entities.Add Home",
                 "object Glade", "add Glade solnerex.core.match.EntityComponent", "add Glade ClearingComponent", "call Glade/ClearingComponent.neighbours.Add Home",
                 "object BoardView", "add BoardView BoardRenderer", "object Warrior BoardView", "add Warrior WarriorRenderer", "set Warrior/WarriorRenderer.warrior Glade",
                 "new Identity UniversalIdentity Glade", "set Identity.EntityType EntityType.WARRIOR", "new Seen WarriorRenderer.EntityData",
@@ -138,7 +142,7 @@ namespace tests
 
             // A later update lists the clearing once; with the turn player's token gone it adds nothing.
             scene.Run("call Quests/VagabondCompletableQuestsRenderer.dirtyUpdate", "new Eight AccountID 8",
-                "set Home/PlayerControlledComponent.controllingPlayerID Eight", "call Quests/VagabondCompletableQuestsRenderer.dirtyUpdate");
+                "set Pawn/PlayerControlledComponent.controllingPlayerID Eight", "call Quests/VagabondCompletableQuestsRenderer.dirtyUpdate");
             Assert.Equal(new[] { On<EntityComponent>(scene, "Glade") }, quests.improvisableQuests.ToArray());
         }
 

@@ -130,6 +130,19 @@ namespace tests
         }
 
         [Fact]
+        public void StartingEarlyAndJoiningPassOverAnEmptySeatBeforeTheLocalSeat()
+        {
+            using var scene = Lobby(Me, out var lobby, Seat(Other, Factions.NEMESIS), new DataComposition(), Seat(Me, Factions.HIRELING));
+
+            lobby.Event_JoinGame();
+            Assert.Equal(new[] { ((int)Factions.HIRELING, Me) }, SentPackets());
+
+            lobby.Event_StartEarly();
+            Assert.True(lobby.gameData.data.getList()[2].has<ReadyMetadata>());
+            Assert.True(Global.context.game.isFindingMatch);
+        }
+
+        [Fact]
         public void SeatEventsDoNothingWhileAMatchIsBeingFound()
         {
             using var scene = Lobby(Me, out var lobby, Seat(Me, Factions.Meat));
@@ -203,7 +216,7 @@ namespace tests
             lobby.OpenPlayerConfig(lobby.gameData.data.getList()[1]);
             var edit = (WaitingForPlayersEditOptionsPrompt)Global.context.prompter.opened.Single();
             Assert.Equal(Factions.NEMESIS, edit.faction);
-            Assert.True(edit.readOnly);
+            Assert.False(edit.readOnly);
 
             edit.configFunction(Factions.HIRELING);
             Assert.Equal(new[] { ((int)Factions.HIRELING, Other) }, SentPackets());

@@ -161,21 +161,23 @@ namespace tests
         }
 
         [Fact]
-        public void ImprovisableQuestsTakeTheTurnPlayersTokenAsHome()
+        public void ImprovisableQuestsTakeTheClearingOfTheTurnPlayersTokenAsHome()
         {
             using var scene = new Scene();
             var renderer = Quests(scene, out var provider);
             const string controlled = "tuber_canis.data.PlayerControlledComponent";
-            string[] token = { "solnerex.core.match.EntityComponent", controlled, "tuber_canis.data.TokenComponent", "tuber_canis.data.PlayerPlacementComponent", "tuber_canis.data.EntityPlacementComponent" };
+            string[] token = { "solnerex.core.match.EntityComponent", controlled, "tuber_canis.data.TokenComponent" };
             var rival = Piece(scene, "Rival", token);
             var warrior = Piece(scene, "Warrior", "solnerex.core.match.EntityComponent", controlled);
             var own = Piece(scene, "Own", token);
             Add<PlayerControlledComponent>(provider, rival).controllingPlayerID = new AccountID(8);
             Add<PlayerControlledComponent>(provider, warrior).controllingPlayerID = new AccountID(7);
             Add<PlayerControlledComponent>(provider, own).controllingPlayerID = new AccountID(7);
+            foreach (var (name, piece) in new[] { ("RivalHome", rival), ("OwnHome", own) })
+                Add<EntityComponent>(provider, Piece(scene, name, "solnerex.core.match.EntityComponent", "tuber_canis.data.ClearingComponent")).childer.children.Add(piece.GetComponent<EntityComponent>());
 
             renderer.GetImprovisableQuests();
-            Assert.Equal(new[] { own.GetComponent<EntityComponent>() }, renderer.improvisableQuests.ToArray());
+            Assert.Equal(new[] { scene.Get<GameObject>("OwnHome").GetComponent<EntityComponent>() }, renderer.improvisableQuests.ToArray());
         }
 
         [Fact]

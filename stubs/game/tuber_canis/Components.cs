@@ -116,18 +116,6 @@ namespace tuber_canis.data
         public AccountID controllingPlayerID;
     }
 
-    public class PlayerPlacementComponent : EntityComponent
-    {
-        public PlayerPlacementComponent() : base() { }
-        public PlayerPlacementComponent(IntPtr pointer) : base(pointer) { }
-    }
-
-    public class EntityPlacementComponent : EntityComponent
-    {
-        public EntityPlacementComponent() : base() { }
-        public EntityPlacementComponent(IntPtr pointer) : base(pointer) { }
-    }
-
     // A search key: the entity of the given identity.
     public class EntityTypeComponent : EntityComponent
     {

@@ -46,8 +46,8 @@ namespace lib.src.match.dataRenderers
                     UnityEngine.Object.Instantiate(this.ScorchedEarthPrefab, this.scorchedEarthInstance.transform).transform.localPosition = Alg.HexBoard.gameToRenderCoords((int)(boardSize + 1U), new int[]
                     {
                         0,
-                        0,
-                        -((int)(boardSize + 1U))
+                        -((int)(boardSize + 1U)),
+                        (int)(boardSize + 1U)
                     });
                     UnityEngine.Object.Instantiate(this.ScorchedEarthPrefab, this.scorchedEarthInstance.transform).transform.localPosition = Alg.HexBoard.gameToRenderCoords((int)(boardSize + 1U), new int[]
                     {

@@ -82,8 +82,8 @@ namespace lib.src.match.dataRenderers
             bool getFullRecruiter = true;
             if (getFullRecruiter) {
                 EntityComponent vagabondClearing = getVagabondClearing();
-                // Can add null when no player-controlled token is found, since getVagabondClearing
-                // returns null in that case.
+                // Can add null when no player-controlled token is found or no clearing holds it,
+                // since getVagabondClearing returns null in that case.
                 improvisableQuests.Add(vagabondClearing);
             }
 
@@ -192,7 +192,7 @@ namespace lib.src.match.dataRenderers
 
         /// <summary>
         /// Takes the first entity controlled by the current player that carries a TokenComponent,
-        /// then follows its placement components to the entity it is placed on; null if none.
+        /// then the clearing that holds it among its children; null if none.
         /// </summary>
         private EntityComponent getVagabondClearing()
         {
@@ -201,9 +201,7 @@ namespace lib.src.match.dataRenderers
                 .Where(ent => ent.HasComponent<TokenComponent>()).FirstOrDefault();
             if (token == null)
                 return null;
-            return token.GetComponent<TokenComponent>().GetComponent<EntityComponent>()
-                .GetComponent<TokenComponent>().GetComponent<PlayerPlacementComponent>()
-                .GetComponent<EntityPlacementComponent>().GetComponent<EntityComponent>();
+            return Entities.FirstOrDefault(ent => ent.HasComponent<ClearingComponent>() && ent.childer.children.Any(child => child != null && child.gameObject == token.gameObject));
         }
     }
 }

@@ -5,7 +5,7 @@ using tuber_canis.data;
 namespace tuber.client.menus.prompts {
 	/// <summary>
 	/// The prompt the lobby host opens on another player's seat: it shows the seat's faction and
-	/// hands a chosen faction to its config function; read-only when the seat is not the viewer's.
+	/// hands a chosen faction to its config function; read-only when the viewer is not the host.
 	/// </summary>
 	public class WaitingForPlayersEditOptionsPrompt : IPrompt {
 		public WaitingForPlayersEditOptionsPrompt() : base() {

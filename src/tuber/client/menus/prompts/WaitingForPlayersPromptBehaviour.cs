@@ -187,7 +187,7 @@ namespace tuber.client.menus.prompts {
                         }));
 
 
-                    p.hide(); return; }).setReadOnly(!data.get<AccountIDUsernameMetadata>().get<AccountID>().Equals(localAccountID)); }); 
+                    p.hide(); return; }).setReadOnly(!(Global.getCurrentRoom() as RoomDTO).getOwner().id.Equals(localAccountID)); }); 
             }
         }
         
@@ -203,7 +203,7 @@ namespace tuber.client.menus.prompts {
             this.gameData.CombineWithEmpty();
             DataComposition data = null;
             data = this.gameData.getData().getList().FirstOrDefault((Il2CppSystem.Func<DataComposition,
-                bool>)((a) => a.get<AccountIDUsernameMetadata>().get<AccountID>().Equals(Global.getLocalAccount().id) && !a.get<Factions>().Equals(Factions.None)));
+                bool>)((a) => a.has<AccountIDUsernameMetadata>() && a.get<AccountIDUsernameMetadata>().get<AccountID>().Equals(Global.getLocalAccount().id) && !a.get<Factions>().Equals(Factions.None)));
             // Ready is marked only when the local seat has a faction other than None. With no
             // match, matchmaking starts anyway.
             data?.add(new ReadyMetadata());
@@ -222,7 +222,7 @@ namespace tuber.client.menus.prompts {
             
 
             // This branch covers a local account that already has a seat.
-            if (gameData.getData().getList().ToArray().Any((Il2CppSystem.Func<DataComposition, bool>)((s) => s.get<AccountIDUsernameMetadata>().get<AccountID>().Equals(localAccountID)))) {
+            if (gameData.getData().getList().ToArray().Any((Il2CppSystem.Func<DataComposition, bool>)((s) => s.has<AccountIDUsernameMetadata>() && s.get<AccountIDUsernameMetadata>().get<AccountID>().Equals(localAccountID)))) {
                 // Falls back to Meat when no faction can be read for the seat.
                 var myFaction = gameData.getData().getList().FirstOrDefault((Il2CppSystem.Func<DataComposition, bool>)((s) => s.has<AccountIDUsernameMetadata>() && s.get<AccountIDUsernameMetadata>().get<AccountID>().Equals(localAccountID)))?.get<DataComposition>().get<Factions>() ?? Factions.Meat;
                 // Seats without an account are reported as None. If the solver returns true, its
